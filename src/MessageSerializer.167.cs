@@ -1,0 +1,61 @@
+#pragma warning disable CS1591, CS0612, CS3021
+
+#region Designer generated code
+
+using global::System;
+using global::System.ComponentModel;
+using global::System.Collections.Generic;
+using global::ProtoBuf;
+using global::ProtoBuf.Meta;
+
+
+public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel {
+    private static void Write(obritia.Comm.InviteCharNoti obj, ProtoBuf.ProtoWriter dest) {
+      // Subtypes are rejected, since this writer emits only the fields of this exact type.
+      if (obj.GetType() != typeof(obritia.Comm.InviteCharNoti)) ThrowUnexpectedSubtype(typeof(obritia.Comm.InviteCharNoti), obj.GetType());
+      obritia.Common.ErrorCode val;
+      val = obj.errorCode;
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      int code = (int)val;
+      // Only the listed error codes are written; any other value, negatives included, throws.
+      // Field 1 is always sent, even for code 0, unlike the fields below.
+      if ((code >= 0 && code <= 99)
+          || (code >= 101 && code <= 103)
+          || (code >= 1000 && code <= 1049)
+          || (code >= 1060 && code <= 1072)
+          || code == 1100
+          || code == 1110
+          || code == 1111) {
+        ProtoBuf.ProtoWriter.WriteInt32(code, dest);
+      } else {
+        ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+      }
+      bool val3;
+      val3 = obj.accept;
+      // False, like zero in fields 3 to 5, is skipped, and a reader then sees the field's default.
+      if (val3 != default(bool)) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteBoolean(val3, dest);
+      }
+      uint val2;
+      val2 = obj.senderCsn;
+      if (val2 != default(uint)) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+      }
+      uint val1;
+      val1 = obj.targetCsn;
+      if (val1 != default(uint)) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+      }
+      uint val4;
+      val4 = obj.senderServerNo;
+      if (val4 != default(uint)) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
+      }
+    }
+}
+
+#endregion

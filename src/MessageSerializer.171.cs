@@ -1,0 +1,27 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+public sealed partial class MessageSerializer : TypeModel {
+    private static void Write(global::obritia.Comm.FriendPointAns obj, ProtoWriter dest) {
+        {
+            // Subtypes are rejected because only this type's fields get written.
+            if (((object)(obj.GetType()) != (object)typeof(global::obritia.Comm.FriendPointAns)))
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Comm.FriendPointAns), obj.GetType());
+            global::obritia.Common.ErrorCode val = obj.@errorCode;
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            // An undefined code throws after field 1's header is already written.
+            if (Enum.IsDefined(typeof(global::obritia.Common.ErrorCode), val))
+                ProtoWriter.WriteInt32((int)val, dest);
+            else
+                ProtoWriter.ThrowEnumException(dest, val);
+        }
+        {
+            uint val = obj.@rest;
+            // Zero is skipped because protobuf readers treat an absent field as zero.
+            if(val != default(uint)) {
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+                ProtoWriter.WriteUInt32(val, dest);
+            }
+        }
+    }
+}

@@ -1,0 +1,899 @@
+#pragma warning disable CS0108, CS1591, CS0612, CS3021
+public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Writes a VillageContext as protobuf fields 1 to 28 in ascending order. A scalar equal to its
+    /// default (false, 0 or 0f) is left out, and so is a null list. A peer then sees that field as
+    /// absent and keeps whatever value a fresh object starts with, so zero and "not sent" look the
+    /// same on the wire. The field numbers and wire types are the contract with Read below and with
+    /// any peer, not the member names, so renumbering a field breaks compatibility.
+    /// </summary>
+    private static void Write(global::obritia.Game.EnterRoomAns.VillageContext obj, global::ProtoBuf.ProtoWriter dest)
+    {
+        {
+// obj must not be null, because GetType on null throws before anything is written. Only the exact
+// type is accepted. A subclass could carry members this method never writes, so it throws rather
+// than emit a partial message. The same check is repeated before every field.
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                bool val9 = obj.newRuneCraft;
+                if (val9)
+                {
+                    // The tag is (field << 3) | wire type, so field 1 as Varint is 0x08. A true
+                    // value adds 0x01, giving the two bytes 08 01.
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteBoolean(val9, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                bool val12 = obj.dmGuildLadderOpen;
+                if (val12)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteBoolean(val12, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                uint val11 = obj.dmGuildLadderRestTime;
+                // A rest time of 0 is not sent, so the peer cannot tell it from a missing field.
+                if (val11 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val11, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                float val10 = obj.dmGuildLadderPointMultiplier;
+                if (val10 != default(float))
+                {
+                    // Fixed32 always takes four little-endian bytes after the tag 0x25, which is
+                    // (4 << 3) | 5. Because -0f compares equal to 0f it is skipped, while NaN is
+                    // not equal to zero and is written.
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, dest);
+                    global::ProtoBuf.ProtoWriter.WriteSingle(val10, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                bool val6 = obj.newCraft;
+                if (val6)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteBoolean(val6, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                uint val15 = obj.mailCount;
+                if (val15 != default(uint))
+                {
+                    // Values are unsigned varints of 7 bits per byte. For example, 300 becomes AC
+                    // 02: the low 7 bits 0x2C with the continuation bit set, then 0x02.
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val15, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                uint val17 = obj.achivRewardCount;
+                if (val17 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val17, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                uint val16 = obj.missionRewardCount;
+                if (val16 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val16, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                uint val4 = obj.craftOpenLevel;
+                if (val4 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                uint val3 = obj.bossRaidOpenLevel;
+                if (val3 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                uint val14 = obj.guildCreateLevel;
+                if (val14 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val14, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                uint val1 = obj.dmAiOpenLevel;
+                if (val1 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                uint val13 = obj.dmPersonalOpenLevel;
+                if (val13 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val13, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                uint val7 = obj.dmGuildOpenLevel;
+                if (val7 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val7, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                uint val2 = obj.dailyDungeonOpenLevel;
+                if (val2 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                // A null list writes nothing and so does an empty one, so both read back the same
+                // way.
+                System.Collections.Generic.List<string> newProductCodes = obj.newProductCodes;
+                if (newProductCodes != null)
+                {
+                    // Elements go out in list order and Read appends them in arrival order, so the
+                    // order survives a round trip.
+                    foreach (var val1 in newProductCodes)
+                    {
+                        // Each string gets its own tag, followed by a length and its UTF-8 bytes.
+                        // Field 16 is the first with a two-byte tag: (16 << 3) | 2 = 130, encoded
+                        // as 82 01. Fields 1 to 15 fit in one byte.
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, dest);
+                        global::ProtoBuf.ProtoWriter.WriteString(val1, dest);
+                    }
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                bool val8 = obj.shopEvent;
+                if (val8)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteBoolean(val8, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                System.Collections.Generic.List<global::obritia.Common.OpEvent> opEvents = obj.opEvents;
+                if (opEvents != null)
+                {
+                    foreach (var val5 in opEvents)
+                    {
+                        // Each OpEvent is a separate length-delimited nested message under tag 18,
+                        // one per list element.
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.String, dest);
+                        // StartSubItem reserves the length prefix and EndSubItem fills it in once
+                        // the nested fields are written. Each token must be ended exactly once, in
+                        // the order the tokens were started.
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val5, dest);
+                        // The nested fields are written between the two calls so that their bytes
+                        // count toward the length prefix.
+                        Write(val5, dest);
+                        global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+                    }
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                System.Collections.Generic.List<string> newAvatarCodes = obj.newAvatarCodes;
+                if (newAvatarCodes != null)
+                {
+                    foreach (var val2 in newAvatarCodes)
+                    {
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.String, dest);
+                        global::ProtoBuf.ProtoWriter.WriteString(val2, dest);
+                    }
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                uint val6 = obj.heroSkillOpenLevel;
+                if (val6 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val6, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                uint val7 = obj.labyrinthOpenLevel;
+                if (val7 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val7, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                System.Collections.Generic.List<uint> runeBreakMatCounts = obj.runeBreakMatCounts;
+                if (runeBreakMatCounts != null)
+                {
+                    foreach (var val13 in runeBreakMatCounts)
+                    {
+                        // Written unpacked, with one tag per element. For example, [5, 7] becomes
+                        // B0 01 05 B0 01 07, since (22 << 3) | 0 = 176 is the varint B0 01. Read
+                        // accepts both this and the packed form.
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+                        global::ProtoBuf.ProtoWriter.WriteUInt32(val13, dest);
+                    }
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                System.Collections.Generic.List<uint> runeUnequipGold = obj.runeUnequipGold;
+                if (runeUnequipGold != null)
+                {
+                    foreach (var val3 in runeUnequipGold)
+                    {
+                        // Same unpacked layout as field 22, under tag 23.
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, dest);
+                        global::ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
+                    }
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                bool val10 = obj.levelupBless;
+                if (val10)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteBoolean(val10, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                uint val11 = obj.dmSoloPersonalOpenLevel;
+                if (val11 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val11, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                uint val8 = obj.guildTowerFreePlayCount;
+                if (val8 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val8, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                uint val9 = obj.guildTowerFreeRecoveryCount;
+                if (val9 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val9, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
+                uint val12 = obj.wmSoloPersonalOpenLevel;
+                if (val12 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val12, dest);
+                }
+        }
+    }
+    /// <summary>
+    /// Fills obj, or a new instance if obj is null, until ReadFieldHeader returns 0 at the end of
+    /// the message or sub-item. Passing an existing instance merges into it, and fields absent from
+    /// the stream keep their current values. Fields may arrive in any order. A scalar seen twice is
+    /// overwritten, so the last value wins.
+    /// </summary>
+    private static global::obritia.Game.EnterRoomAns.VillageContext Read(global::obritia.Game.EnterRoomAns.VillageContext obj, global::ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        // continue moves on to the next header. In the default case, break leaves only the switch,
+        // so the while loop carries on after the field is skipped.
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) switch(fieldNumber)
+        {
+            case 1:
+            {
+                // The object is created lazily on the first field and passed to NoteObject so the
+                // reader can track it for reference handling. This line is repeated in every case
+                // because any field may arrive first.
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val11 = source.ReadBoolean();
+                    obj.newRuneCraft = val11;
+                }
+                continue;
+            }
+            case 2:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val13 = source.ReadBoolean();
+                    obj.dmGuildLadderOpen = val13;
+                }
+                continue;
+            }
+            case 3:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val14 = source.ReadUInt32();
+                    obj.dmGuildLadderRestTime = val14;
+                }
+                continue;
+            }
+            // Field 4 is read as a four-byte float, which matches the Fixed32 type used by Write.
+            case 4:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val12 = source.ReadSingle();
+                    obj.dmGuildLadderPointMultiplier = val12;
+                }
+                continue;
+            }
+            case 5:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val15 = source.ReadBoolean();
+                    obj.newCraft = val15;
+                }
+                continue;
+            }
+            case 6:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val13 = source.ReadUInt32();
+                    obj.mailCount = val13;
+                }
+                continue;
+            }
+            case 7:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val8 = source.ReadUInt32();
+                    obj.achivRewardCount = val8;
+                }
+                continue;
+            }
+            case 8:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val9 = source.ReadUInt32();
+                    obj.missionRewardCount = val9;
+                }
+                continue;
+            }
+            case 9:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val2 = source.ReadUInt32();
+                    obj.craftOpenLevel = val2;
+                }
+                continue;
+            }
+            case 10:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val1 = source.ReadUInt32();
+                    obj.bossRaidOpenLevel = val1;
+                }
+                continue;
+            }
+            case 11:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val3 = source.ReadUInt32();
+                    obj.guildCreateLevel = val3;
+                }
+                continue;
+            }
+            case 12:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val6 = source.ReadUInt32();
+                    obj.dmAiOpenLevel = val6;
+                }
+                continue;
+            }
+            case 13:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val11 = source.ReadUInt32();
+                    obj.dmPersonalOpenLevel = val11;
+                }
+                continue;
+            }
+            case 14:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val12 = source.ReadUInt32();
+                    obj.dmGuildOpenLevel = val12;
+                }
+                continue;
+            }
+            case 15:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val1 = source.ReadUInt32();
+                    obj.dailyDungeonOpenLevel = val1;
+                }
+                continue;
+            }
+            case 16:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val = source.ReadString();
+                    var obj2 = obj.newProductCodes ?? new System.Collections.Generic.List<string>();
+                    obj2.Add(val);
+                }
+                continue;
+            }
+            case 17:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val14 = source.ReadBoolean();
+                    obj.shopEvent = val14;
+                }
+                continue;
+            }
+            case 18:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    // Passing default makes the nested Read create a new OpEvent for each element.
+                    // Reading stops at the limit that StartSubItem set for this element.
+                    var val1 = default(global::obritia.Common.OpEvent);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    val1 = Read(val1, source);
+                    // EndSubItem restores the outer message's limit. Without it, the following
+                    // fields of VillageContext would be read as if they belonged to the OpEvent.
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    var obj2 = obj.opEvents ?? new System.Collections.Generic.List<global::obritia.Common.OpEvent>();
+                    obj2.Add(val1);
+                }
+                continue;
+            }
+            case 19:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val = source.ReadString();
+                    var obj2 = obj.newAvatarCodes ?? new System.Collections.Generic.List<string>();
+                    obj2.Add(val);
+                }
+                continue;
+            }
+            case 20:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val5 = source.ReadUInt32();
+                    obj.heroSkillOpenLevel = val5;
+                }
+                continue;
+            }
+            case 21:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val4 = source.ReadUInt32();
+                    obj.labyrinthOpenLevel = val4;
+                }
+                continue;
+            }
+            case 22:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    // Accepts both encodings of a repeated uint: separate Varint fields or one
+                    // length-delimited packed block. Write only produces the first form, but a
+                    // peer may send either.
+                    if (source.WireType != global::ProtoBuf.WireType.String)
+                    {
+                        var obj2 = obj.runeBreakMatCounts ?? new System.Collections.Generic.List<uint>();
+                        // TryReadFieldHeader consumes the next header only if it carries this same
+                        // field number. Otherwise it leaves that header for the outer
+                        // ReadFieldHeader, so a run of consecutive elements is read in one pass.
+                        do
+                        {
+                            {
+                                var val6 = source.ReadUInt32();
+                                obj2.Add(val6);
+                            }
+                        }
+                        while (source.TryReadFieldHeader(fieldNumber));
+                    }
+                    else
+                    {
+                        // In packed form there is one length prefix followed by bare varints with
+                        // no tags. For example, [5, 7] packed is B2 01 02 05 07: the tag (22 << 3)
+                        // | 2 = 178, the length 2, then the values. HasSubValue stops at the end
+                        // of that length.
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var obj2 = obj.runeBreakMatCounts ?? new System.Collections.Generic.List<uint>();
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        {
+                            {
+                                var val6 = source.ReadUInt32();
+                                obj2.Add(val6);
+                            }
+                        }
+                        // Restores the outer limit. Without it, the rest of the message would be
+                        // treated as part of the packed block.
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    }
+                }
+                continue;
+            }
+            case 23:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    // Same dual handling as field 22. The packed and unpacked forms may even be
+                    // mixed in one message, since each occurrence is read as it arrives.
+                    if (source.WireType != global::ProtoBuf.WireType.String)
+                    {
+                        var obj2 = obj.runeUnequipGold ?? new System.Collections.Generic.List<uint>();
+                        do
+                        {
+                            {
+                                var val6 = source.ReadUInt32();
+                                obj2.Add(val6);
+                            }
+                        }
+                        while (source.TryReadFieldHeader(fieldNumber));
+                    }
+                    else
+                    {
+                        // The packed block for field 23 is bounded by its own length prefix, like
+                        // field 22's.
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var obj2 = obj.runeUnequipGold ?? new System.Collections.Generic.List<uint>();
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        {
+                            {
+                                var val6 = source.ReadUInt32();
+                                obj2.Add(val6);
+                            }
+                        }
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    }
+                }
+                continue;
+            }
+            case 24:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val14 = source.ReadBoolean();
+                    obj.levelupBless = val14;
+                }
+                continue;
+            }
+            case 25:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val9 = source.ReadUInt32();
+                    obj.dmSoloPersonalOpenLevel = val9;
+                }
+                continue;
+            }
+            case 26:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val12 = source.ReadUInt32();
+                    obj.guildTowerFreePlayCount = val12;
+                }
+                continue;
+            }
+            case 27:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val15 = source.ReadUInt32();
+                    obj.guildTowerFreeRecoveryCount = val15;
+                }
+                continue;
+            }
+            case 28:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                {
+                    var val8 = source.ReadUInt32();
+                    obj.wmSoloPersonalOpenLevel = val8;
+                }
+                continue;
+            }
+            // Unknown field numbers are skipped rather than rejected, so a message carrying extra
+            // fields still reads. Their data is dropped.
+            default:
+            {
+                if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+                source.SkipField();
+                break;
+            }
+        }
+        // A message with no fields still yields a non-null object rather than null.
+        if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
+        return obj;
+    }
+    /// <summary>
+    /// Writes a DeathMatchSeasonInfo as fields 1 to 4. All of them follow the omit-if-default rule
+    /// except restTime.
+    /// </summary>
+    private static void Write(global::obritia.Game.DeathMatchSeasonInfo obj, global::ProtoBuf.ProtoWriter dest)
+    {
+        {
+// Rejects subclasses for the same reason as the VillageContext writer. A null obj throws here.
+if (obj.GetType() != typeof(global::obritia.Game.DeathMatchSeasonInfo)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchSeasonInfo), obj.GetType()); }
+                uint val6 = obj.seasonNo;
+                if (val6 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val6, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.DeathMatchSeasonInfo)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchSeasonInfo), obj.GetType()); }
+                float val1 = obj.restTime;
+                // Unlike every other scalar in this file, restTime is written even when it is 0. A
+                // zero rest time is therefore always sent explicitly, as tag 0x15 ((2 << 3) | 5)
+                // followed by four zero bytes.
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, dest);
+                global::ProtoBuf.ProtoWriter.WriteSingle(val1, dest);
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.DeathMatchSeasonInfo)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchSeasonInfo), obj.GetType()); }
+                bool val5 = obj.closed;
+                // A closed flag of false is omitted, and the reader's fresh object then keeps its
+                // starting value.
+                if (val5)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteBoolean(val5, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.DeathMatchSeasonInfo)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchSeasonInfo), obj.GetType()); }
+                uint val2 = obj.week;
+                if (val2 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+                }
+        }
+    }
+    /// <summary>
+    /// Reads a DeathMatchSeasonInfo using the same loop, lazy creation and merge rules as the
+    /// VillageContext reader.
+    /// </summary>
+    private static global::obritia.Game.DeathMatchSeasonInfo Read(global::obritia.Game.DeathMatchSeasonInfo obj, global::ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) switch(fieldNumber)
+        {
+            case 1:
+            {
+                if (obj == default(global::obritia.Game.DeathMatchSeasonInfo)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.DeathMatchSeasonInfo(), source);
+                {
+                    var val5 = source.ReadUInt32();
+                    obj.seasonNo = val5;
+                }
+                continue;
+            }
+            case 2:
+            {
+                if (obj == default(global::obritia.Game.DeathMatchSeasonInfo)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.DeathMatchSeasonInfo(), source);
+                {
+                    // The float is read as Fixed32, matching the four-byte form Write always emits
+                    // for field 2.
+                    var val1 = source.ReadSingle();
+                    obj.restTime = val1;
+                }
+                continue;
+            }
+            case 3:
+            {
+                if (obj == default(global::obritia.Game.DeathMatchSeasonInfo)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.DeathMatchSeasonInfo(), source);
+                {
+                    var val3 = source.ReadBoolean();
+                    obj.closed = val3;
+                }
+                continue;
+            }
+            case 4:
+            {
+                if (obj == default(global::obritia.Game.DeathMatchSeasonInfo)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.DeathMatchSeasonInfo(), source);
+                {
+                    var val2 = source.ReadUInt32();
+                    obj.week = val2;
+                }
+                continue;
+            }
+            default:
+            {
+                if (obj == default(global::obritia.Game.DeathMatchSeasonInfo)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.DeathMatchSeasonInfo(), source);
+                // Unknown fields are skipped, so newer peers can add fields without breaking this
+                // reader.
+                source.SkipField();
+                break;
+            }
+        }
+        // An empty message, such as a nested sub-item with no fields, still produces an instance.
+        if (obj == default(global::obritia.Game.DeathMatchSeasonInfo)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.DeathMatchSeasonInfo(), source);
+        return obj;
+    }
+    /// <summary>
+    /// Writes a DeathMatchLadderRecord as fields 1 to 12. Field 8 is the only 64-bit value and
+    /// field 11 the only signed one. Every field is omitted when it equals zero.
+    /// </summary>
+    private static void Write(global::obritia.Game.DeathMatchLadderRecord obj, global::ProtoBuf.ProtoWriter dest)
+    {
+        {
+// Only the exact type is written. A null obj throws on GetType.
+if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
+                uint val3 = obj.weekPoint;
+                if (val3 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
+                uint val11 = obj.weekKill;
+                if (val11 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val11, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
+                uint val4 = obj.seasonGrade;
+                if (val4 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
+                uint val5 = obj.seasonPoint;
+                if (val5 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val5, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
+                uint val2 = obj.seasonKill;
+                if (val2 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
+                uint val1 = obj.seasonDeath;
+                if (val1 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
+                uint val17 = obj.accumMaxGrade;
+                if (val17 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val17, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
+                ulong val7 = obj.accumPoint;
+                if (val7 != default(ulong))
+                {
+                    // accumPoint is an unsigned 64-bit varint under tag 0x40 ((8 << 3) | 0).
+                    // Values below 128 take one byte, and the largest take ten.
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt64(val7, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
+                uint val10 = obj.accumKill;
+                if (val10 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val10, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
+                uint val12 = obj.accumDeath;
+                if (val12 != default(uint))
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val12, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
+                int val8 = obj.ladderStreak;
+                // A streak of 0 is omitted like the other defaults, while negative streaks are
+                // written.
+                if (val8 != default(int))
+                {
+                    // SignedVarint is zigzag encoding: 0 becomes 0, -1 becomes 1, 1 becomes 2 and
+                    // -2 becomes 3. A small negative streak therefore takes one byte instead of
+                    // the ten an ordinary negative varint needs. The peer must decode it as zigzag
+                    // too, and switching to plain Varint would change every encoded value.
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.SignedVarint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
+                }
+        }
+        {
+if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
+                uint val16 = obj.seasonRank;
+                if (val16 != default(uint))
+                {
+                    // seasonRank is an unsigned varint, so a rank of 0 is never sent and reads
+                    // back as the reader's starting value.
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(val16, dest);
+                }
+        }
+    }
+}
+#pragma warning restore CS0108, CS1591, CS0612, CS3021
