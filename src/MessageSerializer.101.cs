@@ -1,11 +1,11 @@
 using ProtoBuf.Meta;
 using ProtoBuf;
-public sealed class MessageSerializer : TypeModel { private static void Write(obritia.Game.RouletteBookAns obj, ProtoWriter dest)
+public sealed partial class MessageSerializer : TypeModel { private static void Write(obritia.Game.RouletteBookAns obj, ProtoWriter dest)
 		{
 			if((object)obj.GetType()!=typeof(obritia.Game.RouletteBookAns)) ThrowUnexpectedSubtype(typeof(obritia.Game.RouletteBookAns), obj.GetType());
 			global::obritia.Common.ErrorCode __errorCode = obj.errorCode;
 			// Field 1 is written even when zero, unlike fields 2 to 4.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				int __errorValue = (int)__errorCode;
 				// Only these ranges are written; any other ErrorCode, including a newly added
 				// member, throws after field 1's header is already in dest.
@@ -26,17 +26,17 @@ public sealed class MessageSerializer : TypeModel { private static void Write(ob
 				// Default values are omitted; readers take absence as false or zero.
 				if(obj.useGem != (bool)default(bool))
 				{
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 					ProtoWriter.WriteBoolean(obj.useGem, dest);
 				}
 				if(obj.book != (bool)default(bool))
 				{
-					ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 					ProtoWriter.WriteBoolean(obj.book, dest);
 				}
 				if(obj.luckGauge != (uint)default(uint))
 				{
-					ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(obj.luckGauge, dest);
 				}
 			} }

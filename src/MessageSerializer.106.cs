@@ -629,7 +629,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
         // Field 1 is always written, even when dummy is zero, so the message is never empty on the
         // wire. With dummy = 0, the output is two bytes: header 0x08 (field 1 shifted left by 3,
         // wire type 0) followed by 0x00.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // WriteUInt32 emits a base-128 varint. Values up to 127 take one byte, and uint.MaxValue
         // takes five.
         global::ProtoBuf.ProtoWriter.WriteUInt32(dummy, writer);

@@ -2,10 +2,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using obritia.Game;
-using obritia.GameF;
-using obritia.Battle;
-using obritia.ResourceData;
-using obritia.Plugins;
 using obritia.Common;
 
 
@@ -25,7 +21,7 @@ using obritia.Common;
             // Field 1 uses wire type Varint, so its tag byte is (1 << 3) | 0 = 0x08. The header is
             // written unconditionally, before the value is matched. The field therefore appears
             // even for SUCCESS, and it is already in the writer when an unknown code throws below.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Each wire number comes from the literal passed to WriteInt32, not from the enum's
             // underlying value. Renumbering the C# enum leaves the bytes unchanged, but editing a
             // literal changes the protocol. Every wire number must stay unique; two codes sharing

@@ -606,11 +606,11 @@ using ProtoBuf.Meta;
             TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.MobPhaseChangeNoti), obj.GetType());
         }
         var objectId = obj.objectId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // Unsigned varint: values below 128 take one byte, and the largest uint takes five.
         ProtoBuf.ProtoWriter.WriteUInt32(objectId, writer);
         var phaseIndex = obj.phaseIndex;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(phaseIndex, writer);
     }
     /// <summary>
@@ -743,7 +743,7 @@ using ProtoBuf.Meta;
         }
         {
             var reason = obj.reason;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Wire numbers are chosen here by name, not taken from the enum's underlying values.
             // Any other reason throws after the field header but before msg is written.
             switch (reason) {
@@ -842,13 +842,13 @@ using ProtoBuf.Meta;
             TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.ChangeItemOptionInfoReq), obj.GetType());
         }
         var iid = obj.iid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // iid is always written, even when zero, as a varint taking 1 to 10 bytes for a UInt64.
         ProtoBuf.ProtoWriter.WriteUInt64(iid, writer);
         {
             var goldOption = obj.goldOption;
             if (goldOption != default(bool)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(goldOption, writer);
             }
         }

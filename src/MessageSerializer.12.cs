@@ -963,7 +963,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
         // objectId is written even when it is 0, so field 1 is always present. Header 0x08 is (1
         // << 3) | 0 for field 1 as a varint. A value of 0 takes 2 bytes in total, and a value of
         // 300 takes 3 bytes (0x08 0xAC 0x02).
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(__value0, writer);
     }
     /// <summary>

@@ -76,7 +76,7 @@ public sealed partial class MessageSerializer : TypeModel
 		// iid is always written, even when 0, unlike the optional fields elsewhere. Field 1 as a
 		// varint gives the header byte (1 << 3) | 0 = 0x08.
 		ulong iid = obj.iid;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt64(iid, writer);
 	}
 
@@ -128,7 +128,7 @@ public sealed partial class MessageSerializer : TypeModel
 		// read, so 0 round-trips.
 		if (errorCode != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(errorCode, writer);
 		}
 		global::obritia.Common.ItemInfo itemInfo = obj.itemInfo;
@@ -161,25 +161,25 @@ public sealed partial class MessageSerializer : TypeModel
 		if (needGold != 0u)
 		{
 			// For example, needGold 300 encodes as header 0x20, then the varint bytes 0xAC 0x02.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(needGold, writer);
 		}
 		uint needPieceFactor = obj.needPieceFactor;
 		if (needPieceFactor != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(needPieceFactor, writer);
 		}
 		uint addNormalOptionCount = obj.addNormalOptionCount;
 		if (addNormalOptionCount != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(addNormalOptionCount, writer);
 		}
 		uint addGoldOptionCount = obj.addGoldOptionCount;
 		if (addGoldOptionCount != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(addGoldOptionCount, writer);
 		}
 		global::System.Collections.Generic.List<global::obritia.Shop.ProductInfo> matPrices = obj.matPrices;
@@ -343,7 +343,7 @@ public sealed partial class MessageSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.FusionItemReq), obj.GetType());
 		}
 		ulong iid = obj.iid;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt64(iid, writer);
 		global::System.Collections.Generic.List<ulong> matiids = obj.matiids;
 		// Ids are written unpacked, each with its own field 2 header. Null and empty lists both
@@ -355,7 +355,7 @@ public sealed partial class MessageSerializer : TypeModel
 				while (enumerator.MoveNext())
 				{
 					ulong value = enumerator.Current;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 					global::ProtoBuf.ProtoWriter.WriteUInt64(value, writer);
 				}
 			}
@@ -364,7 +364,7 @@ public sealed partial class MessageSerializer : TypeModel
 		// Only true is written, since false is the default.
 		if (instantFusion)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(instantFusion, writer);
 		}
 	}
@@ -412,7 +412,7 @@ public sealed partial class MessageSerializer : TypeModel
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					// HasSubValue stays true until the packed block's length is used up. An empty
 					// block adds no ids.
-					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 					{
 						matiids.Add(reader.ReadUInt64());
 					}
@@ -458,7 +458,7 @@ public sealed partial class MessageSerializer : TypeModel
 		uint errorCode = obj.errorCode;
 		if (errorCode != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(errorCode, writer);
 		}
 		global::obritia.Common.ItemInfo itemInfo = obj.itemInfo;
@@ -473,7 +473,7 @@ public sealed partial class MessageSerializer : TypeModel
 		// A restGold of 0 is omitted, like the other counters.
 		if (restGold != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(restGold, writer);
 		}
 		global::System.Collections.Generic.List<global::obritia.Common.ItemInfo> restReqItemInfos = obj.restReqItemInfos;
@@ -496,7 +496,7 @@ public sealed partial class MessageSerializer : TypeModel
 		// A restGem of 0 is omitted, so an absent field 5 means 0.
 		if (restGem != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(restGem, writer);
 		}
 	}
@@ -600,7 +600,7 @@ public sealed partial class MessageSerializer : TypeModel
 		}
 		ulong iid = obj.iid;
 		// iid is written even when 0, so the request always carries field 1.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt64(iid, writer);
 	}
 

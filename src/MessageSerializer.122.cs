@@ -21,7 +21,7 @@ ProtoBuf.Meta.TypeModel
 // are left out when they hold their default. The header goes out before the switch checks the
 // value, so a code with no case throws after a field header is already in the stream, and the
 // writer is left holding a header with no value behind it.
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);switch(errorCode){
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);switch(errorCode){
       // Any value without a case throws, including the gaps in the numbering: 100, 1050 to 1059,
       // 1073 to 1099 and 1101 to 1109. A new ErrorCode member needs its own case added here, or
       // every answer that carries it fails to serialize.
@@ -206,23 +206,23 @@ break;
     // A reader fills absent fields with the same default, so the value comes back unchanged while
     // the message stays shorter. The field numbers and wire types are the contract with the other
     // side and must not be renumbered.
-    ulong iid = ans.iid; if(iid != 0UL) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);ProtoWriter.WriteUInt64(iid, writer); }
+    ulong iid = ans.iid; if(iid != 0UL) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);ProtoWriter.WriteUInt64(iid, writer); }
     // False is the default and is never written. Only true produces a field 3, encoded as a single
     // varint byte 0x01 after the header 0x18.
-    bool useGem = ans.useGem; if(useGem) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);ProtoWriter.WriteBoolean(useGem, writer); }
+    bool useGem = ans.useGem; if(useGem) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);ProtoWriter.WriteBoolean(useGem, writer); }
     // The header is the field number shifted left by three bits, ORed with the wire type. For
     // example, enchantLevel 5 is written as 0x20 (4 << 3 | 0 for Varint) followed by 0x05, which
     // is two bytes.
-    uint enchantLevel = ans.enchantLevel; if(enchantLevel != 0U) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);ProtoWriter.WriteUInt32(enchantLevel, writer); }
+    uint enchantLevel = ans.enchantLevel; if(enchantLevel != 0U) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);ProtoWriter.WriteUInt32(enchantLevel, writer); }
     // Like the other counters, exp is encoded as an unsigned varint. Values up to 127 take one
     // byte, and the largest uint takes five bytes.
-    uint exp = ans.exp; if(exp != 0U) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);ProtoWriter.WriteUInt32(exp, writer); }
+    uint exp = ans.exp; if(exp != 0U) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);ProtoWriter.WriteUInt32(exp, writer); }
     // A varint stores seven bits per byte, and the high bit marks that more bytes follow. For
     // example, cost 300 becomes 0x30 for the header (6 << 3), then 0xAC 0x02, because 300 is
     // 0b1_0010_1100: the low seven bits 0x2C get the high bit set to give 0xAC, and the remaining
     // 2 follows.
-    uint cost = ans.cost; if(cost != 0U) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);ProtoWriter.WriteUInt32(cost, writer); }
-    uint rest = ans.rest; if(rest != 0U) { ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);ProtoWriter.WriteUInt32(rest, writer); }
+    uint cost = ans.cost; if(cost != 0U) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);ProtoWriter.WriteUInt32(cost, writer); }
+    uint rest = ans.rest; if(rest != 0U) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);ProtoWriter.WriteUInt32(rest, writer); }
     // A null list and an empty list both write nothing, so a reader cannot tell them apart and
     // sees no items either way. Each item goes out as its own length-delimited field 8, not as one
     // packed block, in list order. StartSubItem and EndSubItem must stay paired around each nested

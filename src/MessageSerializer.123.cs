@@ -701,15 +701,15 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
       // All three fields are written even when zero, so the receiver always sees them. Each header
       // is (field << 3) | wire type. For example, setNo 3 goes out as 0x08 0x03, and slotNo 300 as
       // 0x10 0xAC 0x02.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt32(local0, writer);
       uint local1 = instance.slotNo;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt32(local1, writer);
       ulong local2 = instance.iidItem;
       // The header for field 3 as a varint is 0x18. A ulong varint takes from 1 up to 10 bytes,
       // depending on the value.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt64(local2, writer);
     }
 
@@ -788,7 +788,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
       // as is, with no check against the known list, unlike the answer read above. Unknown codes
       // pass through silently in both directions.
       uint local0 = instance.errorCode;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt32(local0, writer);
       global::obritia.Common.SetItemInfo local1 = instance.setItemInfo;
       // A null setItemInfo omits field 2 from the output entirely. A reader then leaves
@@ -887,10 +887,10 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
       uint local0 = instance.setNo;
       // Both fields are always written, zero included. The header bytes are 0x08 for setNo and
       // 0x10 for slotNo.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt32(local0, writer);
       uint local1 = instance.slotNo;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt32(local1, writer);
     }
 

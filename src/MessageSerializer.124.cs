@@ -16,7 +16,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		// errorCode is always emitted, even when zero. The optional numeric fields below are
 		// skipped when zero, so a reader keeps whatever value its object already held for them.
 		uint errorCode = value.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(errorCode, writer);
 		obritia.Common.SetItemInfo setItemInfo = value.setItemInfo;
 		if (setItemInfo != null) {
@@ -30,12 +30,12 @@ public sealed partial class MessageSerializer : TypeModel {
 		}
 		ulong iid = value.iid;
 		if (iid != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt64(iid, writer);
 		}
 		uint restGold = value.restGold;
 		if (restGold != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(restGold, writer);
 		}
 	}
@@ -87,7 +87,7 @@ public sealed partial class MessageSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.BreakRuneReq), value.GetType());
 		}
 		ulong iid = value.iid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt64(iid, writer);
 	}
 	private static obritia.Game.BreakRuneReq Read(obritia.Game.BreakRuneReq value, ProtoReader reader) {
@@ -116,7 +116,7 @@ public sealed partial class MessageSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.BreakRuneAns), value.GetType());
 		}
 		uint errorCode = value.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(errorCode, writer);
 		obritia.Common.ItemInfo resultItem = value.resultItem;
 		if (resultItem != null) {
@@ -160,14 +160,14 @@ public sealed partial class MessageSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.FusionRuneReq), value.GetType());
 		}
 		ulong iid = value.iid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt64(iid, writer);
 		List<ulong> matiids = value.matiids;
 		if (matiids != null) {
 			foreach (ulong matiid in matiids) {
 				// Each element gets its own header, which is the unpacked encoding. An empty or
 				// null list writes nothing for field 2.
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteUInt64(matiid, writer);
 			}
 		}
@@ -199,7 +199,7 @@ public sealed partial class MessageSerializer : TypeModel {
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// HasSubValue keeps going until the packed block's length is exhausted. For
 					// example, a 3-byte block holding the varints 1, 2 and 3 adds three elements.
-					while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+					while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
 						matiids.Add(reader.ReadUInt64());
 					}
 					ProtoReader.EndSubItem(token, reader);
@@ -220,7 +220,7 @@ public sealed partial class MessageSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.FusionRuneAns), value.GetType());
 		}
 		uint errorCode = value.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(errorCode, writer);
 		// A single token is reused across the sub-items. This is only correct because each one is
 		// closed with EndSubItem before the next StartSubItem.
@@ -234,7 +234,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		}
 		uint restGold = value.restGold;
 		if (restGold != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(restGold, writer);
 		}
 		List<obritia.Common.ItemInfo> restReqItemInfos = value.restReqItemInfos;
@@ -318,7 +318,7 @@ public sealed partial class MessageSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.RuneCraftListReq), value.GetType());
 		}
 		bool gemRefresh = value.gemRefresh;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// A bool is sent as a varint 0 or 1 and is always written, so false is explicit on the
 		// wire.
 		ProtoWriter.WriteBoolean(gemRefresh, writer);
@@ -350,7 +350,7 @@ public sealed partial class MessageSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.RuneCraftListAns), value.GetType());
 		}
 		uint errorCode = value.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(errorCode, writer);
 		SubItemToken token;
 		List<obritia.Common.RuneRecipeInfo> recipes = value.recipes;
@@ -366,17 +366,17 @@ public sealed partial class MessageSerializer : TypeModel {
 		// an explicit zero apart from an absent field.
 		uint restTime = value.restTime;
 		if (restTime != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(restTime, writer);
 		}
 		uint restGem = value.restGem;
 		if (restGem != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(restGem, writer);
 		}
 		uint openTime = value.openTime;
 		if (openTime != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(openTime, writer);
 		}
 		List<obritia.Common.SetItemInfo> setItemInfos = value.setItemInfos;
@@ -451,7 +451,7 @@ public sealed partial class MessageSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.FusionRuneInfoReq), value.GetType());
 		}
 		ulong iid = value.iid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt64(iid, writer);
 	}
 	private static obritia.Game.FusionRuneInfoReq Read(obritia.Game.FusionRuneInfoReq value, ProtoReader reader) {
@@ -484,7 +484,7 @@ public sealed partial class MessageSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.FusionRuneInfoAns), value.GetType());
 		}
 		uint errorCode = value.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(errorCode, writer);
 		SubItemToken token;
 		obritia.Common.ItemInfo itemInfo = value.itemInfo;
@@ -505,12 +505,12 @@ public sealed partial class MessageSerializer : TypeModel {
 		}
 		uint needGold = value.needGold;
 		if (needGold != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(needGold, writer);
 		}
 		uint needPieceFactor = value.needPieceFactor;
 		if (needPieceFactor != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(needPieceFactor, writer);
 		}
 		obritia.Common.SetItemInfo setItemInfo = value.setItemInfo;

@@ -3,7 +3,7 @@
 /// Every field here uses the varint wire type, and the fields are written in ascending field-number
 /// order, 1 to 5.
 /// </summary>
-public sealed class MessageSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Precondition: obj must not be null, because obj.GetType() would throw a

@@ -646,7 +646,7 @@ public sealed partial class MessageSerializer : TypeModel
       return;
     // Field 1 is a varint holding the bool. This must match the case for field 1 in the Read
     // method below.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(instance.dummy, dest);
   }
 

@@ -3,7 +3,7 @@
 /// member to its wire number in both directions, so the Read and Write tables for a type must be
 /// kept in step by hand.
 /// </summary>
-public sealed class MessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 
     /// <summary>
     /// Decodes a reward reply: field 1 is the result code, field 2 the purchase flag, field 3 the

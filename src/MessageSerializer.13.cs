@@ -3,7 +3,7 @@
 /// code values in this file therefore define the byte layout of the reply, and they must match the
 /// layout the receiving side reads.
 /// </summary>
-public sealed class MessageSerializer : ProtoBuf.Meta.TypeModel 
+public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel 
 {
     /// <summary>
     /// This writes the fields of UseItemAns in ascending tag order, 1 to 5. Every field is written

@@ -23,7 +23,7 @@ public sealed partial class MessageSerializer : TypeModel
         // The header is written before the value is checked. If the default branch throws, dest
         // already holds a field-1 header with no value after it, so a caller that catches the
         // exception has to discard the whole message rather than carry on writing it.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Each member maps to a fixed wire number instead of being cast, so what goes on the wire
         // does not depend on the enum's underlying C# values. The numbers are not contiguous: 100,
         // 1050 to 1059, 1073 to 1099 and 1101 to 1109 have no case. Changing the number of any

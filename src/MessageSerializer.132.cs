@@ -85,11 +85,11 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
         // iid is always written, even when 0. useGem is written only when true, because false is
         // what the reader leaves when the field is absent.
         ulong uInt64 = obj.iid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(uInt64, writer);
         bool tmp = obj.useGem;
         if (tmp == true) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(tmp, writer);
         }
     }
@@ -126,11 +126,11 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
         }
         // errorCode is always emitted, so a 0 code is still present on the wire.
         uint uInt32 = obj.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(uInt32, writer);
         bool success = obj.success;
         if (success == true) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(success, writer);
         }
         ItemInfo itemInfo = obj.itemInfo;
@@ -145,17 +145,17 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
         uint restTicket = obj.restTicket;
         // Zero counts are omitted. The reader then leaves 0, so the value round-trips.
         if (restTicket != 0) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(restTicket, writer);
         }
         uint restGem = obj.restGem;
         if (restGem != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(restGem, writer);
         }
         uint needTicketItemType = obj.needTicketItemType;
         if (needTicketItemType != 0) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(needTicketItemType, writer);
         }
         // Each element becomes its own field-7 entry rather than a packed block. A null or empty
@@ -245,13 +245,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
         }
         bool rerun = obj.rerun;
         // rerun is always written, including false.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(rerun, writer);
         GuildTowerInfoReq.GuildTowerInfoType infoType = obj.infoType;
         // 0 is the default and is not written, because the reader keeps the default when field 2
         // is absent. For example, infoType 2 writes the header and then the varint 2.
         if (infoType != ((GuildTowerInfoReq.GuildTowerInfoType)0)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (infoType) {
                 case (GuildTowerInfoReq.GuildTowerInfoType)0:
                     ProtoWriter.WriteInt32((int)0, writer);

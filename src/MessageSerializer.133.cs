@@ -22,7 +22,7 @@ using ProtoBuf.Meta;
             // The result code is the one scalar written even when it is zero (ERROR_OK). Its
             // header byte (1 << 3) | Varint = 0x08 therefore always starts the message once the
             // type check passes.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Each enum member is mapped to its wire number explicitly rather than cast, so the C#
             // enum's numeric values need not match the numbers on the wire. A new ErrorCode member
             // needs a matching case here before it can be sent. Wire numbers must stay unique and
@@ -589,7 +589,7 @@ using ProtoBuf.Meta;
             {
                 // The header is (4 << 3) | Varint = 0x20. Values below 128 take one byte, 300
                 // takes two (0xAC 0x02), and uint.MaxValue takes five.
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(u1, writer);
             }
             // seasonRemainSec
@@ -598,21 +598,21 @@ using ProtoBuf.Meta;
             // field 5.
             if (u2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(u2, writer);
             }
             // rankBatchRestTime
             var u3 = data.rankBatchRestTime;
             if (u3 != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(u3, writer);
             }
             // nextSeasonRestTime
             var u4 = data.nextSeasonRestTime;
             if (u4 != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(u4, writer);
             }
             // towerPlayCount
@@ -621,14 +621,14 @@ using ProtoBuf.Meta;
             // field as 0.
             if (u5 != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(u5, writer);
             }
             // towerRecoverCount
             var u6 = data.towerRecoverCount;
             if (u6 != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(u6, writer);
             }
             // towerRestPlayCount
@@ -637,7 +637,7 @@ using ProtoBuf.Meta;
             {
                 // The header is (10 << 3) | Varint = 0x50. Field numbers up to 15 keep every
                 // header in this method to a single byte.
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(u7, writer);
             }
             // towerPlayGemCost
@@ -646,7 +646,7 @@ using ProtoBuf.Meta;
             {
                 // The header is (11 << 3) | Varint = 0x58. As with field 8, a zero cost omits the
                 // field and reads back as 0.
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(u8, writer);
             }
         }

@@ -1,4 +1,4 @@
-public sealed class MessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(obritia.Comm.CreateGuildReq obj, ProtoBuf.ProtoWriter dest) {
     // Only the exact type is accepted. A subtype would carry state these four fields cannot hold,
     // so it throws instead.

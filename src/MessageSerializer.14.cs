@@ -631,7 +631,7 @@ public sealed partial class MessageSerializer : TypeModel
         // The header goes out before the value is checked, so an unlisted RoomType throws after a
         // partial field is already in the writer. Field 1 is written even for Anyone, whose wire
         // number is 0, so a zero value is always sent explicitly.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         RoomType value = type;
         // Each member is sent under a fixed wire number, for example Control as 6 and Max as 99.
         // This table must match the one in Read(RoomListReq); otherwise a written value fails or
@@ -820,7 +820,7 @@ public sealed partial class MessageSerializer : TypeModel
         // errorCode is a plain uint here and is written as-is with no enum mapping, so whatever
         // number it holds goes out.
         uint errorCode = message.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(errorCode, writer);
 
         List<RoomItem> rooms = message.rooms;
@@ -847,10 +847,10 @@ public sealed partial class MessageSerializer : TypeModel
         // message, not from rooms.Count, so totalRoomCount can differ from the number of rooms
         // sent.
         uint totalUserCount = message.totalUserCount;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(totalUserCount, writer);
         uint totalRoomCount = message.totalRoomCount;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(totalRoomCount, writer);
     }
 }

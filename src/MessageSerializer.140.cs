@@ -17,7 +17,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             obritia.Common.ErrorCode val = instance.errorCode;
             // The result code has no default check, unlike the other fields. Its header, byte (1
             // << 3) | 0 = 0x08, is written for every value before the switch runs.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Each member is mapped to its wire number by an explicit case label, so the bytes
             // depend on these labels and not on the enum's underlying values. Renumbering or
             // reordering the C# enum leaves the output unchanged, but editing a label changes what
@@ -586,7 +586,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             // as false. True is sent as 0x20 0x01.
             if (val)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -598,7 +598,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             // payload bytes.
             if (val != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -609,7 +609,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             // same as an unset value.
             if (val != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -620,7 +620,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             // wait look the same to a reader.
             if (val != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }

@@ -7,7 +7,7 @@ using ProtoBuf.Serializers;
 /// The field numbers and wire values in these methods are the contract with whatever decodes the
 /// stream.
 /// </summary>
-public sealed class MessageSerializer : TypeModel {
+public sealed partial class MessageSerializer : TypeModel {
 	/// <summary>
 	/// Writes an AcceptFriendAns as a single field: number 1, varint, holding the wire code for
 	/// obj.errorCode. A null obj fails at the GetType call with a NullReferenceException before

@@ -22,7 +22,7 @@ public sealed partial class MessageSerializer : TypeModel
 		ErrorCode errorCode = message.errorCode;
 		// The field-1 header goes out before the code is checked, so an unlisted code still leaves
 		// this header in the writer when the final else throws. Nothing here rolls it back.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Each branch maps one ErrorCode member to the number written on the wire. The branches
 		// test plain equality, so their order does not matter. A new ErrorCode member needs its
 		// own branch here, or replies carrying it fail to serialize.
@@ -727,7 +727,7 @@ public sealed partial class MessageSerializer : TypeModel
 		if (serverNo != 0u)
 		{
 			// The field-2 varint header is (2 << 3) | 0 = 0x10.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			// A uint takes one to five varint bytes. For example, 127 takes one byte, 128 takes
 			// two (0x80 0x01), and uint.MaxValue takes five.
 			ProtoWriter.WriteUInt32(serverNo, writer);
@@ -737,7 +737,7 @@ public sealed partial class MessageSerializer : TypeModel
 		if (channelNo != 0u)
 		{
 			// The field-3 varint header is (3 << 3) | 0 = 0x18.
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(channelNo, writer);
 		}
 	}

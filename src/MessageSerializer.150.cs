@@ -21,7 +21,7 @@ public sealed partial class MessageSerializer : TypeModel {
             // The header goes out before the value is checked. If the switch falls to its default
             // and throws, dest already holds this header with no value, and a caller catching the
             // exception must discard dest.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Each case writes a fixed wire number instead of casting val to int. The number on
             // the wire depends only on this table, whatever numeric values the enum members carry.
             // A reader must use the same table, and adding an enum member needs a case here or it
@@ -217,14 +217,14 @@ public sealed partial class MessageSerializer : TypeModel {
         // as 10 AC 02.
         if(instance.serverNo != (uint)0)
         { // serverNo
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(instance.serverNo, dest);
         }
         // Same zero-skipping rule as serverNo. Header byte is 0x18, and channelNo 5 encodes as 18
         // 05.
         if(instance.channelNo != (uint)0)
         { // channelNo
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(instance.channelNo, dest);
         }
         // A null guildInfo is left out entirely. A non-null one is written as a length-delimited

@@ -606,7 +606,7 @@ public sealed partial class MessageSerializer : TypeModel
         // The field is written even when csn is 0, so zero is sent as the two bytes 0x08 0x00
         // instead of being left out. The header byte is field number 1 shifted left by three,
         // combined with wire type 0 for varint, which gives 0x08.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The varint length grows with the value. For example, 300 encodes as 0xAC 0x02, and
         // uint.MaxValue takes five bytes.
         ProtoWriter.WriteUInt32(value, writer);

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// at run time. The numbers each method writes are therefore fixed in this source and change only
 /// when the source does.
 /// </summary>
-public sealed class MessageSerializer : TypeModel
+public sealed partial class MessageSerializer : TypeModel
 {
     /// <summary>
     /// Writes one DeleteGuildMemberAns as a single field 1 holding errorCode as a number from the

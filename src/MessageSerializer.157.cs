@@ -59,7 +59,7 @@ public sealed partial class MessageSerializer : TypeModel {
 
         uint val = instance.gsn;
         // gsn is always written as varint field 1, even when zero.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(val, dest);
     }
 

@@ -20,7 +20,7 @@ private static void Write(global::obritia.Comm.AcceptInviteGuildAns obj, global:
     // writes, so it is rejected with an exception instead of being silently truncated.
     if(type != typeof(global::obritia.Comm.AcceptInviteGuildAns)) TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Comm.AcceptInviteGuildAns), type);
     // serialize member errorCode
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     // The wire value comes from this table, not from the enum's underlying value or its
     // declaration order. Each number here is the contract with the reader, so an existing pairing
     // must not be renumbered. A reader must map the same numbers back.
@@ -586,7 +586,7 @@ private static void Write(global::obritia.Comm.AcceptInviteGuildAns obj, global:
     {
         // Example: a wait of 300 is written as 0x20 0xAC 0x02. The header is (4 << 3) | 0 = 0x20,
         // and 300 splits into the 7-bit groups 0x2C (with the continuation bit set) and 0x02.
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.rejoinRestTime, dest);
     }
 }

@@ -124,7 +124,7 @@ public sealed partial class MessageSerializer : TypeModel
 		uint csn = instance.csn;
 		// csn and isOneVsOne are always written, even when they are 0 or false. charName and
 		// region are left out when empty or zero, so the reader keeps its defaults for them.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(csn, dest);
 		string charName = instance.charName;
 		if (charName != null && charName != "")
@@ -133,12 +133,12 @@ public sealed partial class MessageSerializer : TypeModel
 			ProtoWriter.WriteString(charName, dest);
 		}
 		bool isOneVsOne = instance.isOneVsOne;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(isOneVsOne, dest);
 		uint region = instance.region;
 		if (region != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(region, dest);
 		}
 	}

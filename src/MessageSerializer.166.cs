@@ -21,10 +21,10 @@ public sealed partial class MessageSerializer : TypeModel
         uint targetCsn = obj.targetCsn;
         // Every field number here is at most 15, so each header fits in one byte. For example,
         // field 12 as a varint has the header (12 << 3) | 0 = 96.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(targetCsn, writer);
         uint senderCsn = obj.senderCsn;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(senderCsn, writer);
         string senderName = obj.senderName;
         // An empty name and a null name both produce no field, so the reader cannot tell them
@@ -35,10 +35,10 @@ public sealed partial class MessageSerializer : TypeModel
             ProtoWriter.WriteString(senderName, writer);
         }
         uint senderServerNo = obj.senderServerNo;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(senderServerNo, writer);
         obritia.Comm.InviteCharReq.InviteType inviteType = obj.inviteType;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         // The wire numbers are spelled out for each member rather than taken from the enum's
         // underlying values. They must stay the same as the numbers in Read's field-5 switch.
         switch(inviteType)
@@ -66,30 +66,30 @@ public sealed partial class MessageSerializer : TypeModel
             }
         }
         uint gameType = obj.gameType;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(gameType, writer);
         uint roomNo = obj.roomNo;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(roomNo, writer);
         uint matchType = obj.matchType;
         // Zero is never written for this field. A reader that gets no field 8 keeps its current
         // value, which is the constructor's value on a fresh object.
         if(matchType != (uint)0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(matchType, writer);
         }
         uint energyTicket = obj.energyTicket;
         if(energyTicket != (uint)0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(energyTicket, writer);
         }
         obritia.Common.Lang lang = obj.langId;
         // Lang_Invalid is the skipped default, so only the other members reach the switch.
         if(lang != obritia.Common.Lang.Lang_Invalid)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             // Each name maps to a fixed wire number, for example Lang_English is written as 3.
             // Read's field-10 switch must use the same numbers, or languages get swapped between
             // sender and receiver.
@@ -196,19 +196,19 @@ public sealed partial class MessageSerializer : TypeModel
         uint senderGsn = obj.senderGsn;
         if(senderGsn != (uint)0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(senderGsn, writer);
         }
         uint crackIndex = obj.crackIndex;
         if(crackIndex != (uint)0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(crackIndex, writer);
         }
         uint crackLevel = obj.crackLevel;
         if(crackLevel != (uint)0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(crackLevel, writer);
         }
     }

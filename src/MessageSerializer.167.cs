@@ -15,7 +15,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
       if (obj.GetType() != typeof(obritia.Comm.InviteCharNoti)) ThrowUnexpectedSubtype(typeof(obritia.Comm.InviteCharNoti), obj.GetType());
       obritia.Common.ErrorCode val;
       val = obj.errorCode;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       int code = (int)val;
       // Only the listed error codes are written; any other value, negatives included, throws.
       // Field 1 is always sent, even for code 0, unlike the fields below.
@@ -34,25 +34,25 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
       val3 = obj.accept;
       // False, like zero in fields 3 to 5, is skipped, and a reader then sees the field's default.
       if (val3 != default(bool)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(val3, dest);
       }
       uint val2;
       val2 = obj.senderCsn;
       if (val2 != default(uint)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
       }
       uint val1;
       val1 = obj.targetCsn;
       if (val1 != default(uint)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
       }
       uint val4;
       val4 = obj.senderServerNo;
       if (val4 != default(uint)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
       }
     }

@@ -26,7 +26,7 @@ public sealed partial class MessageSerializer : TypeModel
         {
             // The field header is (field << 3) | wire type, so field 1 as a varint is the single
             // byte 0x08.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Varints use 7 bits per byte. For example, 300 encodes as 0xAC 0x02, and any uint up
             // to 127 takes one byte.
             ProtoWriter.WriteUInt32(val, writer);
@@ -34,19 +34,19 @@ public sealed partial class MessageSerializer : TypeModel
         val = obj.targetObjectId;
         if(val != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val, writer);
         }
         val = obj.resultHp;
         if(val != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val, writer);
         }
         val = obj.resultMp;
         if(val != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val, writer);
         }
         obritia.Game.Vector pos = obj.pos;
@@ -79,7 +79,7 @@ public sealed partial class MessageSerializer : TypeModel
         // Unlike the other scalar fields, field 7 has no default check, so its header is always
         // written. The header goes out before the switch, so an unknown enum value throws with the
         // header already in the stream. The header byte is (7 << 3) | 0 = 0x38.
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         // Each ErrorCode member is pinned to an explicit wire number, independent of the member's
         // C# value. Peers decode by these numbers, so changing one makes old and new builds
         // disagree on the code. A new ErrorCode member has no case and throws until one is added
@@ -617,7 +617,7 @@ public sealed partial class MessageSerializer : TypeModel
         {
             // Unlike field 7, this header is only written once the value is known to be
             // non-default. The header byte for field 9 is (9 << 3) | 0 = 0x48.
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             // As with ErrorCode, the wire numbers here are fixed per member and are not
             // contiguous: 1, 6, 9 and so on up to 99. Peers depend on them, so they must not be
             // renumbered.

@@ -435,7 +435,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 			// becomes the header byte 0x08 (field 1 shifted left 3, wire type 0), followed by 0xAC
 			// 0x02.
 			uint val0 = (uint)obj.friendCsn;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
 	}
 	/// <summary>

@@ -65,7 +65,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
     }
     uint dummy = message.dummy;
     // Field 1 is written every time, even when dummy is zero.
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteUInt32(dummy, writer);
   }
 

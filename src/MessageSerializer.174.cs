@@ -82,7 +82,7 @@ public sealed partial class MessageSerializer : TypeModel {
         var dummy = (obj.dummy);
         // The dummy field is written even when it is 0, so the request is never an empty message
         // on the wire.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(dummy, writer);
     }
     private static obritia.Comm.FBFriendListReq Read(obritia.Comm.FBFriendListReq obj, ProtoReader reader) {
@@ -117,7 +117,7 @@ public sealed partial class MessageSerializer : TypeModel {
     private static void Write(obritia.Comm.FBFriendListAns obj, ProtoWriter writer) {
         if (obj.GetType() != typeof(obritia.Comm.FBFriendListAns)) TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.FBFriendListAns), obj.GetType());
         var errorCode = (obj.errorCode);
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // errorCode is always written, including 0. Here it is a plain uint with no enum check on
         // either side.
         ProtoWriter.WriteUInt32(errorCode, writer);
@@ -142,7 +142,7 @@ public sealed partial class MessageSerializer : TypeModel {
         // A zero totalCount is omitted from the stream. Reading then leaves the default, so 0
         // still round-trips as 0.
         if (totalCount != default(uint)) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(totalCount, writer);
         }
     }
@@ -291,7 +291,7 @@ public sealed partial class MessageSerializer : TypeModel {
         if (obj.GetType() != typeof(obritia.Comm.FBSendFriendAns)) TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.FBSendFriendAns), obj.GetType());
         var errorCode = (obj.errorCode);
         // Always written, so a 0 error code is sent explicitly rather than implied.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(errorCode, writer);
     }
 }

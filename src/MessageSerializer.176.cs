@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Holds the hand-written protobuf-net write routines for message types, so each message's field
 /// numbers and enum wire values are spelled out here rather than found by reflection at run time.
 /// </summary>
-public sealed class MessageSerializer : TypeModel
+public sealed partial class MessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes a SetGuildTowerJoinFlagAns as one field: field 1, the error code as a varint.
@@ -26,7 +26,7 @@ public sealed class MessageSerializer : TypeModel
 		// The header goes out before the value, and it is written for every code, NONE included.
 		// Field 1 with wire type Varint gives the tag byte 0x08, so a NONE reply always encodes as
 		// 08 00 and is never omitted.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Each member is mapped to an explicit wire number, and that number is what a reader of
 		// the message sees. Adding a member to ErrorCode without adding a case here makes this
 		// method throw for that member. Values from 0 to 127 take one varint byte and larger ones

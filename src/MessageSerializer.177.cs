@@ -1,28 +1,8 @@
 using ProtoBuf;
 using obritia.Common;
-using obritia.StatusEvent;
-using obritia.UserAct;
 using obritia.Login;
-using obritia.VIP;
-using obritia.Delivery;
-using obritia.Serial;
-using obritia.Name;
-using obritia.Iiue;
-using obritia.Infomation;
-using obritia.ChatGol;
-using obritia.Invite;
-using obritia.Mail;
 using obritia.Comm;
-using obritia.Guild;
 using obritia.Shop;
-using obritia.Things;
-using obritia.Battle;
-using obritia.Quest;
-using obritia.Tutorial;
-using obritia.Scenario;
-using obritia.Gacha;
-using obritia.BR;
-using obritia.DataCampaign;
 public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Fields go out in ascending number order, each as a varint. The reader accepts them in any
@@ -38,7 +18,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 			// header 0x08 is field number 1 shifted left three bits with wire type 0, and 300
 			// takes two varint bytes.
 			uint val = obj.itemType;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 		}
 		{
@@ -48,7 +28,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 			// starting value is also zero.
 			if (val != (uint)0u)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}
 		}
@@ -56,7 +36,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 			uint val = obj.csn;
 			if (val != (uint)0u)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}
 		}
@@ -64,7 +44,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 			uint val = obj.section;
 			if (val != (uint)0u)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}
 		}

@@ -2,7 +2,6 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
-using MessageCS;
 
 public sealed partial class MessageSerializer : TypeModel
 {
@@ -759,7 +758,7 @@ public sealed partial class MessageSerializer : TypeModel
       // (1 << 3) | 0 = 0x08 for a varint. A ver of 300 then follows as the two bytes 0xAC 0x02,
       // seven bits per byte with the high bit marking continuation.
       uint ver = value.ver;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteUInt32(ver, dest);
       List<obritia.Shop.Transaction> trs = value.trs;
       // A null list and an empty list both write nothing for field 2, so they produce the same

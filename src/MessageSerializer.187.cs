@@ -22,7 +22,7 @@ public sealed partial class MessageSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomReq.DeathMatchContext), obj.GetType());
         }
         global::obritia.Game.MatchType matchType = obj.matchType;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Only the six listed match types have a wire value. Any other number, for example one
         // cast from an int, throws instead of being sent.
         switch(matchType)
@@ -53,7 +53,7 @@ public sealed partial class MessageSerializer : TypeModel
         if(randomDeathMatchType)
         {
             // A true flag costs two bytes, 0x10 0x01; a false one costs none.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(randomDeathMatchType, writer);
         }
         // Zero is the protobuf default and is not written. A timeLimit of 300 goes out as tag 0x18
@@ -61,25 +61,25 @@ public sealed partial class MessageSerializer : TypeModel
         uint timeLimit = obj.timeLimit;
         if(timeLimit != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(timeLimit, writer);
         }
         uint goalPoint = obj.goalPoint;
         if(goalPoint != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(goalPoint, writer);
         }
         uint playerCount = obj.playerCount;
         if(playerCount != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(playerCount, writer);
         }
         uint avatarDifficulty = obj.avatarDifficulty;
         if(avatarDifficulty != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(avatarDifficulty, writer);
         }
         // timeLimitSec (field 7) is written independently of timeLimit (field 3), so both can be
@@ -87,7 +87,7 @@ public sealed partial class MessageSerializer : TypeModel
         uint timeLimitSec = obj.timeLimitSec;
         if(timeLimitSec != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(timeLimitSec, writer);
         }
     }
@@ -245,25 +245,25 @@ public sealed partial class MessageSerializer : TypeModel
         if(ticketId != default(uint))
         {
             // A ticketId of 1 is written as 0x08 0x01.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(ticketId, writer);
         }
         bool useExpBoosterGold = obj.useExpBoosterGold;
         if(useExpBoosterGold)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(useExpBoosterGold, writer);
         }
         bool useExpBoosterGem = obj.useExpBoosterGem;
         if(useExpBoosterGem)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(useExpBoosterGem, writer);
         }
         bool useSpdBoosterGem = obj.useSpdBoosterGem;
         if(useSpdBoosterGem)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(useSpdBoosterGem, writer);
         }
     }
@@ -346,7 +346,7 @@ public sealed partial class MessageSerializer : TypeModel
     /// </summary>
     private static void Write(global::obritia.Game.RoomType obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // A value outside the listed constants throws here, after the header is written.
         switch(obj)
         {
@@ -600,7 +600,7 @@ public sealed partial class MessageSerializer : TypeModel
         uint runeSetNo = obj.runeSetNo;
         if(runeSetNo != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(runeSetNo, writer);
         }
         // A null country and an empty country are both omitted. For example, "AB" is written as
@@ -844,7 +844,7 @@ public sealed partial class MessageSerializer : TypeModel
     /// </summary>
     private static void Write(global::obritia.Game.RoomState obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
             case global::obritia.Game.RoomState.STATE_MAIN:

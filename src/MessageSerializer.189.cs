@@ -20,7 +20,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 {
                     // The tag is (field << 3) | wire type, so field 1 as Varint is 0x08. A true
                     // value adds 0x01, giving the two bytes 08 01.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(val9, dest);
                 }
         }
@@ -29,7 +29,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 bool val12 = obj.dmGuildLadderOpen;
                 if (val12)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(val12, dest);
                 }
         }
@@ -39,7 +39,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 // A rest time of 0 is not sent, so the peer cannot tell it from a missing field.
                 if (val11 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val11, dest);
                 }
         }
@@ -60,7 +60,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 bool val6 = obj.newCraft;
                 if (val6)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(val6, dest);
                 }
         }
@@ -71,7 +71,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 {
                     // Values are unsigned varints of 7 bits per byte. For example, 300 becomes AC
                     // 02: the low 7 bits 0x2C with the continuation bit set, then 0x02.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val15, dest);
                 }
         }
@@ -80,7 +80,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 uint val17 = obj.achivRewardCount;
                 if (val17 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val17, dest);
                 }
         }
@@ -89,7 +89,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 uint val16 = obj.missionRewardCount;
                 if (val16 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val16, dest);
                 }
         }
@@ -98,7 +98,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 uint val4 = obj.craftOpenLevel;
                 if (val4 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
                 }
         }
@@ -107,7 +107,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 uint val3 = obj.bossRaidOpenLevel;
                 if (val3 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
                 }
         }
@@ -116,7 +116,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 uint val14 = obj.guildCreateLevel;
                 if (val14 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val14, dest);
                 }
         }
@@ -125,7 +125,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 uint val1 = obj.dmAiOpenLevel;
                 if (val1 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
                 }
         }
@@ -134,7 +134,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 uint val13 = obj.dmPersonalOpenLevel;
                 if (val13 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val13, dest);
                 }
         }
@@ -143,7 +143,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 uint val7 = obj.dmGuildOpenLevel;
                 if (val7 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val7, dest);
                 }
         }
@@ -152,7 +152,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 uint val2 = obj.dailyDungeonOpenLevel;
                 if (val2 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
                 }
         }
@@ -180,7 +180,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 bool val8 = obj.shopEvent;
                 if (val8)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(val8, dest);
                 }
         }
@@ -222,7 +222,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 uint val6 = obj.heroSkillOpenLevel;
                 if (val6 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val6, dest);
                 }
         }
@@ -231,7 +231,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 uint val7 = obj.labyrinthOpenLevel;
                 if (val7 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val7, dest);
                 }
         }
@@ -245,7 +245,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                         // Written unpacked, with one tag per element. For example, [5, 7] becomes
                         // B0 01 05 B0 01 07, since (22 << 3) | 0 = 176 is the varint B0 01. Read
                         // accepts both this and the packed form.
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
                         global::ProtoBuf.ProtoWriter.WriteUInt32(val13, dest);
                     }
                 }
@@ -258,7 +258,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                     foreach (var val3 in runeUnequipGold)
                     {
                         // Same unpacked layout as field 22, under tag 23.
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, dest);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
                         global::ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
                     }
                 }
@@ -268,7 +268,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 bool val10 = obj.levelupBless;
                 if (val10)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(val10, dest);
                 }
         }
@@ -277,7 +277,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 uint val11 = obj.dmSoloPersonalOpenLevel;
                 if (val11 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val11, dest);
                 }
         }
@@ -286,7 +286,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 uint val8 = obj.guildTowerFreePlayCount;
                 if (val8 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val8, dest);
                 }
         }
@@ -295,7 +295,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 uint val9 = obj.guildTowerFreeRecoveryCount;
                 if (val9 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val9, dest);
                 }
         }
@@ -304,7 +304,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 uint val12 = obj.wmSoloPersonalOpenLevel;
                 if (val12 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val12, dest);
                 }
         }
@@ -555,7 +555,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                         // of that length.
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         var obj2 = obj.runeBreakMatCounts ?? new System.Collections.Generic.List<uint>();
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                             {
                                 var val6 = source.ReadUInt32();
@@ -593,7 +593,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                         // field 22's.
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         var obj2 = obj.runeUnequipGold ?? new System.Collections.Generic.List<uint>();
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                             {
                                 var val6 = source.ReadUInt32();
@@ -675,7 +675,7 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchSeasonInfo)) { global
                 uint val6 = obj.seasonNo;
                 if (val6 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val6, dest);
                 }
         }
@@ -695,7 +695,7 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchSeasonInfo)) { global
                 // starting value.
                 if (val5)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(val5, dest);
                 }
         }
@@ -704,7 +704,7 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchSeasonInfo)) { global
                 uint val2 = obj.week;
                 if (val2 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
                 }
         }
@@ -781,7 +781,7 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { glob
                 uint val3 = obj.weekPoint;
                 if (val3 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
                 }
         }
@@ -790,7 +790,7 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { glob
                 uint val11 = obj.weekKill;
                 if (val11 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val11, dest);
                 }
         }
@@ -799,7 +799,7 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { glob
                 uint val4 = obj.seasonGrade;
                 if (val4 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
                 }
         }
@@ -808,7 +808,7 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { glob
                 uint val5 = obj.seasonPoint;
                 if (val5 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val5, dest);
                 }
         }
@@ -817,7 +817,7 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { glob
                 uint val2 = obj.seasonKill;
                 if (val2 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
                 }
         }
@@ -826,7 +826,7 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { glob
                 uint val1 = obj.seasonDeath;
                 if (val1 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
                 }
         }
@@ -835,7 +835,7 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { glob
                 uint val17 = obj.accumMaxGrade;
                 if (val17 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val17, dest);
                 }
         }
@@ -846,7 +846,7 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { glob
                 {
                     // accumPoint is an unsigned 64-bit varint under tag 0x40 ((8 << 3) | 0).
                     // Values below 128 take one byte, and the largest take ten.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt64(val7, dest);
                 }
         }
@@ -855,7 +855,7 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { glob
                 uint val10 = obj.accumKill;
                 if (val10 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val10, dest);
                 }
         }
@@ -864,7 +864,7 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { glob
                 uint val12 = obj.accumDeath;
                 if (val12 != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val12, dest);
                 }
         }
@@ -879,7 +879,7 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { glob
                     // -2 becomes 3. A small negative streak therefore takes one byte instead of
                     // the ten an ordinary negative varint needs. The peer must decode it as zigzag
                     // too, and switching to plain Varint would change every encoded value.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.SignedVarint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.SignedVariant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
                 }
         }
@@ -890,7 +890,7 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { glob
                 {
                     // seasonRank is an unsigned varint, so a rank of 0 is never sent and reads
                     // back as the reader's starting value.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val16, dest);
                 }
         }

@@ -188,22 +188,22 @@ public sealed partial class MessageSerializer : TypeModel
             // receives them. A zero costs two bytes: the tag plus one varint byte. Field numbers 1
             // to 7 are the wire contract and must match Read below.
             uint __typed_value = value.roomNo;
-            ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(__typed_value, writer);
         }
         {
             uint __typed_value = value.curUser;
-            ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(__typed_value, writer);
         }
         {
             uint __typed_value = value.maxUser;
-            ProtoBuf.ProtoWriter.WriteFieldHeader( 3, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader( 3, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(__typed_value, writer);
         }
         {
             uint __typed_value = value.levelIndex;
-            ProtoBuf.ProtoWriter.WriteFieldHeader( 4, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader( 4, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(__typed_value, writer);
         }
         {
@@ -222,7 +222,7 @@ public sealed partial class MessageSerializer : TypeModel
             // are sparse (0, 1, 6, 9 up to 99). Read below holds the same table. Both must be
             // edited together, or a round trip throws.
             obritia.Game.RoomType __enum_value = value.roomType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader( 6, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader( 6, WireType.Variant, writer);
             // For example, ROOM_DEVELOPER is encoded as tag (6 << 3) | 0 = 0x30, followed by 99 as
             // the single varint byte 0x63.
             switch(__enum_value)
@@ -296,7 +296,7 @@ public sealed partial class MessageSerializer : TypeModel
             // RoomState maps 0 to 2 in declaration order. Any other value throws, the same as
             // above.
             obritia.Game.RoomState __enum_value = value.state;
-            ProtoBuf.ProtoWriter.WriteFieldHeader( 7, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader( 7, WireType.Variant, writer);
             switch(__enum_value)
             {
                 case obritia.Game.RoomState.ROOM_STATE_READY:
@@ -409,17 +409,17 @@ public sealed partial class MessageSerializer : TypeModel
         if(value.GetType() != typeof(obritia.Game.SkillCoolTimeInfo)) { TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.SkillCoolTimeInfo), value.GetType()); }
         {
             uint __typed_value = value.objectId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(__typed_value, writer);
         }
         {
             uint __typed_value = value.skillGroup;
-            ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(__typed_value, writer);
         }
         {
             uint __typed_value = value.coolTime;
-            ProtoBuf.ProtoWriter.WriteFieldHeader( 3, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader( 3, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(__typed_value, writer);
         }
     }
@@ -469,7 +469,7 @@ public sealed partial class MessageSerializer : TypeModel
             // numbers are the wire contract. Reordering the enum members does not change them, but
             // editing a case here does.
             obritia.Shop.Transaction.State __enum_value = value._state;
-            ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
             switch(__enum_value)
             {
                 case obritia.Shop.Transaction.State.Inititalization:

@@ -111,7 +111,7 @@ public sealed partial class MessageSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Shop.ProductBuyAns.VIPBonus), instance.GetType());
         var tmpvipLevel9 = instance.@vipLevel;
         // vipLevel is always written, even when zero. Fields 3 to 6 below are left out when zero.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(tmpvipLevel9, dest);
         var tmpbonusItem10 = instance.@bonusItem;
         // A null bonusItem is left off the wire entirely, so field 2 is then absent.
@@ -128,22 +128,22 @@ public sealed partial class MessageSerializer : TypeModel {
         // round trip therefore only holds if a fresh VIPBonus starts at zero here. Skipping it
         // saves two bytes: header 0x18 ((3 << 3) | 0) plus the value byte 0x00.
         if (tmpaddIdentifyMax13 != 0u) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmpaddIdentifyMax13, dest);
         }
         var tmpaddResurrectMax15 = instance.@addResurrectMax;
         if (tmpaddResurrectMax15 != 0u) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmpaddResurrectMax15, dest);
         }
         var tmpaddEnergyMax17 = instance.@addEnergyMax;
         if (tmpaddEnergyMax17 != 0u) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmpaddEnergyMax17, dest);
         }
         var tmpaddDailyDungeonRerunMax19 = instance.@addDailyDungeonRerunMax;
         if (tmpaddDailyDungeonRerunMax19 != 0u) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmpaddDailyDungeonRerunMax19, dest);
         }
     }
@@ -219,7 +219,7 @@ public sealed partial class MessageSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Common.SetItemInfo), instance.GetType());
         var tmpsetId4 = instance.@setId;
         // setId is always written, even when zero.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(tmpsetId4, dest);
         var tmpoptions5 = instance.@options;
         if (tmpoptions5 != null) {
@@ -234,12 +234,12 @@ public sealed partial class MessageSerializer : TypeModel {
         }
         var tmppieceCount7 = instance.@pieceCount;
         if (tmppieceCount7 != 0u) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmppieceCount7, dest);
         }
         var tmpmaxPieceCount9 = instance.@maxPieceCount;
         if (tmpmaxPieceCount9 != 0u) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmpmaxPieceCount9, dest);
         }
         var tmpoptionsPiece11 = instance.@optionsPiece;
@@ -247,7 +247,7 @@ public sealed partial class MessageSerializer : TypeModel {
             // Written unpacked, with one header per value. Three values cost three 0x28 headers
             // ((5 << 3) | 0) plus their varints.
             foreach (uint tmp33 in tmpoptionsPiece11) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(tmp33, dest);
             }
         }
@@ -318,7 +318,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     var state14 = ProtoReader.StartSubItem(source);
                     // HasSubValue turns false at the end of the packed block. The loop then stops
                     // without reading into the next field.
-                    while (ProtoReader.HasSubValue(WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(WireType.Variant, source))
                         field13.Add(source.ReadUInt32());
                     ProtoReader.EndSubItem(state14, source);
                 } else {
@@ -350,17 +350,17 @@ public sealed partial class MessageSerializer : TypeModel {
         }
         var tmpproductCategory6 = instance.@productCategory;
         // Fields 2, 3 and 4 are always written, even when zero.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(tmpproductCategory6, dest);
         var tmpitemType7 = instance.@itemType;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(tmpitemType7, dest);
         var tmpstackCount8 = instance.@stackCount;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(tmpstackCount8, dest);
         var tmpbonusStackCount9 = instance.@bonusStackCount;
         if (tmpbonusStackCount9 != 0u) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmpbonusStackCount9, dest);
         }
         var tmppriceInfo11 = instance.@priceInfo;
@@ -379,7 +379,7 @@ public sealed partial class MessageSerializer : TypeModel {
         }
         var tmpsalePer17 = instance.@salePer;
         if (tmpsalePer17 != 0u) {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmpsalePer17, dest);
         }
         var tmpflags19 = instance.@flags;
@@ -405,51 +405,51 @@ public sealed partial class MessageSerializer : TypeModel {
             foreach (uint tmp34 in tmpgachaRewardItems23) {
                 // Written unpacked, one header per value. The same holds for fields 22 and 23
                 // below.
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(tmp34, dest);
             }
         }
         var tmplimitCount25 = instance.@limitCount;
         if (tmplimitCount25 != 0u) {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmplimitCount25, dest);
         }
         var tmpvipPoint27 = instance.@vipPoint;
         if (tmpvipPoint27 != 0u) {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmpvipPoint27, dest);
         }
         var tmpClassType29 = instance.@classType;
         if (tmpClassType29 != 0u) {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmpClassType29, dest);
         }
         // The timestamp is held as a uint, and zero means it is not sent.
         var tmpendTimestamp31 = instance.@endTimestamp;
         if (tmpendTimestamp31 != 0u) {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmpendTimestamp31, dest);
         }
         // From field 16 on, the header needs two bytes. (16 << 3) | 0 = 128 does not fit in one
         // varint byte, so a non-zero sortOrder costs at least three bytes.
         var tmpsortOrder33 = instance.@sortOrder;
         if (tmpsortOrder33 != 0u) {
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmpsortOrder33, dest);
         }
         var tmpgachaMileage35 = instance.@gachaMileage;
         if (tmpgachaMileage35 != 0u) {
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmpgachaMileage35, dest);
         }
         var tmpmin_vip_level37 = instance.@minVipLevel;
         if (tmpmin_vip_level37 != 0u) {
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmpmin_vip_level37, dest);
         }
         var tmpmax_vip_level39 = instance.@maxVipLevel;
         if (tmpmax_vip_level39 != 0u) {
-            ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmpmax_vip_level39, dest);
         }
         var tmpgachaRewardItemInfos41 = instance.@gachaRewardItemInfos;
@@ -464,26 +464,26 @@ public sealed partial class MessageSerializer : TypeModel {
         }
         var tmpstartTimestamp38 = instance.@startTimestamp;
         if (tmpstartTimestamp38 != 0u) {
-            ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmpstartTimestamp38, dest);
         }
         var tmpbonusItemSendTypes40 = instance.@bonusItemSendTypes;
         if (tmpbonusItemSendTypes40 != null) {
             foreach (uint tmp38 in tmpbonusItemSendTypes40) {
-                ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(tmp38, dest);
             }
         }
         var tmpbuyCountBonuss42 = instance.@buyCountBonuss;
         if (tmpbuyCountBonuss42 != null) {
             foreach (uint tmp40 in tmpbuyCountBonuss42) {
-                ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(tmp40, dest);
             }
         }
         var tmpbuyCount44 = instance.@buyCount;
         if (tmpbuyCount44 != 0u) {
-            ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmpbuyCount44, dest);
         }
     }

@@ -22,7 +22,7 @@ public sealed partial class MessageSerializer : TypeModel
         // varint type 0) followed by the varint 0xAC 0x02.
         if((int)rank != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(rank, writer);
         }
         string name = message.name;
@@ -37,26 +37,26 @@ public sealed partial class MessageSerializer : TypeModel
         // A ulong varint takes up to ten bytes on the wire.
         if((long)point != 0L)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(point, writer);
         }
         bool exist = message.exist;
         // false is omitted, so only true costs bytes: header 0x20 and value 0x01.
         if(exist)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(exist, writer);
         }
         uint classType = message.classType;
         if((int)classType != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(classType, writer);
         }
         uint csn = message.csn;
         if((int)csn != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(csn, writer);
         }
         string guildName = message.guildName;
@@ -68,7 +68,7 @@ public sealed partial class MessageSerializer : TypeModel
         uint addPoint = message.addPoint;
         if((int)addPoint != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(addPoint, writer);
         }
         var langId = message.langId;
@@ -77,7 +77,7 @@ public sealed partial class MessageSerializer : TypeModel
         // header byte for field 9 is 0x48.
         if(langId != global::obritia.Common.Lang.Lang_All)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             switch((int)langId)
             {
             case (int)global::obritia.Common.Lang.Lang_All:
@@ -147,7 +147,7 @@ public sealed partial class MessageSerializer : TypeModel
         // a guild language decodes as a different member.
         if(guildLangId != global::obritia.Common.Lang.Lang_All)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             switch((int)guildLangId)
             {
             case (int)global::obritia.Common.Lang.Lang_All:
@@ -212,19 +212,19 @@ public sealed partial class MessageSerializer : TypeModel
         uint markType = message.markType;
         if((int)markType != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(markType, writer);
         }
         uint markColor = message.markColor;
         if((int)markColor != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(markColor, writer);
         }
         uint markBGColor = message.markBGColor;
         if((int)markBGColor != 0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(markBGColor, writer);
         }
         string country = message.country;
@@ -237,7 +237,7 @@ public sealed partial class MessageSerializer : TypeModel
         uint region = message.region;
         if((int)region != 0)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(region, writer);
         }
     }
@@ -573,43 +573,43 @@ public sealed partial class MessageSerializer : TypeModel
         uint count = message.count;
         if((int)count != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(count, writer);
         }
         uint prevRank = message.prevRank;
         if((int)prevRank != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(prevRank, writer);
         }
         uint highestRank = message.highestRank;
         if((int)highestRank != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(highestRank, writer);
         }
         uint bp = message.bp;
         if((int)bp != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(bp, writer);
         }
         uint markType = message.markType;
         if((int)markType != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(markType, writer);
         }
         uint markColor = message.markColor;
         if((int)markColor != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(markColor, writer);
         }
         uint markBGColor = message.markBGColor;
         if((int)markBGColor != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(markBGColor, writer);
         }
     }
@@ -737,7 +737,7 @@ public sealed partial class MessageSerializer : TypeModel
         uint rankTable = message.rankTable;
         // rankTable is written even when 0, so field 1 is always on the wire. Zero costs the two
         // bytes 0x08 0x00.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(rankTable, writer);
         string name = message.name;
         // An empty name is still written as a zero-length field and reads back as "".
@@ -823,7 +823,7 @@ public sealed partial class MessageSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.BossRaidPhaseNoti.Position), message.GetType());
         uint objectId = message.objectId;
         // Written even when 0, as bytes 0x08 0x00.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(objectId, writer);
         global::obritia.Game.Vector pos = message.pos;
         // A null pos omits field 2 entirely. A reader then leaves pos as the target instance

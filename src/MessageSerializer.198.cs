@@ -86,19 +86,19 @@ private static void Write(obritia.Game.BossRaidRecord obj, ProtoWriter writer) {
 	// objectId is always written, even when 0. A zero costs 2 bytes: header 0x08 (field 1 shifted
 	// left by 3, wire type 0) and value 0x00.
 	uint val_objectId = obj.objectId;
-	ProtoWriter.WriteFieldHeader((int)1, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
 	ProtoWriter.WriteUInt32(val_objectId, writer);
 	uint val_deal = obj.deal;
 	// A zero is omitted. On reading, an absent field leaves the target member as it was.
 	if (val_deal == 0) {
 	} else {
-		ProtoWriter.WriteFieldHeader((int)2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((int)2, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val_deal, writer);
 	}
 	uint val_point = obj.point;
 	if (val_point == 0) {
 	} else {
-		ProtoWriter.WriteFieldHeader((int)3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((int)3, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val_point, writer);
 	}
 }
@@ -160,7 +160,7 @@ private static void Write(obritia.Game.BossRaidEndNoti.RewardInfo obj, ProtoWrit
 		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.BossRaidEndNoti.RewardInfo), obj.GetType());
 	}
 	uint val_rankPoint = obj.rankPoint;
-	ProtoWriter.WriteFieldHeader((int)1, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
 	ProtoWriter.WriteUInt32(val_rankPoint, writer);
 	// Every item gets its own field 2 header and a length-delimited body. A null list and an empty
 	// list both write nothing, so the reader cannot tell them apart.
@@ -187,13 +187,13 @@ private static void Write(obritia.Game.BossRaidEndNoti.RewardInfo obj, ProtoWrit
 	// False is omitted, as with the zero checks.
 	if (val_loser == false) {
 	} else {
-		ProtoWriter.WriteFieldHeader((int)4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((int)4, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(val_loser, writer);
 	}
 	uint val_clearPoint = obj.clearPoint;
 	if (val_clearPoint == 0) {
 	} else {
-		ProtoWriter.WriteFieldHeader((int)5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((int)5, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val_clearPoint, writer);
 	}
 }
@@ -358,21 +358,21 @@ private static void Write(obritia.Common.MailInfo obj, ProtoWriter writer) {
 	uint val_mailNo = obj.mailNo;
 	// mailNo, usn and mailType are always written. The remaining numeric fields are omitted when
 	// 0.
-	ProtoWriter.WriteFieldHeader((int)1, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
 	ProtoWriter.WriteUInt32(val_mailNo, writer);
 	uint val_usn = obj.usn;
-	ProtoWriter.WriteFieldHeader((int)2, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader((int)2, WireType.Variant, writer);
 	ProtoWriter.WriteUInt32(val_usn, writer);
 	uint val_csn = obj.csn;
 	if (val_csn == 0) {
 	} else {
-		ProtoWriter.WriteFieldHeader((int)3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((int)3, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val_csn, writer);
 	}
 	obritia.Common.MailInfo.MailType val_mailType = obj.mailType;
 	// The header goes out before the range check. When the value is out of range, the exception is
 	// thrown after the header has been emitted.
-	ProtoWriter.WriteFieldHeader((int)4, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader((int)4, WireType.Variant, writer);
 	int val_mailTypeValue = (int)val_mailType;
 	// Only values 0 to 36 are written. Anything else throws through ThrowEnumException, for
 	// example a value cast from 37 or from -1.
@@ -384,31 +384,31 @@ private static void Write(obritia.Common.MailInfo obj, ProtoWriter writer) {
 	uint val_giftType = obj.giftType;
 	if (val_giftType == 0) {
 	} else {
-		ProtoWriter.WriteFieldHeader((int)5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((int)5, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val_giftType, writer);
 	}
 	uint val_giftCount = obj.giftCount;
 	if (val_giftCount == 0) {
 	} else {
-		ProtoWriter.WriteFieldHeader((int)6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((int)6, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val_giftCount, writer);
 	}
 	uint val_createTime = obj.createTime;
 	if (val_createTime == 0) {
 	} else {
-		ProtoWriter.WriteFieldHeader((int)7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((int)7, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val_createTime, writer);
 	}
 	uint val_restTime = obj.restTime;
 	if (val_restTime == 0) {
 	} else {
-		ProtoWriter.WriteFieldHeader((int)8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((int)8, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val_restTime, writer);
 	}
 	uint val_postMsgNo = obj.postMsgNo;
 	if (val_postMsgNo == 0) {
 	} else {
-		ProtoWriter.WriteFieldHeader((int)9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((int)9, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val_postMsgNo, writer);
 	}
 	string val_postMsg = obj.postMsg;
@@ -436,7 +436,7 @@ private static void Write(obritia.Common.MailInfo obj, ProtoWriter writer) {
 	uint val_endTime = obj.endTime;
 	if (val_endTime == 0) {
 	} else {
-		ProtoWriter.WriteFieldHeader((int)12, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((int)12, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(val_endTime, writer);
 	}
 }

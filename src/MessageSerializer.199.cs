@@ -12,7 +12,7 @@ public sealed partial class MessageSerializer : TypeModel
 		// below would reach the wire.
 		if (((object)((object)obj)).GetType() != (object)typeof(obritia.Common.CharBriefInfo)) ThrowUnexpectedSubtype(typeof(obritia.Common.CharBriefInfo), ((object)obj).GetType());
 		// csn is written even when it is 0, so a reader always receives field 1 from this writer.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(obj.csn, writer);
 		{
 			string name = obj.name;
@@ -24,16 +24,16 @@ public sealed partial class MessageSerializer : TypeModel
 				global::ProtoBuf.ProtoWriter.WriteString(name, writer);
 			}
 		}
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(obj.classType, writer);
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(obj.level, writer);
 		obritia.Common.Lang langId = obj.langId;
 		// LANG_SYSTEM is not sent. A reader that gets no field 5 leaves langId as it already was
 		// on the target object.
 		if (langId != obritia.Common.Lang.LANG_SYSTEM)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			// The switch fixes each wire number explicitly, so the bytes do not depend on the
 			// enum's own numeric values. Changing a number here breaks peers that decode with the
 			// matching table in Read.
@@ -123,12 +123,12 @@ public sealed partial class MessageSerializer : TypeModel
 		// it.
 		if (obj.slotNo != (uint)0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(obj.slotNo, writer);
 		}
 		if (obj.gsn != (uint)0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(obj.gsn, writer);
 		}
 		{
@@ -145,7 +145,7 @@ public sealed partial class MessageSerializer : TypeModel
 		// through the same 0 to 17 table.
 		if (guildLangId != obritia.Common.Lang.LANG_SYSTEM)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 			switch (guildLangId)
 			{
 				case obritia.Common.Lang.LANG_SYSTEM:
@@ -209,17 +209,17 @@ public sealed partial class MessageSerializer : TypeModel
 		}
 		if (obj.markType != (uint)0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(obj.markType, writer);
 		}
 		if (obj.markColor != (uint)0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(obj.markColor, writer);
 		}
 		if (obj.markBGColor != (uint)0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(obj.markBGColor, writer);
 		}
 	}
@@ -474,7 +474,7 @@ public sealed partial class MessageSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::obritia.Login.BanNoti.Reason value, global::ProtoBuf.ProtoWriter writer)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		// Wire numbers are fixed here independently of the enum's numeric values. For example,
 		// REASON_ETC is always sent as 2.
 		switch (value)
@@ -540,7 +540,7 @@ public sealed partial class MessageSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::obritia.Game.BanPlayerReason value, global::ProtoBuf.ProtoWriter writer)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
 			case global::obritia.Game.BanPlayerReason.BP_ABUSING_WORD:
@@ -624,26 +624,26 @@ public sealed partial class MessageSerializer : TypeModel
 	{
 		// Only the exact type is accepted, for the same reason as in the CharBriefInfo writer.
 		if (((object)((object)obj)).GetType() != (object)typeof(obritia.Game.CharListAns.ClassUnlockInfo)) ThrowUnexpectedSubtype(typeof(obritia.Game.CharListAns.ClassUnlockInfo), ((object)obj).GetType());
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(obj.classType, writer);
 		if (obj.gemPrice != (uint)0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(obj.gemPrice, writer);
 		}
 		if (obj.goldPrice != (uint)0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(obj.goldPrice, writer);
 		}
 		if (obj.levelByGoldUnlock != (uint)0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(obj.levelByGoldUnlock, writer);
 		}
 		if (obj.jumpingLevel != (uint)0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(obj.jumpingLevel, writer);
 		}
 	}
@@ -705,7 +705,7 @@ public sealed partial class MessageSerializer : TypeModel
 	{
 		// Only the exact type is accepted, for the same reason as in the CharBriefInfo writer.
 		if (((object)((object)obj)).GetType() != (object)typeof(obritia.Game.UserTotalInfo)) ThrowUnexpectedSubtype(typeof(obritia.Game.UserTotalInfo), ((object)obj).GetType());
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(obj.usn, writer);
 		{
 			string udid = obj.udid;
@@ -719,7 +719,7 @@ public sealed partial class MessageSerializer : TypeModel
 		// A vipLevel of 0 is not sent. On read, an absent field 6 leaves vipLevel unchanged.
 		if (obj.vipLevel != (uint)0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(obj.vipLevel, writer);
 		}
 	}

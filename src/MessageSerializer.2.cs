@@ -389,7 +389,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                         case 1224: result = (obritia.MessageId.MessageId)1224; break;
                         case 1225: result = (obritia.MessageId.MessageId)1225; break;
                         case 1246: result = (obritia.MessageId.MessageId)1246; break;
-                        case 1247: result = (obritia.MessageId.MessageId)1246; break;
+                        case 1247: result = (obritia.MessageId.MessageId)1247; break;
                         case 1248: result = (obritia.MessageId.MessageId)1248; break;
                         // Reached for any code without a case, including 0, negative values and
                         // values above 1248.

@@ -23,7 +23,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		// Field 1 is the only field written unconditionally, so even a success result costs two
 		// bytes: tag 0x08, then value 0x00. The tag goes out before the switch validates the enum,
 		// so an unmapped code throws after the tag is already in the output.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// Wire values come from this table, not from the enum's numeric value, so reordering or
 		// renumbering the enum does not change the wire. A new ErrorCode member needs its own case
 		// here, or serializing it throws. Each value must stay unique and unchanged once readers
@@ -577,7 +577,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		// same rule.
 		if (priceItemType > 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(priceItemType, writer);
 		}
 		uint price = message.price;
@@ -585,25 +585,25 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		{
 			// Example: a price of 300 writes tag 0x20 followed by the varint 0xAC 0x02. A price of
 			// 0 writes no bytes for field 4.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(price, writer);
 		}
 		uint rest = message.rest;
 		if (rest > 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(rest, writer);
 		}
 		uint receiptStatus = message.receiptStatus;
 		if (receiptStatus > 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(receiptStatus, writer);
 		}
 		uint restProductCount = message.restProductCount;
 		if (restProductCount > 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(restProductCount, writer);
 		}
 		List<ProductBuyAns.VIPBonus> vipBonus;
@@ -627,19 +627,19 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		uint identifyMax = message.identifyMax;
 		if (identifyMax > 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(identifyMax, writer);
 		}
 		uint resurrectMax = message.resurrectMax;
 		if (resurrectMax > 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(resurrectMax, writer);
 		}
 		uint energyMax = message.energyMax;
 		if (energyMax > 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(energyMax, writer);
 		}
 		SetItemInfo setItemInfo;
@@ -658,13 +658,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		uint monthSolEndTime = message.monthSolEndTime;
 		if (monthSolEndTime > 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(monthSolEndTime, writer);
 		}
 		uint monthSolPlusEndTime = message.monthSolPlusEndTime;
 		if (monthSolPlusEndTime > 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(monthSolPlusEndTime, writer);
 		}
 		List<SetItemInfo> setItemInfos;
@@ -708,13 +708,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		// the same as not reported.
 		if (resultLevel > 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(resultLevel, writer);
 		}
 		uint resultExp = message.resultExp;
 		if (resultExp > 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(resultExp, writer);
 		}
 		List<SkillInfo> autoLearnSkills;

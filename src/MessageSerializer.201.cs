@@ -135,36 +135,36 @@ private static void Write(MissionInfo value, ProtoWriter __w) {
     // Fields 1 to 4 and 7 are written even when zero or false. Fields 5, 6 and 8 are omitted at
     // their default, and the reader then leaves those members as the new instance holds them.
     uint __x0 = value.missionId;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x0, __w);
     uint __x1 = value.achivType;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x1, __w);
     uint __x2 = value.curPoint;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x2, __w);
     uint __x3 = value.goalPoint;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x3, __w);
     uint __x4 = value.arg1;
     if (__x4 != 0) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, __w);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, __w);
         ProtoWriter.WriteUInt32(__x4, __w);
     }
     uint __x5 = value.arg2;
     if (__x5 != 0) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, __w);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, __w);
         ProtoWriter.WriteUInt32(__x5, __w);
     }
     bool __x6 = value.rewarded;
-    ProtoWriter.WriteFieldHeader(7, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, __w);
     ProtoWriter.WriteBoolean(__x6, __w);
     MissionInfo.MissionType __x7 = value.missionType;
     // The default MissionType is never sent. The literals 0, 1 and 2 written below must equal the
     // underlying values the reader compares against in its case 8. Otherwise a written kind reads
     // back as a different kind or is rejected.
     if (__x7 != default(MissionInfo.MissionType)) {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, __w);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, __w);
         var __knownValue = (MissionInfo.MissionType)__x7;
         if (__knownValue == MissionInfo.MissionType.Time) {
             ProtoWriter.WriteInt32((int)0, __w);
@@ -314,10 +314,10 @@ private static void Write(RecipeInfo value, ProtoWriter __w) {
     if (((object)(value)).GetType() != typeof(RecipeInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof(RecipeInfo), ((object)(value)).GetType());
     uint __x0 = value.recipeNo;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x0, __w);
     uint __x1 = value.slotNo;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x1, __w);
     // Each material is its own length-prefixed field 3 entry, not a packed block. Example: a list
     // of three items writes three field 3 headers. A null list writes none.
@@ -334,7 +334,7 @@ private static void Write(RecipeInfo value, ProtoWriter __w) {
     }
     // goldCost is always written, even at zero. maxOptionCount is written only when nonzero.
     uint __x3 = value.goldCost;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x3, __w);
     ItemInfo __x2 = value.itemInfo;
     if (__x2 != null) {
@@ -345,7 +345,7 @@ private static void Write(RecipeInfo value, ProtoWriter __w) {
     }
     uint __x4 = value.maxOptionCount;
     if (__x4 != 0) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, __w);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, __w);
         ProtoWriter.WriteUInt32(__x4, __w);
     }
 }
@@ -453,19 +453,19 @@ private static void Write(TutorialInfo value, ProtoWriter __w) {
     if (((object)(value)).GetType() != typeof(TutorialInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof(TutorialInfo), ((object)(value)).GetType());
     uint __x0 = value.csn;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x0, __w);
     uint __x1 = value.type;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x1, __w);
     uint __x2 = value.seq;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x2, __w);
     uint __x3 = value.trigger_num;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x3, __w);
     uint __x4 = value.drop_box;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x4, __w);
 }
 private static TutorialInfo Read(TutorialInfo __a, ProtoReader __r) {
@@ -539,7 +539,7 @@ private static void Write(DailyDungeonInfoAns.FloorInfo value, ProtoWriter __w) 
     if (((object)(value)).GetType() != typeof(DailyDungeonInfoAns.FloorInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof(DailyDungeonInfoAns.FloorInfo), ((object)(value)).GetType());
     uint __x0 = value.stageIndex;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x0, __w);
     // A null reward list writes nothing, and an empty list writes no entries either. On the wire
     // the two cases are indistinguishable.
@@ -548,7 +548,7 @@ private static void Write(DailyDungeonInfoAns.FloorInfo value, ProtoWriter __w) 
         
         using (var __i = __used.GetEnumerator()) while (__i.MoveNext()) {
             uint __x = __i.Current;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, __w);
             ProtoWriter.WriteUInt32(__x, __w);
         }
     }
@@ -589,7 +589,7 @@ private static DailyDungeonInfoAns.FloorInfo Read(DailyDungeonInfoAns.FloorInfo 
                     global::ProtoBuf.SubItemToken  __token_15 = ProtoReader.StartSubItem(__r);
                     // HasSubValue returns false once the packed block's declared length is used
                     // up, which ends the loop.
-                    while (ProtoReader.HasSubValue(WireType.Varint, __r)) {
+                    while (ProtoReader.HasSubValue(WireType.Variant, __r)) {
                         uint __s;
                         __s = (uint)__r.ReadUInt32();
                         __used.Add(__s);
@@ -624,28 +624,28 @@ private static void Write(LabyrinthInfoAns.FloorInfo value, ProtoWriter __w) {
     if (((object)(value)).GetType() != typeof(LabyrinthInfoAns.FloorInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof(LabyrinthInfoAns.FloorInfo), ((object)(value)).GetType());
     uint __x0 = value.floor;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x0, __w);
     uint __x1 = value.stageIndex;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x1, __w);
     uint __x2 = value.firstClearRewardType;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x2, __w);
     uint __x3 = value.firstClearRewardCount;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x3, __w);
     uint __x4 = value.secondClearRewardType;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x4, __w);
     uint __x5 = value.secondClearRewardCount;
-    ProtoWriter.WriteFieldHeader(6, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x5, __w);
     uint __x6 = value.fairyDustGenRate;
-    ProtoWriter.WriteFieldHeader(7, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, __w);
     ProtoWriter.WriteUInt32(__x6, __w);
     bool __x7 = value.isOccupyable;
-    ProtoWriter.WriteFieldHeader(8, WireType.Varint, __w);
+    ProtoWriter.WriteFieldHeader(8, WireType.Variant, __w);
     ProtoWriter.WriteBoolean(__x7, __w);
 }
 /// <summary>

@@ -1,6 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-public sealed class MessageSerializer : TypeModel {
+public sealed partial class MessageSerializer : TypeModel {
 #pragma warning disable 1591, 0612, 3021, 8981
     private static obritia.Common.FriendInfo Read(obritia.Common.FriendInfo? obj, ProtoReader source) {
         obritia.Common.Lang calculated__langId = default;
@@ -159,14 +159,14 @@ public sealed class MessageSerializer : TypeModel {
         {
             uint val = obj.createGuildGold;
             if (val != default(uint)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(val, dest);
             }
         }
         {
             uint val = obj.createGuildGem;
             if (val != default(uint)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -194,7 +194,7 @@ public sealed class MessageSerializer : TypeModel {
     }
 
     private static void Write(obritia.Comm.ChatType obj, ProtoWriter dest) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch ((int)obj) {
             case (int)obritia.Comm.ChatType.ChatType_All:
                 ProtoWriter.WriteInt32((int)(obritia.Comm.ChatType.ChatType_All), dest);
@@ -274,7 +274,7 @@ public sealed class MessageSerializer : TypeModel {
     }
 
     private static void Write(obritia.Comm.ChatNewsNoti.NewsType obj, ProtoWriter dest) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch ((int)obj) {
             case (int)obritia.Comm.ChatNewsNoti.NewsType.Chat_ChatNewsNoti_Max_NewsType:
                 ProtoWriter.WriteInt32((int)(obritia.Comm.ChatNewsNoti.NewsType.Chat_ChatNewsNoti_Max_NewsType), dest);
@@ -366,7 +366,7 @@ public sealed class MessageSerializer : TypeModel {
     }
 
     private static void Write(obritia.Comm.InviteCharReq.InviteType obj, ProtoWriter dest) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch ((int)obj) {
             case (int)obritia.Comm.InviteCharReq.InviteType.Invite_Start:
                 ProtoWriter.WriteInt32((int)(obritia.Comm.InviteCharReq.InviteType.Invite_Start), dest);
@@ -422,7 +422,7 @@ public sealed class MessageSerializer : TypeModel {
         }
         {
             uint val = obj.goalCount;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         {
@@ -479,7 +479,7 @@ public sealed class MessageSerializer : TypeModel {
         {
             uint val = obj.dateTime;
             if (val != default(uint)) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -517,7 +517,7 @@ public sealed class MessageSerializer : TypeModel {
         }
         {
             uint val = obj.csn;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         {
@@ -561,7 +561,7 @@ public sealed class MessageSerializer : TypeModel {
         }
         {
             uint val = obj.count;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         {

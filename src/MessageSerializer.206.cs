@@ -12,10 +12,10 @@ public sealed partial class MessageSerializer : TypeModel
         global::System.UInt32 var_mobIndex = obj.mobIndex;
         // Every field is written even when zero. The header here is (1 << 3) | 0 = 0x08. A uint32
         // varint under 128 takes one byte, and 300 takes two (0xAC 0x02).
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(var_mobIndex, writer);
         global::System.UInt32 var_mobLevel = obj.mobLevel;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(var_mobLevel, writer);
     }
     /// <summary>
@@ -57,7 +57,7 @@ public sealed partial class MessageSerializer : TypeModel
     {
         if (obj.GetType() != typeof(obritia.Client.TableItemPrefix.Record)) { TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Client.TableItemPrefix.Record), obj.GetType()); }
         global::System.UInt32 var_prefixType = obj.prefixType;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(var_prefixType, writer);
         global::System.String var_keyString = obj.keyString;
         if (var_keyString != null)
@@ -104,13 +104,13 @@ public sealed partial class MessageSerializer : TypeModel
     {
         if (obj.GetType() != typeof(obritia.Client.TableItemLevelStep.Record)) { TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Client.TableItemLevelStep.Record), obj.GetType()); }
         global::System.UInt32 var_itemLevelStep = obj.itemLevelStep;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(var_itemLevelStep, writer);
         global::System.UInt32 var_minLevel = obj.minLevel;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(var_minLevel, writer);
         global::System.UInt32 var_maxLevel = obj.maxLevel;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(var_maxLevel, writer);
     }
     /// <summary>
@@ -148,22 +148,22 @@ public sealed partial class MessageSerializer : TypeModel
     {
         if (obj.GetType() != typeof(obritia.Client.TableItemLevelStats.Record)) { TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Client.TableItemLevelStats.Record), obj.GetType()); }
         global::System.UInt32 var_itemLevel = obj.itemLevel;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(var_itemLevel, writer);
         global::System.UInt32 var_attack = obj.attack;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(var_attack, writer);
         global::System.UInt32 var_armor = obj.armor;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(var_armor, writer);
         global::System.UInt32 var_hp = obj.hp;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(var_hp, writer);
         global::System.UInt32 var_pvp_attack = obj.pvp_attack;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(var_pvp_attack, writer);
         global::System.UInt32 var_elem_attack = obj.elem_attack;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(var_elem_attack, writer);
     }
     /// <summary>
@@ -215,7 +215,7 @@ public sealed partial class MessageSerializer : TypeModel
     {
         if (obj.GetType() != typeof(obritia.Client.TableItemRepairCost.Record)) { TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Client.TableItemRepairCost.Record), obj.GetType()); }
         global::System.UInt32 var_itemLevelStep = obj.itemLevelStep;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(var_itemLevelStep, writer);
         global::System.Single var_factorNormal = obj.factorNormal;
         // Each float is a Fixed32 and takes four bytes whatever its value. The header for field 2
@@ -304,7 +304,7 @@ public sealed partial class MessageSerializer : TypeModel
     {
         if (obj.GetType() != typeof(obritia.Client.TableItemSellCost.Record)) { TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Client.TableItemSellCost.Record), obj.GetType()); }
         global::System.UInt32 var_itemLevelStep = obj.itemLevelStep;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(var_itemLevelStep, writer);
         global::System.Single var_factorWeapon = obj.factorWeapon;
         ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
@@ -429,7 +429,7 @@ public sealed partial class MessageSerializer : TypeModel
     {
         if (obj.GetType() != typeof(obritia.Client.TableItemEnchantLevelExp.Record)) { TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Client.TableItemEnchantLevelExp.Record), obj.GetType()); }
         global::System.UInt32 var_itemLevelStep = obj.itemLevelStep;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(var_itemLevelStep, writer);
         // A null list and an empty list both write nothing for field 2, so they read back the same
         // way.
@@ -444,7 +444,7 @@ public sealed partial class MessageSerializer : TypeModel
                 while(enumerator_exps.MoveNext())
                 {
                     global::System.UInt32 item_exps = enumerator_exps.Current;
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteUInt32(item_exps, writer);
                 }
             }
@@ -456,7 +456,7 @@ public sealed partial class MessageSerializer : TypeModel
         // set.
         if(var_jewelExp1 != default(global::System.UInt32))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(var_jewelExp1, writer);
         }
     }
@@ -499,7 +499,7 @@ public sealed partial class MessageSerializer : TypeModel
                     global::ProtoBuf.SubItemToken token_exps = ProtoReader.StartSubItem(reader);
                     // Reads varints until the packed block's declared length is used up, so an
                     // empty block adds nothing.
-                    while (ProtoReader.HasSubValue(WireType.Varint, reader)) { list_exps.Add(reader.ReadUInt32()); }
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader)) { list_exps.Add(reader.ReadUInt32()); }
                     ProtoReader.EndSubItem(token_exps, reader);
                 }
                 break;

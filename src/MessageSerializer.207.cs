@@ -21,7 +21,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             uint val = obj.itemLevelStep;
             // The header byte is (1 << 3) | 0 = 0x08. A uint varint takes 1 to 5 bytes; for
             // example, 300 encodes as 0xAC 0x02.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize baseFactor (float)
@@ -157,13 +157,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // serialize itemLevelStep (uint32)
         {
             uint val = obj.itemLevelStep;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize baseFactor (uint32)
         {
             uint val = obj.baseFactor;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize gradeFactors (uint32)
@@ -172,7 +172,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             var list = obj.gradeFactors;
             foreach (uint val in list)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, proto);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, proto);
                 ProtoWriter.WriteUInt32(val, proto);
             }
         }
@@ -182,7 +182,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             // Zero is skipped for field 4 only; fields 1 and 2 are written even at zero.
             if(val != (uint)0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, proto);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, proto);
                 ProtoWriter.WriteUInt32(val, proto);
             }
         }
@@ -231,7 +231,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                         else
                         {
                             SubItemToken token = ProtoReader.StartSubItem(proto);
-                            while(ProtoReader.HasSubValue(WireType.Varint, proto))
+                            while(ProtoReader.HasSubValue(WireType.Variant, proto))
                             {
                                 uint tmp = proto.ReadUInt32();
                                 list.Add(tmp);
@@ -268,7 +268,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // serialize skillId (uint32)
         {
             uint val = obj.skillId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize skillName (String)
@@ -281,49 +281,49 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // serialize classType (uint32)
         {
             uint val = obj.classType;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize skillIndex (uint32)
         {
             uint val = obj.skillIndex;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize skillLevel (uint32)
         {
             uint val = obj.skillLevel;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize skillGroup (uint32)
         {
             uint val = obj.skillGroup;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize preSkillId (uint32)
         {
             uint val = obj.preSkillId;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize pcLevelCap (uint32)
         {
             uint val = obj.pcLevelCap;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize priceGold (uint32)
         {
             uint val = obj.priceGold;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize priceGem (uint32)
         {
             uint val = obj.priceGem;
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize coolTime (float)
@@ -335,19 +335,19 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // serialize manaCost (uint32)
         {
             uint val = obj.manaCost;
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize damageRate (uint32)
         {
             uint val = obj.damageRate;
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize autoLearn (uint32)
         {
             uint val = obj.autoLearn;
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize arg1 (float)
@@ -377,7 +377,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             uint val = obj.buffType;
             if(val != (uint)0)
             {
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, proto);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, proto);
                 ProtoWriter.WriteUInt32(val, proto);
             }
         }
@@ -639,7 +639,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // serialize skillId (uint32)
         {
             uint val = obj.skillId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize skillName (String)
@@ -652,25 +652,25 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // serialize skillIndex (uint32)
         {
             uint val = obj.skillIndex;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize skillLevel (uint32)
         {
             uint val = obj.skillLevel;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize preSkillId (uint32)
         {
             uint val = obj.preSkillId;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize pcLevelCap (uint32)
         {
             uint val = obj.pcLevelCap;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize options (message)
@@ -690,13 +690,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // serialize priceGold (uint32)
         {
             uint val = obj.priceGold;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize priceGem (uint32)
         {
             uint val = obj.priceGem;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, proto);
             ProtoWriter.WriteUInt32(val, proto);
         }
         // serialize iconIndex (uint32)
@@ -706,7 +706,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             // rest are always written.
             if(val != (uint)0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, proto);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, proto);
                 ProtoWriter.WriteUInt32(val, proto);
             }
         }

@@ -10,7 +10,7 @@ using obritia.Client;
 /// numbers and wire types below are the wire contract. Changing one breaks compatibility with data
 /// already written.
 /// </summary>
-public sealed class MessageSerializer : TypeModel
+public sealed partial class MessageSerializer : TypeModel
 {
     /// <summary>
     /// Fields 1 and 2 are always written, even when zero, so an all-default record still costs 4

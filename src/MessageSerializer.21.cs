@@ -87,7 +87,7 @@ public sealed partial class MessageSerializer : TypeModel {
 										// Each element is read with a null target, so every entry
 										// becomes a fresh object instead of being merged into an
 										// earlier one.
-										global::obritia.Shop.ProductBuyAns.VIPBonus obj2 = Read(null, reader);
+										global::obritia.Shop.ProductBuyAns.VIPBonus obj2 = Read((global::obritia.Shop.ProductBuyAns.VIPBonus)null, reader);
 										ProtoReader.EndSubItem(token, reader);
 										list2.Add(obj2);
 									}
@@ -184,7 +184,7 @@ public sealed partial class MessageSerializer : TypeModel {
 									{
 										List<global::obritia.Common.SetItemInfo> list4 = list3;
 										SubItemToken token = ProtoReader.StartSubItem(reader);
-										global::obritia.Common.SetItemInfo obj3 = Read(null, reader);
+										global::obritia.Common.SetItemInfo obj3 = Read((global::obritia.Common.SetItemInfo)null, reader);
 										ProtoReader.EndSubItem(token, reader);
 										list4.Add(obj3);
 									}
@@ -262,7 +262,7 @@ public sealed partial class MessageSerializer : TypeModel {
 									{
 										List<global::obritia.Common.SkillInfo> list6 = list5;
 										SubItemToken token = ProtoReader.StartSubItem(reader);
-										global::obritia.Common.SkillInfo obj4 = Read(null, reader);
+										global::obritia.Common.SkillInfo obj4 = Read((global::obritia.Common.SkillInfo)null, reader);
 										ProtoReader.EndSubItem(token, reader);
 										list6.Add(obj4);
 									}
@@ -342,7 +342,7 @@ public sealed partial class MessageSerializer : TypeModel {
 						{
 							List<global::obritia.Common.ItemInfo> list8 = list7;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							global::obritia.Common.ItemInfo obj5 = Read(null, reader);
+							global::obritia.Common.ItemInfo obj5 = Read((global::obritia.Common.ItemInfo)null, reader);
 							ProtoReader.EndSubItem(token, reader);
 							list8.Add(obj5);
 						}

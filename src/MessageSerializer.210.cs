@@ -7,7 +7,7 @@ using obritia.Client;
 /// Holds a static Read and Write pair per record or enum type. Records use one varint or string
 /// field per member; enums are wrapped as a single varint in field 1.
 /// </summary>
-public sealed class MessageSerializer : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel {
 
     /// <summary>
     /// Fields 1 to 12 map in order from category to set4_optionValue, and each is a varint uint.

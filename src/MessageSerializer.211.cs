@@ -3,7 +3,7 @@
 /// enum wire values below are the wire contract. Renumbering either side, or changing one side of a
 /// pair without the other, breaks data already written and any peer still using the old numbers.
 /// </summary>
-public sealed class MessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 
     /// <summary>
     /// obj must be non-null, because GetType() runs before anything is written. Fields 1 and 2 are
@@ -16,23 +16,23 @@ public sealed class MessageSerializer : ProtoBuf.Meta.TypeModel {
             ThrowUnexpectedSubtype(typeof(obritia.Common.RuneInfo), obj.GetType());
         // Always written, even when zero, so the header appears on the wire for every RuneInfo.
         uint setNo = obj.setNo;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(setNo, writer);
         uint slotNo = obj.slotNo;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(slotNo, writer);
         ulong runeIid = obj.runeIid;
         // Omitted when zero. When present, the header byte is (3<<3)|0 = 0x18. For example,
         // runeIid = 300 encodes as 18 AC 02.
         if (!System.Collections.Generic.EqualityComparer<ulong>.Default.Equals(runeIid, default(ulong))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt64(runeIid, writer);
         }
         obritia.Common.RuneInfo.SlotStatus slotStatus = obj.slotStatus;
         // The comparison is against the enum's zero value, not against a particular named member.
         // A status equal to that value is not written at all.
         if (!System.Collections.Generic.EqualityComparer<obritia.Common.RuneInfo.SlotStatus>.Default.Equals(slotStatus, default(obritia.Common.RuneInfo.SlotStatus))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             // Wire values are fixed: Locked = 0 and Unlocked = 1. Read maps them back in the same
             // order.
             switch (slotStatus) {
@@ -51,17 +51,17 @@ public sealed class MessageSerializer : ProtoBuf.Meta.TypeModel {
         }
         uint minLevel = obj.minLevel;
         if (!System.Collections.Generic.EqualityComparer<uint>.Default.Equals(minLevel, default(uint))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(minLevel, writer);
         }
         uint unlockGoldCost = obj.unlockGoldCost;
         if (!System.Collections.Generic.EqualityComparer<uint>.Default.Equals(unlockGoldCost, default(uint))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(unlockGoldCost, writer);
         }
         uint unlockGemCost = obj.unlockGemCost;
         if (!System.Collections.Generic.EqualityComparer<uint>.Default.Equals(unlockGemCost, default(uint))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(unlockGemCost, writer);
         }
     }
@@ -200,7 +200,7 @@ public sealed class MessageSerializer : ProtoBuf.Meta.TypeModel {
         bool goldenChest = obj.goldenChest;
         if (!System.Collections.Generic.EqualityComparer<bool>.Default.Equals(goldenChest, default(bool)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(goldenChest, writer);
         }
         // Each boost and item-type field below follows the same rule: zero is omitted and anything
@@ -208,31 +208,31 @@ public sealed class MessageSerializer : ProtoBuf.Meta.TypeModel {
         uint addExpBoostRate = obj.addExpBoostRate;
         if (!System.Collections.Generic.EqualityComparer<uint>.Default.Equals(addExpBoostRate, default(uint)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(addExpBoostRate, writer);
         }
         uint expBoosterItemType = obj.expBoosterItemType;
         if (!System.Collections.Generic.EqualityComparer<uint>.Default.Equals(expBoosterItemType, default(uint)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(expBoosterItemType, writer);
         }
         uint addMoveSpdBoostRate = obj.addMoveSpdBoostRate;
         if (!System.Collections.Generic.EqualityComparer<uint>.Default.Equals(addMoveSpdBoostRate, default(uint)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(addMoveSpdBoostRate, writer);
         }
         uint addAttackSpdBoostRate = obj.addAttackSpdBoostRate;
         if (!System.Collections.Generic.EqualityComparer<uint>.Default.Equals(addAttackSpdBoostRate, default(uint)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(addAttackSpdBoostRate, writer);
         }
         uint spdBoosterItemType = obj.spdBoosterItemType;
         if (!System.Collections.Generic.EqualityComparer<uint>.Default.Equals(spdBoosterItemType, default(uint)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(spdBoosterItemType, writer);
         }
     }
@@ -327,7 +327,7 @@ public sealed class MessageSerializer : ProtoBuf.Meta.TypeModel {
     /// that maps to 0. For example, Weekly becomes 08 02.
     /// </summary>
     static void Write(obritia.Game.EnterRoomAns.DailyContext.DailyType obj, ProtoBuf.ProtoWriter writer) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (obj) {
             case obritia.Game.EnterRoomAns.DailyContext.DailyType.Daily:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -397,7 +397,7 @@ public sealed class MessageSerializer : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(obritia.Common.OpEvent))
             ThrowUnexpectedSubtype(typeof(obritia.Common.OpEvent), obj.GetType());
         uint sectionType = obj.sectionType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(sectionType, writer);
         // Only null is skipped. An empty key is still written as the zero-length field 12 00 and
         // reads back as "".
@@ -412,19 +412,19 @@ public sealed class MessageSerializer : ProtoBuf.Meta.TypeModel {
         uint startTime = obj.startTime;
         if (!System.Collections.Generic.EqualityComparer<uint>.Default.Equals(startTime, default(uint)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(startTime, writer);
         }
         uint endTime = obj.endTime;
         if (!System.Collections.Generic.EqualityComparer<uint>.Default.Equals(endTime, default(uint)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(endTime, writer);
         }
         uint eventId = obj.eventId;
         if (!System.Collections.Generic.EqualityComparer<uint>.Default.Equals(eventId, default(uint)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(eventId, writer);
         }
         // Unlike eventStrKey, an empty comment is also skipped. An empty comment therefore reads
@@ -510,7 +510,7 @@ public sealed class MessageSerializer : ProtoBuf.Meta.TypeModel {
     /// here and in the Read switch below, or it throws on write or on read.
     /// </summary>
     static void Write(obritia.Shop.Transaction.State obj, ProtoBuf.ProtoWriter writer) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (obj) {
             case obritia.Shop.Transaction.State.IAPStarted:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -634,16 +634,16 @@ public sealed class MessageSerializer : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(obritia.Shop.ProductInfo.PriceInfo))
             ThrowUnexpectedSubtype(typeof(obritia.Shop.ProductInfo.PriceInfo), obj.GetType());
         uint priceOri = obj.priceOri;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(priceOri, writer);
         uint priceSale = obj.priceSale;
         if (!System.Collections.Generic.EqualityComparer<uint>.Default.Equals(priceSale, default(uint)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(priceSale, writer);
         }
         uint priceItemType = obj.priceItemType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(priceItemType, writer);
     }
 
@@ -726,7 +726,7 @@ public sealed class MessageSerializer : ProtoBuf.Meta.TypeModel {
         uint yenPrice = obj.yenPrice;
         if (!System.Collections.Generic.EqualityComparer<uint>.Default.Equals(yenPrice, default(uint)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(yenPrice, writer);
         }
     }
@@ -790,7 +790,7 @@ public sealed class MessageSerializer : ProtoBuf.Meta.TypeModel {
     /// written.
     /// </summary>
     static void Write(obritia.Common.SkillStatus obj, ProtoBuf.ProtoWriter writer) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (obj) {
             case obritia.Common.SkillStatus.Locked:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);

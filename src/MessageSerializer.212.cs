@@ -13,7 +13,7 @@ public sealed partial class MessageSerializer : TypeModel
 	/// object or a failed cast. value is whatever instance protobuf-net passes in to read into. It
 	/// is handed on here without any check.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+	protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
 	{
 		// Keys run from 0 to 522 with no gaps, one type per key. A duplicated case label does not
 		// compile, so two types can never share a key in this switch.

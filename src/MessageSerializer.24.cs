@@ -18,7 +18,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 		// Field 1 is always written, even for OK (0). Every other field is skipped at its default
 		// value. The header goes out before the switch, so it is already in the output if the
 		// default case throws.
-		pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+		pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
 		// The wire number comes from this explicit case table, not from the C# value behind the
 		// enum member. Renumbering members in C# leaves the output unchanged, but a new member
 		// needs its own case here or serialization throws. For example, OK writes the bytes 0x08
@@ -552,14 +552,14 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			// Written as an unsigned 64-bit varint. Values of 2^63 and above still encode, taking
 			// ten bytes.
-			pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+			pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
 			pb::ProtoWriter.WriteUInt64(local_iid, writer);
 		}
 		bool local_usegem = obj.useGem;
 		// The field is written only when true, and false produces no bytes at all.
 		if(local_usegem == true)
 		{
-			pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, writer);
+			pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, writer);
 			pb::ProtoWriter.WriteBoolean(local_usegem, writer);
 		}
 		// This and the following uint fields skip 0. A value such as 300 takes two varint bytes
@@ -567,28 +567,28 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 		uint local_enchantlevel = obj.enchantLevel;
 		if(local_enchantlevel != default(uint))
 		{
-			pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, writer);
+			pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, writer);
 			pb::ProtoWriter.WriteUInt32(local_enchantlevel, writer);
 		}
 		// The field is omitted when exp is 0.
 		uint local_exp = obj.exp;
 		if(local_exp != default(uint))
 		{
-			pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, writer);
+			pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, writer);
 			pb::ProtoWriter.WriteUInt32(local_exp, writer);
 		}
 		// The field is omitted when cost is 0, so a free enchant sends no cost field.
 		uint local_cost = obj.cost;
 		if(local_cost != default(uint))
 		{
-			pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint, writer);
+			pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, writer);
 			pb::ProtoWriter.WriteUInt32(local_cost, writer);
 		}
 		// The field is omitted when rest is 0.
 		uint local_rest = obj.rest;
 		if(local_rest != default(uint))
 		{
-			pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, writer);
+			pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, writer);
 			pb::ProtoWriter.WriteUInt32(local_rest, writer);
 		}
 		// Because minVal and maxVal are each skipped at 0, a range with a zero bound reaches the
@@ -596,13 +596,13 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 		uint local_minval = obj.minVal;
 		if(local_minval != default(uint))
 		{
-			pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Varint, writer);
+			pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Variant, writer);
 			pb::ProtoWriter.WriteUInt32(local_minval, writer);
 		}
 		uint local_maxval = obj.maxVal;
 		if(local_maxval != default(uint))
 		{
-			pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Varint, writer);
+			pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Variant, writer);
 			pb::ProtoWriter.WriteUInt32(local_maxval, writer);
 		}
 		// A null factor writes nothing for field 11. A non-null factor always writes the header
@@ -626,7 +626,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 		// The field is written only when evolvable is true.
 		if(local_evolvable == true)
 		{
-			pb::ProtoWriter.WriteFieldHeader(12, pb::WireType.Varint, writer);
+			pb::ProtoWriter.WriteFieldHeader(12, pb::WireType.Variant, writer);
 			pb::ProtoWriter.WriteBoolean(local_evolvable, writer);
 		}
 		// Fields 13 and 14 come after 12 to keep ascending order. The field is omitted when
@@ -634,14 +634,14 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 		uint local_costgem = obj.costGem;
 		if(local_costgem != default(uint))
 		{
-			pb::ProtoWriter.WriteFieldHeader(13, pb::WireType.Varint, writer);
+			pb::ProtoWriter.WriteFieldHeader(13, pb::WireType.Variant, writer);
 			pb::ProtoWriter.WriteUInt32(local_costgem, writer);
 		}
 		// The field is omitted when restGem is 0.
 		uint local_restgem = obj.restGem;
 		if(local_restgem != default(uint))
 		{
-			pb::ProtoWriter.WriteFieldHeader(14, pb::WireType.Varint, writer);
+			pb::ProtoWriter.WriteFieldHeader(14, pb::WireType.Variant, writer);
 			pb::ProtoWriter.WriteUInt32(local_restgem, writer);
 		}
 	}

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// A protobuf-net TypeModel. This part holds the routine that fills an EnchantItemAns from a
 /// ProtoReader.
 /// </summary>
-public sealed class MessageSerializer : TypeModel
+public sealed partial class MessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Reads fields until the current message ends. A non-null value is updated in place, so fields

@@ -2,7 +2,7 @@ using System;
 /// <summary>
 /// Serializer that writes a shop's removal or sale reply field by field through ProtoWriter.
 /// </summary>
-public sealed class MessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes fields 1 to 6 in ascending order: iid, items, errorCode, type, restGold, addGold.

@@ -842,14 +842,14 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
         uint tmp0 = obj.skillIndex;
         // The header must go out before its value. Field 1 with wire type Varint encodes as the
         // single byte 0x08, that is (1 << 3) | 0.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // The uint is written as a varint. Values up to 127 take one byte, 128 to 16383 take two,
         // and the full 32-bit range takes at most five.
         ProtoWriter.WriteUInt32(tmp0, dest);
         bool tmp1 = obj.useGem;
         // Field 2 with wire type Varint encodes as 0x10, that is (2 << 3) | 0. The boolean follows
         // as one varint byte, 00 or 01.
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(tmp1, dest);
     }
     /// <summary>

@@ -15,7 +15,7 @@ public sealed partial class MessageSerializer : TypeModel
 		global::obritia.Common.ErrorCode value = a.@errorCode;
 		// Always written, even for 0. The header precedes the range check, so a rejected code
 		// throws after it is written.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		global::obritia.Common.ErrorCode errorCode = value;
 		int code = (int)errorCode;
 		if ((code >= 0 && code <= 99)
@@ -36,25 +36,25 @@ public sealed partial class MessageSerializer : TypeModel
 		// Zero values are skipped, and readers treat an absent field as zero.
 		if (value2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteUInt32(value2, b);
 		}
 		bool value3 = a.@useGem;
 		if (value3)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteBoolean(value3, b);
 		}
 		uint value4 = a.@cost;
 		if (value4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 			ProtoWriter.WriteUInt32(value4, b);
 		}
 		uint value5 = a.@rest;
 		if (value5 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
 			ProtoWriter.WriteUInt32(value5, b);
 		}
 	}

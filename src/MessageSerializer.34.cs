@@ -265,7 +265,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
         // Field 1 is written on every call, even when type holds the enum's default member, so a
         // reader always receives a type. The header goes out before the value is checked. When the
         // switch below throws, dest already holds a field-1 header with no value after it.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Switching on the integer lets through only declared NoticeType members. A value outside
         // them, produced by casting an arbitrary int into the enum, reaches the default and
         // throws.
@@ -285,7 +285,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
         global::obritia.Common.Lang val2 = instance.lang;
         // This follows the same pattern as field 1: lang is always written. A lang outside Lang's
         // members throws after this header is already in dest.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // Only the listed Lang members are accepted. A member added to Lang also needs a case here
         // and one in Read, or writing or reading it throws.
         switch ((int)val2)

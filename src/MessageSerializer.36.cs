@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// Sealed TypeModel that holds a static writer for ReadyGameAns. The wire layout of that message,
 /// including every status number, is set by the code below.
 /// </summary>
-public sealed class MessageSerializer : TypeModel
+public sealed partial class MessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes one ReadyGameAns to dest: field 1 (error status, varint), then field 2 (ready,
@@ -28,7 +28,7 @@ public sealed class MessageSerializer : TypeModel
 		// The field header goes out before the status is checked. When the default case throws,
 		// dest already holds the header for field 1 with no value after it, so the output of that
 		// call must not be used as a message.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		// Each status is mapped to a fixed wire number instead of casting the enum, so the number
 		// on the wire comes from this table and not from the enum's underlying value. A member
 		// added to ErrorCode without a case here makes Write throw for that member. The numbers
@@ -566,7 +566,7 @@ public sealed class MessageSerializer : TypeModel
 		if (_ready)
 		{
 			// Field 2 uses the varint wire type, and the boolean is encoded as the single byte 01.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(_ready, dest);
 		}
 	}

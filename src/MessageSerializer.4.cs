@@ -961,7 +961,7 @@ public sealed partial class MessageSerializer : TypeModel {
     // key is always written, even when it is 0, unlike the optional fields below. As an unsigned
     // varint it takes one byte up to 127 and at most ten bytes for the largest ulong. The field-2
     // varint header is the single byte (2 << 3) | 0 = 0x10.
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteUInt64(instance.key, dest);
     // Here and in the string fields that follow, null and empty are treated alike and neither is
     // written. The reader cannot tell them apart and falls back to its own default.
@@ -978,7 +978,7 @@ public sealed partial class MessageSerializer : TypeModel {
     // written.
     if (instance.langId != default(obritia.Common.Lang))
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       switch (instance.langId)
       {
         case (obritia.Common.Lang)0:
@@ -1090,13 +1090,13 @@ public sealed partial class MessageSerializer : TypeModel {
     // is an unsigned varint: values up to 127 take one byte, and 300 takes two (AC 02).
     if (instance.comVersion != default(uint))
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
       ProtoWriter.WriteUInt32(instance.comVersion, dest);
     }
     // There is no default check here, so field 8 is always sent, even when platform is 0. The
     // header goes out before the switch, so an out-of-range value throws after the header is
     // already in dest.
-    ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
     switch (instance.platform)
     {
       // Platform accepts -1 as well as 0 to 5, and any other value throws. WriteInt32 writes a

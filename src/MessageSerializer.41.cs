@@ -581,7 +581,7 @@ public sealed partial class MessageSerializer : TypeModel {
     uint field = instance.objectId;
     // objectId is always written, even when it is 0. Header byte 0x08 is field 1 with the varint
     // wire type, so objectId 5 becomes 0x08 0x05.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteUInt32(field, dest);
     global::obritia.Game.Vector field2 = instance.villagePos;
     // A null villagePos omits field 2 completely. The reader then leaves villagePos as the
@@ -652,7 +652,7 @@ public sealed partial class MessageSerializer : TypeModel {
     if (((object)instance).GetType() != typeof(obritia.Game.LoadSceneCompleteAns)) TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.LoadSceneCompleteAns), ((object)instance).GetType());
     uint field = instance.objectId;
     // objectId is unconditional, while serverTick below is written only when it is non-zero.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteUInt32(field, dest);
     List<obritia.Game.CharacterInstanceInfo> field2 = instance.infos;
     List<obritia.Game.CharacterInstanceInfo> list;
@@ -685,7 +685,7 @@ public sealed partial class MessageSerializer : TypeModel {
     // Zero is not written, so a reader that finds field 4 missing sees serverTick as the
     // constructor left it. For example, 300 is written as 0x20 0xAC 0x02.
     if (field4 != 0) {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteUInt32(field4, dest);
     }
     List<uint> field5 = instance.teamIds;
@@ -694,7 +694,7 @@ public sealed partial class MessageSerializer : TypeModel {
       // Ids are written unpacked: each gets header 0x28 (field 5, varint). For example, teamIds
       // [3, 7] becomes 0x28 0x03 0x28 0x07, and the reader sees two separate field-5 entries.
       foreach (uint item3 in list3) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(item3, dest);
       }
     }

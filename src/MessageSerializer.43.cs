@@ -25,7 +25,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
         // The header goes out before the value is checked. An unmapped error code therefore throws
         // after the tag is written, not before. The tag is (1 << 3) | 0 = 0x08, so a success reply
         // starts with the bytes 0x08 0x00.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::obritia.Common.ErrorCode tmp1 = _errorCode;
         // The wire numbers below are spelled out one by one and do not follow the enum's
         // declaration order. Peers decode by these numbers, so changing one silently changes the
@@ -596,7 +596,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
         // Skipping a false value keeps the message shorter. Readers written against the same
         // schema supply false for a missing field 3.
         if ((_reqMyRank != false)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(_reqMyRank, writer);
         }
         else {
@@ -623,7 +623,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
         // The literal is cast to uint so the comparison stays unsigned.
         if ((_totalCount != ((uint)(0)))) {
             // The tag is (5 << 3) | 0 = 0x28, and the count follows it as an unsigned varint.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(_totalCount, writer);
         }
         else {

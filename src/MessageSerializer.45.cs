@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// here are the wire contract shared by server and client, so changing any of them breaks the peer
 /// that reads them.
 /// </summary>
-public sealed class MessageSerializer :TypeModel{    
+public sealed partial class MessageSerializer :TypeModel{    
     
  /// <summary>
  /// Writes one field, number 1, holding the reply's result code as a varint. The header byte is (1
@@ -21,7 +21,7 @@ public sealed class MessageSerializer :TypeModel{
             ThrowUnexpectedSubtype(typeof(obritia.Game.RechargeItemAns), a.GetType());
         // The field header goes out before the value is chosen. If the default branch throws, the
         // writer already holds a header with no value, so the partial output has to be discarded.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b); switch(c){
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b); switch(c){
 // The field is written even for ERR_NOP, so a reader always sees field 1 and never has to fall
 // back to a default for it.
 case obritia.Common.ErrorCode.ERR_NOP: ProtoBuf.ProtoWriter.WriteInt32(0, b); break;

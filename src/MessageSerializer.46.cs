@@ -243,10 +243,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		uint val1 = ((global::obritia.Game.RechargeItemNoti)instance).itemType;
 		// The header is (field << 3) | wire type. For field 1 as a varint that is (1 << 3) | 0 =
 		// 0x08, and a value of 300 then takes two bytes, 0xAC 0x02.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
 		uint val2 = ((global::obritia.Game.RechargeItemNoti)instance).stackCount;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
 		uint val3 = ((global::obritia.Game.RechargeItemNoti)instance).restTime;
 		// restTime is omitted when it is 0, but itemType and stackCount are always written. When
@@ -254,7 +254,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		// 0 arrives as whatever that initial value is.
 		if (val3 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
 		}
 	}
@@ -331,10 +331,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.MobWarpNoti), ((object)instance).GetType());
 		}
 		uint val = ((global::obritia.Game.MobWarpNoti)instance).objectId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 		uint val2 = ((global::obritia.Game.MobWarpNoti)instance).warpSeq;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
 		global::obritia.Game.Vector val3 = ((global::obritia.Game.MobWarpNoti)instance).startPos;
 		// A null startPos is not written, and the reader then leaves startPos as it was.
@@ -495,10 +495,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.MobWarpSyncReq), ((object)instance).GetType());
 		}
 		uint val = ((global::obritia.Game.MobWarpSyncReq)instance).objectId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 		uint val2 = ((global::obritia.Game.MobWarpSyncReq)instance).warpSeq;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
 		global::obritia.Game.Vector val3 = ((global::obritia.Game.MobWarpSyncReq)instance).pos;
 		// A null pos writes nothing for field 3.

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// side and must match its message definition; nothing here derives them from attributes at run
 /// time.
 /// </summary>
-public sealed class MessageSerializer : TypeModel
+public sealed partial class MessageSerializer : TypeModel
 {
     /// <summary>
     /// Writes fields 1, 2 and 3 in ascending order. Field 1 is always present, even for NONE, while
@@ -24,7 +24,7 @@ public sealed class MessageSerializer : TypeModel
         // The field 1 header goes out before the value is checked. When the default case throws,
         // the writer already holds a header with no value after it, so whatever was written for
         // this message has to be thrown away rather than sent.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Each member is mapped to its wire number by an explicit case rather than by casting the
         // enum, so the numbers on the wire are fixed by this table alone. A member added to
         // ErrorCode needs its own case here with a new, unused number, or it falls to the default
@@ -567,7 +567,7 @@ public sealed class MessageSerializer : TypeModel
         // 1 and 2 and AC 02 is 300 as a varint.
         if (roomNo != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(roomNo, writer);
         }
         uint waitSec = message.waitSec;
@@ -576,7 +576,7 @@ public sealed class MessageSerializer : TypeModel
         // a varint.
         if (waitSec != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(waitSec, writer);
         }
     }

@@ -2,7 +2,6 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using obritia.Game;
-using obritia.Game.Duel;
 
 public sealed partial class MessageSerializer : TypeModel
 {

@@ -1,4 +1,4 @@
-public sealed class MessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 {
     private static void Write(obritia.Game.KeepStreakAns obj, ProtoBuf.ProtoWriter writer)
     {

@@ -1,7 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
-using proto;
 
 public sealed partial class MessageSerializer : TypeModel
 {

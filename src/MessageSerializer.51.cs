@@ -21,7 +21,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		// The field 1 header goes out before the switch, so a code that reaches the default branch
 		// throws after the header bytes are already in the writer. Treat the output of a failed
 		// call as incomplete and do not send it.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// Each wire number is spelled out here, not taken from the enum's underlying value.
 		// Reordering or renumbering ErrorCode members therefore does not change the bytes, but the
 		// numbers in these cases must stay as they are for existing readers. Moving a number to
@@ -908,7 +908,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		{
 			// The wait time uses field number 3, and no field 2 is written by this method. The
 			// header byte is (3 << 3) | 0 = 0x18 for a varint.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			// For example, 300 seconds is written as 0x18 0xAC 0x02. The low seven bits 0x2C are
 			// written with the continuation bit set, then 300 >> 7 = 2 follows. A uint of up to
 			// 4294967295 takes at most five bytes after the header.

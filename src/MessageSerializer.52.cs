@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// and the set of accepted error codes are fixed in the code below, so both must be kept in step
 /// with the message definition by hand.
 /// </summary>
-public sealed class MessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Decodes one SoloMatchAns from the reader and returns it, never null. If the caller passes an

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Type model that writes obritia.Game.SoloMatchNoti messages in protobuf wire format, with each
 /// field number and enum value set out explicitly in code.
 /// </summary>
-public sealed class MessageSerializer : TypeModel
+public sealed partial class MessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes one SoloMatchNoti as field 1 (error code) and, when nonzero, field 2 (room number).
@@ -26,7 +26,7 @@ public sealed class MessageSerializer : TypeModel
 		// Field 1 is always written, even for COMMON_NONE, so readers always receive an explicit
 		// outcome. The header byte is (1 << 3) | 0 = 0x08. It goes out before the value is
 		// checked, so an unknown code throws after this header is already in the writer.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Wire numbers come from this table, not from the enum's numeric value. Renaming or
 		// reordering enum members leaves the output unchanged as long as each case keeps its
 		// number. Changing a number here changes what every reader decodes. Each number appears
@@ -565,7 +565,7 @@ public sealed class MessageSerializer : TypeModel
 		{
 			// The header byte is (2 << 3) | 0 = 0x10. Field 2 uses Varint, so the reader must
 			// decode it as an unsigned 32-bit varint.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			// Written as an unsigned varint, taking 1 to 5 bytes. For example, 300 becomes AC 02
 			// and 4294967295 takes five bytes. With error code 1000 and room 300 the whole message
 			// is 08 E8 07 10 AC 02.

@@ -127,7 +127,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::obritia.Game.MailListReq)) ThrowUnexpectedSubtype(typeof(global::obritia.Game.MailListReq), instance.GetType());
         var tmp0 = instance.dummy;
         // Field 1 is written even when dummy is 0, so the message body is never empty.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(tmp0, dest);
     }
 

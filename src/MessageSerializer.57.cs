@@ -21,7 +21,7 @@ public sealed partial class MessageSerializer : TypeModel
         obritia.Common.ErrorCode errorCode = a.errorCode;
         // The header is written before the value is checked. For an unknown code, the exception
         // comes after this header byte (0x08, field 1 varint) is already in the output.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // Each member is given its wire number here, not through its underlying enum value. The
         // numbers on the wire stay fixed even if the enum is reordered. A new member needs its own
         // case, or writing it throws. Example: NoSuchPlayer is written as 0x08 0x1C (28).
@@ -582,7 +582,7 @@ public sealed partial class MessageSerializer : TypeModel
         if (resultLevel != (uint)0)
         {
             // Header byte 0x20 ((4 << 3) | 0).
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteUInt32(resultLevel, b);
         }
         uint resultExp = a.resultExp;
@@ -591,7 +591,7 @@ public sealed partial class MessageSerializer : TypeModel
         if (resultExp != (uint)0)
         {
             // Header byte 0x28 ((5 << 3) | 0).
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteUInt32(resultExp, b);
         }
         List<obritia.Common.SkillInfo> autoLearnSkills = a.autoLearnSkills;

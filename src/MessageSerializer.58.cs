@@ -5,7 +5,7 @@ using ProtoBuf;
 /// <summary>
 /// Hand-written protobuf-net model that reads and writes the game's messages field by field.
 /// </summary>
-public sealed class MessageSerializer : TypeModel
+public sealed partial class MessageSerializer : TypeModel
 {
 	#region Read obritia.Game.RecvMailAns
 	private static obritia.Game.RecvMailAns Read(obritia.Game.RecvMailAns instance, ProtoReader source)
@@ -162,7 +162,7 @@ public sealed class MessageSerializer : TypeModel
 		uint mailCount;
 		// The count is written even when it is zero, unlike the fields of CreateCharReq, so the
 		// field is always present on the wire.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32((mailCount = instance.mailCount), dest);
 	}
 	private static obritia.Game.MailCountNoti Read(obritia.Game.MailCountNoti instance, ProtoReader source)
@@ -209,13 +209,13 @@ public sealed class MessageSerializer : TypeModel
 		// Zero values are left out, and a reader that sees no field takes it as 0.
 		if ((classType = instance.classType) != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(classType, dest);
 		}
 		uint slotNo;
 		if ((slotNo = instance.slotNo) != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(slotNo, dest);
 		}
 		string charName;
@@ -228,7 +228,7 @@ public sealed class MessageSerializer : TypeModel
 		obritia.Common.Lang langId = instance.langId;
 		// The language field is always written, even when it is 0. Its header goes out before the
 		// range check, so an out-of-range value throws after the header is already in the stream.
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		switch (langId)
 		{
 		case (obritia.Common.Lang)0:
@@ -292,20 +292,20 @@ public sealed class MessageSerializer : TypeModel
 		uint level;
 		if ((level = instance.level) != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(level, dest);
 		}
 		uint exp;
 		if ((exp = instance.exp) != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(exp, dest);
 		}
 		bool dupCheckOnly;
 		// False is left out, and only true is written.
 		if (dupCheckOnly = instance.dupCheckOnly)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(dupCheckOnly, dest);
 		}
 	}

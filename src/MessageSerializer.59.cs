@@ -1,4 +1,4 @@
-public sealed class MessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Merges fields from source into obj. A null obj is replaced by a new instance only when it is

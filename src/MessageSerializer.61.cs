@@ -382,10 +382,10 @@ sealed public partial class MessageSerializer : TypeModel {
 			// both fields. For example, charNo 5 becomes header byte 0x08 then varint 0x05, and
 			// slotNo 2 becomes 0x10 0x02.
 			uint value = (uint)((global::obritia.Game.DeleteCharReq)obj).charNo;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteUInt32((uint)value, writer);
 			uint value2 = (uint)((global::obritia.Game.DeleteCharReq)obj).slotNo;
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteUInt32((uint)value2, writer);
       // A null name omits field 3 entirely. An empty string is still written as a zero-length
       // field.

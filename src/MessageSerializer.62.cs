@@ -301,7 +301,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
         // rankType is written even when it is 0, with no default-value skip. A 0 costs two bytes,
         // 0x08 0x00. Field 1 with the varint wire type gives the header (1 << 3) | 0 = 0x08. A
         // value of 3 becomes 0x08 0x03, and 300 becomes 0x08 0xAC 0x02.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(token_rankType, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(token_rankType, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(__valueOfrankType, dest);
     }
     #endregion

@@ -18,7 +18,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // The header for field 1 is written before the code is checked. If an unknown code throws
         // below, dest already holds a header with no value, so the caller has to discard that
         // writer's output rather than send it.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         global::obritia.Common.ErrorCode errorCode;
         errorCode = obj.errorCode;
         val = errorCode;

@@ -971,7 +971,7 @@ public sealed partial class MessageSerializer : TypeModel
         obritia.Login.BanNoti.Reason reason = message.reason;
         // The header is written before the value is checked. Field 1 is emitted even for the value
         // 0, so reason is always on the wire, unlike msg.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // Enum members are translated to wire numbers explicitly. Only 0, 1 and 2 are written, and
         // any other value, such as one cast from an arbitrary int, goes to ThrowEnumException. A
         // new Reason member needs a case here and a matching case in Read.
@@ -1121,21 +1121,21 @@ public sealed partial class MessageSerializer : TypeModel
         uint objectId = message.objectId;
         // A varint uses 7 bits per byte, so small values are short. For example, 5 takes one byte,
         // 300 takes two, and the largest uint takes five.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(objectId, writer);
         bool changed = message.changed;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(changed, writer);
         uint maxHp = message.maxHp;
         if (maxHp != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(maxHp, writer);
         }
         uint attack = message.attack;
         if (attack != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(attack, writer);
         }
         float speedFactor = message.speedFactor;
@@ -1150,13 +1150,13 @@ public sealed partial class MessageSerializer : TypeModel
         uint state = message.state;
         if (state != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(state, writer);
         }
         uint curHp = message.curHp;
         if (curHp != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(curHp, writer);
         }
     }

@@ -151,7 +151,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // stageNo is always written, even when zero, as field 1 with varint wire type, matching
         // case 1 of the reader below.
         num = obj.stageNo;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
     }
 

@@ -814,7 +814,7 @@ public sealed partial class MessageSerializer : TypeModel
 		// Field 1 is written even when iid is 0, so the encoded message is never empty. The header
 		// byte is (1 << 3) | 0 = 0x08. An iid of 300 then follows as the varint bytes 0xAC 0x02,
 		// giving 3 bytes in all.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteUInt64(num, b);
 	}
 

@@ -668,7 +668,7 @@ public sealed partial class MessageSerializer : TypeModel
             foreach (var iid in iids)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(
-                    1, global::ProtoBuf.WireType.Varint, dest);
+                    1, global::ProtoBuf.WireType.Variant, dest);
                 // WriteUInt64 emits a plain varint, so each id takes 1 to 10 bytes depending on
                 // its size.
                 global::ProtoBuf.ProtoWriter.WriteUInt64(
@@ -681,7 +681,7 @@ public sealed partial class MessageSerializer : TypeModel
         if (instance.repairAll != false)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(
-                3, global::ProtoBuf.WireType.Varint, dest);
+                3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(
                 instance.repairAll, dest);
         }
@@ -728,7 +728,7 @@ public sealed partial class MessageSerializer : TypeModel
                             // HasSubValue stays true only while bytes remain inside the packed
                             // length, so the loop cannot run past the block.
                             while (global::ProtoBuf.ProtoReader.HasSubValue(
-                                global::ProtoBuf.WireType.Varint, source))
+                                global::ProtoBuf.WireType.Variant, source))
                             {
                                 iids.Add(source.ReadUInt64());
                             }

@@ -13,7 +13,7 @@ public sealed partial class MessageSerializer : TypeModel
 
         // useGem is written on every call, even when false. A message is therefore always two
         // bytes: header 0x08 (field 1, varint) followed by 0x00 or 0x01.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(obj.@useGem, dest);
     }
     private static global::obritia.Game.InvenExpandReq Read(global::obritia.Game.InvenExpandReq obj, ProtoReader source)
@@ -256,7 +256,7 @@ public sealed partial class MessageSerializer : TypeModel
                         // then returns false exactly at the block's end, so a short or long length
                         // prefix cannot spill into the next field.
                         var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
 // Values are appended, not replaced. Several field 2 occurrences, packed or not, accumulate in the
 // order they arrive.

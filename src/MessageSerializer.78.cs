@@ -24,7 +24,7 @@ public sealed partial class MessageSerializer : TypeModel
 		// The header goes out before the value is chosen, and without a zero check. So even
 		// ErrorCode.OK (written as 0) always appears on the wire, unlike the optional fields
 		// below. If the switch then throws, dest already holds a header with no value after it.
-		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// This switch is the whitelist of result codes allowed on the wire. Each case writes a
 		// fixed number. A value added to ErrorCode without a matching case here reaches the
 		// default branch and throws, so new codes need a case as well as an enum member.
@@ -556,7 +556,7 @@ public sealed partial class MessageSerializer : TypeModel
 		bool useGem = instance.useGem;
 		if (useGem)
 		{
-			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(useGem, dest);
 		}
 		uint cost = instance.cost;
@@ -564,7 +564,7 @@ public sealed partial class MessageSerializer : TypeModel
 		// "cost not sent" look the same on the wire.
 		if (cost != 0U)
 		{
-			ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			// This is a varint, so the size depends on the value. For example, 100 takes one byte
 			// and 300 takes two (0xAC 0x02). Any uint up to 4294967295 fits in at most five bytes.
 			ProtoWriter.WriteUInt32(cost, dest);
@@ -574,14 +574,14 @@ public sealed partial class MessageSerializer : TypeModel
 		// balance from an absent field, except by its default.
 		if (rest != 0U)
 		{
-			ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(rest, dest);
 		}
 		uint expandSize = instance.expandSize;
 		// Omitted when 0. A reply that expanded nothing carries no field 5.
 		if (expandSize != 0U)
 		{
-			ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(expandSize, dest);
 		}
 	}

@@ -9,7 +9,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		if (value.GetType() != typeof(obritia.Game.CharacterSimpleInfo))
 			TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.CharacterSimpleInfo), value.GetType());
 		uint tmp1 = value.usn;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(tmp1, dest);
 		string tmp2 = value.name;
 		// Only null is skipped here. An empty name is still sent as a zero-length field 2, unlike
@@ -19,30 +19,30 @@ public sealed partial class MessageSerializer : TypeModel {
 			ProtoWriter.WriteString(tmp2, dest);
 		}
 		uint tmp3 = value.objectType;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(tmp3, dest);
 		uint tmp4 = value.level;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		// Varint layout: the header for field 4 is (4 << 3) | 0 = 0x20. A level of 300 then
 		// follows as 0xAC 0x02, and values of 2^28 or more take five bytes.
 		ProtoWriter.WriteUInt32(tmp4, dest);
 		uint tmp5 = value.exp;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(tmp5, dest);
 		uint tmp6 = value.charNo;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(tmp6, dest);
 		uint tmp7 = value.gsn;
 		// Zero is treated as the default and omitted, as for fields 12 to 16. Fields 1, 3 to 6 and
 		// 8 to 10 are always written, even as zero.
 		if (tmp7 != (uint)0) {
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(tmp7, dest);
 		}
 		obritia.Common.Lang tmp8 = value.langId;
 		// The header is emitted before the value is checked, so when the default branch throws,
 		// dest already holds a field-8 header with no value after it.
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		// Wire numbers come from this table, not from the enum's underlying values, so renumbering
 		// Lang members does not change the format. A new member must be added here, in the
 		// guild-language switch below and in both read switches, or writing it throws.
@@ -106,10 +106,10 @@ public sealed partial class MessageSerializer : TypeModel {
 				break;
 		}
 		uint tmp9 = value.slotNo;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(tmp9, dest);
 		uint tmp10 = value.invenSize;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(tmp10, dest);
 		string tmp11 = value.guildName;
 		// Null and empty guild names both send nothing, so a reader cannot tell them apart and
@@ -123,7 +123,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		// underlying value 0 is never sent as field 12, and a reader then keeps whatever
 		// guildLangId the target already held.
 		if (tmp12 != (obritia.Common.Lang)0) {
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			// Same wire table as field 8. Keep both in step with the read switches.
 			switch (tmp12) {
 				case obritia.Common.Lang.kr:
@@ -187,22 +187,22 @@ public sealed partial class MessageSerializer : TypeModel {
 		}
 		uint tmp13 = value.guildTowerPlayCount;
 		if (tmp13 != (uint)0) {
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(tmp13, dest);
 		}
 		uint tmp14 = value.guildTowerRecoverCount;
 		if (tmp14 != (uint)0) {
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(tmp14, dest);
 		}
 		uint tmp15 = value.guildTowerAttackDonation;
 		if (tmp15 != (uint)0) {
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(tmp15, dest);
 		}
 		uint tmp16 = value.guildTowerUpgradeDonation;
 		if (tmp16 != (uint)0) {
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(tmp16, dest);
 		}
 	}
@@ -521,7 +521,7 @@ public sealed partial class MessageSerializer : TypeModel {
 			ProtoWriter.EndSubItem(tmp2, dest);
 		}
 		uint tmp3 = value.objectId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(tmp3, dest);
 		obritia.Game.Vector tmp4 = value.curPos;
 		if (tmp4 != null) {
@@ -532,7 +532,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		}
 		uint tmp5 = value.tick;
 		if (tmp5 != (uint)0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(tmp5, dest);
 		}
 	}
@@ -614,7 +614,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		if (value.GetType() != typeof(obritia.Game.MoveNoti))
 			TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.MoveNoti), value.GetType());
 		uint tmp1 = value.objectId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(tmp1, dest);
 		obritia.Game.Vector tmp2 = value.destPos;
 		if (tmp2 != null) {
@@ -673,7 +673,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		if (value.GetType() != typeof(obritia.Game.LeaveRoomReq))
 			TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.LeaveRoomReq), value.GetType());
 		uint tmp1 = value.objectId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(tmp1, dest);
 	}
 	private static obritia.Game.LeaveRoomReq Read(obritia.Game.LeaveRoomReq value, ProtoReader source) {
@@ -711,13 +711,13 @@ public sealed partial class MessageSerializer : TypeModel {
 		if (value.GetType() != typeof(obritia.Game.LeaveRoomNoti))
 			TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.LeaveRoomNoti), value.GetType());
 		uint tmp1 = value.usn;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(tmp1, dest);
 		uint tmp2 = value.objectId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(tmp2, dest);
 		uint tmp3 = value.hostObjectId;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(tmp3, dest);
 	}
 	private static obritia.Game.LeaveRoomNoti Read(obritia.Game.LeaveRoomNoti value, ProtoReader source) {

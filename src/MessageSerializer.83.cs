@@ -20,7 +20,7 @@ public sealed partial class MessageSerializer : TypeModel
 		// value with no default check. Readers can therefore rely on every reply carrying a result
 		// code. The header goes out before the code is checked, so an unknown code throws with
 		// field 1's header already in dest and no value after it.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		obritia.Common.ErrorCode value_of_errorCode_member = obj_type_Root.errorCode;
 		
 		// Each code is mapped to an explicit wire number rather than cast to int. The numbers on
@@ -581,7 +581,7 @@ public sealed partial class MessageSerializer : TypeModel
 		// after the header.
 		if (obj_type_Root.challengeRewardGold != 0u) // uint32: field is defined optional and not the default value
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(obj_type_Root.challengeRewardGold, dest);
 		} // end of optional uint32
 

@@ -144,9 +144,9 @@ public sealed partial class MessageSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.EquipJewelReq), instance.GetType());
         }
-        { ulong value = instance.iidItem; ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteUInt64(value, dest); }
-        { ulong value = instance.iidJewel; ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteUInt64(value, dest); }
-        { uint value = instance.optionNo; ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteUInt32(value, dest); }
+        { ulong value = instance.iidItem; ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteUInt64(value, dest); }
+        { ulong value = instance.iidJewel; ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteUInt64(value, dest); }
+        { uint value = instance.optionNo; ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteUInt32(value, dest); }
     }
 
     /// <summary>

@@ -814,20 +814,20 @@ public sealed partial class MessageSerializer : TypeModel
         ulong iid = instance.iid;
         // The header has to go before its value. Writing the value first would leave the stream
         // without a valid tag.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt64(iid, dest);
         uint optionNo = instance.optionNo;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(optionNo, dest);
         bool useGem = instance.useGem;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(useGem, dest);
         // Field 4 is left out when it is 0. A reader then keeps the default of 0, so 0 and an
         // absent field look the same on the receiving side. A value of 5 is written as 0x20 0x05.
         uint jewelItemType = instance.jewelItemType;
         if (jewelItemType != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(jewelItemType, dest);
         }
     }

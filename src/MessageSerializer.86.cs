@@ -22,7 +22,7 @@ public sealed partial class MessageSerializer : TypeModel
 		// The error code is the only field written unconditionally, so even EC_SUCCESS goes on the
 		// wire. For example, success is the two bytes 0x08 0x00 (field 1, varint, value 0), and
 		// code 1000 is 0x08 0xE8 0x07.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Each named member maps to a fixed wire number, so reordering or renumbering the C# enum
 		// leaves the wire format unchanged unless this switch is edited too. Any value not listed
 		// here, including a member added to the enum later, falls to the default case and aborts
@@ -587,7 +587,7 @@ public sealed partial class MessageSerializer : TypeModel
 		{
 			// The header byte is 0x20 (field 4 << 3, varint). A true value adds the single byte
 			// 0x01.
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(useGem, writer);
 		}
 		// A zero cost is omitted and reads back as zero. For example, a cost of 300 is written as
@@ -595,7 +595,7 @@ public sealed partial class MessageSerializer : TypeModel
 		uint cost = obj.cost;
 		if (cost != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(cost, writer);
 		}
 		// A remaining balance of zero is omitted, so an empty balance and an unset one look the
@@ -605,7 +605,7 @@ public sealed partial class MessageSerializer : TypeModel
 		{
 			// The balance is a uint and is written as an unsigned varint, so it takes up to five
 			// bytes for values up to 4294967295.
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(rest, writer);
 		}
 		// Success is written only when true. A failed answer carries no field 7 and relies on the
@@ -613,7 +613,7 @@ public sealed partial class MessageSerializer : TypeModel
 		bool success = obj.success;
 		if (success)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(success, writer);
 		}
 	}

@@ -1,7 +1,6 @@
 using System;
 
 using ProtoBuf;
-using MessageCS;
 using ProtoBuf.Meta;
 public sealed partial class MessageSerializer : TypeModel
 {
@@ -10,7 +9,7 @@ public sealed partial class MessageSerializer : TypeModel
 	/// casting ty, so each member's case decides what a reader sees. Adding a member means adding a
 	/// case here, or writing it throws. Changing a number changes the wire format.
 	/// </summary>
-	private static void Write(obritia.Common.ErrorCode ty, ProtoBuf.ProtoWriter dest)
+	private static void WriteErrorCodeNumber(obritia.Common.ErrorCode ty, ProtoBuf.ProtoWriter dest)
     {
         // Only the varint value is written here, never a field header. The caller must first write
         // a header with WireType.Variant, as the RankRewardListAns writer does for field 1.
@@ -562,7 +561,7 @@ public sealed partial class MessageSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // If ty is not a listed member, this call throws after the field-1 header has already gone
         // out.
-        Write((ty), dest);
+        WriteErrorCodeNumber((ty), dest);
         
         
         obritia.Game.RankRewardList def_ = obj.rewards;

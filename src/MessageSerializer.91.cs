@@ -297,7 +297,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
         uint missionId = instance.missionId;
         // The header is the field number shifted left by three bits, combined with wire type 0 for
         // varint. For field 1 that gives (1 << 3) | 0 = 0x08.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // As a varint, values below 128 take one byte. For example, 300 is written as 0xAC 0x02.
         ProtoBuf.ProtoWriter.WriteUInt32(missionId, writer);
     }

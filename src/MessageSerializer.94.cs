@@ -16,7 +16,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // The field is written every time, even when gemRefresh is false, so the encoded request
         // is never empty. Worked numbers: the header for field 1 as a varint is (1 << 3) | 0 =
         // 0x08, so true encodes as 08 01 and false as 08 00.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(__pbn__gemRefresh, dest);
     }
     /// <summary>

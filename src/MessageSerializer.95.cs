@@ -3,13 +3,6 @@ using ProtoBuf;
 
 public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel{
     /// <summary>
-    /// The constructor sets up no state. The Write overloads are static and take all their input
-    /// through their parameters.
-    /// </summary>
-    public MessageSerializer(){
-    }
-
-    /// <summary>
     /// Writes one CraftListAns onto dest as protobuf fields 1 to 5, in ascending field order. Field
     /// 1 is always written; fields 2 to 5 are written only when they carry data. A reply with
     /// ERROR_SUCCESS, no recipes and zero in fields 3 to 5 encodes as the two bytes 0x08 0x00.
@@ -22,7 +15,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel{
     // This writes the field 1 header as a varint, with tag byte (1 << 3) | 0 = 0x08. It comes
     // before the switch, so every path below must write exactly one value or throw. A break
     // without a write would leave a header with no value after it.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(obj.errorCode){  
         // The cases down to 99 send a fixed literal, not the enum's numeric value. Renumbering
         // these members would not change the bytes sent, so any reader that maps numbers back to
@@ -216,18 +209,18 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel{
     // 0. Nonzero values are unsigned varints; for example, 300 goes out with its tag as 0x18 0xAC
     // 0x02.
     if(obj.restTime!=default(uint)){
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteUInt32(obj.restTime, dest);
     }
     // The same zero-skip rule applies here, with tag (4 << 3) | 0 = 0x20 for field 4. The largest
     // value, 4294967295, takes five varint bytes.
     if(obj.restGem!=default(uint)){
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteUInt32(obj.restGem, dest);
     }
     // The same zero-skip rule applies, with tag (5 << 3) | 0 = 0x28 for field 5.
     if(obj.openTime!=default(uint)){
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteUInt32(obj.openTime, dest);
     }
     }}    

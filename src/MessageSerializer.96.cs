@@ -99,16 +99,16 @@ public sealed partial class MessageSerializer : TypeModel {
         uint slotNo = value.slotNo;
         // All four fields are always written in order 1 to 4, even when zero. Their numbers must
         // match the ones CraftReq's Read expects.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(slotNo, writer);
         uint itemType = value.itemType;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(itemType, writer);
         uint openTime = value.openTime;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(openTime, writer);
         uint recipeNo = value.recipeNo;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(recipeNo, writer);
     }
     /// <summary>

@@ -11,7 +11,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		val = obj.errorCode;
 		// Field 1 is always written, even for Success, unlike cost and rest below. A Success reply
 		// therefore still carries the two bytes 0x08 0x00 (header (1<<3)|0, then value 0).
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// Each member is mapped to an explicit wire number rather than cast to int. The numbers on
 		// the wire are the contract with the reader and must stay fixed even if the enum's members
 		// are reordered or renumbered. Values above 127 take two varint bytes; 1111, for example,
@@ -234,7 +234,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		// "not set" look the same on the wire.
 		if (valuecost != default(uint))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			// cost 300 is written as 0x20 0xAC 0x02: header (4<<3)|0, then 300 as a two-byte
 			// varint. Values up to 127 take one byte, and the full uint range takes at most five.
 			ProtoBuf.ProtoWriter.WriteUInt32(valuecost, dest);
@@ -246,7 +246,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		{
 			// The field 5 header byte is (5<<3)|0 = 0x28. Fields are written in ascending number
 			// order, 1 through 5.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(valuerest, dest);
 		}
   }

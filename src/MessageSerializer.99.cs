@@ -5,12 +5,6 @@ using ProtoBuf.Serializers;
 using obritia;
 using obritia.Common;
 using obritia.Game;
-using obritia.Story;
-using obritia.Idol;
-using obritia.Mission;
-using obritia.Decoration;
-using obritia.RankingData;
-using obritia.Request;
 
 public sealed partial class MessageSerializer : TypeModel {
 	/// <summary>

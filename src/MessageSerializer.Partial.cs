@@ -17,7 +17,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		obritia.Common.ErrorCode field_errorCode = instance.errorCode;
 		// The header goes out before the value is checked. If the switch below throws, dest
 		// already holds this header byte (0x08) and can no longer be used as a finished message.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		// Each listed value is written as the same number. Values with no case, such as 100, 1050
 		// to 1059, 1073 to 1099 and 1101 to 1109, reach the default and throw. A new ErrorCode
 		// member needs its own case here. For example, 1000 encodes as 08 E8 07, and anything up
@@ -204,7 +204,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		if (instance.timer)
 		{
 			#region Write header byte(s)
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			#endregion
 			global::ProtoBuf.ProtoWriter.WriteBoolean(instance.timer, dest);
 		}
@@ -219,7 +219,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 			foreach(uint k in instance.objectIds)
 			{
 				#region Write header byte(s)
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				#endregion
 				global::ProtoBuf.ProtoWriter.WriteUInt32(k, dest);
 			}
@@ -233,7 +233,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 			foreach(bool l in instance.isRedTeam)
 			{
 				#region Write header byte(s)
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				#endregion
 				global::ProtoBuf.ProtoWriter.WriteBoolean(l, dest);
 			}
@@ -245,7 +245,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		if (instance.restEnergy != 0u)
 		{
 			#region Write header byte(s)
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			#endregion
 			global::ProtoBuf.ProtoWriter.WriteUInt32(instance.restEnergy, dest);
 		}
@@ -255,7 +255,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		if (instance.restPvpTicket != 0u)
 		{
 			#region Write header byte(s)
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 			#endregion
 			global::ProtoBuf.ProtoWriter.WriteUInt32(instance.restPvpTicket, dest);
 		}
@@ -292,7 +292,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 			foreach(uint n in instance.avatarGrades)
 			{
 				#region Write header byte(s)
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 				#endregion
 				global::ProtoBuf.ProtoWriter.WriteUInt32(n, dest);
 			}
@@ -341,7 +341,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		if (instance.restSummonStone != 0u)
 		{
 			#region Write header byte(s)
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
 			#endregion
 			global::ProtoBuf.ProtoWriter.WriteUInt32(instance.restSummonStone, dest);
 		}

@@ -2,8 +2,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using obritia.Common;
 using obritia.Game;
-using obritia.Macro;
-using obritia.Lobby;
 
 public sealed partial class MessageSerializer : TypeModel
 {
@@ -25,15 +23,15 @@ public sealed partial class MessageSerializer : TypeModel
         // Each value is preceded by its own field header with wire type Varint. A value written
         // without the header, or under another wire type, could not be matched to field 1 by a
         // reader.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // The field is written even when the value is zero, so a zero id still appears on the wire
         // as a header plus one byte.
         ProtoWriter.WriteUInt32(a.objectId, b);
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteUInt32(a.targetObjectId, b);
         // The header for field 3 is written before the code is checked. If the switch throws, this
         // header is already in the writer's output with no value after it.
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         // Each enum member is mapped to a fixed wire number rather than cast. The number sent
         // depends only on this table, not on the enum's underlying values or the order of its
         // members.

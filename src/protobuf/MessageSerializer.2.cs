@@ -3,8 +3,6 @@ using ProtoBuf;
 using System;
 using System.IO;
 
-namespace ProtoBuf
-{
     public sealed partial class MessageSerializer : TypeModel
     {
         /// <summary>
@@ -1636,4 +1634,3 @@ case 522:
             }
         }
     }
-}

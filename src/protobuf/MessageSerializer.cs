@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace protobuf
-{
     public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -22,7 +20,7 @@ namespace protobuf
             // even for ErrorSuccess, whose wire value is 0. An unknown code throws only after this
             // header is already in the writer. Output from a failed call therefore ends in a
             // header with no value and should not be sent.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Each wire number is spelled out per case instead of casting the enum to int. The
             // protocol number stays fixed even if the enum members are reordered or renumbered.
             // Changing a number here changes what every reader sees. A member added to ErrorCode
@@ -258,5 +256,4 @@ namespace protobuf
             }
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

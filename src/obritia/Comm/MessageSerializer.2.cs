@@ -3,8 +3,6 @@ using ProtoBuf.Meta;
 
 #pragma warning disable 1591
 
-namespace obritia.Comm
-{
     public sealed partial class MessageSerializer : TypeModel
     {
         /// <summary>
@@ -243,4 +241,3 @@ namespace obritia.Comm
             return message;
         }
     }
-}

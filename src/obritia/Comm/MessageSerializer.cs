@@ -1,5 +1,3 @@
-namespace obritia.Comm
-{
   public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
   {
     /// <summary>
@@ -763,4 +761,3 @@ namespace obritia.Comm
       }
     }
   }
-}

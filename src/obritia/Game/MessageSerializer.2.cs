@@ -1,5 +1,3 @@
-namespace obritia.Game
-{
   public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
   {
     /// <summary>
@@ -22,7 +20,7 @@ namespace obritia.Game
       // Field 1 is written even when it is zero, and field 2 only when it is not. For itemType 5
       // and stackCount 3 the bytes are 08 05 10 03. With stackCount 0 only 08 05 is written.
       uint __pbn__itemType = instance.itemType;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteUInt32(__pbn__itemType, writer);
 
       uint __pbn__stackCount = instance.stackCount;
@@ -30,7 +28,7 @@ namespace obritia.Game
       // holds, so zero comes back as zero only if that is the constructor's value.
       if (__pbn__stackCount != default(uint))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(__pbn__stackCount, writer);
       }
       else
@@ -448,4 +446,3 @@ namespace obritia.Game
       return instance;
     }
   }
-}

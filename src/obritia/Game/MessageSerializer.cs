@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace obritia.Game
-{
 
     public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -469,5 +467,4 @@ namespace obritia.Game
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace obritia.Game
-{
     public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     {
         private static global::obritia.Game.UnequipJewelAns Read(global::obritia.Game.UnequipJewelAns obj, global::ProtoBuf.ProtoReader reader)
@@ -608,5 +606,4 @@ namespace obritia.Game
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -2,7 +2,6 @@ using pb = global::ProtoBuf;
 using proto = ProtoBuf;
 using System;
 using System.Collections.Generic;
-namespace obritia.Game {
   public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel {
     private static global::obritia.Game.RankRangeAns Read(global::obritia.Game.RankRangeAns value, global::ProtoBuf.ProtoReader reader) {
       // Holds the checked code between validation and assignment. The default is never stored,
@@ -241,4 +240,3 @@ namespace obritia.Game {
     }
 
   }
-}

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 #pragma warning disable CS1591, CS0612, CS3021
-namespace obritia.Protobuf
-{
     public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -10,7 +8,7 @@ namespace obritia.Protobuf
         /// match the peer's definition, or its values land in the wrong member or get skipped on
         /// the other side.
         /// </summary>
-        private static void Write_obritia_Game_EvolveItemInfoAns(global::obritia.Game.EvolveItemInfoAns value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::obritia.Game.EvolveItemInfoAns value, global::ProtoBuf.ProtoWriter dest)
         {
             #pragma warning disable CS0612
             // Only the exact type is accepted. A derived instance throws rather than being
@@ -23,7 +21,7 @@ namespace obritia.Protobuf
                 // takes two bytes: header 0x08, then 0x00.
                 global::System.UInt32 __val = value.errorCode;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
             // A null itemInfo writes nothing for field 2. A reader then keeps whatever itemInfo
@@ -40,7 +38,7 @@ namespace obritia.Protobuf
                 // StartSubItem needs its matching EndSubItem with the same token, in nesting
                 // order, or the length is wrong.
                 global::ProtoBuf.SubItemToken __st_val = global::ProtoBuf.ProtoWriter.StartSubItem(__val, dest);
-                Write_obritia_Common_ItemInfo(__val, dest);
+                Write(__val, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(__st_val, dest);
             }
             // Each element is written as its own field 3 entry (not packed). A null list and an
@@ -55,7 +53,7 @@ namespace obritia.Protobuf
                 
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.SubItemToken __st_val = global::ProtoBuf.ProtoWriter.StartSubItem(__val, dest);
-                    Write_obritia_Common_ItemInfo(__val, dest);
+                    Write(__val, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(__st_val, dest);
                 }
             }
@@ -65,7 +63,7 @@ namespace obritia.Protobuf
             {
                 global::System.UInt32 __val = value.needGold;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
             // Floats use Fixed32: one header byte (5 << 3) | 5 = 0x2D, then always 4 bytes. -0.0
@@ -96,35 +94,35 @@ namespace obritia.Protobuf
             {
                 global::System.Boolean __val = value.upgradeOption;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(__val, dest);
             }
             if(value.beMaxGs != (global::System.Boolean)false)
             {
                 global::System.Boolean __val = value.beMaxGs;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(__val, dest);
             }
             if(value.fullEnchantMinVal != (global::System.UInt32)0)
             {
                 global::System.UInt32 __val = value.fullEnchantMinVal;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
             if(value.fullEnchantMaxVal != (global::System.UInt32)0)
             {
                 global::System.UInt32 __val = value.fullEnchantMaxVal;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
             if(value.maxResultGs != (global::System.UInt32)0)
             {
                 global::System.UInt32 __val = value.maxResultGs;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
             // Field 13 with the String wire type is header 0x6A. Field numbers 1 to 15 fit in a
@@ -139,7 +137,7 @@ namespace obritia.Protobuf
                 
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.SubItemToken __st_val = global::ProtoBuf.ProtoWriter.StartSubItem(__val, dest);
-                    Write_obritia_Shop_ProductInfo(__val, dest);
+                    Write(__val, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(__st_val, dest);
                 }
             }
@@ -149,7 +147,7 @@ namespace obritia.Protobuf
             {
                 global::System.UInt32 __val = value.needGem;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
         
@@ -160,7 +158,7 @@ namespace obritia.Protobuf
         /// in the stream keep their previous values, so a reused instance can keep stale non-zero
         /// data from an earlier message. Never returns null.
         /// </summary>
-        private static global::obritia.Game.EvolveItemInfoAns Read_obritia_Game_EvolveItemInfoAns(global::obritia.Game.EvolveItemInfoAns value, global::ProtoBuf.ProtoReader source)
+        private static global::obritia.Game.EvolveItemInfoAns Read(global::obritia.Game.EvolveItemInfoAns value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             // ReadFieldHeader returns 0 at the end of the input or at the end of the current
@@ -197,7 +195,7 @@ namespace obritia.Protobuf
                             global::ProtoBuf.SubItemToken __st_val = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // The existing itemInfo is passed in, so a second field 2 entry merges
                             // into the first one instead of replacing it.
-                            global::obritia.Common.ItemInfo __val = Read_obritia_Common_ItemInfo(value.itemInfo, source);
+                            global::obritia.Common.ItemInfo __val = Read(value.itemInfo, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(__st_val, source);
                             // A null result leaves the current itemInfo untouched.
                             if(__val != null) value.itemInfo = __val;
@@ -227,7 +225,7 @@ namespace obritia.Protobuf
                                 global::ProtoBuf.SubItemToken __st_val = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 // Each element starts from null, so a fresh ItemInfo is built per
                                 // entry and never merges into an existing element.
-                                global::obritia.Common.ItemInfo __val = Read_obritia_Common_ItemInfo(null, source);
+                                global::obritia.Common.ItemInfo __val = Read((global::obritia.Common.ItemInfo)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(__st_val, source);
                                 tmp.Add(__val);
                             }
@@ -342,7 +340,7 @@ namespace obritia.Protobuf
                             do
                             {
                                 global::ProtoBuf.SubItemToken __st_val = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                global::obritia.Shop.ProductInfo __val = Read_obritia_Shop_ProductInfo(null, source);
+                                global::obritia.Shop.ProductInfo __val = Read((global::obritia.Shop.ProductInfo)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(__st_val, source);
                                 tmp.Add(__val);
                             }
@@ -389,7 +387,7 @@ namespace obritia.Protobuf
         /// <summary>
         /// Writes EvolveItemReq. Only the exact type is accepted, as for the other messages.
         /// </summary>
-        private static void Write_obritia_Game_EvolveItemReq(global::obritia.Game.EvolveItemReq value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::obritia.Game.EvolveItemReq value, global::ProtoBuf.ProtoWriter dest)
         {
             #pragma warning disable CS0612
             if (value.GetType() != typeof(global::obritia.Game.EvolveItemReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EvolveItemReq), value.GetType());
@@ -399,7 +397,7 @@ namespace obritia.Protobuf
                 // 128 and up to 10 bytes for values of 2^63 and above.
                 global::System.UInt64 __val = value.iid;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(__val, dest);
             }
             // A zero count is omitted and reads back as zero, so "none used" and "not sent" look
@@ -408,7 +406,7 @@ namespace obritia.Protobuf
             {
                 global::System.UInt32 __val = value.useSubStoneCount;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
             // False is omitted. The reader sees instantEvolve only when it is true.
@@ -416,14 +414,14 @@ namespace obritia.Protobuf
             {
                 global::System.Boolean __val = value.instantEvolve;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(__val, dest);
             }
             if(value.useSpecialSubStoneCount != (global::System.UInt32)0)
             {
                 global::System.UInt32 __val = value.useSpecialSubStoneCount;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
         
@@ -433,7 +431,7 @@ namespace obritia.Protobuf
         /// Reads EvolveItemReq. This follows the same merge and lazy-creation rules as the other
         /// readers: a reused instance keeps counts that were absent from the new message.
         /// </summary>
-        private static global::obritia.Game.EvolveItemReq Read_obritia_Game_EvolveItemReq(global::obritia.Game.EvolveItemReq value, global::ProtoBuf.ProtoReader source)
+        private static global::obritia.Game.EvolveItemReq Read(global::obritia.Game.EvolveItemReq value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -514,7 +512,7 @@ namespace obritia.Protobuf
         /// same name: upgradeOption is 8 in both, but restGold (3) has no counterpart there. Keep
         /// each message's numbers independent.
         /// </summary>
-        private static void Write_obritia_Game_EvolveItemAns(global::obritia.Game.EvolveItemAns value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::obritia.Game.EvolveItemAns value, global::ProtoBuf.ProtoWriter dest)
         {
             #pragma warning disable CS0612
             if (value.GetType() != typeof(global::obritia.Game.EvolveItemAns)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EvolveItemAns), value.GetType());
@@ -523,7 +521,7 @@ namespace obritia.Protobuf
                 // errorCode is always written, so even an empty answer carries field 1.
                 global::System.UInt32 __val = value.errorCode;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
             if(value.itemInfo != null)
@@ -533,14 +531,14 @@ namespace obritia.Protobuf
                 
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken __st_val = global::ProtoBuf.ProtoWriter.StartSubItem(__val, dest);
-                Write_obritia_Common_ItemInfo(__val, dest);
+                Write(__val, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(__st_val, dest);
             }
             if(value.restGold != (global::System.UInt32)0)
             {
                 global::System.UInt32 __val = value.restGold;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
             // The elements go out as separate field 4 entries. Null and empty lists both write
@@ -555,7 +553,7 @@ namespace obritia.Protobuf
                 
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.SubItemToken __st_val = global::ProtoBuf.ProtoWriter.StartSubItem(__val, dest);
-                    Write_obritia_Common_ItemInfo(__val, dest);
+                    Write(__val, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(__st_val, dest);
                 }
             }
@@ -565,7 +563,7 @@ namespace obritia.Protobuf
             {
                 global::System.UInt32 __val = value.restSubStone;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
             // A failed result (false) is not written. A reader merging into a reused instance
@@ -575,7 +573,7 @@ namespace obritia.Protobuf
             {
                 global::System.Boolean __val = value.success;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(__val, dest);
             }
             // A zero optionNo is omitted and cannot be told apart from "no option".
@@ -583,28 +581,28 @@ namespace obritia.Protobuf
             {
                 global::System.UInt32 __val = value.optionNo;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
             if(value.upgradeOption != (global::System.Boolean)false)
             {
                 global::System.Boolean __val = value.upgradeOption;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(__val, dest);
             }
             if(value.restGem != (global::System.UInt32)0)
             {
                 global::System.UInt32 __val = value.restGem;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
             if(value.restSpecialSubStone != (global::System.UInt32)0)
             {
                 global::System.UInt32 __val = value.restSpecialSubStone;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
         
@@ -614,7 +612,7 @@ namespace obritia.Protobuf
         /// Reads EvolveItemAns. Absent members keep their prior values, and the result is never
         /// null.
         /// </summary>
-        private static global::obritia.Game.EvolveItemAns Read_obritia_Game_EvolveItemAns(global::obritia.Game.EvolveItemAns value, global::ProtoBuf.ProtoReader source)
+        private static global::obritia.Game.EvolveItemAns Read(global::obritia.Game.EvolveItemAns value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -645,7 +643,7 @@ namespace obritia.Protobuf
                             global::ProtoBuf.SubItemToken __st_val = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // The existing itemInfo is passed in, so repeated field 2 entries
                             // merge into one object.
-                            global::obritia.Common.ItemInfo __val = Read_obritia_Common_ItemInfo(value.itemInfo, source);
+                            global::obritia.Common.ItemInfo __val = Read(value.itemInfo, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(__st_val, source);
                             if(__val != null) value.itemInfo = __val;
                         }
@@ -676,7 +674,7 @@ namespace obritia.Protobuf
                             do
                             {
                                 global::ProtoBuf.SubItemToken __st_val = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                global::obritia.Common.ItemInfo __val = Read_obritia_Common_ItemInfo(null, source);
+                                global::obritia.Common.ItemInfo __val = Read((global::obritia.Common.ItemInfo)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(__st_val, source);
                                 tmp.Add(__val);
                             }
@@ -772,7 +770,7 @@ namespace obritia.Protobuf
         /// Writes GSUpgradeInfoReq. It has one field, written unconditionally, so the smallest
         /// message is 2 bytes: header 0x08 and iid 0.
         /// </summary>
-        private static void Write_obritia_Game_GSUpgradeInfoReq(global::obritia.Game.GSUpgradeInfoReq value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::obritia.Game.GSUpgradeInfoReq value, global::ProtoBuf.ProtoWriter dest)
         {
             #pragma warning disable CS0612
             if (value.GetType() != typeof(global::obritia.Game.GSUpgradeInfoReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.GSUpgradeInfoReq), value.GetType());
@@ -780,7 +778,7 @@ namespace obritia.Protobuf
             {
                 global::System.UInt64 __val = value.iid;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(__val, dest);
             }
         
@@ -790,7 +788,7 @@ namespace obritia.Protobuf
         /// Reads GSUpgradeInfoReq. An empty input gives an instance with iid 0, the same as an
         /// explicit zero.
         /// </summary>
-        private static global::obritia.Game.GSUpgradeInfoReq Read_obritia_Game_GSUpgradeInfoReq(global::obritia.Game.GSUpgradeInfoReq value, global::ProtoBuf.ProtoReader source)
+        private static global::obritia.Game.GSUpgradeInfoReq Read(global::obritia.Game.GSUpgradeInfoReq value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -837,7 +835,7 @@ namespace obritia.Protobuf
         /// EvolveItemInfoAns, and fullEnchantMinVal is 7 here but 10 there, so the two messages
         /// cannot be read with each other's reader.
         /// </summary>
-        private static void Write_obritia_Game_GSUpgradeInfoAns(global::obritia.Game.GSUpgradeInfoAns value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::obritia.Game.GSUpgradeInfoAns value, global::ProtoBuf.ProtoWriter dest)
         {
             #pragma warning disable CS0612
             if (value.GetType() != typeof(global::obritia.Game.GSUpgradeInfoAns)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.GSUpgradeInfoAns), value.GetType());
@@ -846,7 +844,7 @@ namespace obritia.Protobuf
                 // errorCode is always present on the wire, even when zero.
                 global::System.UInt32 __val = value.errorCode;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
             if(value.itemInfo != null)
@@ -856,7 +854,7 @@ namespace obritia.Protobuf
                 
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken __st_val = global::ProtoBuf.ProtoWriter.StartSubItem(__val, dest);
-                Write_obritia_Common_ItemInfo(__val, dest);
+                Write(__val, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(__st_val, dest);
             }
             // A zero ticket count is omitted and reads back as zero on a fresh instance.
@@ -864,7 +862,7 @@ namespace obritia.Protobuf
             {
                 global::System.UInt32 __val = value.reqGSUpgradeTicket;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
             // Fixed32 float: header (4 << 3) | 5 = 0x25 plus 4 bytes. NaN is written, while 0 and
@@ -889,28 +887,28 @@ namespace obritia.Protobuf
             {
                 global::System.Boolean __val = value.upgradeOption;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(__val, dest);
             }
             if(value.fullEnchantMinVal != (global::System.UInt32)0)
             {
                 global::System.UInt32 __val = value.fullEnchantMinVal;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
             if(value.fullEnchantMaxVal != (global::System.UInt32)0)
             {
                 global::System.UInt32 __val = value.fullEnchantMaxVal;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
             if(value.beMaxGs != (global::System.Boolean)false)
             {
                 global::System.Boolean __val = value.beMaxGs;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(__val, dest);
             }
             // Field 10 ends this message. A new field should take an unused number, and numbers up
@@ -919,13 +917,12 @@ namespace obritia.Protobuf
             {
                 global::System.UInt32 __val = value.maxResultGs;
                 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
         
     #pragma warning restore CS0612
 }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021

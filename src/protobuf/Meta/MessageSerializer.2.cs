@@ -1,10 +1,8 @@
-namespace ProtoBuf.Meta
-{
     #pragma warning disable 1591, 0612
     #pragma warning disable 436
 
     #pragma warning disable 169
-    public sealed partial class MessageSerializer : TypeModel
+    public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Writes a WearItemAns to the writer as a single protobuf field: the error code as field
@@ -229,4 +227,3 @@ namespace ProtoBuf.Meta
 
     #pragma warning restore 169
     #pragma warning restore 1591, 0612, 436
-}

@@ -1,4 +1,3 @@
-namespace ProtoBuf.Meta {
     using obritia.Common;
     using obritia.Game;
     using ProtoBuf;
@@ -8,7 +7,7 @@ namespace ProtoBuf.Meta {
     using System.Security;
     
     
-    public sealed partial class MessageSerializer : TypeModel {
+    public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
         
         /// <summary>
         /// Merges fields 1 to 10 into obj, creating it on the first field read when obj is null.
@@ -838,4 +837,3 @@ namespace ProtoBuf.Meta {
             }
         }
     }
-}
