@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("MessageSerializer")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+d00af2a534bea06d1d7494c78c510cb717aa7a66")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+139a22aff002843e02b3697abc1067696d44d14f")]
 [assembly: System.Reflection.AssemblyProductAttribute("MessageSerializer")]
 [assembly: System.Reflection.AssemblyTitleAttribute("MessageSerializer")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
