@@ -61,7 +61,7 @@ public sealed partial class MessageSerializer : TypeModel
 						d = global::obritia.Common.ErrorCode.ERROR_RESTFUL_SERVER;
 						break;
 					case 6:
-						d = global::obritia.Common.ErrorCode.ERROR_DB;
+						d = global::obritia.Common.ErrorCode.ERR_000006;
 						break;
 					case 7:
 						d = global::obritia.Common.ErrorCode.ERROR_SERVER;
@@ -163,7 +163,7 @@ public sealed partial class MessageSerializer : TypeModel
 						d = global::obritia.Common.ErrorCode.ERROR_NOT_ENOUGH_OIL;
 						break;
 					case 40:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_ENOUGH_GEM;
+						d = global::obritia.Common.ErrorCode.ERR_000040;
 						break;
 					case 41:
 						d = global::obritia.Common.ErrorCode.ERROR_NOT_ENOUGH_BULLET;

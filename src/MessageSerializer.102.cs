@@ -101,7 +101,7 @@ public sealed partial class MessageSerializer : TypeModel {
                         case 66: errorCode = global::obritia.Common.ErrorCode.TOO_MANY_NOT_EXPIRED_MEMBER_TERMS; break;
                         case 67: errorCode = global::obritia.Common.ErrorCode.NOT_UNIT_CHANGED; break;
                         case 68: errorCode = global::obritia.Common.ErrorCode.NOT_MAX_GROWT; break;
-                        case 69: errorCode = global::obritia.Common.ErrorCode.NOT_MAX_LEVEL; break;
+                        case 69: errorCode = global::obritia.Common.ErrorCode.ERR_000069; break;
                         case 70: errorCode = global::obritia.Common.ErrorCode.NOT_EVOLVE; break;
                         case 71: errorCode = global::obritia.Common.ErrorCode.NOT_ENOUGH_MATERIAL_UNIT; break;
                         case 72: errorCode = global::obritia.Common.ErrorCode.ALREADY_BOUGHT_ON_THE_DAY; break;
@@ -117,7 +117,7 @@ public sealed partial class MessageSerializer : TypeModel {
                         case 82: errorCode = global::obritia.Common.ErrorCode.NOT_IN_LIMIT_PERIOD; break;
                         case 83: errorCode = global::obritia.Common.ErrorCode.NO_SUCH_MATERIAL; break;
                         case 84: errorCode = global::obritia.Common.ErrorCode.NOT_ENOUGH_COUNT; break;
-                        case 85: errorCode = global::obritia.Common.ErrorCode.NOT_ENOUGH_RANK; break;
+                        case 85: errorCode = global::obritia.Common.ErrorCode.ERR_000085; break;
                         case 86: errorCode = global::obritia.Common.ErrorCode.CANT_UPGRADE_UNIT; break;
                         case 87: errorCode = global::obritia.Common.ErrorCode.DIFF_ATTRIBUTE; break;
                         case 88: errorCode = global::obritia.Common.ErrorCode.DIFF_UNIT_ID; break;
@@ -137,10 +137,10 @@ public sealed partial class MessageSerializer : TypeModel {
                         case 103: errorCode = global::obritia.Common.ErrorCode.NOT_ENOUGH_GALYA_FOR_BUYING; break;
                         case 1000: errorCode = global::obritia.Common.ErrorCode.INVALID_GACHA; break;
                         case 1001: errorCode = global::obritia.Common.ErrorCode.INVALID_GACHA_KIND; break;
-                        case 1002: errorCode = global::obritia.Common.ErrorCode.INVALID_VERSION; break;
+                        case 1002: errorCode = global::obritia.Common.ErrorCode.ERR_001002; break;
                         case 1003: errorCode = global::obritia.Common.ErrorCode.INVALID_PARTY; break;
                         case 1004: errorCode = global::obritia.Common.ErrorCode.INVALID_UNIT; break;
-                        case 1005: errorCode = global::obritia.Common.ErrorCode.INVALID_USER; break;
+                        case 1005: errorCode = global::obritia.Common.ErrorCode.ERR_001005; break;
                         case 1006: errorCode = global::obritia.Common.ErrorCode.INVALID_BIRTH_YEAR; break;
                         case 1007: errorCode = global::obritia.Common.ErrorCode.INVALID_STORE; break;
                         case 1008: errorCode = global::obritia.Common.ErrorCode.INVALID_F; break;

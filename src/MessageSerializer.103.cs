@@ -45,13 +45,13 @@ private static void Write(obritia.Game.TutorialInfoAns obj, ProtoWriter dest)
       case obritia.Common.ErrorCode.ERROR_OTHER_SERVER_ERROR:
         ProtoWriter.WriteInt32(5, dest);
         break;
-      case obritia.Common.ErrorCode.ERROR_NOT_FOUND:
+      case obritia.Common.ErrorCode.ERR_000006:
         ProtoWriter.WriteInt32(6, dest);
         break;
-      case obritia.Common.ErrorCode.ERROR_PARAMETER:
+      case obritia.Common.ErrorCode.ERR_000007:
         ProtoWriter.WriteInt32(7, dest);
         break;
-      case obritia.Common.ErrorCode.ERROR_TIMEOUT:
+      case obritia.Common.ErrorCode.ERR_000008:
         ProtoWriter.WriteInt32(8, dest);
         break;
       case obritia.Common.ErrorCode.ERROR_DISCONNECT:

@@ -82,7 +82,7 @@ public sealed partial class MessageSerializer : TypeModel
 					value = global::obritia.Common.ErrorCode.LOST_CONNECT_SERVER;
 					break;
 				case 8:
-					value = global::obritia.Common.ErrorCode.DB_ERROR;
+					value = global::obritia.Common.ErrorCode.ERR_000008;
 					break;
 				case 9:
 					value = global::obritia.Common.ErrorCode.USERNAME_ALREADY_EXIST;
@@ -145,7 +145,7 @@ public sealed partial class MessageSerializer : TypeModel
 					value = global::obritia.Common.ErrorCode.ITEM_NOT_EXIST;
 					break;
 				case 29:
-					value = global::obritia.Common.ErrorCode.NOT_ENOUGH_MONEY;
+					value = global::obritia.Common.ErrorCode.ERR_000029;
 					break;
 				case 30:
 					value = global::obritia.Common.ErrorCode.NOT_ENOUGH_COUPON;
@@ -157,7 +157,7 @@ public sealed partial class MessageSerializer : TypeModel
 					value = global::obritia.Common.ErrorCode.PACKAGE_NO_THIS_COLOUMNS;
 					break;
 				case 33:
-					value = global::obritia.Common.ErrorCode.ERROR;
+					value = global::obritia.Common.ErrorCode.ERR_000033;
 					break;
 				case 34:
 					value = global::obritia.Common.ErrorCode.MARIJUANA_NOT_ENOUGH;
@@ -226,7 +226,7 @@ public sealed partial class MessageSerializer : TypeModel
 					value = global::obritia.Common.ErrorCode.GIFT_CODE_INVALID;
 					break;
 				case 56:
-					value = global::obritia.Common.ErrorCode.VIP_LEVEL_NOT_ENOUGH;
+					value = global::obritia.Common.ErrorCode.ERR_000056;
 					break;
 				case 57:
 					value = global::obritia.Common.ErrorCode.OFF_LEVEL;
@@ -271,7 +271,7 @@ public sealed partial class MessageSerializer : TypeModel
 					value = global::obritia.Common.ErrorCode.RANGE_EXCHANGE_NUMBER_FAILED;
 					break;
 				case 71:
-					value = global::obritia.Common.ErrorCode.NOT_ENOUGH_DIAMOND;
+					value = global::obritia.Common.ErrorCode.ERR_000071;
 					break;
 				case 72:
 					value = global::obritia.Common.ErrorCode.STATUS_ERROR;
@@ -340,7 +340,7 @@ public sealed partial class MessageSerializer : TypeModel
 					value = global::obritia.Common.ErrorCode.CARD_NOT_ENOUGH_TIME;
 					break;
 				case 94:
-					value = global::obritia.Common.ErrorCode.CANT_BUY;
+					value = global::obritia.Common.ErrorCode.ERR_000094;
 					break;
 				case 95:
 					value = global::obritia.Common.ErrorCode.SELL_BLANCK_REDPACK;
@@ -396,7 +396,7 @@ public sealed partial class MessageSerializer : TypeModel
 					value = global::obritia.Common.ErrorCode.GUILD_PLAYER_FULL;
 					break;
 				case 1009:
-					value = global::obritia.Common.ErrorCode.GUILD_NOT_EXIST;
+					value = global::obritia.Common.ErrorCode.ERR_001009;
 					break;
 				case 1010:
 					value = global::obritia.Common.ErrorCode.GUILD_ADD;

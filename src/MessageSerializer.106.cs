@@ -94,7 +94,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                         errorCode = global::obritia.Common.ErrorCode.CALL_ERROR;
                         break;
                     case 3:
-                        errorCode = global::obritia.Common.ErrorCode.VERSION_ERROR;
+                        errorCode = global::obritia.Common.ErrorCode.ERR_000003;
                         break;
                     case 4:
                         errorCode = global::obritia.Common.ErrorCode.MAINTENANCE_ERROR;

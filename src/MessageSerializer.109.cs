@@ -37,7 +37,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             case global::obritia.Common.ErrorCode.Duplicated:
 	        ProtoBuf.ProtoWriter.WriteInt32((int) 3, (ProtoBuf.ProtoWriter) dest); 
         	break;
-            case global::obritia.Common.ErrorCode.Exception:
+            case global::obritia.Common.ErrorCode.ERR_000004:
 	        ProtoBuf.ProtoWriter.WriteInt32((int) 4, (ProtoBuf.ProtoWriter) dest); 
         	break;
             case global::obritia.Common.ErrorCode.VersionError:
@@ -163,7 +163,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             case global::obritia.Common.ErrorCode.Expired:
 	        ProtoBuf.ProtoWriter.WriteInt32((int) 45, (ProtoBuf.ProtoWriter) dest); 
         	break;
-            case global::obritia.Common.ErrorCode.NotEnoughMoney:
+            case global::obritia.Common.ErrorCode.ERR_000046:
 	        ProtoBuf.ProtoWriter.WriteInt32((int) 46, (ProtoBuf.ProtoWriter) dest); 
         	break;
             case global::obritia.Common.ErrorCode.BanMac:

@@ -405,7 +405,7 @@ using obritia.Common;
                 case ErrorCode.LEVEL_INVALID:
                     ProtoWriter.WriteInt32(80, writer);
                     break;
-                case ErrorCode.LEVEL_NOT_ENOUGH:
+                case ErrorCode.ERR_000081:
                     ProtoWriter.WriteInt32(81, writer);
                     break;
                 case ErrorCode.SHOP_INAPP_ALREADY_OWN:
@@ -573,13 +573,13 @@ using obritia.Common;
                 case ErrorCode.ERROR_GUILD_MEMBER_ONLY:
                     ProtoWriter.WriteInt32(1030, writer);
                     break;
-                case ErrorCode.MAINTENANCE:
+                case ErrorCode.ERR_001031:
                     ProtoWriter.WriteInt32(1031, writer);
                     break;
                 case ErrorCode.APP_UPDATE:
                     ProtoWriter.WriteInt32(1032, writer);
                     break;
-                case ErrorCode.ERROR_USER_NOT_EXIST:
+                case ErrorCode.ERR_001033:
                     ProtoWriter.WriteInt32(1033, writer);
                     break;
                 case ErrorCode.ERROR_BLOCKED_ON_PROHIBITION:

@@ -74,7 +74,7 @@ public sealed partial class MessageSerializer : TypeModel
             if (key1 == obritia.Common.ErrorCode.BUY_COUNT_LIMIT)
                 ProtoWriter.WriteInt32(13, b);
             else
-            if (key1 == obritia.Common.ErrorCode.ALREADY_EXIST)
+            if (key1 == obritia.Common.ErrorCode.ERR_000014)
                 ProtoWriter.WriteInt32(14, b);
             else
             if (key1 == obritia.Common.ErrorCode.CREATE_FAILED)
@@ -92,10 +92,10 @@ public sealed partial class MessageSerializer : TypeModel
             if (key1 == obritia.Common.ErrorCode.BUY_SUCC)
                 ProtoWriter.WriteInt32(19, b);
             else
-            if (key1 == obritia.Common.ErrorCode.NOT_ENOUGH_MONEY)
+            if (key1 == obritia.Common.ErrorCode.ERR_000020)
                 ProtoWriter.WriteInt32(20, b);
             else
-            if (key1 == obritia.Common.ErrorCode.NOT_ENOUGH_ITEM)
+            if (key1 == obritia.Common.ErrorCode.ERR_000021)
                 ProtoWriter.WriteInt32(21, b);
             else
             if (key1 == obritia.Common.ErrorCode.NOT_MATCH_ARMRNUM)
@@ -176,7 +176,7 @@ public sealed partial class MessageSerializer : TypeModel
             if (key1 == obritia.Common.ErrorCode.FRIEND_IS_SELF)
                 ProtoWriter.WriteInt32(47, b);
             else
-            if (key1 == obritia.Common.ErrorCode.FRIEND_NOT_EXIST)
+            if (key1 == obritia.Common.ErrorCode.ERR_000048)
                 ProtoWriter.WriteInt32(48, b);
             else
             if (key1 == obritia.Common.ErrorCode.FRIEND_ALREADY_ADD)

@@ -55,13 +55,13 @@ public sealed partial class MessageSerializer : TypeModel {
 						errorCode = obritia.Common.ErrorCode.INSTANT_ITEM_MISSING;
 						break;
 					case 4:
-						errorCode = obritia.Common.ErrorCode.PARAM;
+						errorCode = obritia.Common.ErrorCode.ERR_000004;
 						break;
 					case 5:
 						errorCode = obritia.Common.ErrorCode.INVALID_SESSION_KEY;
 						break;
 					case 6:
-						errorCode = obritia.Common.ErrorCode.INVALID_TIMESTAMP;
+						errorCode = obritia.Common.ErrorCode.ERR_000006;
 						break;
 					case 7:
 						errorCode = obritia.Common.ErrorCode.EXPIRED_TIMESTAMP;
@@ -97,7 +97,7 @@ public sealed partial class MessageSerializer : TypeModel {
 						errorCode = obritia.Common.ErrorCode.NOT_ENOUGH_GEM;
 						break;
 					case 18:
-						errorCode = obritia.Common.ErrorCode.NOT_ENOUGH_GOLD;
+						errorCode = obritia.Common.ErrorCode.ERR_000018;
 						break;
 					case 19:
 						errorCode = obritia.Common.ErrorCode.NOT_ENOUGH_COIN;
@@ -106,10 +106,10 @@ public sealed partial class MessageSerializer : TypeModel {
 						errorCode = obritia.Common.ErrorCode.NOT_ENOUGH_FRIEND_POINT;
 						break;
 					case 21:
-						errorCode = obritia.Common.ErrorCode.ALREADY_EXIST;
+						errorCode = obritia.Common.ErrorCode.ERR_000021;
 						break;
 					case 22:
-						errorCode = obritia.Common.ErrorCode.NOT_FRIEND;
+						errorCode = obritia.Common.ErrorCode.ERR_000022;
 						break;
 					case 23:
 						errorCode = obritia.Common.ErrorCode.GIVE_LIMIT_OVER;
@@ -160,7 +160,7 @@ public sealed partial class MessageSerializer : TypeModel {
 						errorCode = obritia.Common.ErrorCode.OLD_CLIENT_VERSION;
 						break;
 					case 39:
-						errorCode = obritia.Common.ErrorCode.UNKNOWN;
+						errorCode = obritia.Common.ErrorCode.ERR_000039;
 						break;
 					case 40:
 						errorCode = obritia.Common.ErrorCode.DONT_CONTINUE;
@@ -169,7 +169,7 @@ public sealed partial class MessageSerializer : TypeModel {
 						errorCode = obritia.Common.ErrorCode.DATA_MISSING;
 						break;
 					case 42:
-						errorCode = obritia.Common.ErrorCode.NOT_ENOUGH_ITEM;
+						errorCode = obritia.Common.ErrorCode.ERR_000042;
 						break;
 					case 43:
 						errorCode = obritia.Common.ErrorCode.ITEM_MISSING;
@@ -256,7 +256,7 @@ public sealed partial class MessageSerializer : TypeModel {
 						errorCode = obritia.Common.ErrorCode.ERR_EQUIPMENTSLOT;
 						break;
 					case 71:
-						errorCode = obritia.Common.ErrorCode.ERR_NOT_ENOUGH_COIN;
+						errorCode = obritia.Common.ErrorCode.ERR_000071;
 						break;
 					case 72:
 						errorCode = obritia.Common.ErrorCode.ERR_LIMIT_BUY_COUNT;

@@ -23,13 +23,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 		if (code == obritia.Common.ErrorCode.SUCCESS) ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 		else if (code == obritia.Common.ErrorCode.NETWORK_ERROR) ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 		else if (code == obritia.Common.ErrorCode.SERVER_ERROR) ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-		else if (code == obritia.Common.ErrorCode.SYSTEM_ERROR) ProtoBuf.ProtoWriter.WriteInt32(3, writer);
-		else if (code == obritia.Common.ErrorCode.INTERNAL_ERROR) ProtoBuf.ProtoWriter.WriteInt32(4, writer);
+		else if (code == obritia.Common.ErrorCode.ERR_000003) ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+		else if (code == obritia.Common.ErrorCode.ERR_000004) ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 		else if (code == obritia.Common.ErrorCode.TIMEOUT) ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 		else if (code == obritia.Common.ErrorCode.STATUS_VIOLATION) ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 		else if (code == obritia.Common.ErrorCode.GET_LOCK_FAILED) ProtoBuf.ProtoWriter.WriteInt32(7, writer);
-		else if (code == obritia.Common.ErrorCode.PARSE_ERROR) ProtoBuf.ProtoWriter.WriteInt32(8, writer);
-		else if (code == obritia.Common.ErrorCode.INVALID_PARAM) ProtoBuf.ProtoWriter.WriteInt32(9, writer);
+		else if (code == obritia.Common.ErrorCode.ERR_000008) ProtoBuf.ProtoWriter.WriteInt32(8, writer);
+		else if (code == obritia.Common.ErrorCode.ERR_000009) ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 		else if (code == obritia.Common.ErrorCode.MC_PROCESS_FORWARD_FAILED) ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 		else if (code == obritia.Common.ErrorCode.FREEZE_USER) ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 		else if (code == obritia.Common.ErrorCode.NOT_SAME_VERSION) ProtoBuf.ProtoWriter.WriteInt32(12, writer);

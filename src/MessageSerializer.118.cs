@@ -3,6 +3,28 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
                                                                                                                                 public sealed partial class MessageSerializer : TypeModel {
+    private static void Write(obritia.Game.LabyrinthBattleLogAns obj, ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(obritia.Game.LabyrinthBattleLogAns)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.LabyrinthBattleLogAns), obj.GetType());
+        }
+        // Field 1 is always written; only the codes the reader below has a case for are accepted.
+        int errorCode = (int)obj.errorCode;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        if ((errorCode >= 0 && errorCode <= 99) || (errorCode >= 101 && errorCode <= 103) || (errorCode >= 1000 && errorCode <= 1049)
+            || (errorCode >= 1060 && errorCode <= 1072) || errorCode == 1100 || errorCode == 1110 || errorCode == 1111) {
+            ProtoBuf.ProtoWriter.WriteInt32(errorCode, writer);
+        } else {
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.errorCode);
+        }
+        if (obj.battleLogs != null) {
+            foreach (obritia.Game.LabyrinthBattleLogAns.BattleLog log in obj.battleLogs) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(log, writer);
+                Write(log, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+    }
     /// <summary>
     /// Reads a LabyrinthBattleLogAns, merging into obj when one is given. The instance is created
     /// only once the first field header has been read.

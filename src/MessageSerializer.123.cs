@@ -75,13 +75,13 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                 enumValue = global::obritia.Common.ErrorCode.InvalidVersion;
                 break;
               case 10:
-                enumValue = global::obritia.Common.ErrorCode.ExpiredSession;
+                enumValue = global::obritia.Common.ErrorCode.ERR_000010;
                 break;
               case 11:
                 enumValue = global::obritia.Common.ErrorCode.InvalidSession;
                 break;
               case 12:
-                enumValue = global::obritia.Common.ErrorCode.Exception;
+                enumValue = global::obritia.Common.ErrorCode.ERR_000012;
                 break;
               case 13:
                 enumValue = global::obritia.Common.ErrorCode.EmptyPost;
@@ -186,7 +186,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                 enumValue = global::obritia.Common.ErrorCode.InvalidGetType;
                 break;
               case 47:
-                enumValue = global::obritia.Common.ErrorCode.NotFriend;
+                enumValue = global::obritia.Common.ErrorCode.ERR_000047;
                 break;
               case 48:
                 enumValue = global::obritia.Common.ErrorCode.NotMatchStadium;
@@ -384,7 +384,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                 enumValue = global::obritia.Common.ErrorCode.Failure;
                 break;
               case 1010:
-                enumValue = global::obritia.Common.ErrorCode.InvalidToken;
+                enumValue = global::obritia.Common.ErrorCode.ERR_001010;
                 break;
               case 1011:
                 enumValue = global::obritia.Common.ErrorCode.NotAccessToken;

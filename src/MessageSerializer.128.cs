@@ -106,7 +106,7 @@ public sealed partial class MessageSerializer : TypeModel
 				errorCode = obritia.Common.ErrorCode.GAME_INNER_ERROR;
 				break;
 			case 2:
-				errorCode = obritia.Common.ErrorCode.DB_ERROR;
+				errorCode = obritia.Common.ErrorCode.ERR_000002;
 				break;
 			case 3:
 				errorCode = obritia.Common.ErrorCode.TOKEN_NOT_MATCH;
@@ -244,7 +244,7 @@ public sealed partial class MessageSerializer : TypeModel
 				errorCode = obritia.Common.ErrorCode.AVATAR_STATE_INVALID;
 				break;
 			case 48:
-				errorCode = obritia.Common.ErrorCode.VIP_LEVEL_NOT_ENOUGH;
+				errorCode = obritia.Common.ErrorCode.ERR_000048;
 				break;
 			case 49:
 				errorCode = obritia.Common.ErrorCode.RECEIVED_FREE_SILVER;
@@ -379,7 +379,7 @@ public sealed partial class MessageSerializer : TypeModel
 				errorCode = obritia.Common.ErrorCode.JJC_NOT_GET_NPC;
 				break;
 			case 93:
-				errorCode = obritia.Common.ErrorCode.ID_NOT_FOUND;
+				errorCode = obritia.Common.ErrorCode.ERR_000093;
 				break;
 			case 94:
 				errorCode = obritia.Common.ErrorCode.ID_CARD_CREDIT_INVALID;

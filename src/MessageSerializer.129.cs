@@ -5,6 +5,34 @@
 /// </summary>
 public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 
+    private static void Write(obritia.Game.LevelupBlessRewardAns obj, ProtoBuf.ProtoWriter dest) {
+        if (obj.GetType() != typeof(obritia.Game.LevelupBlessRewardAns))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.LevelupBlessRewardAns), obj.GetType());
+        // Field 1 is always written; only the codes the reader below has a case for are accepted.
+        int errorCode = (int)obj.errorCode;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        if ((errorCode >= 0 && errorCode <= 99) || (errorCode >= 101 && errorCode <= 103) || (errorCode >= 1000 && errorCode <= 1049)
+            || (errorCode >= 1060 && errorCode <= 1072) || errorCode == 1100 || errorCode == 1110 || errorCode == 1111)
+            ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
+        else
+            ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.errorCode);
+        if (obj.buyItem)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(true, dest);
+        }
+        if (obj.rewards != null)
+        {
+            foreach (obritia.Game.LevelupBlessRewardInfo reward in obj.rewards)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
+                Write(reward, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+    }
+
     /// <summary>
     /// Decodes a reward reply: field 1 is the result code, field 2 the purchase flag, field 3 the
     /// repeated reward entries. The message instance is only created once the first field header is

@@ -57,7 +57,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             case obritia.Common.ErrorCode.AUTH_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case obritia.Common.ErrorCode.NOT_EXIST_USER:
+            case obritia.Common.ErrorCode.ERR_000007:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
             case obritia.Common.ErrorCode.NEED_DATA_ALL:
@@ -99,13 +99,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             case obritia.Common.ErrorCode.NOT_EXIST_STAGE:
                 ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                 break;
-            case obritia.Common.ErrorCode.NOT_OPEN_STAGE:
+            case obritia.Common.ErrorCode.ERR_000021:
                 ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                 break;
             case obritia.Common.ErrorCode.NOT_CHALLENGE_STAGE:
                 ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                 break;
-            case obritia.Common.ErrorCode.NOT_ENOUGH_STAMINA:
+            case obritia.Common.ErrorCode.ERR_000023:
                 ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                 break;
             case obritia.Common.ErrorCode.NOT_OPEN_SKILL:
@@ -144,7 +144,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             case obritia.Common.ErrorCode.NOT_ENOUGH_ITEMCOUNT:
                 ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                 break;
-            case obritia.Common.ErrorCode.NOT_ENOUGH_GOLD:
+            case obritia.Common.ErrorCode.ERR_000036:
                 ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                 break;
             case obritia.Common.ErrorCode.MAX_FOLLOW:
@@ -219,7 +219,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             case obritia.Common.ErrorCode.NOT_EXIST_RAPEEQUIP:
                 ProtoBuf.ProtoWriter.WriteInt32(60, writer);
                 break;
-            case obritia.Common.ErrorCode.NOT_EXIST_ITEM:
+            case obritia.Common.ErrorCode.ERR_000061:
                 ProtoBuf.ProtoWriter.WriteInt32(61, writer);
                 break;
             case obritia.Common.ErrorCode.NOT_EXIST_FOLLOW:
@@ -240,7 +240,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             case obritia.Common.ErrorCode.NOT_EXIST_PARTY:
                 ProtoBuf.ProtoWriter.WriteInt32(67, writer);
                 break;
-            case obritia.Common.ErrorCode.NOT_FRIEND:
+            case obritia.Common.ErrorCode.ERR_000068:
                 ProtoBuf.ProtoWriter.WriteInt32(68, writer);
                 break;
             case obritia.Common.ErrorCode.NOT_FRIEND_STATUS:
@@ -382,7 +382,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             case obritia.Common.ErrorCode.MAX_QUEST:
                 ProtoBuf.ProtoWriter.WriteInt32(1010, writer);
                 break;
-            case obritia.Common.ErrorCode.NOT_EXIST_QUEST:
+            case obritia.Common.ErrorCode.ERR_001011:
                 ProtoBuf.ProtoWriter.WriteInt32(1011, writer);
                 break;
             case obritia.Common.ErrorCode.NOT_FINISH_QUEST:
@@ -499,11 +499,11 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             case obritia.Common.ErrorCode.START_BATTLE_ONESELF:
                 ProtoBuf.ProtoWriter.WriteInt32(1049, writer);
                 break;
-            case obritia.Common.ErrorCode.NOT_EQUIP_ITEM:
+            case obritia.Common.ErrorCode.ERR_001060:
                 // 1050 through 1059 are never written; the previous case writes 1049.
                 ProtoBuf.ProtoWriter.WriteInt32(1060, writer);
                 break;
-            case obritia.Common.ErrorCode.ALREADY_EQUIP_ITEM:
+            case obritia.Common.ErrorCode.ERR_001061:
                 ProtoBuf.ProtoWriter.WriteInt32(1061, writer);
                 break;
             case obritia.Common.ErrorCode.ALREADY_UNEQUIP_ITEM:

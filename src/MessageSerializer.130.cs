@@ -55,7 +55,7 @@ public sealed partial class MessageSerializer : TypeModel
                 ProtoWriter.WriteInt32(8, dest); break;
             case obritia.Common.ErrorCode.ERR_CHARACTER_EXISTS:
                 ProtoWriter.WriteInt32(9, dest); break;
-            case obritia.Common.ErrorCode.ERR_INVALID_PARAMETER:
+            case obritia.Common.ErrorCode.ERR_000010:
                 ProtoWriter.WriteInt32(10, dest); break;
             case obritia.Common.ErrorCode.ERR_INSUFFICIENT_GEM:
                 ProtoWriter.WriteInt32(11, dest); break;
@@ -111,7 +111,7 @@ public sealed partial class MessageSerializer : TypeModel
                 ProtoWriter.WriteInt32(36, dest); break;
             case obritia.Common.ErrorCode.ERR_INVALID_MAILBOX_COUNT:
                 ProtoWriter.WriteInt32(37, dest); break;
-            case obritia.Common.ErrorCode.ERR_INVALID_ITEM:
+            case obritia.Common.ErrorCode.ERR_000038:
                 ProtoWriter.WriteInt32(38, dest); break;
             case obritia.Common.ErrorCode.ERR_INVALID_ITEM_CATEGORY:
                 ProtoWriter.WriteInt32(39, dest); break;

@@ -43,7 +43,7 @@ public sealed partial class MessageSerializer : TypeModel {
                         case ((int)obritia.Common.ErrorCode.ServerOffline): value = obritia.Common.ErrorCode.ServerOffline; break;
                         case ((int)obritia.Common.ErrorCode.HadLoginIn): value = obritia.Common.ErrorCode.HadLoginIn; break;
                         case ((int)obritia.Common.ErrorCode.NoRestore): value = obritia.Common.ErrorCode.NoRestore; break;
-                        case ((int)obritia.Common.ErrorCode.GoldNotEnough): value = obritia.Common.ErrorCode.GoldNotEnough; break;
+                        case ((int)obritia.Common.ErrorCode.ERR_000008): value = obritia.Common.ErrorCode.ERR_000008; break;
                         case ((int)obritia.Common.ErrorCode.StrengthenLevelMax): value = obritia.Common.ErrorCode.StrengthenLevelMax; break;
                         case ((int)obritia.Common.ErrorCode.UpgradeLevelMax): value = obritia.Common.ErrorCode.UpgradeLevelMax; break;
                         case ((int)obritia.Common.ErrorCode.UpgradeItemNotMatch): value = obritia.Common.ErrorCode.UpgradeItemNotMatch; break;
@@ -84,7 +84,7 @@ public sealed partial class MessageSerializer : TypeModel {
                         case ((int)obritia.Common.ErrorCode.ConstGreaterThanFourValleySoldier): value = obritia.Common.ErrorCode.ConstGreaterThanFourValleySoldier; break;
                         case ((int)obritia.Common.ErrorCode.HeroFormatError): value = obritia.Common.ErrorCode.HeroFormatError; break;
                         case ((int)obritia.Common.ErrorCode.BagFull): value = obritia.Common.ErrorCode.BagFull; break;
-                        case ((int)obritia.Common.ErrorCode.ItemNotEnough): value = obritia.Common.ErrorCode.ItemNotEnough; break;
+                        case ((int)obritia.Common.ErrorCode.ERR_000049): value = obritia.Common.ErrorCode.ERR_000049; break;
                         case ((int)obritia.Common.ErrorCode.ItemOnlyEquip): value = obritia.Common.ErrorCode.ItemOnlyEquip; break;
                         case ((int)obritia.Common.ErrorCode.EquipNotMatch): value = obritia.Common.ErrorCode.EquipNotMatch; break;
                         case ((int)obritia.Common.ErrorCode.EquipCountFull): value = obritia.Common.ErrorCode.EquipCountFull; break;
@@ -132,10 +132,10 @@ public sealed partial class MessageSerializer : TypeModel {
                         case ((int)obritia.Common.ErrorCode.BHRewardError): value = obritia.Common.ErrorCode.BHRewardError; break;
                         case ((int)obritia.Common.ErrorCode.GuildNotJoin): value = obritia.Common.ErrorCode.GuildNotJoin; break;
                         case ((int)obritia.Common.ErrorCode.GoldNotHaveEnough): value = obritia.Common.ErrorCode.GoldNotHaveEnough; break;
-                        case ((int)obritia.Common.ErrorCode.GuildNotExist): value = obritia.Common.ErrorCode.GuildNotExist; break;
+                        case ((int)obritia.Common.ErrorCode.ERR_000097): value = obritia.Common.ErrorCode.ERR_000097; break;
                         case ((int)obritia.Common.ErrorCode.GmHaveFull): value = obritia.Common.ErrorCode.GmHaveFull; break;
                         case ((int)obritia.Common.ErrorCode.GuildNameExist): value = obritia.Common.ErrorCode.GuildNameExist; break;
-                        case ((int)obritia.Common.ErrorCode.GuildSearchNone): value = obritia.Common.ErrorCode.GuildSearchNone; break;
+                        case ((int)obritia.Common.ErrorCode.ERR_000101): value = obritia.Common.ErrorCode.ERR_000101; break;
                         case ((int)obritia.Common.ErrorCode.NeedAudit): value = obritia.Common.ErrorCode.NeedAudit; break;
                         case ((int)obritia.Common.ErrorCode.GemLackHaveEnough): value = obritia.Common.ErrorCode.GemLackHaveEnough; break;
                         case ((int)obritia.Common.ErrorCode.Feat_HandInFeatQualityDifferent): value = obritia.Common.ErrorCode.Feat_HandInFeatQualityDifferent; break;
@@ -195,7 +195,7 @@ public sealed partial class MessageSerializer : TypeModel {
                         case ((int)obritia.Common.ErrorCode.GuildNotExsit): value = obritia.Common.ErrorCode.GuildNotExsit; break;
                         case ((int)obritia.Common.ErrorCode.CampIDErrot): value = obritia.Common.ErrorCode.CampIDErrot; break;
                         case ((int)obritia.Common.ErrorCode.NoHaveFundsInCampError): value = obritia.Common.ErrorCode.NoHaveFundsInCampError; break;
-                        case ((int)obritia.Common.ErrorCode.TimeOver): value = obritia.Common.ErrorCode.TimeOver; break;
+                        case ((int)obritia.Common.ErrorCode.ERR_001067): value = obritia.Common.ErrorCode.ERR_001067; break;
                         case ((int)obritia.Common.ErrorCode.DgStageOverdue): value = obritia.Common.ErrorCode.DgStageOverdue; break;
                         case ((int)obritia.Common.ErrorCode.DgIsGain): value = obritia.Common.ErrorCode.DgIsGain; break;
                         case ((int)obritia.Common.ErrorCode.NotUseByPass): value = obritia.Common.ErrorCode.NotUseByPass; break;

@@ -44,7 +44,7 @@ using ProtoBuf.Meta;
                 case global::obritia.Common.ErrorCode.ERROR_NOT_FOUND:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case global::obritia.Common.ErrorCode.ERROR_PARAMETER:
+                case global::obritia.Common.ErrorCode.ERR_000005:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
                 case global::obritia.Common.ErrorCode.ERROR_SIGN:
@@ -53,7 +53,7 @@ using ProtoBuf.Meta;
                 case global::obritia.Common.ErrorCode.ERROR_NO_FUNCTION:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case global::obritia.Common.ErrorCode.ERROR_LIMIT:
+                case global::obritia.Common.ErrorCode.ERR_000008:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
                 case global::obritia.Common.ErrorCode.ERROR_DB_RETRY:

@@ -73,7 +73,7 @@ public sealed partial class MessageSerializer : TypeModel
                             errorCode = ErrorCode.ConnectFailed;
                             break;
                         case 10:
-                            errorCode = ErrorCode.InvalidRequest;
+                            errorCode = ErrorCode.ERR_000010;
                             break;
                         case 11:
                             errorCode = ErrorCode.TooLongName;

@@ -219,4 +219,29 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, (global::System.Object)errorCode); break;
         }
     }
+
+    private static obritia.Comm.CreateFriendAns Read(obritia.Comm.CreateFriendAns obj, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Comm.CreateFriendAns(), reader);
+            if (field == 1)
+            {
+                // The codes the writer above has a case for; any other number throws.
+                int number = reader.ReadInt32();
+                if ((number >= 0 && number <= 99) || (number >= 101 && number <= 103) || (number >= 1000 && number <= 1049)
+                    || (number >= 1060 && number <= 1072) || number == 1100 || number == 1110 || number == 1111)
+                    obj.errorCode = (obritia.Common.ErrorCode)number;
+                else
+                    reader.ThrowEnumException(typeof(obritia.Common.ErrorCode), number);
+            }
+            else
+            {
+                reader.SkipField();
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Comm.CreateFriendAns(), reader);
+        return obj;
+    }
 }

@@ -60,10 +60,10 @@ public sealed partial class MessageSerializer:ProtoBuf.Meta.TypeModel
 							errorCode = obritia.Common.ErrorCode.DB_WriteData_Exc;
 							break;
 						case 6:
-							errorCode = obritia.Common.ErrorCode.Fail;
+							errorCode = obritia.Common.ErrorCode.ERR_000006;
 							break;
 						case 7:
-							errorCode = obritia.Common.ErrorCode.Exception;
+							errorCode = obritia.Common.ErrorCode.ERR_000007;
 							break;
 						case 8:
 							errorCode = obritia.Common.ErrorCode.NotEnoughForce;

@@ -38,10 +38,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
               // Numbers 0 to 127 fit in one byte.
               ProtoWriter.WriteInt32((int) 0, writer);
               break;
-            case global::obritia.Common.ErrorCode.Success:
+            case global::obritia.Common.ErrorCode.ERR_000001:
               ProtoWriter.WriteInt32((int) 1, writer);
               break;
-            case global::obritia.Common.ErrorCode.Error:
+            case global::obritia.Common.ErrorCode.ERR_000002:
               ProtoWriter.WriteInt32((int) 2, writer);
               break;
             case global::obritia.Common.ErrorCode.ShiningTemple_Prepare_Error:

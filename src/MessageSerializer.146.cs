@@ -75,8 +75,8 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					case 32: errorCode = obritia.Common.ErrorCode.GuildNoMembers; break;
 					case 33: errorCode = obritia.Common.ErrorCode.InternalServerError; break;
 					case 34: errorCode = obritia.Common.ErrorCode.InvalidCharacter; break;
-					case 35: errorCode = obritia.Common.ErrorCode.InvalidParam; break;
-					case 36: errorCode = obritia.Common.ErrorCode.InvalidRequest; break;
+					case 35: errorCode = obritia.Common.ErrorCode.ERR_000035; break;
+					case 36: errorCode = obritia.Common.ErrorCode.ERR_000036; break;
 					case 37: errorCode = obritia.Common.ErrorCode.MailNotFound; break;
 					case 38: errorCode = obritia.Common.ErrorCode.MarketBlocked; break;
 					case 39: errorCode = obritia.Common.ErrorCode.MarketClosed; break;
@@ -113,7 +113,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					case 70: errorCode = obritia.Common.ErrorCode.PresentReceiptReqDuplicate; break;
 					case 71: errorCode = obritia.Common.ErrorCode.ItemIDCheckFail; break;
 					case 72: errorCode = obritia.Common.ErrorCode.PasscodeCheckFail; break;
-					case 73: errorCode = obritia.Common.ErrorCode.MaintenanceError; break;
+					case 73: errorCode = obritia.Common.ErrorCode.ERR_000073; break;
 					case 74: errorCode = obritia.Common.ErrorCode.MarketMaxChargeType; break;
 					case 75: errorCode = obritia.Common.ErrorCode.TimeInterlock; break;
 					case 76: errorCode = obritia.Common.ErrorCode.DBCharCheckFail; break;

@@ -46,7 +46,7 @@ public sealed partial class MessageSerializer : TypeModel {
                             errorCode = ErrorCode.UNDEFINED;
                             break;
                         case 1:
-                            errorCode = ErrorCode.SUCCESS;
+                            errorCode = ErrorCode.ERR_000001;
                             break;
                         case 2:
                             errorCode = ErrorCode.UNDEFINED_DATA;
@@ -64,7 +64,7 @@ public sealed partial class MessageSerializer : TypeModel {
                             errorCode = ErrorCode.QUERY_ERROR;
                             break;
                         case 7:
-                            errorCode = ErrorCode.DATA_EXIST;
+                            errorCode = ErrorCode.ERR_000007;
                             break;
                         case 8:
                             errorCode = ErrorCode.MISS_DB_SET;
@@ -85,13 +85,13 @@ public sealed partial class MessageSerializer : TypeModel {
                             errorCode = ErrorCode.INVALID_SECURITY;
                             break;
                         case 14:
-                            errorCode = ErrorCode.INVALID_PASSWORD;
+                            errorCode = ErrorCode.ERR_000014;
                             break;
                         case 15:
                             errorCode = ErrorCode.INVALID_PHONE;
                             break;
                         case 16:
-                            errorCode = ErrorCode.INVALID_AUTH;
+                            errorCode = ErrorCode.ERR_000016;
                             break;
                         case 17:
                             errorCode = ErrorCode.EXPIRE_SESSION;
@@ -121,7 +121,7 @@ public sealed partial class MessageSerializer : TypeModel {
                             errorCode = ErrorCode.ACCESS_FORBIDDEN;
                             break;
                         case 26:
-                            errorCode = ErrorCode.ACCESS_DENIED;
+                            errorCode = ErrorCode.ERR_000026;
                             break;
                         case 27:
                             errorCode = ErrorCode.OBJECT_EXPIRED;
@@ -190,7 +190,7 @@ public sealed partial class MessageSerializer : TypeModel {
                             errorCode = ErrorCode.NOT_CONNECTED_USDK;
                             break;
                         case 49:
-                            errorCode = ErrorCode.ALREADY_LOGIN;
+                            errorCode = ErrorCode.ERR_000049;
                             break;
                         case 50:
                             errorCode = ErrorCode.CHANNEL_COUNT_EXCEED;
@@ -232,7 +232,7 @@ public sealed partial class MessageSerializer : TypeModel {
                             errorCode = ErrorCode.HAS_NO_PART_SUITE;
                             break;
                         case 63:
-                            errorCode = ErrorCode.INVALID_STATE;
+                            errorCode = ErrorCode.ERR_000063;
                             break;
                         case 64:
                             errorCode = ErrorCode.ALREADY_EQUIPPED_OTHERS;
@@ -310,7 +310,7 @@ public sealed partial class MessageSerializer : TypeModel {
                             errorCode = ErrorCode.TOO_LONG_JP;
                             break;
                         case 89:
-                            errorCode = ErrorCode.INVALID_NICKNAME;
+                            errorCode = ErrorCode.ERR_000089;
                             break;
                         case 90:
                             errorCode = ErrorCode.INVALID_SENSITIVE_WORD;
@@ -461,7 +461,7 @@ public sealed partial class MessageSerializer : TypeModel {
                             errorCode = ErrorCode.NONE_COUPON_INFO;
                             break;
                         case 1035:
-                            errorCode = ErrorCode.DUPLICATE_KEY;
+                            errorCode = ErrorCode.ERR_001035;
                             break;
                         case 1036:
                             errorCode = ErrorCode.NOT_ENOUGH_REGISTER;
@@ -677,10 +677,10 @@ public sealed partial class MessageSerializer : TypeModel {
             case Platform.WINDOWS:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case Platform.ANDROID:
+            case Platform.AOS:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case Platform.IOS:
+            case Platform.AMAZON:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             case Platform.WINDOWS_PHONE:
@@ -689,7 +689,7 @@ public sealed partial class MessageSerializer : TypeModel {
             case Platform.BADA:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case Platform.WEB:
+            case Platform.TEMPLATE_CHECK:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
             default:
@@ -726,16 +726,16 @@ public sealed partial class MessageSerializer : TypeModel {
             case Lang.KR:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case Lang.TW:
+            case Lang.LANG_CHINESE_TRADITIONAL:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
             case Lang.CN:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case Lang.DE:
+            case Lang.LANG_FRENCH:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case Lang.FR:
+            case Lang.LANG_GERMAN:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
             case Lang.RU:

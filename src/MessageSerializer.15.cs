@@ -138,7 +138,7 @@ public sealed partial class MessageSerializer : TypeModel {
         if((e = a.gameType)!=default(obritia.Game.RoomType))  {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             switch(e) {
-                case obritia.Game.RoomType.PVP: ProtoWriter.WriteInt32((int)obritia.Game.RoomType.PVP, b); break;
+                case obritia.Game.RoomType.Adventure: ProtoWriter.WriteInt32((int)obritia.Game.RoomType.Adventure, b); break;
                 case obritia.Game.RoomType.TRAIN: ProtoWriter.WriteInt32((int)obritia.Game.RoomType.TRAIN, b); break;
                 case obritia.Game.RoomType.FF: ProtoWriter.WriteInt32((int)obritia.Game.RoomType.FF, b); break;
                 case obritia.Game.RoomType.AMS1: ProtoWriter.WriteInt32((int)obritia.Game.RoomType.AMS1, b); break;
@@ -183,8 +183,8 @@ public sealed partial class MessageSerializer : TypeModel {
             // Accepts only the listed modes. Any other integer throws rather than storing an
             // unnamed enum value.
             case 3: if(a== null) ProtoBuf.ProtoReader.NoteObject(a = new obritia.Game.ResurrectReq(), b); obritia.Game.ResurrectReq g; int e = b.ReadInt32(); switch(e) {
-                case (int)obritia.Game.RoomType.PVP:
-                    c = obritia.Game.RoomType.PVP;
+                case (int)obritia.Game.RoomType.Adventure:
+                    c = obritia.Game.RoomType.Adventure;
                     break;
                 case (int)obritia.Game.RoomType.TRAIN:
                     c = obritia.Game.RoomType.TRAIN;

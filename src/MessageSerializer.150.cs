@@ -138,13 +138,13 @@ public sealed partial class MessageSerializer : TypeModel {
             	// encodes as E8 07: the low seven bits 0x68 plus the continuation bit, then 1000
             	// >> 7 = 7.
             	case global::obritia.Common.ErrorCode.Unknow : ProtoWriter.WriteInt32(((int)1000), dest); break;
-            	case global::obritia.Common.ErrorCode.InvalidRequest : ProtoWriter.WriteInt32(((int)1001), dest); break;
+            	case global::obritia.Common.ErrorCode.ERR_001001 : ProtoWriter.WriteInt32(((int)1001), dest); break;
             	case global::obritia.Common.ErrorCode.DBProcessError : ProtoWriter.WriteInt32(((int)1002), dest); break;
-            	case global::obritia.Common.ErrorCode.InvalidToken : ProtoWriter.WriteInt32(((int)1003), dest); break;
+            	case global::obritia.Common.ErrorCode.ERR_001003 : ProtoWriter.WriteInt32(((int)1003), dest); break;
             	case global::obritia.Common.ErrorCode.Runtime : ProtoWriter.WriteInt32(((int)1004), dest); break;
             	case global::obritia.Common.ErrorCode.Blockchain : ProtoWriter.WriteInt32(((int)1005), dest); break;
             	case global::obritia.Common.ErrorCode.Disconnect : ProtoWriter.WriteInt32(((int)1006), dest); break;
-            	case global::obritia.Common.ErrorCode.InvalidVersion : ProtoWriter.WriteInt32(((int)1007), dest); break;
+            	case global::obritia.Common.ErrorCode.ERR_001007 : ProtoWriter.WriteInt32(((int)1007), dest); break;
             	case global::obritia.Common.ErrorCode.InvalidPeerType : ProtoWriter.WriteInt32(((int)1008), dest); break;
             	case global::obritia.Common.ErrorCode.SessionExpire : ProtoWriter.WriteInt32(((int)1009), dest); break;
             	case global::obritia.Common.ErrorCode.NotFoundGameData : ProtoWriter.WriteInt32(((int)1010), dest); break;
@@ -156,7 +156,7 @@ public sealed partial class MessageSerializer : TypeModel {
             	case global::obritia.Common.ErrorCode.InvalidPacketOrder : ProtoWriter.WriteInt32(((int)1016), dest); break;
             	case global::obritia.Common.ErrorCode.FindZeroDataCount : ProtoWriter.WriteInt32(((int)1017), dest); break;
             	case global::obritia.Common.ErrorCode.FileIo : ProtoWriter.WriteInt32(((int)1018), dest); break;
-            	case global::obritia.Common.ErrorCode.Network : ProtoWriter.WriteInt32(((int)1019), dest); break;
+            	case global::obritia.Common.ErrorCode.ERR_001019 : ProtoWriter.WriteInt32(((int)1019), dest); break;
             	case global::obritia.Common.ErrorCode.NotFoundKeyValue : ProtoWriter.WriteInt32(((int)1020), dest); break;
             	case global::obritia.Common.ErrorCode.MaxCreateGuildMemberCount : ProtoWriter.WriteInt32(((int)1021), dest); break;
             	case global::obritia.Common.ErrorCode.NoRunningBackgroundWorkItem : ProtoWriter.WriteInt32(((int)1022), dest); break;
@@ -183,12 +183,12 @@ public sealed partial class MessageSerializer : TypeModel {
             	case global::obritia.Common.ErrorCode.WatchdogError : ProtoWriter.WriteInt32(((int)1043), dest); break;
             	case global::obritia.Common.ErrorCode.DataEncryptError : ProtoWriter.WriteInt32(((int)1044), dest); break;
             	case global::obritia.Common.ErrorCode.PushNotExistRegID : ProtoWriter.WriteInt32(((int)1045), dest); break;
-            	case global::obritia.Common.ErrorCode.InvalidUserID : ProtoWriter.WriteInt32(((int)1046), dest); break;
+            	case global::obritia.Common.ErrorCode.ERR_001046 : ProtoWriter.WriteInt32(((int)1046), dest); break;
             	case global::obritia.Common.ErrorCode.DBErrorReadiops : ProtoWriter.WriteInt32(((int)1047), dest); break;
             	case global::obritia.Common.ErrorCode.DBErrorWriteiops : ProtoWriter.WriteInt32(((int)1048), dest); break;
             	// No case writes 1050 to 1059. The next value is 1060.
             	case global::obritia.Common.ErrorCode.InvalidData : ProtoWriter.WriteInt32(((int)1049), dest); break;
-            	case global::obritia.Common.ErrorCode.Timeout : ProtoWriter.WriteInt32(((int)1060), dest); break;
+            	case global::obritia.Common.ErrorCode.ERR_001060 : ProtoWriter.WriteInt32(((int)1060), dest); break;
             	case global::obritia.Common.ErrorCode.MasterCheckInvalidOriginToken : ProtoWriter.WriteInt32(((int)1061), dest); break;
             	case global::obritia.Common.ErrorCode.GatewayInvalidUserState : ProtoWriter.WriteInt32(((int)1062), dest); break;
             	case global::obritia.Common.ErrorCode.DBErrorNetwork : ProtoWriter.WriteInt32(((int)1063), dest); break;

@@ -180,7 +180,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                         value = obritia.Common.ErrorCode.ERROR_ONLY_USE_COUNT_ITEM;
                         break;
                         case 47:
-                        value = obritia.Common.ErrorCode.ERROR_NOT_EXIST_QUEST;
+                        value = obritia.Common.ErrorCode.ERR_000047;
                         break;
                         case 48:
                         value = obritia.Common.ErrorCode.ERROR_NOT_MATCH_RECHARGE_HERE;

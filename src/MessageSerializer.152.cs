@@ -86,7 +86,7 @@ public sealed partial class MessageSerializer : TypeModel {
     obritia . Common . ErrorCode val = obj . errorCode ;
     // The header is written before the value is chosen. Field 1 is always written, even for NONE,
     // so the receiver always sees an error code. The header byte for field 1 as a varint is 0x08.
-    ProtoWriter . WriteFieldHeader ( 1 , WireType . Varint , dest ) ;
+    ProtoWriter . WriteFieldHeader ( 1 , WireType . Variant , dest ) ;
     // Each ErrorCode is written as a fixed wire number taken from this table. Renumbering or
     // reordering the enum members does not change what is sent, but editing a number here changes
     // the protocol. The numbers are not contiguous: 100, 104 to 999, 1050 to 1059, 1073 to 1099
@@ -96,8 +96,8 @@ public sealed partial class MessageSerializer : TypeModel {
       case obritia . Common . ErrorCode . NONE : ProtoWriter . WriteInt32 ( ( int ) ( 0 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . INVALID_MSG : ProtoWriter . WriteInt32 ( ( int ) ( 1 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . INVALID_ARGUMENTS : ProtoWriter . WriteInt32 ( ( int ) ( 2 ) , dest ) ; break ;
-      case obritia . Common . ErrorCode . UNKNOWN : ProtoWriter . WriteInt32 ( ( int ) ( 3 ) , dest ) ; break ;
-      case obritia . Common . ErrorCode . PARSE_ERROR : ProtoWriter . WriteInt32 ( ( int ) ( 4 ) , dest ) ; break ;
+      case obritia . Common . ErrorCode . ERR_000003 : ProtoWriter . WriteInt32 ( ( int ) ( 3 ) , dest ) ; break ;
+      case obritia . Common . ErrorCode . ERR_000004 : ProtoWriter . WriteInt32 ( ( int ) ( 4 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . TOO_BIG : ProtoWriter . WriteInt32 ( ( int ) ( 5 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . DATA_CORRUPT : ProtoWriter . WriteInt32 ( ( int ) ( 6 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . DATA_LOST : ProtoWriter . WriteInt32 ( ( int ) ( 7 ) , dest ) ; break ;
@@ -106,17 +106,17 @@ public sealed partial class MessageSerializer : TypeModel {
       case obritia . Common . ErrorCode . TOO_SHORT : ProtoWriter . WriteInt32 ( ( int ) ( 10 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . INVALID_VALUE : ProtoWriter . WriteInt32 ( ( int ) ( 11 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . DISCONNECTED : ProtoWriter . WriteInt32 ( ( int ) ( 12 ) , dest ) ; break ;
-      case obritia . Common . ErrorCode . TIMEOUT : ProtoWriter . WriteInt32 ( ( int ) ( 13 ) , dest ) ; break ;
+      case obritia . Common . ErrorCode . ERR_000013 : ProtoWriter . WriteInt32 ( ( int ) ( 13 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . COMMUNICATION_ERROR : ProtoWriter . WriteInt32 ( ( int ) ( 14 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . ACCESS_DENIED : ProtoWriter . WriteInt32 ( ( int ) ( 15 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . OVERLOADED : ProtoWriter . WriteInt32 ( ( int ) ( 16 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . UPDATE_REQUIRED : ProtoWriter . WriteInt32 ( ( int ) ( 17 ) , dest ) ; break ;
-      case obritia . Common . ErrorCode . SERVER_ERROR : ProtoWriter . WriteInt32 ( ( int ) ( 18 ) , dest ) ; break ;
-      case obritia . Common . ErrorCode . FAILED : ProtoWriter . WriteInt32 ( ( int ) ( 19 ) , dest ) ; break ;
+      case obritia . Common . ErrorCode . ERR_000018 : ProtoWriter . WriteInt32 ( ( int ) ( 18 ) , dest ) ; break ;
+      case obritia . Common . ErrorCode . ERR_000019 : ProtoWriter . WriteInt32 ( ( int ) ( 19 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . OUT_OF_BOUND : ProtoWriter . WriteInt32 ( ( int ) ( 20 ) , dest ) ; break ;
-      case obritia . Common . ErrorCode . NOT_FOUND : ProtoWriter . WriteInt32 ( ( int ) ( 21 ) , dest ) ; break ;
+      case obritia . Common . ErrorCode . ERR_000021 : ProtoWriter . WriteInt32 ( ( int ) ( 21 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . ALREADY_EXISTS : ProtoWriter . WriteInt32 ( ( int ) ( 22 ) , dest ) ; break ;
-      case obritia . Common . ErrorCode . DB_ERROR : ProtoWriter . WriteInt32 ( ( int ) ( 23 ) , dest ) ; break ;
+      case obritia . Common . ErrorCode . ERR_000023 : ProtoWriter . WriteInt32 ( ( int ) ( 23 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . LOGIN_FAILED : ProtoWriter . WriteInt32 ( ( int ) ( 24 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . INVALID_NAME : ProtoWriter . WriteInt32 ( ( int ) ( 25 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . NAME_SIZE_LIMIT : ProtoWriter . WriteInt32 ( ( int ) ( 26 ) , dest ) ; break ;
@@ -162,7 +162,7 @@ public sealed partial class MessageSerializer : TypeModel {
       case obritia . Common . ErrorCode . INVALID_FACIL : ProtoWriter . WriteInt32 ( ( int ) ( 66 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . INVALID_NEST : ProtoWriter . WriteInt32 ( ( int ) ( 67 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . INVALID_DEPLOY : ProtoWriter . WriteInt32 ( ( int ) ( 68 ) , dest ) ; break ;
-      case obritia . Common . ErrorCode . INVALID_STATE : ProtoWriter . WriteInt32 ( ( int ) ( 69 ) , dest ) ; break ;
+      case obritia . Common . ErrorCode . ERR_000069 : ProtoWriter . WriteInt32 ( ( int ) ( 69 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . INVALID_TERMINAL_TYPE : ProtoWriter . WriteInt32 ( ( int ) ( 70 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . ALREADY_ENEMY : ProtoWriter . WriteInt32 ( ( int ) ( 71 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . ALREADY_ALLY : ProtoWriter . WriteInt32 ( ( int ) ( 72 ) , dest ) ; break ;
@@ -183,7 +183,7 @@ public sealed partial class MessageSerializer : TypeModel {
       case obritia . Common . ErrorCode . MORE_MEMBER_THEN_EXPECT : ProtoWriter . WriteInt32 ( ( int ) ( 87 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . ALREADY_LACK_PRODUCED : ProtoWriter . WriteInt32 ( ( int ) ( 88 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . INSUFFICIENT_FACILITY_COST : ProtoWriter . WriteInt32 ( ( int ) ( 89 ) , dest ) ; break ;
-      case obritia . Common . ErrorCode . EXPIRED : ProtoWriter . WriteInt32 ( ( int ) ( 90 ) , dest ) ; break ;
+      case obritia . Common . ErrorCode . ERR_000090 : ProtoWriter . WriteInt32 ( ( int ) ( 90 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . NO_QUEST : ProtoWriter . WriteInt32 ( ( int ) ( 91 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . ALREADY_COMPLETED_QUEST : ProtoWriter . WriteInt32 ( ( int ) ( 92 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . INVALID_PREREQUISITE : ProtoWriter . WriteInt32 ( ( int ) ( 93 ) , dest ) ; break ;
@@ -273,7 +273,7 @@ public sealed partial class MessageSerializer : TypeModel {
     }
     obritia . Comm . ChatType tmp4 = obj . category ;
     // Field 2 is likewise always written. Its header byte is 0x10.
-    ProtoWriter . WriteFieldHeader ( 2 , WireType . Varint , dest ) ;
+    ProtoWriter . WriteFieldHeader ( 2 , WireType . Variant , dest ) ;
     // This table must match the ChatType table in the ChatReq2 reader: World 0, City 1, Reserved
     // 2, Check 4, Alliance 5, Private 6, Animal 7, Horse 8, with 3 unused. A new member needs a
     // case in both places, or writing it reaches the default branch here and throws.

@@ -62,7 +62,7 @@ public sealed partial class MessageSerializer : TypeModel
                             __value = obritia.Common.ErrorCode.XML_ERROR;
                             break;
                         case 3:
-                            __value = obritia.Common.ErrorCode.DB_ERROR;
+                            __value = obritia.Common.ErrorCode.ERR_000003;
                             break;
                         case 4:
                             __value = obritia.Common.ErrorCode.CONFIG_ERROR;
@@ -128,7 +128,7 @@ public sealed partial class MessageSerializer : TypeModel
                             __value = obritia.Common.ErrorCode.UPDATE_PRIVACY_ERROR;
                             break;
                         case 25:
-                            __value = obritia.Common.ErrorCode.NOT_FRIEND;
+                            __value = obritia.Common.ErrorCode.ERR_000025;
                             break;
                         case 26:
                             __value = obritia.Common.ErrorCode.NOT_NORMAL_STATE;

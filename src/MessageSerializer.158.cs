@@ -74,7 +74,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
             case obritia.Common.ErrorCode.GuildNotChangeRank:
                 ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
                 break;
-            case obritia.Common.ErrorCode.GuildFull:
+            case obritia.Common.ErrorCode.ERR_000015:
                 ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
                 break;
             case obritia.Common.ErrorCode.GuildAskMessageNone:
@@ -361,7 +361,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
             case obritia.Common.ErrorCode.InvalidSuperTechType:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1006, dest);
                 break;
-            case obritia.Common.ErrorCode.AlreadySale:
+            case obritia.Common.ErrorCode.ERR_001007:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1007, dest);
                 break;
             case obritia.Common.ErrorCode.SaleMoney:
@@ -415,7 +415,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
             case obritia.Common.ErrorCode.LeaderCharacterHpZero:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1024, dest);
                 break;
-            case obritia.Common.ErrorCode.PartyNotFound:
+            case obritia.Common.ErrorCode.ERR_001025:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1025, dest);
                 break;
             case obritia.Common.ErrorCode.OtherUserBattle:

@@ -51,7 +51,7 @@ public sealed partial class MessageSerializer : TypeModel
                     break;
                 }
 
-            case (int)(obritia.Common.ErrorCode.INVALID_ARGUMENTS):
+            case (int)(obritia.Common.ErrorCode.ERR_000004):
                 {
                     ProtoWriter.WriteInt32(4, writer);
                     break;
@@ -549,7 +549,7 @@ public sealed partial class MessageSerializer : TypeModel
                     break;
                 }
 
-            case (int)(obritia.Common.ErrorCode.ALREADY_EXIST_ACCOUNT):
+            case (int)(obritia.Common.ErrorCode.ERR_000087):
                 {
                     ProtoWriter.WriteInt32(87, writer);
                     break;
@@ -867,7 +867,7 @@ public sealed partial class MessageSerializer : TypeModel
                     break;
                 }
 
-            case (int)(obritia.Common.ErrorCode.NOT_FIND_ITEM):
+            case (int)(obritia.Common.ErrorCode.ERR_001036):
                 {
                     ProtoWriter.WriteInt32(1036, writer);
                     break;

@@ -120,7 +120,7 @@ public sealed partial class MessageSerializer : TypeModel
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 }
-                case obritia.Common.Lang.Lang_German:
+                case obritia.Common.Lang.LANG_FRENCH:
                 {
                     ProtoWriter.WriteInt32(5, writer);
                     break;
@@ -130,7 +130,7 @@ public sealed partial class MessageSerializer : TypeModel
                     ProtoWriter.WriteInt32(6, writer);
                     break;
                 }
-                case obritia.Common.Lang.Lang_French:
+                case obritia.Common.Lang.LANG_SPANISH:
                 {
                     ProtoWriter.WriteInt32(7, writer);
                     break;
@@ -140,7 +140,7 @@ public sealed partial class MessageSerializer : TypeModel
                     ProtoWriter.WriteInt32(8, writer);
                     break;
                 }
-                case obritia.Common.Lang.Lang_Japanese:
+                case obritia.Common.Lang.LANG_PORTUGUESE:
                 {
                     ProtoWriter.WriteInt32(9, writer);
                     break;
@@ -413,7 +413,7 @@ public sealed partial class MessageSerializer : TypeModel
                         }
                         case 5:
                         {
-                            lang=obritia.Common.Lang.Lang_German;
+                            lang=obritia.Common.Lang.LANG_FRENCH;
                             break;
                         }
                         case 6:
@@ -423,7 +423,7 @@ public sealed partial class MessageSerializer : TypeModel
                         }
                         case 7:
                         {
-                            lang=obritia.Common.Lang.Lang_French;
+                            lang=obritia.Common.Lang.LANG_SPANISH;
                             break;
                         }
                         case 8:
@@ -433,7 +433,7 @@ public sealed partial class MessageSerializer : TypeModel
                         }
                         case 9:
                         {
-                            lang=obritia.Common.Lang.Lang_Japanese;
+                            lang=obritia.Common.Lang.LANG_PORTUGUESE;
                             break;
                         }
                         case 10:

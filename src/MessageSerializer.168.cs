@@ -42,7 +42,7 @@ public sealed partial class MessageSerializer : TypeModel {
             case 8: val0 = obritia.Common.ErrorCode.NO_SPACE_ANYMORE; break;
             case 9: val0 = obritia.Common.ErrorCode.NOT_VALIED_MEETING_ROOM_STATE; break;
             case 10: val0 = obritia.Common.ErrorCode.CHARACTER_NOT_FOUND; break;
-            case 11: val0 = obritia.Common.ErrorCode.SERVER_NOT_FOUND; break;
+            case 11: val0 = obritia.Common.ErrorCode.ERR_000011; break;
             case 12: val0 = obritia.Common.ErrorCode.UNABLE_TO_SAVE_TO_DB; break;
             case 13: val0 = obritia.Common.ErrorCode.DEBUG_ONLY_BLOCK; break;
             case 14: val0 = obritia.Common.ErrorCode.CLAN_NOT_FOUND; break;
@@ -52,7 +52,7 @@ public sealed partial class MessageSerializer : TypeModel {
             case 18: val0 = obritia.Common.ErrorCode.BUFFER_OVERFLOW; break;
             case 19: val0 = obritia.Common.ErrorCode.NO_SUCH_PROT_HANDLE; break;
             case 20: val0 = obritia.Common.ErrorCode.BADSTATE; break;
-            case 21: val0 = obritia.Common.ErrorCode.TIMEOUT; break;
+            case 21: val0 = obritia.Common.ErrorCode.ERR_000021; break;
             case 22: val0 = obritia.Common.ErrorCode.OUT_OF_UID; break;
             case 23: val0 = obritia.Common.ErrorCode.PROTOCOL_VIOLATION; break;
             case 24: val0 = obritia.Common.ErrorCode.USE_OF_UNCONFIGURE_ENV; break;
@@ -63,7 +63,7 @@ public sealed partial class MessageSerializer : TypeModel {
             case 29: val0 = obritia.Common.ErrorCode.CHANNEL_NOT_YET_CONNECT; break;
             case 30: val0 = obritia.Common.ErrorCode.REGISTER_NOT_YET; break;
             case 31: val0 = obritia.Common.ErrorCode.USER_NOT_EXISTS; break;
-            case 32: val0 = obritia.Common.ErrorCode.INVALID_PARAM; break;
+            case 32: val0 = obritia.Common.ErrorCode.ERR_000032; break;
             case 33: val0 = obritia.Common.ErrorCode.NO_ACCOUNT_INFO; break;
             case 34: val0 = obritia.Common.ErrorCode.DB_EXECUTE_ERROR; break;
             case 35: val0 = obritia.Common.ErrorCode.DISABLED_ACCOUNT; break;
@@ -142,12 +142,12 @@ public sealed partial class MessageSerializer : TypeModel {
             case 1005: val0 = obritia.Common.ErrorCode.ITEM_POS_FAIL; break;
             case 1006: val0 = obritia.Common.ErrorCode.ITEM_USE_FAIL; break;
             case 1007: val0 = obritia.Common.ErrorCode.ABILITY_FAIL; break;
-            case 1008: val0 = obritia.Common.ErrorCode.INVALID_STATE; break;
+            case 1008: val0 = obritia.Common.ErrorCode.ERR_001008; break;
             case 1009: val0 = obritia.Common.ErrorCode.WRONG_AUTHTOKEN; break;
             case 1010: val0 = obritia.Common.ErrorCode.TOO_MANY_FRIEND_REQUESTS; break;
             case 1011: val0 = obritia.Common.ErrorCode.ALREADY_SENT_FRIEND_INVITE; break;
             case 1012: val0 = obritia.Common.ErrorCode.ALREADY_RECV_FRIEND_INVITE; break;
-            case 1013: val0 = obritia.Common.ErrorCode.ALREADY_FRIEND; break;
+            case 1013: val0 = obritia.Common.ErrorCode.ERR_001013; break;
             case 1014: val0 = obritia.Common.ErrorCode.DB_FRIEND_NO_RECORD; break;
             case 1015: val0 = obritia.Common.ErrorCode.MAX_SIZE_FRIENDLIST; break;
             case 1016: val0 = obritia.Common.ErrorCode.SAME_CHAR_NAME; break;

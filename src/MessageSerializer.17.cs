@@ -115,7 +115,7 @@ public sealed partial class MessageSerializer : TypeModel
             case obritia.Common.ErrorCode.NEED_RECONNECT:
                 ProtoWriter.WriteInt32(8, writer);
                 break;
-            case obritia.Common.ErrorCode.ALREADY_LOGIN:
+            case obritia.Common.ErrorCode.ERR_000009:
                 ProtoWriter.WriteInt32(9, writer);
                 break;
             case obritia.Common.ErrorCode.NEED_RESELECT_SERVER:
@@ -136,7 +136,7 @@ public sealed partial class MessageSerializer : TypeModel
             case obritia.Common.ErrorCode.TOO_MUCH_REQUEST:
                 ProtoWriter.WriteInt32(15, writer);
                 break;
-            case obritia.Common.ErrorCode.INVALID_VERSION:
+            case obritia.Common.ErrorCode.ERR_000016:
                 ProtoWriter.WriteInt32(16, writer);
                 break;
             case obritia.Common.ErrorCode.USED_ACTION_CONTROLLER:
@@ -151,7 +151,7 @@ public sealed partial class MessageSerializer : TypeModel
             case obritia.Common.ErrorCode.SERVER_CHECK_ERROR:
                 ProtoWriter.WriteInt32(20, writer);
                 break;
-            case obritia.Common.ErrorCode.INVALID_UID:
+            case obritia.Common.ErrorCode.ERR_000021:
                 ProtoWriter.WriteInt32(21, writer);
                 break;
             case obritia.Common.ErrorCode.NOT_RESPONSE:
@@ -175,7 +175,7 @@ public sealed partial class MessageSerializer : TypeModel
             case obritia.Common.ErrorCode.HAVE_NOT_ATKPACKET:
                 ProtoWriter.WriteInt32(28, writer);
                 break;
-            case obritia.Common.ErrorCode.INVALID_VALUE:
+            case obritia.Common.ErrorCode.ERR_000029:
                 ProtoWriter.WriteInt32(29, writer);
                 break;
             case obritia.Common.ErrorCode.FIN_LOGIN:
@@ -205,7 +205,7 @@ public sealed partial class MessageSerializer : TypeModel
             case obritia.Common.ErrorCode.NOT_EXIST_UID:
                 ProtoWriter.WriteInt32(38, writer);
                 break;
-            case obritia.Common.ErrorCode.INVALID_NAME:
+            case obritia.Common.ErrorCode.ERR_000039:
                 ProtoWriter.WriteInt32(39, writer);
                 break;
             case obritia.Common.ErrorCode.USE_EMOTICON:
@@ -355,7 +355,7 @@ public sealed partial class MessageSerializer : TypeModel
             case obritia.Common.ErrorCode.TOO_MANY_TILES_CHANGED:
                 ProtoWriter.WriteInt32(88, writer);
                 break;
-            case obritia.Common.ErrorCode.ALREADY_MOVING:
+            case obritia.Common.ErrorCode.ERR_000089:
                 ProtoWriter.WriteInt32(89, writer);
                 break;
             case obritia.Common.ErrorCode.CASH_COIN_LACK:

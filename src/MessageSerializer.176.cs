@@ -69,7 +69,7 @@ public sealed partial class MessageSerializer : TypeModel
 		case global::obritia.Common.ErrorCode.DATA_INVALID:
 			ProtoWriter.WriteInt32(10, writer);
 			break;
-		case global::obritia.Common.ErrorCode.INVALID_PARAM:
+		case global::obritia.Common.ErrorCode.ERR_000011:
 			ProtoWriter.WriteInt32(11, writer);
 			break;
 		case global::obritia.Common.ErrorCode.USER_STOP:
@@ -120,7 +120,7 @@ public sealed partial class MessageSerializer : TypeModel
 		case global::obritia.Common.ErrorCode.INVALID_MESSAGE_HEADER:
 			ProtoWriter.WriteInt32(27, writer);
 			break;
-		case global::obritia.Common.ErrorCode.NOT_EXIST:
+		case global::obritia.Common.ErrorCode.ERR_000028:
 			ProtoWriter.WriteInt32(28, writer);
 			break;
 		case global::obritia.Common.ErrorCode.DUPLICATE_KEY:
@@ -168,7 +168,7 @@ public sealed partial class MessageSerializer : TypeModel
 		case global::obritia.Common.ErrorCode.MEMORY_INFO_NOT_EXIST:
 			ProtoWriter.WriteInt32(43, writer);
 			break;
-		case global::obritia.Common.ErrorCode.EXCEPTION:
+		case global::obritia.Common.ErrorCode.ERR_000044:
 			ProtoWriter.WriteInt32(44, writer);
 			break;
 		case global::obritia.Common.ErrorCode.ERROR_CURRENCY_CALC:
@@ -273,16 +273,16 @@ public sealed partial class MessageSerializer : TypeModel
 		case global::obritia.Common.ErrorCode.QUEST_DIFFERENCE_UNLOCK_ROUTE:
 			ProtoWriter.WriteInt32(78, writer);
 			break;
-		case global::obritia.Common.ErrorCode.INVALID_PASSWORD:
+		case global::obritia.Common.ErrorCode.ERR_000079:
 			ProtoWriter.WriteInt32(79, writer);
 			break;
 		case global::obritia.Common.ErrorCode.PASSWORD_AUTHENTICATION_FAILURE:
 			ProtoWriter.WriteInt32(80, writer);
 			break;
-		case global::obritia.Common.ErrorCode.ACCOUNT_BLOCKED:
+		case global::obritia.Common.ErrorCode.ERR_000081:
 			ProtoWriter.WriteInt32(81, writer);
 			break;
-		case global::obritia.Common.ErrorCode.INVALID_ID:
+		case global::obritia.Common.ErrorCode.ERR_000082:
 			ProtoWriter.WriteInt32(82, writer);
 			break;
 		case global::obritia.Common.ErrorCode.ENTER_BLOCKED_PASSWORD:
@@ -545,7 +545,7 @@ public sealed partial class MessageSerializer : TypeModel
 			break;
 		// 1073 to 1099 and 1101 to 1109 have no case. MAINTENANCE is 1100, and the event codes
 		// start at 1110.
-		case global::obritia.Common.ErrorCode.MAINTENANCE:
+		case global::obritia.Common.ErrorCode.ERR_001100:
 			ProtoWriter.WriteInt32(1100, writer);
 			break;
 		case global::obritia.Common.ErrorCode.NOW_EVENT:

@@ -117,7 +117,7 @@ public sealed partial class MessageSerializer : TypeModel {
                 case obritia.Common.ErrorCode.NOT_VALID_COUPON: global::ProtoBuf.ProtoWriter.WriteInt32((81), dest); break;
                 case obritia.Common.ErrorCode.COUPON_NOT_EFFECTIVE_YET: global::ProtoBuf.ProtoWriter.WriteInt32((82), dest); break;
                 case obritia.Common.ErrorCode.COUPON_EFFECT_LIMIT_COUNT_OVER: global::ProtoBuf.ProtoWriter.WriteInt32((83), dest); break;
-                case obritia.Common.ErrorCode.INTERNAL_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((84), dest); break;
+                case obritia.Common.ErrorCode.ERR_000084: global::ProtoBuf.ProtoWriter.WriteInt32((84), dest); break;
                 case obritia.Common.ErrorCode.DATABASE_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((85), dest); break;
                 case obritia.Common.ErrorCode.CYLETIX_ACCOUNTSERVER_CONNECTION_FAILED: global::ProtoBuf.ProtoWriter.WriteInt32((86), dest); break;
                 case obritia.Common.ErrorCode.CYLETIX_ACCOUNTSERVER_UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((87), dest); break;
@@ -184,7 +184,7 @@ public sealed partial class MessageSerializer : TypeModel {
                 case obritia.Common.ErrorCode.NOT_EXIST_ACCESSBLOCK_IP: global::ProtoBuf.ProtoWriter.WriteInt32((1038), dest); break;
                 case obritia.Common.ErrorCode.NOT_EXIST_WINALLIANCECHARGE_INFO: global::ProtoBuf.ProtoWriter.WriteInt32((1039), dest); break;
                 case obritia.Common.ErrorCode.NOT_EXIST_WINEVENTGIFT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32((1040), dest); break;
-                case obritia.Common.ErrorCode.NOT_EXIST_EVENT: global::ProtoBuf.ProtoWriter.WriteInt32((1041), dest); break;
+                case obritia.Common.ErrorCode.ERR_001041: global::ProtoBuf.ProtoWriter.WriteInt32((1041), dest); break;
                 case obritia.Common.ErrorCode.NOT_EXIST_PUBLISHERMILEAGEEVENT_INFO: global::ProtoBuf.ProtoWriter.WriteInt32((1042), dest); break;
                 case obritia.Common.ErrorCode.NOT_EXIST_TEMPORARY_CASH_INFO: global::ProtoBuf.ProtoWriter.WriteInt32((1043), dest); break;
                 case obritia.Common.ErrorCode.NOT_EXIST_LIST_INFO: global::ProtoBuf.ProtoWriter.WriteInt32((1044), dest); break;
@@ -242,6 +242,33 @@ public sealed partial class MessageSerializer : TypeModel {
             // skips this call, and the output is then incomplete.
             global::ProtoBuf.ProtoWriter.EndSubItem(t_val, dest);
         }
+    }
+    private static obritia.Shop.TestGetItemAns Read(obritia.Shop.TestGetItemAns value, ProtoBuf.ProtoReader source) {
+        int field;
+        while((field = source.ReadFieldHeader()) > 0) {
+            if(value == null) ProtoBuf.ProtoReader.NoteObject(value = new obritia.Shop.TestGetItemAns(), source);
+            switch(field) {
+                case 1:
+                    // The codes the writer above has a case for; any other number throws.
+                    int number = source.ReadInt32();
+                    if((number >= 0 && number <= 99) || (number >= 101 && number <= 103) || (number >= 1000 && number <= 1049)
+                        || (number >= 1060 && number <= 1072) || number == 1100 || number == 1110 || number == 1111)
+                        value.errorCode = (obritia.Common.ErrorCode)number;
+                    else
+                        source.ThrowEnumException(typeof(obritia.Common.ErrorCode), number);
+                    break;
+                case 2:
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    value.itemInfo = Read(value.itemInfo, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    break;
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        if(value == null) ProtoBuf.ProtoReader.NoteObject(value = new obritia.Shop.TestGetItemAns(), source);
+        return value;
     }
     #endregion
 }

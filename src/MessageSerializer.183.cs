@@ -159,11 +159,7 @@ break;
 }
 private static global::obritia.Common.Platform Read(global::obritia.Common.Platform value, global::ProtoBuf.ProtoReader source)
 {
-// If field 1 is absent, the incoming value is returned unchanged. If it repeats, the last
-// occurrence wins.
-while (source.ReadFieldHeader() > 0) { switch (source.FieldNumber)
-{
-case 1:
+// protobuf-net has already read field 1's header, so the number is at the reader's position.
 int tmp = source.ReadInt32();
 // The numbers -1 to 5 must match the Write switch above exactly. Any other number throws.
 switch (tmp)
@@ -195,10 +191,6 @@ source.ThrowEnumException(typeof(global::obritia.Common.Platform), tmp);
 value = default(global::obritia.Common.Platform);
 break;
 }
-break;
-default:
-// Fields other than 1 are skipped, so extra fields do not break reading.
-source.SkipField(); break; } }
 return value;
 }
 private static void Write(global::obritia.Common.Lang value, global::ProtoBuf.ProtoWriter dest)
@@ -269,9 +261,6 @@ break;
 }
 private static global::obritia.Common.Lang Read(global::obritia.Common.Lang value, global::ProtoBuf.ProtoReader source)
 {
-while (source.ReadFieldHeader() > 0) { switch (source.FieldNumber)
-{
-case 1:
 int tmp = source.ReadInt32();
 // Must stay in step with the Lang Write switch. A number added on one side only throws on the
 // other.
@@ -336,9 +325,6 @@ source.ThrowEnumException(typeof(global::obritia.Common.Lang), tmp);
 value = default(global::obritia.Common.Lang);
 break;
 }
-break;
-default:
-source.SkipField(); break; } }
 return value;
 }
 private static void Write(global::obritia.Common.GameServerType value, global::ProtoBuf.ProtoWriter dest)
@@ -370,9 +356,6 @@ break;
 }
 private static global::obritia.Common.GameServerType Read(global::obritia.Common.GameServerType value, global::ProtoBuf.ProtoReader source)
 {
-while (source.ReadFieldHeader() > 0) { switch (source.FieldNumber)
-{
-case 1:
 int tmp = source.ReadInt32();
 // Must mirror the GameServerType Write switch case for case.
 switch (tmp)
@@ -397,9 +380,6 @@ source.ThrowEnumException(typeof(global::obritia.Common.GameServerType), tmp);
 value = default(global::obritia.Common.GameServerType);
 break;
 }
-break;
-default:
-source.SkipField(); break; } }
 return value;
 }
 }

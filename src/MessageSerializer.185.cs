@@ -5,14 +5,10 @@ using obritia.Common;
 
 public sealed partial class MessageSerializer : TypeModel {
     /// <summary>
-    /// If field 1 is absent, the passed-in value comes back unchanged. If it repeats, the last
-    /// valid value wins.
+    /// Reads the number at the reader's position: protobuf-net has already read the header of
+    /// field 1, which carries it.
     /// </summary>
     private static obritia.Common.ErrorCode Read(obritia.Common.ErrorCode value, ProtoReader source) {
-		int fieldNumber;
-		while((fieldNumber = source.ReadFieldHeader()) > 0) {
-			switch(fieldNumber) {
-                case 1: {
 				    int token = source.ReadInt32();
 				    // Only these code ranges are accepted. Any other value, such as 100 or 1050,
 				    // throws, so a new ErrorCode member stays unreadable until its number is added
@@ -22,11 +18,6 @@ public sealed partial class MessageSerializer : TypeModel {
 					    value = (obritia.Common.ErrorCode)token;
 				    else
 					    source.ThrowEnumException(typeof(obritia.Common.ErrorCode), token);
-					break;
-				}
-			    default: source.SkipField(); break;
-			}
-		}
 		return value;
 	}
 	

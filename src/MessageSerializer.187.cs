@@ -414,17 +414,11 @@ public sealed partial class MessageSerializer : TypeModel
     }
 
     /// <summary>
-    /// obj is both the starting value and the result. If field 1 is missing, the value passed in
-    /// comes back unchanged; if field 1 repeats, the last one wins.
+    /// Reads the number at the reader's position: protobuf-net has already read the header of
+    /// field 1, which carries it.
     /// </summary>
     private static global::obritia.Game.RoomType Read(global::obritia.Game.RoomType obj, ProtoReader reader)
     {
-        int fieldNumber;
-        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
-        {
-            switch(fieldNumber)
-            {
-                case 1:
                     int value = reader.ReadInt32();
                     switch(value)
                     {
@@ -490,14 +484,6 @@ public sealed partial class MessageSerializer : TypeModel
                         reader.ThrowEnumException(typeof(global::obritia.Game.RoomType), value);
                         break;
                     }
-                    break;
-                // Other field numbers inside the wrapper are skipped.
-                default:
-                    reader.SkipField();
-                    break;
-            }
-        }
-
         return obj;
     }
 
@@ -864,17 +850,11 @@ public sealed partial class MessageSerializer : TypeModel
     }
 
     /// <summary>
-    /// If field 1 is missing, the state passed in is returned unchanged; if it repeats, the last
-    /// value wins.
+    /// Reads the number at the reader's position: protobuf-net has already read the header of
+    /// field 1, which carries it.
     /// </summary>
     private static global::obritia.Game.RoomState Read(global::obritia.Game.RoomState obj, ProtoReader reader)
     {
-        int fieldNumber;
-        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
-        {
-            switch(fieldNumber)
-            {
-                case 1:
                     int value = reader.ReadInt32();
                     switch(value)
                     {
@@ -892,13 +872,6 @@ public sealed partial class MessageSerializer : TypeModel
                         reader.ThrowEnumException(typeof(global::obritia.Game.RoomState), value);
                         break;
                     }
-                    break;
-                default:
-                    reader.SkipField();
-                    break;
-            }
-        }
-
         return obj;
     }
 }

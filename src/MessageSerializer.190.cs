@@ -204,17 +204,12 @@ switch (instance)
 }
 }
 	/// <summary>
-	/// An AIState travels as field 1 of a wrapper message. If field 1 never appears, the passed-in
-	/// value is returned unchanged.
+	/// An AIState travels as field 1 of a wrapper message. protobuf-net has already read that
+	/// field's header, so the number is read at the reader's position.
 	/// </summary>
 	private static global::obritia.Game.AIState Read(global::obritia.Game.AIState instance, global::ProtoBuf.ProtoReader source)
 {
 global::obritia.Game.AIState __value0 = default(global::obritia.Game.AIState);
-while (source.ReadFieldHeader() > 0)
-{
-switch (source.FieldNumber)
-{
-	case 1:
 	int __raw0 = source.ReadInt32();
 	switch (__raw0)
 	{
@@ -229,12 +224,6 @@ switch (source.FieldNumber)
 		default: source.ThrowEnumException(typeof(global::obritia.Game.AIState), __raw0); break;
 	}
 	instance = __value0;
-	break;
-	default:
-		source.SkipField();
-		break;
-}
-}
 return instance;
 }
 	private static void Write(global::obritia.Game.SpawnObjectInfo.DefenceModeContext instance, global::ProtoBuf.ProtoWriter dest)

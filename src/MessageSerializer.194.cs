@@ -654,18 +654,12 @@ public sealed partial class MessageSerializer : TypeModel {
 	}
 
 	/// <summary>
-	/// Reads a wrapped RemoveItemReq.Type. If field 1 is absent, the value passed in comes back
-	/// unchanged. If it repeats, the last occurrence wins.
+	/// Reads a wrapped RemoveItemReq.Type from the number at the reader's position:
+	/// protobuf-net has already read the header of field 1.
 	/// </summary>
 	private static obritia.Shop.RemoveItemReq.Type Read(obritia.Shop.RemoveItemReq.Type instance, ProtoBuf.ProtoReader source)
 	{
 		obritia.Shop.RemoveItemReq.Type _type = default(obritia.Shop.RemoveItemReq.Type);
-		int fieldNumber;
-		while ((fieldNumber = source.ReadFieldHeader()) > 0)
-		{
-			switch (fieldNumber)
-			{
-				case 1:
 					// The value goes through the same validation as other enums: values other than
 					// 0 or 1 throw rather than being cast blindly.
 					int typeValue = source.ReadInt32();
@@ -682,12 +676,6 @@ public sealed partial class MessageSerializer : TypeModel {
 							break;
 					}
 					instance = _type;
-					break;
-				default:
-					source.SkipField();
-					break;
-			}
-		}
 		return instance;
 	}
 
@@ -744,18 +732,12 @@ public sealed partial class MessageSerializer : TypeModel {
 	}
 
 	/// <summary>
-	/// Reads a wrapped NoticeType. An absent field 1 returns the passed-in value, and a value
-	/// outside 0–5 throws.
+	/// Reads a wrapped NoticeType from the number at the reader's position (protobuf-net has
+	/// already read the header of field 1). A value outside 0–5 throws.
 	/// </summary>
 	private static obritia.Common.NoticeType Read(obritia.Common.NoticeType instance, ProtoBuf.ProtoReader source)
 	{
 		obritia.Common.NoticeType _type = default(obritia.Common.NoticeType);
-		int fieldNumber;
-		while ((fieldNumber = source.ReadFieldHeader()) > 0)
-		{
-			switch (fieldNumber)
-			{
-				case 1:
 					int typeValue = source.ReadInt32();
 					switch (typeValue)
 					{
@@ -782,12 +764,6 @@ public sealed partial class MessageSerializer : TypeModel {
 							break;
 					}
 					instance = _type;
-					break;
-				default:
-					source.SkipField();
-					break;
-			}
-		}
 		return instance;
 	}
 

@@ -228,17 +228,11 @@ public sealed partial class MessageSerializer : TypeModel
         }
     }
     /// <summary>
-    /// Reads EndType from field 1. If the field is absent, the passed-in value is returned
-    /// unchanged. If field 1 repeats, the last value wins.
+    /// Reads EndType from the number at the reader's position: protobuf-net has already read
+    /// the header of field 1.
     /// </summary>
     private static global::obritia.Game.EndGameNoti.EndType Read(global::obritia.Game.EndGameNoti.EndType instance, ProtoReader source)
     {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0)
-        {
-            switch (field)
-            {
-                case 1:
                     var typedValue1 = source.ReadInt32();
                     switch (typedValue1)
                     {
@@ -251,12 +245,6 @@ public sealed partial class MessageSerializer : TypeModel
                         // the writer above.
                         default: source.ThrowEnumException(typeof(global::obritia.Game.EndGameNoti.EndType), typedValue1); break;
                     }
-                    continue;
-                default:
-                    source.SkipField();
-                    continue;
-            }
-        }
         return instance;
     }
     /// <summary>

@@ -259,16 +259,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 	}
 
 	/// <summary>
-	/// If field 1 never appears, the caller's obj is returned unchanged, not the default value.
+	/// Reads the number at the reader's position: protobuf-net has already read the header of
+	/// field 1, which carries it.
 	/// </summary>
 	private static obritia.Game.ActionFeedback Read(obritia.Game.ActionFeedback obj, ProtoBuf.ProtoReader reader)
 	{
 		obritia.Game.ActionFeedback actionFeedback = default(obritia.Game.ActionFeedback);
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num == 1)
-			{
 				int num2 = reader.ReadInt32();
 				if (num2 == 0)
 				{
@@ -343,12 +339,6 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					reader.ThrowEnumException(typeof(obritia.Game.ActionFeedback), num2);
 				}
 				obj = actionFeedback;
-			}
-			else
-			{
-				reader.SkipField();
-			}
-		}
 		return obj;
 	}
 
@@ -381,16 +371,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 	}
 
 	/// <summary>
-	/// When field 1 is absent, the passed-in value is returned. Out-of-range numbers throw.
+	/// Reads the number at the reader's position: protobuf-net has already read the header of
+	/// field 1, which carries it. Out-of-range numbers throw.
 	/// </summary>
 	private static obritia.Game.DeathMatchEndNoti.EndType Read(obritia.Game.DeathMatchEndNoti.EndType obj, ProtoBuf.ProtoReader reader)
 	{
 		obritia.Game.DeathMatchEndNoti.EndType endType = default(obritia.Game.DeathMatchEndNoti.EndType);
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num == 1)
-			{
 				int num2 = reader.ReadInt32();
 				if (num2 == 0)
 				{
@@ -413,12 +399,6 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					reader.ThrowEnumException(typeof(obritia.Game.DeathMatchEndNoti.EndType), num2);
 				}
 				obj = endType;
-			}
-			else
-			{
-				reader.SkipField();
-			}
-		}
 		return obj;
 	}
 
@@ -451,16 +431,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 	}
 
 	/// <summary>
-	/// Field 1 is decoded with the same 0..3 range. When it is absent, obj comes back as given.
+	/// Field 1 is decoded with the same 0..3 range, from the number at the reader's position:
+	/// protobuf-net has already read its header.
 	/// </summary>
 	private static obritia.Game.DeathMatchEndNoti.Winner Read(obritia.Game.DeathMatchEndNoti.Winner obj, ProtoBuf.ProtoReader reader)
 	{
 		obritia.Game.DeathMatchEndNoti.Winner winner = default(obritia.Game.DeathMatchEndNoti.Winner);
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num == 1)
-			{
 				int num2 = reader.ReadInt32();
 				if (num2 == 0)
 				{
@@ -483,12 +459,6 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					reader.ThrowEnumException(typeof(obritia.Game.DeathMatchEndNoti.Winner), num2);
 				}
 				obj = winner;
-			}
-			else
-			{
-				reader.SkipField();
-			}
-		}
 		return obj;
 	}
 

@@ -494,17 +494,12 @@ public sealed partial class MessageSerializer : TypeModel
 		}
 	}
 	/// <summary>
-	/// The passed value is returned unchanged when field 1 is absent. If field 1 appears more than
-	/// once, the last occurrence wins.
+	/// Reads the number at the reader's position: protobuf-net has already read the header of
+	/// field 1, which carries it.
 	/// </summary>
 	private static global::obritia.Login.BanNoti.Reason Read(global::obritia.Login.BanNoti.Reason value, global::ProtoBuf.ProtoReader reader)
 	{
 		global::obritia.Login.BanNoti.Reason result = default(global::obritia.Login.BanNoti.Reason);
-		int fieldNumber;
-		while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
-			{
-				case 1:
-					{
 						int number = reader.ReadInt32();
 						// Only 0, 1 and 2 are accepted. Any other number is rejected instead of
 						// producing an undefined Reason.
@@ -524,14 +519,6 @@ public sealed partial class MessageSerializer : TypeModel
 								break;
 						}
 						value = result;
-						break;
-					}
-				default:
-					{
-						reader.SkipField();
-						break;
-					}
-			}
 		return value;
 	}
 	/// <summary>
@@ -567,17 +554,12 @@ public sealed partial class MessageSerializer : TypeModel
 		}
 	}
 	/// <summary>
-	/// The passed value is returned unchanged when field 1 is absent. If field 1 appears more than
-	/// once, the last occurrence wins.
+	/// Reads the number at the reader's position: protobuf-net has already read the header of
+	/// field 1, which carries it.
 	/// </summary>
 	private static global::obritia.Game.BanPlayerReason Read(global::obritia.Game.BanPlayerReason value, global::ProtoBuf.ProtoReader reader)
 	{
 		global::obritia.Game.BanPlayerReason result = default(global::obritia.Game.BanPlayerReason);
-		int fieldNumber;
-		while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
-			{
-				case 1:
-					{
 						int number = reader.ReadInt32();
 						// This is the inverse of the Write table above. A number outside 0 to 5 is
 						// rejected.
@@ -606,14 +588,6 @@ public sealed partial class MessageSerializer : TypeModel
 								break;
 						}
 						value = result;
-						break;
-					}
-				default:
-					{
-						reader.SkipField();
-						break;
-					}
-			}
 		return value;
 	}
 	/// <summary>

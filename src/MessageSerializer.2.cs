@@ -4,30 +4,45 @@ using ProtoBuf;
 /// A model for serializing and deserializing Types from a defined schema
 /// </summary>
 public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
+            // Field 1's header, then the number: only codes the reader below has a case for.
+            private static void Write(obritia.MessageId.MessageId value, ProtoBuf.ProtoWriter dest)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            int number = (int)value;
+            bool known =
+                (number >= 2 && number <= 4) ||
+                (number >= 7 && number <= 38) ||
+                (number >= 40 && number <= 91) ||
+                (number >= 95 && number <= 98) ||
+                (number >= 101 && number <= 114) ||
+                (number >= 116 && number <= 179) ||
+                (number >= 182 && number <= 233) ||
+                (number >= 294 && number <= 355) ||
+                (number >= 358 && number <= 365) ||
+                (number >= 901 && number <= 905) ||
+                (number >= 1001 && number <= 1002) ||
+                (number >= 1101 && number <= 1118) ||
+                (number >= 1201 && number <= 1210) ||
+                (number >= 1213 && number <= 1225) ||
+                (number >= 1246 && number <= 1248);
+            if (known)
+            {
+                ProtoBuf.ProtoWriter.WriteInt32(number, dest);
+            }
+            else
+            {
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+            }
+        }
+
             /// <summary>
-            /// Reads a message that carries a message kind in field 1 and returns that kind. The
-            /// obj argument is returned unchanged when field 1 never appears, so the caller's value
-            /// survives an empty or field-1-less message. When field 1 appears more than once, the
-            /// last occurrence wins, because each one overwrites obj. Any code without a case below
+            /// Reads the kind carried by field 1 from the number at the reader's position, since
+            /// protobuf-net has already read that field's header. Any code without a case below
             /// aborts the whole read with an exception rather than yielding a kind.
             /// </summary>
             private static obritia.MessageId.MessageId Read(obritia.MessageId.MessageId obj, ProtoBuf.ProtoReader source)
         {
-            // Holds the decoded kind for the field 1 currently being read. It is reassigned on
-            // each occurrence of field 1, so no value carries over between repeated occurrences.
             obritia.MessageId.MessageId result = default(obritia.MessageId.MessageId);
-            int fieldNumber;
-            // ReadFieldHeader returns 0 at the end of the current message, which ends the loop.
-            // Every positive field number read here must then be consumed, either by the value
-            // read or by SkipField. Otherwise the next header would be read from the middle of a
-            // field's payload.
-            while ((fieldNumber = source.ReadFieldHeader()) > 0)
-            {
-                // Only field 1 carries the kind. Every other field number drops to SkipField, so
-                // fields this reader does not know about are passed over instead of failing the
-                // read.
-                if (fieldNumber == 1)
-                {
                     // The code is read as a plain 32-bit integer and checked against the explicit
                     // list below. It is never cast blindly, so a code outside the list cannot
                     // become an enum value that has no case here.
@@ -404,18 +419,6 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                     // Only reached after a listed case has set result. obj therefore holds only a
                     // kind that appears in the switch.
                     obj = result;
-                    // The value of field 1 has already been consumed by ReadInt32. Falling through
-                    // to SkipField here would treat the next header's bytes as part of this field
-                    // and corrupt the rest of the read.
-                    continue;
-                }
-                // Consumes the payload of any field other than 1 according to its wire type. This
-                // keeps the reader positioned at the next header. An unknown field therefore costs
-                // only the time to skip it and never changes obj.
-                source.SkipField();
-            }
-            // Returns either the last kind read from field 1 or, when field 1 was absent, the obj
-            // passed in.
             return obj;
         }
 }

@@ -526,7 +526,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 			case ErrorCode.ERR_ALREADY_COMPLETE_CREST_COLLECTION_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(1070, writer);
 				break;
-			case ErrorCode.ERR_NOT_ENOUGH_LEVEL:
+			case ErrorCode.ERR_001071:
 				ProtoBuf.ProtoWriter.WriteInt32(1071, writer);
 				break;
 			case ErrorCode.ERR_ALREADY_PUSH_RECIVE_STATUS:

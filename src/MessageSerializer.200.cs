@@ -175,15 +175,11 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 	}
 	
 	/// <summary>
-	/// The incoming value is returned unchanged when field 1 is absent. Otherwise the last field 1
-	/// read wins.
+	/// Reads the number at the reader's position: protobuf-net has already read the header of
+	/// field 1, which carries it.
 	/// </summary>
 	private static global::obritia.Game.EndStageReq.EndType Read(global::obritia.Game.EndStageReq.EndType value, global::ProtoBuf.ProtoReader reader) {
 		global::obritia.Game.EndStageReq.EndType endType = default(global::obritia.Game.EndStageReq.EndType);
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0) {
-			switch (num) {
-				case 1:
 					int rawValue = reader.ReadInt32();
 					{
 						if(rawValue == 0)
@@ -210,10 +206,6 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 						}
 					}
 					value = endType;
-					continue;
-			}
-			reader.SkipField();
-		}
 		return value;
 	}
 	

@@ -171,21 +171,12 @@ public sealed partial class MessageSerializer: TypeModel
 	}
 	
 	/// <summary>
-	/// If field 1 is absent, the value passed in is returned unchanged. If field 1 repeats, the
-	/// last one wins.
+	/// Reads the number at the reader's position: protobuf-net has already read the header of
+	/// field 1, which carries it.
 	/// </summary>
 	private static obritia.Game.BlockNoti.Reason Read(obritia.Game.BlockNoti.Reason a, ProtoReader b)
 	{
 		obritia.Game.BlockNoti.Reason tmp = default(obritia.Game.BlockNoti.Reason);
-		#pragma warning disable 0219 // "assigned but never used"
-		int num;
-		#pragma warning restore 0219 // "assigned but never used"
-		while ((num = b.ReadFieldHeader()) > 0)
-		{
-			switch (num)
-			{
-				case 1:
-				{
 					int val = b.ReadInt32();
 					switch (val)
 					{
@@ -204,14 +195,7 @@ public sealed partial class MessageSerializer: TypeModel
 							// value.
 							b.ThrowEnumException(typeof(obritia.Game.BlockNoti.Reason), val); break;
 					}// switch
-					a = tmp; continue;
-				}
-				default:
-				{
-					b.SkipField(); continue;
-				}
-			}
-		}
+					a = tmp;
 		return a;
 	}
 	

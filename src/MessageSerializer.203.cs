@@ -84,16 +84,11 @@ public sealed partial class MessageSerializer : TypeModel
     }
 
     /// <summary>
-    /// Reads the enum from field 1. If field 1 repeats, the last value wins. If it is absent, the
-    /// value passed in comes back unchanged.
+    /// Reads the enum from the number at the reader's position: protobuf-net has already read
+    /// the header of field 1.
     /// </summary>
     private static GuildTowerInfoReq.GuildTowerInfoType Read(GuildTowerInfoReq.GuildTowerInfoType value, ProtoReader reader)
     {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0)
-        {
-            if (field == 1)
-            {
                 int number = reader.ReadInt32();
                 // Anything outside 0..2 from the wire is rejected rather than cast into an
                 // undefined enum value.
@@ -102,12 +97,6 @@ public sealed partial class MessageSerializer : TypeModel
                     reader.ThrowEnumException(typeof(GuildTowerInfoReq.GuildTowerInfoType), number);
                 }
                 value = (GuildTowerInfoReq.GuildTowerInfoType)number;
-            }
-            else
-            {
-                reader.SkipField();
-            }
-        }
         return value;
     }
 
@@ -272,11 +261,6 @@ public sealed partial class MessageSerializer : TypeModel
 
     private static GuildTowerEndNoti.EndType Read(GuildTowerEndNoti.EndType value, ProtoReader reader)
     {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0)
-        {
-            if (field == 1)
-            {
                 int number = reader.ReadInt32();
                 // Values outside 0..4 from the wire throw instead of producing an undefined
                 // EndType.
@@ -285,12 +269,6 @@ public sealed partial class MessageSerializer : TypeModel
                     reader.ThrowEnumException(typeof(GuildTowerEndNoti.EndType), number);
                 }
                 value = (GuildTowerEndNoti.EndType)number;
-            }
-            else
-            {
-                reader.SkipField();
-            }
-        }
         return value;
     }
 

@@ -71,11 +71,11 @@ public sealed partial class MessageSerializer : TypeModel {
                             case (int)obritia.Common.Lang.Lang_None:
                                 calculated__langId = (obritia.Common.Lang.Lang_None);
                                 break;
-                            case (int)obritia.Common.Lang.Lang_English:
-                                calculated__langId = (obritia.Common.Lang.Lang_English);
+                            case (int)obritia.Common.Lang.LANG_KOREAN:
+                                calculated__langId = (obritia.Common.Lang.LANG_KOREAN);
                                 break;
-                            case (int)obritia.Common.Lang.Lang_Korea:
-                                calculated__langId = (obritia.Common.Lang.Lang_Korea);
+                            case (int)obritia.Common.Lang.LANG_ENGLISH:
+                                calculated__langId = (obritia.Common.Lang.LANG_ENGLISH);
                                 break;
                             case (int)obritia.Common.Lang.Lang_Chinese_Simple:
                                 calculated__langId = (obritia.Common.Lang.Lang_Chinese_Simple);
@@ -83,20 +83,20 @@ public sealed partial class MessageSerializer : TypeModel {
                             case (int)obritia.Common.Lang.Lang_Chinese_Traditional:
                                 calculated__langId = (obritia.Common.Lang.Lang_Chinese_Traditional);
                                 break;
-                            case (int)obritia.Common.Lang.Lang_Brazil:
-                                calculated__langId = (obritia.Common.Lang.Lang_Brazil);
+                            case (int)obritia.Common.Lang.LANG_FRENCH:
+                                calculated__langId = (obritia.Common.Lang.LANG_FRENCH);
                                 break;
-                            case (int)obritia.Common.Lang.Lang_Turkish:
-                                calculated__langId = (obritia.Common.Lang.Lang_Turkish);
+                            case (int)obritia.Common.Lang.LANG_GERMAN:
+                                calculated__langId = (obritia.Common.Lang.LANG_GERMAN);
                                 break;
-                            case (int)obritia.Common.Lang.Lang_Japan:
-                                calculated__langId = (obritia.Common.Lang.Lang_Japan);
+                            case (int)obritia.Common.Lang.LANG_SPANISH:
+                                calculated__langId = (obritia.Common.Lang.LANG_SPANISH);
                                 break;
                             case (int)obritia.Common.Lang.Lang_Taiwan:
                                 calculated__langId = (obritia.Common.Lang.Lang_Taiwan);
                                 break;
-                            case (int)obritia.Common.Lang.Lang_Thai:
-                                calculated__langId = (obritia.Common.Lang.Lang_Thai);
+                            case (int)obritia.Common.Lang.LANG_PORTUGUESE:
+                                calculated__langId = (obritia.Common.Lang.LANG_PORTUGUESE);
                                 break;
                             case (int)obritia.Common.Lang.Lang_VietNam:
                                 calculated__langId = (obritia.Common.Lang.Lang_VietNam);
@@ -107,20 +107,20 @@ public sealed partial class MessageSerializer : TypeModel {
                             case (int)obritia.Common.Lang.Lang_Indonesia:
                                 calculated__langId = (obritia.Common.Lang.Lang_Indonesia);
                                 break;
-                            case (int)obritia.Common.Lang.Lang_France:
-                                calculated__langId = (obritia.Common.Lang.Lang_France);
+                            case (int)obritia.Common.Lang.LANG_NETHERLANDS:
+                                calculated__langId = (obritia.Common.Lang.LANG_NETHERLANDS);
                                 break;
                             case (int)obritia.Common.Lang.Lang_Germany:
                                 calculated__langId = (obritia.Common.Lang.Lang_Germany);
                                 break;
-                            case (int)obritia.Common.Lang.Lang_Spanish:
-                                calculated__langId = (obritia.Common.Lang.Lang_Spanish);
+                            case (int)obritia.Common.Lang.LANG_FINLAND:
+                                calculated__langId = (obritia.Common.Lang.LANG_FINLAND);
                                 break;
                             case (int)obritia.Common.Lang.Lang_Mexico:
                                 calculated__langId = (obritia.Common.Lang.Lang_Mexico);
                                 break;
-                            case (int)obritia.Common.Lang.Lang_Russia:
-                                calculated__langId = (obritia.Common.Lang.Lang_Russia);
+                            case (int)obritia.Common.Lang.LANG_VIETNAM:
+                                calculated__langId = (obritia.Common.Lang.LANG_VIETNAM);
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(obritia.Common.Lang), (int)val);
@@ -227,11 +227,6 @@ public sealed partial class MessageSerializer : TypeModel {
     }
     private static obritia.Comm.ChatType Read(obritia.Comm.ChatType /*enum*/ obj, ProtoReader source) {
         obritia.Comm.ChatType calculated__ = default;
-        int fieldNumber;
-        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
-            switch(fieldNumber) {
-                case 1:
-                    {
                         obritia.Comm.ChatType val = (obritia.Comm.ChatType)source.ReadInt32();
                         switch((int)val) {
                             case (int)obritia.Comm.ChatType.ChatType_All:
@@ -263,13 +258,6 @@ public sealed partial class MessageSerializer : TypeModel {
                                 break;
                         }
                         obj = calculated__;
-                    }
-                    break;
-                default:
-                    source.SkipField();
-                    break;
-            }
-        }
         return obj;
     }
 
@@ -313,11 +301,6 @@ public sealed partial class MessageSerializer : TypeModel {
     }
     private static obritia.Comm.ChatNewsNoti.NewsType Read(obritia.Comm.ChatNewsNoti.NewsType /*enum*/ obj, ProtoReader source) {
         obritia.Comm.ChatNewsNoti.NewsType calculated__ = default;
-        int fieldNumber;
-        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
-            switch(fieldNumber) {
-                case 1:
-                    {
                         obritia.Comm.ChatNewsNoti.NewsType val = (obritia.Comm.ChatNewsNoti.NewsType)source.ReadInt32();
                         switch((int)val) {
                             case (int)obritia.Comm.ChatNewsNoti.NewsType.Chat_ChatNewsNoti_Max_NewsType:
@@ -355,13 +338,6 @@ public sealed partial class MessageSerializer : TypeModel {
                                 break;
                         }
                         obj = calculated__;
-                    }
-                    break;
-                default:
-                    source.SkipField();
-                    break;
-            }
-        }
         return obj;
     }
 
@@ -384,11 +360,6 @@ public sealed partial class MessageSerializer : TypeModel {
     }
     private static obritia.Comm.InviteCharReq.InviteType Read(obritia.Comm.InviteCharReq.InviteType /*enum*/ obj, ProtoReader source) {
         obritia.Comm.InviteCharReq.InviteType calculated__ = default;
-        int fieldNumber;
-        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
-            switch(fieldNumber) {
-                case 1:
-                    {
                         obritia.Comm.InviteCharReq.InviteType val = (obritia.Comm.InviteCharReq.InviteType)source.ReadInt32();
                         switch((int)val) {
                             case (int)obritia.Comm.InviteCharReq.InviteType.Invite_Start:
@@ -405,13 +376,6 @@ public sealed partial class MessageSerializer : TypeModel {
                                 break;
                         }
                         obj = calculated__;
-                    }
-                    break;
-                default:
-                    source.SkipField();
-                    break;
-            }
-        }
         return obj;
     }
 

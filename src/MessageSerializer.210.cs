@@ -727,19 +727,12 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 
 
     /// <summary>
-    /// The instance argument is the starting value and is returned unchanged when field 1 never
-    /// appears, including for empty input. If field 1 appears more than once, the last occurrence
-    /// wins.
+    /// Reads the number at the reader's position: protobuf-net has already read the header of
+    /// field 1, which carries it.
     /// </summary>
     private static global::obritia.Common.ServerItem.State Read(global::obritia.Common.ServerItem.State instance, global::ProtoBuf.ProtoReader source)
     {
         global::obritia.Common.ServerItem.State t;
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-        {
-            switch (num)
-            {
-                case 1:
                     int value = source.ReadInt32();
                     switch (value)
                     {
@@ -761,12 +754,6 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
                             break;
                     }
                     instance = t;
-                    continue;
-                default:
-                    source.SkipField();
-                    continue;
-            }
-        }
         return instance;
     }
 
@@ -803,18 +790,12 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 
 
     /// <summary>
-    /// If field 1 is absent, the incoming instance is returned unchanged. If it is repeated, the
-    /// last value wins. Any other field number is skipped.
+    /// Reads the number at the reader's position: protobuf-net has already read the header of
+    /// field 1, which carries it.
     /// </summary>
     private static global::obritia.Common.ItemStatus Read(global::obritia.Common.ItemStatus instance, global::ProtoBuf.ProtoReader source)
     {
         global::obritia.Common.ItemStatus t;
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-        {
-            switch (num)
-            {
-                case 1:
                     int value = source.ReadInt32();
                     switch (value)
                     {
@@ -836,12 +817,6 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
                             break;
                     }
                     instance = t;
-                    continue;
-                default:
-                    source.SkipField();
-                    continue;
-            }
-        }
         return instance;
     }
 
@@ -888,12 +863,6 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
     private static global::obritia.Game.MatchType Read(global::obritia.Game.MatchType instance, global::ProtoBuf.ProtoReader source)
     {
         global::obritia.Game.MatchType t;
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-        {
-            switch (num)
-            {
-                case 1:
                     int value = source.ReadInt32();
                     switch (value)
                     {
@@ -921,12 +890,6 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
                             break;
                     }
                     instance = t;
-                    continue;
-                default:
-                    source.SkipField();
-                    continue;
-            }
-        }
         return instance;
     }
 }

@@ -345,17 +345,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     /// <summary>
-    /// Returns the obj passed in unchanged when field 1 is absent. If field 1 repeats, the last
-    /// value wins.
+    /// Reads the number at the reader's position: protobuf-net has already read the header of
+    /// field 1, which carries it.
     /// </summary>
     static obritia.Game.EnterRoomAns.DailyContext.DailyType Read(obritia.Game.EnterRoomAns.DailyContext.DailyType obj, ProtoBuf.ProtoReader reader) {
-        int fieldNumber;
-        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
-        {
-            switch (fieldNumber)
-            {
-                case 1:
-                    {
                         obritia.Game.EnterRoomAns.DailyContext.DailyType dailyType;
                         int dailyTypeValue = reader.ReadInt32();
                         switch (dailyTypeValue)
@@ -377,15 +370,6 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                                 break;
                         }
                         obj = dailyType;
-                        continue;
-                    }
-                default:
-                    {
-                        reader.SkipField();
-                        continue;
-                    }
-            }
-        }
         return obj;
     }
 
@@ -555,16 +539,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     /// <summary>
-    /// If field 1 is missing, the state passed in comes back unchanged.
+    /// Reads the number at the reader's position: protobuf-net has already read the header of
+    /// field 1, which carries it.
     /// </summary>
     static obritia.Shop.Transaction.State Read(obritia.Shop.Transaction.State obj, ProtoBuf.ProtoReader reader) {
-        int fieldNumber;
-        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
-        {
-            switch (fieldNumber)
-            {
-                case 1:
-                    {
                         obritia.Shop.Transaction.State state;
                         int stateValue = reader.ReadInt32();
                         switch (stateValue)
@@ -613,15 +591,6 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                                 break;
                         }
                         obj = state;
-                        continue;
-                    }
-                default:
-                    {
-                        reader.SkipField();
-                        continue;
-                    }
-            }
-        }
         return obj;
     }
 
@@ -805,16 +774,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     /// <summary>
-    /// Returns the obj passed in unchanged if no field 1 arrives. Values other than 0 and 1 throw.
+    /// Reads the number at the reader's position: protobuf-net has already read the header of
+    /// field 1, which carries it. Values other than 0 and 1 throw.
     /// </summary>
     static obritia.Common.SkillStatus Read(obritia.Common.SkillStatus obj, ProtoBuf.ProtoReader reader) {
-        int fieldNumber;
-        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
-        {
-            switch (fieldNumber)
-            {
-                case 1:
-                    {
                         obritia.Common.SkillStatus skillStatus;
                         int skillStatusValue = reader.ReadInt32();
                         switch (skillStatusValue)
@@ -831,15 +794,6 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                                 break;
                         }
                         obj = skillStatus;
-                        continue;
-                    }
-                default:
-                    {
-                        reader.SkipField();
-                        continue;
-                    }
-            }
-        }
         return obj;
     }
 }

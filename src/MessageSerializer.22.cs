@@ -189,7 +189,7 @@ public sealed partial class MessageSerializer : TypeModel
             case obritia.Common.ErrorCode.INVALID_ALREADY:
                 ProtoWriter.WriteInt32(26, writer);
                 break;
-            case obritia.Common.ErrorCode.INVALID_VERSION:
+            case obritia.Common.ErrorCode.ERR_000027:
                 ProtoWriter.WriteInt32(27, writer);
                 break;
             case obritia.Common.ErrorCode.INVALID_LENGTH:

@@ -144,7 +144,7 @@ public sealed partial class MessageSerializer : TypeModel
 					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_NO_INFORMATION;
 					break;
 				case 32:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_DUPLICATE_LOGIN;
+					val2 = global::obritia.Common.ErrorCode.ERR_000032;
 					break;
 				case 33:
 					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_PROTOCOL;

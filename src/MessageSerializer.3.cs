@@ -53,7 +53,7 @@ if(obj.GetType() != typeof(global::obritia.Login.LoginReq)) global::ProtoBuf.Met
         case global::obritia.Common.Platform.NONE:
             global::ProtoBuf.ProtoWriter.WriteInt32(-1, writer);
             break;
-        case global::obritia.Common.Platform.IOS:
+        case global::obritia.Common.Platform.WINDOWS:
             global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
         case global::obritia.Common.Platform.AOS:
@@ -127,7 +127,7 @@ if(obj.GetType() != typeof(global::obritia.Login.LoginReq)) global::ProtoBuf.Met
             case global::obritia.Common.Lang.KO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case global::obritia.Common.Lang.EN:
+            case global::obritia.Common.Lang.LANG_ENGLISH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             case global::obritia.Common.Lang.ZH_T:
@@ -139,28 +139,28 @@ if(obj.GetType() != typeof(global::obritia.Login.LoginReq)) global::ProtoBuf.Met
             case global::obritia.Common.Lang.JA:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case global::obritia.Common.Lang.DE:
+            case global::obritia.Common.Lang.LANG_GERMAN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case global::obritia.Common.Lang.FR:
+            case global::obritia.Common.Lang.LANG_SPANISH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
-            case global::obritia.Common.Lang.IT:
+            case global::obritia.Common.Lang.LANG_ITALIAN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
             case global::obritia.Common.Lang.PT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
-            case global::obritia.Common.Lang.TH:
+            case global::obritia.Common.Lang.LANG_POLAND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
-            case global::obritia.Common.Lang.ID:
+            case global::obritia.Common.Lang.LANG_RUSSIA:
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
-            case global::obritia.Common.Lang.RU:
+            case global::obritia.Common.Lang.LANG_THAILAND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break;
-            case global::obritia.Common.Lang.ES:
+            case global::obritia.Common.Lang.LANG_NETHERLANDS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break;
             case global::obritia.Common.Lang.PL:
@@ -259,8 +259,8 @@ switch (num) {
             case (int)global::obritia.Common.Platform.NONE:
                 obj.platform = global::obritia.Common.Platform.NONE;
                 break;
-            case (int)global::obritia.Common.Platform.IOS:
-                obj.platform = global::obritia.Common.Platform.IOS;
+            case (int)global::obritia.Common.Platform.WINDOWS:
+                obj.platform = global::obritia.Common.Platform.WINDOWS;
                 break;
             case (int)global::obritia.Common.Platform.AOS:
                 obj.platform = global::obritia.Common.Platform.AOS;
@@ -325,8 +325,8 @@ switch (num) {
             case (int)global::obritia.Common.Lang.KO:
                 obj.langId = global::obritia.Common.Lang.KO;
                 break;
-            case (int)global::obritia.Common.Lang.EN:
-                obj.langId = global::obritia.Common.Lang.EN;
+            case (int)global::obritia.Common.Lang.LANG_ENGLISH:
+                obj.langId = global::obritia.Common.Lang.LANG_ENGLISH;
                 break;
             case (int)global::obritia.Common.Lang.ZH_T:
                 obj.langId = global::obritia.Common.Lang.ZH_T;
@@ -337,29 +337,29 @@ switch (num) {
             case (int)global::obritia.Common.Lang.JA:
                 obj.langId = global::obritia.Common.Lang.JA;
                 break;
-            case (int)global::obritia.Common.Lang.DE:
-                obj.langId = global::obritia.Common.Lang.DE;
+            case (int)global::obritia.Common.Lang.LANG_GERMAN:
+                obj.langId = global::obritia.Common.Lang.LANG_GERMAN;
                 break;
-            case (int)global::obritia.Common.Lang.FR:
-                obj.langId = global::obritia.Common.Lang.FR;
+            case (int)global::obritia.Common.Lang.LANG_SPANISH:
+                obj.langId = global::obritia.Common.Lang.LANG_SPANISH;
                 break;
-            case (int)global::obritia.Common.Lang.IT:
-                obj.langId = global::obritia.Common.Lang.IT;
+            case (int)global::obritia.Common.Lang.LANG_ITALIAN:
+                obj.langId = global::obritia.Common.Lang.LANG_ITALIAN;
                 break;
             case (int)global::obritia.Common.Lang.PT:
                 obj.langId = global::obritia.Common.Lang.PT;
                 break;
-            case (int)global::obritia.Common.Lang.TH:
-                obj.langId = global::obritia.Common.Lang.TH;
+            case (int)global::obritia.Common.Lang.LANG_POLAND:
+                obj.langId = global::obritia.Common.Lang.LANG_POLAND;
                 break;
-            case (int)global::obritia.Common.Lang.ID:
-                obj.langId = global::obritia.Common.Lang.ID;
+            case (int)global::obritia.Common.Lang.LANG_RUSSIA:
+                obj.langId = global::obritia.Common.Lang.LANG_RUSSIA;
                 break;
-            case (int)global::obritia.Common.Lang.RU:
-                obj.langId = global::obritia.Common.Lang.RU;
+            case (int)global::obritia.Common.Lang.LANG_THAILAND:
+                obj.langId = global::obritia.Common.Lang.LANG_THAILAND;
                 break;
-            case (int)global::obritia.Common.Lang.ES:
-                obj.langId = global::obritia.Common.Lang.ES;
+            case (int)global::obritia.Common.Lang.LANG_NETHERLANDS:
+                obj.langId = global::obritia.Common.Lang.LANG_NETHERLANDS;
                 break;
             case (int)global::obritia.Common.Lang.PL:
                 obj.langId = global::obritia.Common.Lang.PL;

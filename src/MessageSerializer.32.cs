@@ -131,7 +131,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
                             break;
                         }
                         case 22: {
-                            ctor = (global::obritia.Common.ErrorCode.DB_ERROR);
+                            ctor = (global::obritia.Common.ErrorCode.ERR_000022);
                             break;
                         }
                         case 23: {
@@ -139,7 +139,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
                             break;
                         }
                         case 24: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_NICKNAME);
+                            ctor = (global::obritia.Common.ErrorCode.ERR_000024);
                             break;
                         }
                         case 25: {
@@ -179,7 +179,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
                             break;
                         }
                         case 34: {
-                            ctor = (global::obritia.Common.ErrorCode.INCORRECT_REQUEST);
+                            ctor = (global::obritia.Common.ErrorCode.ERR_000034);
                             break;
                         }
                         case 35: {
@@ -514,7 +514,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
                             break;
                         }
                         case 1014: {
-                            ctor = (global::obritia.Common.ErrorCode.CHARACTER_NOT_FOUND);
+                            ctor = (global::obritia.Common.ErrorCode.ERR_001014);
                             break;
                         }
                         case 1015: {
@@ -667,7 +667,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
                             break;
                         }
                         case 1062: {
-                            ctor = (global::obritia.Common.ErrorCode.NOT_ENOUGH_GEM);
+                            ctor = (global::obritia.Common.ErrorCode.ERR_001062);
                             break;
                         }
                         case 1063: {

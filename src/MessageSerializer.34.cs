@@ -105,7 +105,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                     case (int)global::obritia.Common.ErrorCode.ERROR_GROUP_ALREADY_IN_APPLY_GROUP: _errorCode = global::obritia.Common.ErrorCode.ERROR_GROUP_ALREADY_IN_APPLY_GROUP; break;
                     case (int)global::obritia.Common.ErrorCode.ERROR_GROUP_CITY_STATE: _errorCode = global::obritia.Common.ErrorCode.ERROR_GROUP_CITY_STATE; break;
                     case (int)global::obritia.Common.ErrorCode.ERROR_GROUP_NOT_REQUEST_JOIN: _errorCode = global::obritia.Common.ErrorCode.ERROR_GROUP_NOT_REQUEST_JOIN; break;
-                    case (int)global::obritia.Common.ErrorCode.ERROR_ITEM_NOT_EXIST: _errorCode = global::obritia.Common.ErrorCode.ERROR_ITEM_NOT_EXIST; break;
+                    case (int)global::obritia.Common.ErrorCode.ERR_000071: _errorCode = global::obritia.Common.ErrorCode.ERR_000071; break;
                     case (int)global::obritia.Common.ErrorCode.ERROR_ITEM_NOT_COUNT: _errorCode = global::obritia.Common.ErrorCode.ERROR_ITEM_NOT_COUNT; break;
                     case (int)global::obritia.Common.ErrorCode.ERROR_ITEM_EXCEED_MAX_STACK: _errorCode = global::obritia.Common.ErrorCode.ERROR_ITEM_EXCEED_MAX_STACK; break;
                     case (int)global::obritia.Common.ErrorCode.ERROR_ITEM_TRANSLATE_NO_SELL_ITEM: _errorCode = global::obritia.Common.ErrorCode.ERROR_ITEM_TRANSLATE_NO_SELL_ITEM; break;

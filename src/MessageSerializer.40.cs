@@ -49,7 +49,7 @@ public sealed partial class MessageSerializer : TypeModel
             case obritia.Common.ErrorCode.STRANGE_RPC_INFO:
                 ProtoWriter.WriteInt32((Int32) (5), writer);
                 break;
-            case obritia.Common.ErrorCode.DATA_NOT_EXIST:
+            case obritia.Common.ErrorCode.ERR_000006:
                 ProtoWriter.WriteInt32((Int32) (6), writer);
                 break;
             case obritia.Common.ErrorCode.EQUIP_CLOSED:
@@ -85,7 +85,7 @@ public sealed partial class MessageSerializer : TypeModel
             case obritia.Common.ErrorCode.MSG_SENT_TO_BLACK_LIST:
                 ProtoWriter.WriteInt32((Int32) (17), writer);
                 break;
-            case obritia.Common.ErrorCode.NOT_ENOUGH_MONEY:
+            case obritia.Common.ErrorCode.ERR_000018:
                 ProtoWriter.WriteInt32((Int32) (18), writer);
                 break;
             case obritia.Common.ErrorCode.NOT_ENOUGH_ROLETYPE:
@@ -223,7 +223,7 @@ public sealed partial class MessageSerializer : TypeModel
             case obritia.Common.ErrorCode.NO_SUCH_SUIT:
                 ProtoWriter.WriteInt32((Int32) (63), writer);
                 break;
-            case obritia.Common.ErrorCode.LEVEL_ERROR:
+            case obritia.Common.ErrorCode.ERR_000064:
                 ProtoWriter.WriteInt32((Int32) (64), writer);
                 break;
             case obritia.Common.ErrorCode.NO_QUEST_REQ:
@@ -244,7 +244,7 @@ public sealed partial class MessageSerializer : TypeModel
             case obritia.Common.ErrorCode.TIME_NOT_COME:
                 ProtoWriter.WriteInt32((Int32) (70), writer);
                 break;
-            case obritia.Common.ErrorCode.ALREADY_FRIEND:
+            case obritia.Common.ErrorCode.ERR_000071:
                 ProtoWriter.WriteInt32((Int32) (71), writer);
                 break;
             case obritia.Common.ErrorCode.NAME_ERR:
@@ -328,7 +328,7 @@ public sealed partial class MessageSerializer : TypeModel
             case obritia.Common.ErrorCode.OVER_COST:
                 ProtoWriter.WriteInt32((Int32) (98), writer);
                 break;
-            case obritia.Common.ErrorCode.OTHER_BATTLE:
+            case obritia.Common.ErrorCode.ERR_000099:
                 ProtoWriter.WriteInt32((Int32) (99), writer);
                 break;
             // The numbers step from 99 to 101. The value 100 has no case here, so it reaches the

@@ -375,10 +375,10 @@ public sealed partial class MessageSerializer : TypeModel {
               value = global::obritia.Common.ErrorCode.DropItemHistoryNotFound;
               break;
             case 1008:
-              value = global::obritia.Common.ErrorCode.CharacterNotFound;
+              value = global::obritia.Common.ErrorCode.ERR_001008;
               break;
             case 1009:
-              value = global::obritia.Common.ErrorCode.ItemNotFound;
+              value = global::obritia.Common.ErrorCode.ERR_001009;
               break;
             case 1010:
               value = global::obritia.Common.ErrorCode.WeaponNotFound;
@@ -542,7 +542,7 @@ public sealed partial class MessageSerializer : TypeModel {
               value = global::obritia.Common.ErrorCode.NotFoundTaskMasterData;
               break;
             case 1100:
-              value = global::obritia.Common.ErrorCode.Disconnect;
+              value = global::obritia.Common.ErrorCode.ERR_001100;
               break;
             case 1110:
               value = global::obritia.Common.ErrorCode.ServerNa;

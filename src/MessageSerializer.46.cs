@@ -510,4 +510,44 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 	}
+
+	private static obritia.Game.MobWarpSyncReq Read(obritia.Game.MobWarpSyncReq obj, ProtoBuf.ProtoReader source)
+	{
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
+		{
+			if (obj == null)
+			{
+				obj = new obritia.Game.MobWarpSyncReq();
+				ProtoBuf.ProtoReader.NoteObject(obj, source);
+			}
+			switch (fieldNumber)
+			{
+			case 1:
+				obj.objectId = source.ReadUInt32();
+				break;
+			case 2:
+				obj.warpSeq = source.ReadUInt32();
+				break;
+			case 3:
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				obritia.Game.Vector pos = Read(obj.pos, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (pos != null)
+				{
+					obj.pos = pos;
+				}
+				break;
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		if (obj == null)
+		{
+			obj = new obritia.Game.MobWarpSyncReq();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
+		}
+		return obj;
+	}
 }

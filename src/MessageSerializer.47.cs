@@ -43,7 +43,7 @@ public sealed partial class MessageSerializer : TypeModel
             case obritia.Common.ErrorCode.INTERNAL_ERROR:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case obritia.Common.ErrorCode.INVALID_PARAMETER:
+            case obritia.Common.ErrorCode.ERR_000003:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
             case obritia.Common.ErrorCode.SYSTEM_UPDATE:

@@ -262,7 +262,7 @@ public sealed partial class MessageSerializer : TypeModel
 					value=global::obritia.Common.ErrorCode.NEEDED_MATERIAL;
 					break;
 				case 75:
-					value=global::obritia.Common.ErrorCode.NOT_ENOUGH_EXP;
+					value=global::obritia.Common.ErrorCode.ERR_000075;
 					break;
 				case 76:
 					value=global::obritia.Common.ErrorCode.ILLEGAL_CARD;
@@ -502,7 +502,7 @@ public sealed partial class MessageSerializer : TypeModel
 					value=global::obritia.Common.ErrorCode.GUILD_JOIN_EXPIRED;
 					break;
 				case 1061:
-					value=global::obritia.Common.ErrorCode.GUILD_ALREADY_JOINED;
+					value=global::obritia.Common.ErrorCode.ERR_001061;
 					break;
 				case 1062:
 					value=global::obritia.Common.ErrorCode.GUILD_JOIN_PENDING;

@@ -53,13 +53,13 @@ public sealed partial class MessageSerializer : TypeModel
         case obritia.Common.ErrorCode.ResponseParse:
             ProtoWriter.WriteInt32((int)7, b);
             break;
-        case obritia.Common.ErrorCode.Network:
+        case obritia.Common.ErrorCode.ERR_000008:
             ProtoWriter.WriteInt32((int)8, b);
             break;
         case obritia.Common.ErrorCode.RetryLimitExceeded:
             ProtoWriter.WriteInt32((int)9, b);
             break;
-        case obritia.Common.ErrorCode.Timeout:
+        case obritia.Common.ErrorCode.ERR_000010:
             ProtoWriter.WriteInt32((int)10, b);
             break;
         case obritia.Common.ErrorCode.MaintenanceChecksum:

@@ -205,13 +205,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             case global::obritia.Common.ErrorCode.NotJoinedGuild:
                 ProtoWriter.WriteInt32(57, dest);
                 break;
-            case global::obritia.Common.ErrorCode.NotFriend:
+            case global::obritia.Common.ErrorCode.ERR_000058:
                 ProtoWriter.WriteInt32(58, dest);
                 break;
             case global::obritia.Common.ErrorCode.NotFoundFriendRequest:
                 ProtoWriter.WriteInt32(59, dest);
                 break;
-            case global::obritia.Common.ErrorCode.NotFoundRank:
+            case global::obritia.Common.ErrorCode.ERR_000060:
                 ProtoWriter.WriteInt32(60, dest);
                 break;
             case global::obritia.Common.ErrorCode.AlreadyKickOuted:
@@ -235,7 +235,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             case global::obritia.Common.ErrorCode.AlreadyMaxStamina:
                 ProtoWriter.WriteInt32(67, dest);
                 break;
-            case global::obritia.Common.ErrorCode.AlreadyFriend:
+            case global::obritia.Common.ErrorCode.ERR_000068:
                 ProtoWriter.WriteInt32(68, dest);
                 break;
             case global::obritia.Common.ErrorCode.AlreadyRequest:
@@ -343,7 +343,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 break;
             // A second block of numbers starts here at 1000. Each of these takes two varint bytes
             // instead of one, because any value of 128 or more does.
-            case global::obritia.Common.ErrorCode.NgWord:
+            case global::obritia.Common.ErrorCode.ERR_001000:
                 ProtoWriter.WriteInt32(1000, dest);
                 break;
             case global::obritia.Common.ErrorCode.NgWordMatchBeginning:

@@ -650,7 +650,7 @@ public sealed partial class MessageSerializer : TypeModel
                         }
                         case 1018:
                         {
-                            errorCode = obritia.Common.ErrorCode.ERR_INVALID_TIME_STAMP;
+                            errorCode = obritia.Common.ErrorCode.ERR_001018;
                             break;
                         }
                         case 1019:

@@ -300,7 +300,7 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 								_errorCode = obritia.Common.ErrorCode.InvalidName;
 								break;
 							case 85:
-								_errorCode = obritia.Common.ErrorCode.InvalidPlayerName;
+								_errorCode = obritia.Common.ErrorCode.ERR_000085;
 								break;
 							case 86:
 								_errorCode = obritia.Common.ErrorCode.InvalidGuildName;

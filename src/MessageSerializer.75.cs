@@ -358,7 +358,7 @@ public sealed partial class MessageSerializer : TypeModel
                                 tmpenum = obritia.Common.ErrorCode.EC_WX_AWARD_TOO_BIG;
                                 break;
                             case 1000:
-                                tmpenum = obritia.Common.ErrorCode.EC_ITEM_NOT_FOUND;
+                                tmpenum = obritia.Common.ErrorCode.ERR_001000;
                                 break;
                             case 1001:
                                 tmpenum = obritia.Common.ErrorCode.EC_BLESS_STATUS_ERR;
@@ -373,7 +373,7 @@ public sealed partial class MessageSerializer : TypeModel
                                 tmpenum = obritia.Common.ErrorCode.EC_GOLD_NOT_ENOUGH;
                                 break;
                             case 1005:
-                                tmpenum = obritia.Common.ErrorCode.EC_GEM_NOT_ENOUGH;
+                                tmpenum = obritia.Common.ErrorCode.ERR_001005;
                                 break;
                             case 1006:
                                 tmpenum = obritia.Common.ErrorCode.EC_BOTTLE_NOT_FOUND;

@@ -65,7 +65,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 		case global::obritia.Common.ErrorCode.TOO_MANY_REQUEST:
 			global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 			break;
-		case global::obritia.Common.ErrorCode.NOT_LOGIN:
+		case global::obritia.Common.ErrorCode.ERR_000014:
 			global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 			break;
 		case global::obritia.Common.ErrorCode.EQUIPMENT_INVALID_PARAM:

@@ -73,7 +73,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 		case global::obritia.Common.ErrorCode.ERR_ITEMS:
 			global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 			break;
-		case global::obritia.Common.ErrorCode.ERR_ITEM:
+		case global::obritia.Common.ErrorCode.ERR_000017:
 			global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 			break;
 		case global::obritia.Common.ErrorCode.ERR_SKIN:
@@ -97,7 +97,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 		case global::obritia.Common.ErrorCode.ERR_SKILLSLOT:
 			global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
 			break;
-		case global::obritia.Common.ErrorCode.ERR_QUEST:
+		case global::obritia.Common.ErrorCode.ERR_000025:
 			global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
 			break;
 		case global::obritia.Common.ErrorCode.ERR_QUEST_STATUS:
@@ -142,7 +142,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 		case global::obritia.Common.ErrorCode.ERR_REWARD_AD:
 			global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
 			break;
-		case global::obritia.Common.ErrorCode.ERR_MAIL:
+		case global::obritia.Common.ErrorCode.ERR_000040:
 			global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
 			break;
 		case global::obritia.Common.ErrorCode.ERR_JUMP:
@@ -330,7 +330,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 		case global::obritia.Common.ErrorCode.ERR_MD5:
 			global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
 			break;
-		case global::obritia.Common.ErrorCode.ERR_INVALID_CHARACTER:
+		case global::obritia.Common.ErrorCode.ERR_000103:
 			global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
 			break;
 		// Codes from here on are in the 1000 range. As varints they take two bytes instead of one:

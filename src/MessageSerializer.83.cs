@@ -68,7 +68,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case obritia.Common.ErrorCode.FriendIsFull:
 				ProtoBuf.ProtoWriter.WriteInt32((int)(12), dest);
 				break;
-			case obritia.Common.ErrorCode.NotFriend:
+			case obritia.Common.ErrorCode.ERR_000013:
 				ProtoBuf.ProtoWriter.WriteInt32((int)(13), dest);
 				break;
 			case obritia.Common.ErrorCode.NotEnoughMedal:

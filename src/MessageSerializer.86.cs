@@ -59,7 +59,7 @@ public sealed partial class MessageSerializer : TypeModel
 		case obritia.Common.ErrorCode.EC_UDID_BAN_ERROR:
 			ProtoWriter.WriteInt32(9, writer);
 			break;
-		case obritia.Common.ErrorCode.EC_SERVER_BUSY:
+		case obritia.Common.ErrorCode.ERR_000010:
 			ProtoWriter.WriteInt32(10, writer);
 			break;
 		case obritia.Common.ErrorCode.EC_ACCOUNT_NAME_IS_EMPTY:

@@ -368,7 +368,7 @@ public sealed partial class MessageSerializer : TypeModel
                                 errorCode = obritia.Common.ErrorCode.INVALID_AUIDNICKNAME;
                                 break;
                             case 1004:
-                                errorCode = obritia.Common.ErrorCode.INVALID_PASSWORD;
+                                errorCode = obritia.Common.ErrorCode.ERR_001004;
                                 break;
                             case 1005:
                                 errorCode = obritia.Common.ErrorCode.INVALID_SERVER_MAINTENANCE;
@@ -479,7 +479,7 @@ public sealed partial class MessageSerializer : TypeModel
                                 errorCode = obritia.Common.ErrorCode.NOT_SUPPORT_CLIENT_VERSION;
                                 break;
                             case 1041:
-                                errorCode = obritia.Common.ErrorCode.REDIS_ERROR;
+                                errorCode = obritia.Common.ErrorCode.ERR_001041;
                                 break;
                             case 1042:
                                 errorCode = obritia.Common.ErrorCode.MANAGER_PAGE_ERROR;
@@ -545,7 +545,7 @@ public sealed partial class MessageSerializer : TypeModel
                                 errorCode = obritia.Common.ErrorCode.PREMIUM_GACHA_PURCHASE_BAD_PUID;
                                 break;
                             case 1100:
-                                errorCode = obritia.Common.ErrorCode.UNKNOWN;
+                                errorCode = obritia.Common.ErrorCode.ERR_001100;
                                 break;
                             case 1110:
                                 errorCode = obritia.Common.ErrorCode.RESULT_FAIL;

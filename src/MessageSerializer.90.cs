@@ -137,12 +137,12 @@ public sealed partial class MessageSerializer : TypeModel
             // Codes from 1000 upward need two varint bytes. For example, UNKNOWN (1000) encodes as
             // 08 E8 07, because 1000 is 0x68 in its low seven bits with the continuation bit set,
             // then 7.
-            case obritia.Common.ErrorCode.UNKNOWN: ProtoWriter.WriteInt32((int)1000, dest); break;
+            case obritia.Common.ErrorCode.ERR_001000: ProtoWriter.WriteInt32((int)1000, dest); break;
             case obritia.Common.ErrorCode.INVALID_ARG: ProtoWriter.WriteInt32((int)1001, dest); break;
             case obritia.Common.ErrorCode.NOT_FOUND_KEY: ProtoWriter.WriteInt32((int)1002, dest); break;
             case obritia.Common.ErrorCode.ALREADY_OVERWRITTEN_KEYVALUE: ProtoWriter.WriteInt32((int)1003, dest); break;
             case obritia.Common.ErrorCode.NOT_FOUND_CHARACTER: ProtoWriter.WriteInt32((int)1004, dest); break;
-            case obritia.Common.ErrorCode.NOT_FOUND_ITEM: ProtoWriter.WriteInt32((int)1005, dest); break;
+            case obritia.Common.ErrorCode.ERR_001005: ProtoWriter.WriteInt32((int)1005, dest); break;
             case obritia.Common.ErrorCode.NOT_FOUND_ACCOUNT: ProtoWriter.WriteInt32((int)1006, dest); break;
             case obritia.Common.ErrorCode.NOT_MATCHED_CHARACTERINFO: ProtoWriter.WriteInt32((int)1007, dest); break;
             case obritia.Common.ErrorCode.NOT_FOUND_SEASON: ProtoWriter.WriteInt32((int)1008, dest); break;

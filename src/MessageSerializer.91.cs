@@ -30,7 +30,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 						case 0: to = obritia.Common.ErrorCode.NONE; break;
 						case 1: to = obritia.Common.ErrorCode.INVALID_VERSION; break;
 						case 2: to = obritia.Common.ErrorCode.TENCENT_SIG; break;
-						case 3: to = obritia.Common.ErrorCode.EXCEPTION; break;
+						case 3: to = obritia.Common.ErrorCode.ERR_000003; break;
 						case 4: to = obritia.Common.ErrorCode.ALREAD_LOGIN; break;
 						case 5: to = obritia.Common.ErrorCode.DBERROR; break;
 						case 6: to = obritia.Common.ErrorCode.CALL_TENCENT_SERVICE_ERROR; break;
@@ -47,7 +47,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 						case 17: to = obritia.Common.ErrorCode.PVP_GATEWAY; break;
 						case 18: to = obritia.Common.ErrorCode.REDIR2NORMALGATEWAY; break;
 						case 19: to = obritia.Common.ErrorCode.REDIR2PVPGATEWAY; break;
-						case 20: to = obritia.Common.ErrorCode.OTHER_ERROR; break;
+						case 20: to = obritia.Common.ErrorCode.ERR_000020; break;
 						case 21: to = obritia.Common.ErrorCode.CHANGESCENE_TIMEOUT; break;
 						case 22: to = obritia.Common.ErrorCode.CREATEROOMNOTGATEWAY; break;
 						case 23: to = obritia.Common.ErrorCode.NEED_INIT_RIGHTACCOUNT; break;
@@ -110,7 +110,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 						case 80: to = obritia.Common.ErrorCode.SHOP_ITEM_NOT_EXIST; break;
 						case 81: to = obritia.Common.ErrorCode.BUY_ITEM_TIMES_LIMIT; break;
 						case 82: to = obritia.Common.ErrorCode.HAS_GOT_REWARD; break;
-						case 83: to = obritia.Common.ErrorCode.ITEM_NOT_EXIST; break;
+						case 83: to = obritia.Common.ErrorCode.ERR_000083; break;
 						case 84: to = obritia.Common.ErrorCode.TEAM_VIP_LIMIT; break;
 						case 85: to = obritia.Common.ErrorCode.ITEM_CASH_NOT_ENOUGH; break;
 						case 86: to = obritia.Common.ErrorCode.ITEM_COIN_NOT_ENOUGH; break;
@@ -122,7 +122,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 						case 92: to = obritia.Common.ErrorCode.DEFAULT_WEAPON_LIMITTIME; break;
 						case 93: to = obritia.Common.ErrorCode.PRESTIGE_NOT_ENOUGH; break;
 						case 94: to = obritia.Common.ErrorCode.SHOP_ITEM_COUNT_ERROR; break;
-						case 95: to = obritia.Common.ErrorCode.LEVEL_NOT_ENOUGH; break;
+						case 95: to = obritia.Common.ErrorCode.ERR_000095; break;
 						case 96: to = obritia.Common.ErrorCode.SHOP_MONEY_NOT_ENOUGH; break;
 						case 97: to = obritia.Common.ErrorCode.NEED_BEGIN_NOVICE_GUIDE; break;
 						case 98: to = obritia.Common.ErrorCode.USE_LIMIT_ALARM; break;
@@ -130,10 +130,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 						case 101: to = obritia.Common.ErrorCode.USING_ITEM_NOT_EXIST; break;
 						case 102: to = obritia.Common.ErrorCode.USING_ITEM_ALARM_LIMIT; break;
 						case 103: to = obritia.Common.ErrorCode.USING_LABA_ALARM_LIMIT; break;
-						case 1000: to = obritia.Common.ErrorCode.INVALID_TRANSACTION; break;
+						case 1000: to = obritia.Common.ErrorCode.ERR_001000; break;
 						case 1001: to = obritia.Common.ErrorCode.CONNNECT_OTHER_SERVICE_ERROR; break;
 						case 1002: to = obritia.Common.ErrorCode.GOLD_EXCHANGE_COIN_ERROR; break;
-						case 1003: to = obritia.Common.ErrorCode.MONEY_NOT_ENOUGH; break;
+						case 1003: to = obritia.Common.ErrorCode.ERR_001003; break;
 						case 1004: to = obritia.Common.ErrorCode.ITEM_ERROR; break;
 						case 1005: to = obritia.Common.ErrorCode.LOADING_NO_TIME; break;
 						case 1006: to = obritia.Common.ErrorCode.ALARM_NO_TIME; break;
@@ -141,7 +141,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 						case 1008: to = obritia.Common.ErrorCode.NEED_LOGIN_FIRST; break;
 						case 1009: to = obritia.Common.ErrorCode.ROLE_MAX_NUMBER; break;
 						case 1010: to = obritia.Common.ErrorCode.ROLE_EXIST; break;
-						case 1011: to = obritia.Common.ErrorCode.ROLE_NAME_EXIST; break;
+						case 1011: to = obritia.Common.ErrorCode.ERR_001011; break;
 						case 1012: to = obritia.Common.ErrorCode.ANTI_ADDICTION_ILLEGAL_SIGN; break;
 						case 1013: to = obritia.Common.ErrorCode.LOTTERY_FALSE; break;
 						case 1014: to = obritia.Common.ErrorCode.ANTI_ADDICTION_BAD_INFOR; break;

@@ -32,7 +32,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel{
         case obritia.Common.ErrorCode.ERROR_NO_MEMORY : global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
         case obritia.Common.ErrorCode.ERROR_INVALID_CIPHER : global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
         case obritia.Common.ErrorCode.ERROR_PARSE : global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
-        case obritia.Common.ErrorCode.ERROR_PARAMETER : global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
+        case obritia.Common.ErrorCode.ERR_000012 : global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
         case obritia.Common.ErrorCode.ERROR_STATE : global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
         case obritia.Common.ErrorCode.ERROR_NO_GATE : global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
         case obritia.Common.ErrorCode.ERROR_NO_READY : global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;

@@ -20,7 +20,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		case obritia.Common.ErrorCode.Success: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
 		case obritia.Common.ErrorCode.Error: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
 		case obritia.Common.ErrorCode.ServerError: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-		case obritia.Common.ErrorCode.AccountNotExist: ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+		case obritia.Common.ErrorCode.ERR_000003: ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
 		case obritia.Common.ErrorCode.WrongPassword: ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
 		case obritia.Common.ErrorCode.InvalidFormat: ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
 		case obritia.Common.ErrorCode.BadName: ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
@@ -67,7 +67,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		case obritia.Common.ErrorCode.LearnSkillRoleNotFound: ProtoBuf.ProtoWriter.WriteInt32((int)47, dest); break;
 		case obritia.Common.ErrorCode.LearnSkillSceneNotFound: ProtoBuf.ProtoWriter.WriteInt32((int)48, dest); break;
 		case obritia.Common.ErrorCode.SkillOnComBoList: ProtoBuf.ProtoWriter.WriteInt32((int)49, dest); break;
-		case obritia.Common.ErrorCode.NotEnoughGold: ProtoBuf.ProtoWriter.WriteInt32((int)50, dest); break;
+		case obritia.Common.ErrorCode.ERR_000050: ProtoBuf.ProtoWriter.WriteInt32((int)50, dest); break;
 		case obritia.Common.ErrorCode.ReachLimitMaxLev: ProtoBuf.ProtoWriter.WriteInt32((int)51, dest); break;
 		case obritia.Common.ErrorCode.ExpNotEnough: ProtoBuf.ProtoWriter.WriteInt32((int)52, dest); break;
 		case obritia.Common.ErrorCode.AttributeDotNotEnough: ProtoBuf.ProtoWriter.WriteInt32((int)53, dest); break;
@@ -99,7 +99,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		case obritia.Common.ErrorCode.MateNotFound: ProtoBuf.ProtoWriter.WriteInt32((int)79, dest); break;
 		case obritia.Common.ErrorCode.MateMasterNotFound: ProtoBuf.ProtoWriter.WriteInt32((int)80, dest); break;
 		case obritia.Common.ErrorCode.MateMaxLevel: ProtoBuf.ProtoWriter.WriteInt32((int)81, dest); break;
-		case obritia.Common.ErrorCode.ItemTypeNotMatch: ProtoBuf.ProtoWriter.WriteInt32((int)82, dest); break;
+		case obritia.Common.ErrorCode.ERR_000082: ProtoBuf.ProtoWriter.WriteInt32((int)82, dest); break;
 		case obritia.Common.ErrorCode.NoDarkAdd: ProtoBuf.ProtoWriter.WriteInt32((int)83, dest); break;
 		case obritia.Common.ErrorCode.DarkLimit: ProtoBuf.ProtoWriter.WriteInt32((int)84, dest); break;
 		case obritia.Common.ErrorCode.IceAddLimit: ProtoBuf.ProtoWriter.WriteInt32((int)85, dest); break;
@@ -123,7 +123,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		case obritia.Common.ErrorCode.BackPackOutOfRange: ProtoBuf.ProtoWriter.WriteInt32((int)102, dest); break;
 		case obritia.Common.ErrorCode.BackPackCannotUse: ProtoBuf.ProtoWriter.WriteInt32((int)103, dest); break;
 		// The numbers jump from 103 to 1000. Nothing in between is produced.
-		case obritia.Common.ErrorCode.MailNotFound: ProtoBuf.ProtoWriter.WriteInt32((int)1000, dest); break;
+		case obritia.Common.ErrorCode.ERR_001000: ProtoBuf.ProtoWriter.WriteInt32((int)1000, dest); break;
 		case obritia.Common.ErrorCode.MailNOEnouthSpace: ProtoBuf.ProtoWriter.WriteInt32((int)1001, dest); break;
 		case obritia.Common.ErrorCode.MailAGuildNOHasPower: ProtoBuf.ProtoWriter.WriteInt32((int)1002, dest); break;
 		case obritia.Common.ErrorCode.MailSendRequetTooFast: ProtoBuf.ProtoWriter.WriteInt32((int)1003, dest); break;
@@ -175,7 +175,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		case obritia.Common.ErrorCode.NotPower: ProtoBuf.ProtoWriter.WriteInt32((int)1049, dest); break;
 		// The numbers jump from 1049 to 1060. Nothing in between is produced.
 		case obritia.Common.ErrorCode.CoolDown: ProtoBuf.ProtoWriter.WriteInt32((int)1060, dest); break;
-		case obritia.Common.ErrorCode.GuildNotExist: ProtoBuf.ProtoWriter.WriteInt32((int)1061, dest); break;
+		case obritia.Common.ErrorCode.ERR_001061: ProtoBuf.ProtoWriter.WriteInt32((int)1061, dest); break;
 		case obritia.Common.ErrorCode.GuildMemMaxNumber: ProtoBuf.ProtoWriter.WriteInt32((int)1062, dest); break;
 		case obritia.Common.ErrorCode.HaveJoinGuild: ProtoBuf.ProtoWriter.WriteInt32((int)1063, dest); break;
 		case obritia.Common.ErrorCode.NoJoinGuild: ProtoBuf.ProtoWriter.WriteInt32((int)1064, dest); break;

@@ -255,7 +255,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             case global::obritia.Common.ErrorCode.ERR_PARAMETER_COUNT:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
                 break;
-            case global::obritia.Common.ErrorCode.ERR_FRIEND_LIST:
+            case global::obritia.Common.ErrorCode.ERR_000079:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
                 break;
             case global::obritia.Common.ErrorCode.ERR_BLACK_LIST:

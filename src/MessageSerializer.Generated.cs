@@ -22,13 +22,8 @@ public sealed partial class MessageSerializer : TypeModel
 
     private static obritia.Common.MissionInfo.MissionType Read(obritia.Common.MissionInfo.MissionType value, ProtoReader reader)
     {
-        int field;
-        // Unknown fields are skipped, and a repeated field 1 overwrites the value, so the last one
-        // wins. If field 1 is absent, the passed-in value is returned unchanged.
-        while ((field = reader.ReadFieldHeader()) > 0)
-        {
-            if (field == 1)
-            {
+        // protobuf-net has already read field 1's header, so the number is at the reader's
+        // position.
                 int number = reader.ReadInt32();
                 // Numbers outside 0..2 are refused instead of being cast into an undefined enum
                 // value.
@@ -37,12 +32,6 @@ public sealed partial class MessageSerializer : TypeModel
                     reader.ThrowEnumException(typeof(obritia.Common.MissionInfo.MissionType), number);
                 }
                 value = (obritia.Common.MissionInfo.MissionType)number;
-            }
-            else
-            {
-                reader.SkipField();
-            }
-        }
         return value;
     }
 
@@ -62,23 +51,12 @@ public sealed partial class MessageSerializer : TypeModel
 
     private static obritia.Game.LevelupBlessReceipt Read(obritia.Game.LevelupBlessReceipt value, ProtoReader reader)
     {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0)
-        {
-            if (field == 1)
-            {
                 int number = reader.ReadInt32();
                 if (number < 0 || number > 2)
                 {
                     reader.ThrowEnumException(typeof(obritia.Game.LevelupBlessReceipt), number);
                 }
                 value = (obritia.Game.LevelupBlessReceipt)number;
-            }
-            else
-            {
-                reader.SkipField();
-            }
-        }
         return value;
     }
 
@@ -371,11 +349,6 @@ public sealed partial class MessageSerializer : TypeModel
 
     private static obritia.Common.RuneInfo.SlotStatus Read(obritia.Common.RuneInfo.SlotStatus value, ProtoReader reader)
     {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0)
-        {
-            if (field == 1)
-            {
                 int number = reader.ReadInt32();
                 // Only 0 and 1 are accepted here, matching the writer.
                 if (number < 0 || number > 1)
@@ -383,12 +356,6 @@ public sealed partial class MessageSerializer : TypeModel
                     reader.ThrowEnumException(typeof(obritia.Common.RuneInfo.SlotStatus), number);
                 }
                 value = (obritia.Common.RuneInfo.SlotStatus)number;
-            }
-            else
-            {
-                reader.SkipField();
-            }
-        }
         return value;
     }
 

@@ -104,7 +104,7 @@ public sealed partial class MessageSerializer : TypeModel
             case ErrorCode.ERROR_CODE_INVALID_AGENT_ID:
                 ProtoWriter.WriteInt32(20, b);
                 break;
-            case ErrorCode.ERROR_CODE_INVALID_STATE:
+            case ErrorCode.ERR_000021:
                 ProtoWriter.WriteInt32(21, b);
                 break;
             case ErrorCode.ERROR_CODE_RETRY_COUNT_LIMIT_OVER:

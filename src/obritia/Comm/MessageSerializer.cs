@@ -41,7 +41,7 @@
         // above is unconditional.
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
       }
-      else if (key == obritia.Common.ErrorCode.OK)
+      else if (key == obritia.Common.ErrorCode.ERR_000001)
       {
         // OK is 1, so a successful reply encodes as the two bytes 08 01.
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
@@ -279,7 +279,7 @@
       {
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 57, dest);
       }
-      else if (key == obritia.Common.ErrorCode.INVALID_NAME)
+      else if (key == obritia.Common.ErrorCode.ERR_000058)
       {
         // 58 is written for this member only. A reader maps 58 back to this member, not to any
         // other name-related code in the 1000 range.
@@ -679,7 +679,7 @@
       {
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 1049, dest);
       }
-      else if (key == obritia.Common.ErrorCode.ERROR_NO_DATA)
+      else if (key == obritia.Common.ErrorCode.ERR_001060)
       {
         // No branch here writes 1050 through 1059. The block resumes at 1060 after 1049.
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 1060, dest);

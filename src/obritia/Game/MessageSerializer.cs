@@ -44,7 +44,7 @@
                             case 8: did = global::obritia.Common.ErrorCode.MailMissingError; break;
                             case 9: did = global::obritia.Common.ErrorCode.AttachedItemMissingError; break;
                             case 10: did = global::obritia.Common.ErrorCode.IdentityValueError; break;
-                            case 11: did = global::obritia.Common.ErrorCode.InvalidParameter; break;
+                            case 11: did = global::obritia.Common.ErrorCode.ERR_000011; break;
                             case 12: did = global::obritia.Common.ErrorCode.OutOfClientVersion; break;
                             case 13: did = global::obritia.Common.ErrorCode.OutOfValidateTime; break;
                             case 14: did = global::obritia.Common.ErrorCode.NoExistModel; break;
@@ -88,7 +88,7 @@
                             case 52: did = global::obritia.Common.ErrorCode.RequestLogout; break;
                             case 53: did = global::obritia.Common.ErrorCode.ExpireBlackList; break;
                             case 54: did = global::obritia.Common.ErrorCode.BlackListPlayer; break;
-                            case 55: did = global::obritia.Common.ErrorCode.NotEnoughGold; break;
+                            case 55: did = global::obritia.Common.ErrorCode.ERR_000055; break;
                             case 56: did = global::obritia.Common.ErrorCode.ReplayLoadFail; break;
                             case 57: did = global::obritia.Common.ErrorCode.ActionDelayError; break;
                             case 58: did = global::obritia.Common.ErrorCode.NotFoundModelManager; break;

@@ -181,7 +181,12 @@ namespace obritia.Game
 
             public enum DailyType
             {
-            //@members obritia.Game.EnterRoomAns.DailyContext.DailyType
+            Daily = 0,
+            Start = 0,
+            RankingScore = 1,
+            RolelingWeekly = 1,
+            Weekly = 2,
+            Wrestling = 2,
             }
         }
 
@@ -559,7 +564,11 @@ namespace obritia.Game
 
         public enum EndType
         {
-        //@members obritia.Game.EndGameNoti.EndType
+        Normal = 0,
+        Disconnect = 1,
+        ForceComplete = 2,
+        TimeOver = 3,
+        GiveUp = 4,
         }
 
         public class DailyDungeonContext
@@ -683,12 +692,18 @@ namespace obritia.Game
 
         public enum EndType
         {
-        //@members obritia.Game.DeathMatchEndNoti.EndType
+        NORMAL_END = 0,
+        TIMEOUT = 1,
+        CHANNEL_CLOSE = 2,
+        TIME_OUT = 3,
         }
 
         public enum Winner
         {
-        //@members obritia.Game.DeathMatchEndNoti.Winner
+        None = 0,
+        Red = 1,
+        Blue = 2,
+        Draw = 3,
         }
 
         public class PointInfo
@@ -704,7 +719,6 @@ namespace obritia.Game
 
         public enum StarPointType
         {
-        //@members obritia.Game.DeathMatchEndNoti.StarPointType
         }
     }
 

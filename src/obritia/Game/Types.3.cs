@@ -204,7 +204,6 @@ namespace obritia.Game
 
         public enum GuildTowerInfoType
         {
-        //@members obritia.Game.GuildTowerInfoReq.GuildTowerInfoType
         }
     }
 
@@ -272,7 +271,6 @@ namespace obritia.Game
 
         public enum EndType
         {
-        //@members obritia.Game.GuildTowerEndNoti.EndType
         }
     }
 
@@ -313,7 +311,157 @@ namespace obritia.Game
 
     public enum RoomType
     {
-    //@members obritia.Game.RoomType
+    Adventure = 0,
+    Anyone = 0,
+    None = 0,
+    ROOM_DEATH = 0,
+    ROOM_LOBBY = 0,
+    TYPE_UNKNOWN = 0,
+    UNKNOWN = 0,
+    Multi = 1,
+    Naraku = 1,
+    Peace = 1,
+    ROOM_CBT_DEATH = 1,
+    ROOM_NORMAL = 1,
+    STAGE = 1,
+    TRAIN = 1,
+    TYPE_RAID = 1,
+    Control = 6,
+    DAILY = 6,
+    FF = 6,
+    FieldBossRaid = 6,
+    ROOM_GROWTH_DEATH = 6,
+    ROOM_QUEST = 6,
+    RankNormal = 6,
+    TYPE_TRIALL = 6,
+    AMS1 = 9,
+    ArenaNormal = 9,
+    GroupMatching = 9,
+    Quest = 9,
+    ROOM_BOSS_BATTLE = 9,
+    ROOM_DUNGEON = 9,
+    SKYFALL = 9,
+    TYPE_GUARDIAN_RAID_SURVIVAL = 9,
+    AMS2 = 10,
+    ArenaRank = 10,
+    PvP = 10,
+    RESPONE = 10,
+    ROOM_CATCH_WEAPON = 10,
+    ROOM_ELEMINATE_SPIRIT = 10,
+    TYPE_GUARDIAN_RAID = 10,
+    Tutorial = 10,
+    AMS3 = 11,
+    Guild_Siege = 11,
+    REDVSBLUE = 11,
+    ROOM_CATCH_WEAPON_BATTLE = 11,
+    ROOM_TOTEM_BATTLE = 11,
+    Single = 11,
+    TYPE_HIDDEN_DUNGEON = 11,
+    TrainingNormal = 11,
+    GVG_NGVN0 = 20,
+    GuildArena = 20,
+    PVE = 20,
+    ROOM_DEATH_CONTROLLER = 20,
+    ROOM_HARDCORE_DUNGEON = 20,
+    Single_InstanceList = 20,
+    Status = 20,
+    TYPE_PVP = 20,
+    GVG_NGVN1 = 21,
+    Group = 21,
+    GuildRank = 21,
+    Multiple_InstanceList = 21,
+    QXLY1 = 21,
+    ROOM_CBT_DEATH_CONTROLLER = 21,
+    ROOM_ELEMINATE_SPIRIT_VERB = 21,
+    TYPE_PVP_GROUP = 21,
+    GVG_RED = 22,
+    GroupOff = 22,
+    GuildArenaGroup = 22,
+    QXLY2 = 22,
+    ROOM_ALLMIGHTY_TEMPLE_VERB = 22,
+    ROOM_CONTENTS_CONTROLLER = 22,
+    Single_InstanceTime = 22,
+    TYPE_PVP_ALL = 22,
+    DisplayOnly = 23,
+    GVG_BLUE = 23,
+    GuildRankGroup = 23,
+    Multiple_InstanceTime = 23,
+    QXLY3 = 23,
+    ROOM_CATCH_WEAPON_CONTROLLER = 23,
+    ROOM_EVOLVED_GATE_VERB = 23,
+    TYPE_PVP_ARENA = 23,
+    BOSS = 24,
+    BOSSRAID = 24,
+    DuelArena = 24,
+    ROOM_REST_LOBBY = 24,
+    ROOM_TIERD_DUNGEON_VERB = 24,
+    Single_InstanceSealing = 24,
+    TYPE_PVP_GVG = 24,
+    _DuelSingle = 24,
+    ARENA = 30,
+    Matching = 30,
+    Multiple_InstanceSealing = 30,
+    NDL_NORMAL = 30,
+    ROOM_ELEMENTAL_CONFLICT = 30,
+    ROOM_REST_WORLD = 30,
+    Sim = 30,
+    TYPE_WORLD = 30,
+    Conflict_Guild = 40,
+    DEATHMATCH = 40,
+    NDL_HARD = 40,
+    ROOM_BLUE_GALAXY_VERB = 40,
+    ROOM_DEFENCE = 40,
+    SoloArena = 40,
+    TYPE_CULTURE = 40,
+    WatingRoom = 40,
+    Conflict_Guild_Alliance = 50,
+    GUILD_1 = 50,
+    PRIVATE = 50,
+    ROOM_DEFENCE_CONTROLLER = 50,
+    ROOM_ELEMENTAL_TREASURE_VERB = 50,
+    SoloArenaTournament = 50,
+    TYPE_ADVENTURE = 50,
+    TempGroup = 50,
+    COOP_SHARED = 60,
+    GuildWari = 60,
+    MegaWar = 60,
+    NATURE = 60,
+    ROOM_ASGARD_VERB = 60,
+    ROOM_COOP_RAID = 60,
+    SpecialNaraku = 60,
+    TYPE_CHARACTER_SELECT = 60,
+    COOP_MYSELF = 61,
+    DungeonRaid = 61,
+    ElementalNaraku = 61,
+    ROOM_COOP_RAID_CONTROLLER = 61,
+    ROOM_PVP_ROOM_VERB = 61,
+    SOUN = 61,
+    SmallFriends = 61,
+    TYPE_TUTORIAL = 61,
+    COOP_SELECT = 62,
+    CollaborationNaraku = 62,
+    DarkHole = 62,
+    LIGHT = 62,
+    ROOM_EMPERORLAND_VERB = 62,
+    ROOM_SPEED_RUN_PARENT = 62,
+    TYPE_LOBBY = 62,
+    Warai = 62,
+    COLOR = 63,
+    Dimension = 63,
+    PVP = 63,
+    ROOM_SPEED_RUN = 63,
+    ROOM_UNDERWORLD_VERB = 63,
+    SealNaraku = 63,
+    TYPE_FIELD = 63,
+    Unknown = 63,
+    BattleTower = 99,
+    GVG_ZONE = 99,
+    Max = 99,
+    ROOM_DEVELOPER = 99,
+    ROOM_SPEED_RUN_CONTROLLER = 99,
+    SHINE = 99,
+    TYPE_TEST = 99,
+    TestDuel = 99,
     }
 
     public class CharacterTotalInfo
@@ -331,7 +479,18 @@ namespace obritia.Game
 
     public enum RoomState
     {
-    //@members obritia.Game.RoomState
+    MATCHING_WAIT_FOR_READY = 0,
+    None = 0,
+    ROOM_STATE_READY = 0,
+    STATE_MAIN = 0,
+    MATCHING_START_BATTLE = 1,
+    ROOM_STATE_WAIT = 1,
+    Ready = 1,
+    STATE_BATTLE = 1,
+    MATCHING_CLEAR_ROOM = 2,
+    Play = 2,
+    ROOM_STATE_PLAY = 2,
+    STATE_DONE = 2,
     }
 
     public class DeathMatchRecord
@@ -396,7 +555,12 @@ namespace obritia.Game
 
     public enum AIState
     {
-    //@members obritia.Game.AIState
+    AI_UNDECIDED = 0,
+    AI_DESTROY = 1,
+    AI_UNFORBID_OP = 2,
+    AI_OWNER_LOGOUT = 3,
+    AI_IN_COUNTDOWN = 4,
+    AI_COUNTDOWN_FRIENDS = 5,
     }
 
     public class CalculatedPcStats
@@ -483,7 +647,8 @@ namespace obritia.Game
 
         public enum BossType
         {
-        //@members obritia.Game.BossRaidBossInfo.BossType
+        Normal = 1,
+        CorruptedSpirit = 2,
         }
     }
 
@@ -498,7 +663,40 @@ namespace obritia.Game
 
     public enum ActionFeedback
     {
-    //@members obritia.Game.ActionFeedback
+    Killed = 0,
+    NORMAL = 0,
+    CRITICAL = 1,
+    HeadShot = 1,
+    BACK_ATTACK = 2,
+    ExplosionHit = 2,
+    DASH_ATTACK = 3,
+    DirectHit = 3,
+    COMBO_ATTACK_85 = 4,
+    OverKill = 4,
+    ALL_KILLER = 5,
+    MultiKill2 = 5,
+    DEFENSE_IN = 6,
+    MultiKill3 = 6,
+    CELESTIAL_FIRE_IN = 7,
+    MultiKill4 = 7,
+    FIRST_ATTACK = 8,
+    MultiKill5 = 8,
+    DECISIVE_BLOW = 9,
+    KillStreak = 9,
+    HelpKillStreak = 10,
+    KNOCK_DOWN_BLOW = 10,
+    DASH_CUTTER_BLOW = 11,
+    SpecialAttack = 11,
+    COUNTER_BLOW = 12,
+    FistHit = 12,
+    COMBO_EXTEND_BLOW = 13,
+    Judgement = 13,
+    CONSECUTIVE_ATTACK = 14,
+    Dead = 14,
+    Heal = 15,
+    LIMIT_BREAK = 15,
+    EXCELLENT = 16,
+    MeatHit = 16,
     }
 
     public class RankInfo
@@ -548,7 +746,18 @@ namespace obritia.Game
 
     public enum BanPlayerReason
     {
-    //@members obritia.Game.BanPlayerReason
+    BP_ABUSING_WORD = 0,
+    BanPlayerReason_Hacking = 0,
+    BP_ROBUST = 1,
+    BanPlayerReason_Abuse = 1,
+    BP_AD = 2,
+    BanPlayerReason_Fraud = 2,
+    BP_LOW_VER = 3,
+    BanPlayerReason_Swearing = 3,
+    BP_WRONGUSER = 4,
+    BanPlayerReason_Etc = 4,
+    BP_ETC = 5,
+    BanPlayerReason_GmCall = 5,
     }
 
     public class UserTotalInfo
@@ -578,7 +787,18 @@ namespace obritia.Game
 
     public enum MatchType
     {
-    //@members obritia.Game.MatchType
+    MATCH_DEATH = 0,
+    NORMAL = 0,
+    AUTO = 1,
+    MATCH_CATCH_WEAPON = 1,
+    MATCH_DEATH_CONTROLLER = 2,
+    TEST = 2,
+    MATCH_DEFENCE = 3,
+    TOURNAMENT = 3,
+    BATTLEROYAL = 4,
+    MATCH_COOP_RAID = 4,
+    MATCH_SPEED_RUN = 5,
+    MEDAL = 5,
     }
 
     public class StageDropData
@@ -605,6 +825,8 @@ namespace obritia.Game
 
     public enum LevelupBlessReceipt
     {
-    //@members obritia.Game.LevelupBlessReceipt
+    BLESS_RECEIPT_NONE = 0,
+    BLESS_RECEIPT_CARD_ONLY = 1,
+    BLESS_RECEIPT_CARD_AND_ITEM = 2,
     }
 }

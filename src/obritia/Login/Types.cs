@@ -115,7 +115,12 @@ namespace obritia.Login
 
         public enum Reason
         {
-            //@members obritia.Login.BanNoti.Reason
+            REASON_ADVERTISING = 0,
+            RS_BAN = 0,
+            REASON_ABUSINGWORD = 1,
+            RS_ABUSER = 1,
+            REASON_ETC = 2,
+            RS_DUP = 2,
         }
     }
 }

@@ -4,6 +4,5 @@ namespace obritia.MessageId
 {
     public enum MessageId
     {
-        //@members obritia.MessageId.MessageId
     }
 }

@@ -117,7 +117,6 @@ namespace obritia.Shop
 
         public enum LuckyState
         {
-            //@members obritia.Shop.EnchantItemAns.LuckyState
         }
     }
 
@@ -161,7 +160,10 @@ namespace obritia.Shop
 
         public enum Type
         {
-            //@members obritia.Shop.RemoveItemReq.Type
+            DEL = 0,
+            WeightItem = 0,
+            SELL = 1,
+            TimeLimitItem = 1,
         }
     }
 
@@ -299,7 +301,30 @@ namespace obritia.Shop
 
         public enum State
         {
-            //@members obritia.Shop.Transaction.State
+            IAPStarted = 0,
+            Inititalization = 0,
+            BindingComplete = 1,
+            IAPActionSucceed = 1,
+            IAPActionFailed = 2,
+            TransactionReady = 2,
+            IAPActionCanceled = 3,
+            TransactionInProgress = 3,
+            IAPProcessSucceed = 4,
+            TransactionStarted = 4,
+            FailedPrecondition = 5,
+            MivotixSendFailed = 5,
+            MivotixSentAndWaiting = 6,
+            TransactionAtCash = 6,
+            DatabaseError = 7,
+            MivotixCallSucceed = 7,
+            MivotixCallFailed = 8,
+            TransactionSucceeded = 8,
+            FinalSucceed = 9,
+            TimeoutError = 9,
+            FinalFailed = 10,
+            TransactionFailed = 10,
+            OtherError = 11,
+            RetryProcess = 11,
         }
     }
 

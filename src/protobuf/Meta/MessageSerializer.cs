@@ -836,4 +836,30 @@
                 ProtoWriter.WriteBoolean(juggernautBountyUp, writer);
             }
         }
+        
+        private static obritia.Game.TimeSyncNoti Read(obritia.Game.TimeSyncNoti obj, ProtoReader reader) {
+            int num = 0;
+            while ((num = reader.ReadFieldHeader()) > 0) {
+                if ((obj == null)) {
+                    obritia.Game.TimeSyncNoti noti = new obritia.Game.TimeSyncNoti();
+                    ProtoReader.NoteObject(noti, reader);
+                    obj = noti;
+                }
+                if ((num == 1)) {
+                    obj.restTime = reader.ReadSingle();
+                    continue;
+                }
+                if ((num == 2)) {
+                    obj.juggernautBountyUp = reader.ReadBoolean();
+                    continue;
+                }
+                reader.SkipField();
+            }
+            if ((obj == null)) {
+                obritia.Game.TimeSyncNoti noti = new obritia.Game.TimeSyncNoti();
+                ProtoReader.NoteObject(noti, reader);
+                obj = noti;
+            }
+            return obj;
+        }
     }
