@@ -543,7 +543,7 @@ public sealed partial class MessageSerializer : TypeModel
 		case global::obritia.Common.ErrorCode.API_PAYMENT_ERROR_FOR_BILLING:
 			ProtoWriter.WriteInt32(1072, writer);
 			break;
-		// 1073 to 1099 and 1101 to 1109 have no case. MAINTENANCE is 1100, and the event codes
+		// 1073 to 1099 and 1101 to 1109 have no case. ERR_001100 is 1100, and the event codes
 		// start at 1110.
 		case global::obritia.Common.ErrorCode.ERR_001100:
 			ProtoWriter.WriteInt32(1100, writer);

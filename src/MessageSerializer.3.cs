@@ -254,7 +254,7 @@ switch (num) {
         {
             // The write path sends literal numbers, but this path matches on (int) casts of the
             // enum. A value survives the round trip only while each Platform member's underlying
-            // value equals the number written for it: NONE as -1, IOS as 0, and so on up to MGAMES
+            // value equals the number written for it: NONE as -1, WINDOWS as 0, and so on up to MGAMES
             // as 5.
             case (int)global::obritia.Common.Platform.NONE:
                 obj.platform = global::obritia.Common.Platform.NONE;

@@ -134,7 +134,7 @@ public sealed partial class MessageSerializer : TypeModel
             case obritia.Common.ErrorCode.FAILED_VALIDATION_NICKNAME: ProtoWriter.WriteInt32((int)101, dest); break;
             case obritia.Common.ErrorCode.COOL_TIME_COMDICE: ProtoWriter.WriteInt32((int)102, dest); break;
             case obritia.Common.ErrorCode.ALREADY_INVITE_CODE: ProtoWriter.WriteInt32((int)103, dest); break;
-            // Codes from 1000 upward need two varint bytes. For example, UNKNOWN (1000) encodes as
+            // Codes from 1000 upward need two varint bytes. For example, ERR_001000 (1000) encodes as
             // 08 E8 07, because 1000 is 0x68 in its low seven bits with the continuation bit set,
             // then 7.
             case obritia.Common.ErrorCode.ERR_001000: ProtoWriter.WriteInt32((int)1000, dest); break;

@@ -160,7 +160,7 @@ public class MessageSerializerTests
         foreach (Type type in ModelTypes.Where(t => t.IsEnum))
         {
             // An enum that the code uses only as numbers is checked with 2, which each of their readers takes.
-            object[] values = Enum.GetValues(type).Cast<object>().ToArray();
+            object[] values = Enum.GetValues(type).Cast<object>().Distinct().ToArray();
             foreach (object value in values.Length == 0 ? new[] { Enum.ToObject(type, 2) } : values)
             {
                 try
@@ -202,7 +202,7 @@ public class MessageSerializerTests
     public void EveryEnumFieldCarriesEachDefinedValueBothWays()
     {
         // Each message's writer and reader may stand in different files with their own tables:
-        // every defined value that a writer takes must be read back as itself.
+        // both must carry every defined value, and carry it as itself.
         var failures = new List<string>();
         foreach (Type type in ModelTypes.Where(t => t.IsClass))
         {
@@ -211,12 +211,9 @@ public class MessageSerializerTests
                 foreach (object value in Enum.GetValues(field.FieldType).Cast<object>().Distinct())
                 {
                     field.SetValue(message, value);
-                    byte[] bytes;
-                    try { bytes = ToBytes(message); }
-                    catch (ProtoException) { continue; }
                     try
                     {
-                        object read = field.GetValue(FromBytes(bytes, type));
+                        object read = field.GetValue(FromBytes(ToBytes(message), type));
                         if (!value.Equals(read)) failures.Add(type.FullName + "." + field.Name + ": " + value + " became " + read);
                     }
                     catch (Exception e)

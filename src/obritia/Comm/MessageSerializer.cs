@@ -43,7 +43,7 @@
       }
       else if (key == obritia.Common.ErrorCode.ERR_000001)
       {
-        // OK is 1, so a successful reply encodes as the two bytes 08 01.
+        // Wire number 1 encodes as the two bytes 08 01.
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
       }
       else if (key == obritia.Common.ErrorCode.INTERNAL_ERROR)
