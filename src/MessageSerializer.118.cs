@@ -10,8 +10,7 @@ using ProtoBuf.Meta;
         // Field 1 is always written; only the codes the reader below has a case for are accepted.
         int errorCode = (int)obj.errorCode;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if ((errorCode >= 0 && errorCode <= 99) || (errorCode >= 101 && errorCode <= 103) || (errorCode >= 1000 && errorCode <= 1049)
-            || (errorCode >= 1060 && errorCode <= 1072) || errorCode == 1100 || errorCode == 1110 || errorCode == 1111) {
+        if (IsKnownErrorCode(errorCode)) {
             ProtoBuf.ProtoWriter.WriteInt32(errorCode, writer);
         } else {
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.errorCode);

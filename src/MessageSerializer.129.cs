@@ -11,8 +11,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
         // Field 1 is always written; only the codes the reader below has a case for are accepted.
         int errorCode = (int)obj.errorCode;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        if ((errorCode >= 0 && errorCode <= 99) || (errorCode >= 101 && errorCode <= 103) || (errorCode >= 1000 && errorCode <= 1049)
-            || (errorCode >= 1060 && errorCode <= 1072) || errorCode == 1100 || errorCode == 1110 || errorCode == 1111)
+        if (IsKnownErrorCode(errorCode))
             ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
         else
             ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.errorCode);

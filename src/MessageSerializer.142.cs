@@ -230,8 +230,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             {
                 // The codes the writer above has a case for; any other number throws.
                 int number = reader.ReadInt32();
-                if ((number >= 0 && number <= 99) || (number >= 101 && number <= 103) || (number >= 1000 && number <= 1049)
-                    || (number >= 1060 && number <= 1072) || number == 1100 || number == 1110 || number == 1111)
+                if (IsKnownErrorCode(number))
                     obj.errorCode = (obritia.Common.ErrorCode)number;
                 else
                     reader.ThrowEnumException(typeof(obritia.Common.ErrorCode), number);

@@ -251,8 +251,7 @@ public sealed partial class MessageSerializer : TypeModel {
                 case 1:
                     // The codes the writer above has a case for; any other number throws.
                     int number = source.ReadInt32();
-                    if((number >= 0 && number <= 99) || (number >= 101 && number <= 103) || (number >= 1000 && number <= 1049)
-                        || (number >= 1060 && number <= 1072) || number == 1100 || number == 1110 || number == 1111)
+                    if(IsKnownErrorCode(number))
                         value.errorCode = (obritia.Common.ErrorCode)number;
                     else
                         source.ThrowEnumException(typeof(obritia.Common.ErrorCode), number);
