@@ -419,57 +419,57 @@ public sealed partial class MessageSerializer : TypeModel
     /// </summary>
     private static global::obritia.Game.RoomType Read(global::obritia.Game.RoomType obj, ProtoReader reader)
     {
-                    int value = reader.ReadInt32();
-                    switch(value)
-                    {
-                        case (int)global::obritia.Game.RoomType.ROOM_DEATH:
-                            obj = global::obritia.Game.RoomType.ROOM_DEATH;
-                            break;
-                        case (int)global::obritia.Game.RoomType.ROOM_CBT_DEATH:
-                            obj = global::obritia.Game.RoomType.ROOM_CBT_DEATH;
-                            break;
-                        case (int)global::obritia.Game.RoomType.ROOM_GROWTH_DEATH:
-                            obj = global::obritia.Game.RoomType.ROOM_GROWTH_DEATH;
-                            break;
-                        case (int)global::obritia.Game.RoomType.ROOM_BOSS_BATTLE:
-                            obj = global::obritia.Game.RoomType.ROOM_BOSS_BATTLE;
-                            break;
-                        case (int)global::obritia.Game.RoomType.ROOM_CATCH_WEAPON:
-                            obj = global::obritia.Game.RoomType.ROOM_CATCH_WEAPON;
-                            break;
-                        case (int)global::obritia.Game.RoomType.ROOM_CATCH_WEAPON_BATTLE:
-                            obj = global::obritia.Game.RoomType.ROOM_CATCH_WEAPON_BATTLE;
-                            break;
-                        case (int)global::obritia.Game.RoomType.ROOM_DEATH_CONTROLLER:
-                            obj = global::obritia.Game.RoomType.ROOM_DEATH_CONTROLLER;
-                            break;
-                        case (int)global::obritia.Game.RoomType.ROOM_CBT_DEATH_CONTROLLER:
-                            obj = global::obritia.Game.RoomType.ROOM_CBT_DEATH_CONTROLLER;
-                            break;
-                        case (int)global::obritia.Game.RoomType.ROOM_CONTENTS_CONTROLLER:
-                            obj = global::obritia.Game.RoomType.ROOM_CONTENTS_CONTROLLER;
-                            break;
-                        case (int)global::obritia.Game.RoomType.ROOM_CATCH_WEAPON_CONTROLLER:
-                            obj = global::obritia.Game.RoomType.ROOM_CATCH_WEAPON_CONTROLLER;
-                            break;
-                        case (int)global::obritia.Game.RoomType.ROOM_REST_LOBBY:
-                            obj = global::obritia.Game.RoomType.ROOM_REST_LOBBY;
-                            break;
-                        case (int)global::obritia.Game.RoomType.ROOM_REST_WORLD:
-                            obj = global::obritia.Game.RoomType.ROOM_REST_WORLD;
-                            break;
-                        case (int)global::obritia.Game.RoomType.ROOM_DEFENCE:
-                            obj = global::obritia.Game.RoomType.ROOM_DEFENCE;
-                            break;
-                        case (int)global::obritia.Game.RoomType.ROOM_DEFENCE_CONTROLLER:
-                            obj = global::obritia.Game.RoomType.ROOM_DEFENCE_CONTROLLER;
-                            break;
-                        case (int)global::obritia.Game.RoomType.ROOM_COOP_RAID:
-                            obj = global::obritia.Game.RoomType.ROOM_COOP_RAID;
-                            break;
-                        case (int)global::obritia.Game.RoomType.ROOM_COOP_RAID_CONTROLLER:
-                            obj = global::obritia.Game.RoomType.ROOM_COOP_RAID_CONTROLLER;
-                            break;
+        int value = reader.ReadInt32();
+        switch(value)
+        {
+            case (int)global::obritia.Game.RoomType.ROOM_DEATH:
+                obj = global::obritia.Game.RoomType.ROOM_DEATH;
+                break;
+            case (int)global::obritia.Game.RoomType.ROOM_CBT_DEATH:
+                obj = global::obritia.Game.RoomType.ROOM_CBT_DEATH;
+                break;
+            case (int)global::obritia.Game.RoomType.ROOM_GROWTH_DEATH:
+                obj = global::obritia.Game.RoomType.ROOM_GROWTH_DEATH;
+                break;
+            case (int)global::obritia.Game.RoomType.ROOM_BOSS_BATTLE:
+                obj = global::obritia.Game.RoomType.ROOM_BOSS_BATTLE;
+                break;
+            case (int)global::obritia.Game.RoomType.ROOM_CATCH_WEAPON:
+                obj = global::obritia.Game.RoomType.ROOM_CATCH_WEAPON;
+                break;
+            case (int)global::obritia.Game.RoomType.ROOM_CATCH_WEAPON_BATTLE:
+                obj = global::obritia.Game.RoomType.ROOM_CATCH_WEAPON_BATTLE;
+                break;
+            case (int)global::obritia.Game.RoomType.ROOM_DEATH_CONTROLLER:
+                obj = global::obritia.Game.RoomType.ROOM_DEATH_CONTROLLER;
+                break;
+            case (int)global::obritia.Game.RoomType.ROOM_CBT_DEATH_CONTROLLER:
+                obj = global::obritia.Game.RoomType.ROOM_CBT_DEATH_CONTROLLER;
+                break;
+            case (int)global::obritia.Game.RoomType.ROOM_CONTENTS_CONTROLLER:
+                obj = global::obritia.Game.RoomType.ROOM_CONTENTS_CONTROLLER;
+                break;
+            case (int)global::obritia.Game.RoomType.ROOM_CATCH_WEAPON_CONTROLLER:
+                obj = global::obritia.Game.RoomType.ROOM_CATCH_WEAPON_CONTROLLER;
+                break;
+            case (int)global::obritia.Game.RoomType.ROOM_REST_LOBBY:
+                obj = global::obritia.Game.RoomType.ROOM_REST_LOBBY;
+                break;
+            case (int)global::obritia.Game.RoomType.ROOM_REST_WORLD:
+                obj = global::obritia.Game.RoomType.ROOM_REST_WORLD;
+                break;
+            case (int)global::obritia.Game.RoomType.ROOM_DEFENCE:
+                obj = global::obritia.Game.RoomType.ROOM_DEFENCE;
+                break;
+            case (int)global::obritia.Game.RoomType.ROOM_DEFENCE_CONTROLLER:
+                obj = global::obritia.Game.RoomType.ROOM_DEFENCE_CONTROLLER;
+                break;
+            case (int)global::obritia.Game.RoomType.ROOM_COOP_RAID:
+                obj = global::obritia.Game.RoomType.ROOM_COOP_RAID;
+                break;
+            case (int)global::obritia.Game.RoomType.ROOM_COOP_RAID_CONTROLLER:
+                obj = global::obritia.Game.RoomType.ROOM_COOP_RAID_CONTROLLER;
+                break;
 						case (int)global::obritia.Game.RoomType.ROOM_SPEED_RUN_PARENT:
 							obj = global::obritia.Game.RoomType.ROOM_SPEED_RUN_PARENT;
 							break;
@@ -480,10 +480,10 @@ public sealed partial class MessageSerializer : TypeModel
 							obj = global::obritia.Game.RoomType.ROOM_SPEED_RUN_CONTROLLER;
 							break;
 						default:
-                        // An unknown room type throws instead of being kept as a raw number.
-                        reader.ThrowEnumException(typeof(global::obritia.Game.RoomType), value);
-                        break;
-                    }
+            // An unknown room type throws instead of being kept as a raw number.
+            reader.ThrowEnumException(typeof(global::obritia.Game.RoomType), value);
+            break;
+        }
         return obj;
     }
 
@@ -855,23 +855,23 @@ public sealed partial class MessageSerializer : TypeModel
     /// </summary>
     private static global::obritia.Game.RoomState Read(global::obritia.Game.RoomState obj, ProtoReader reader)
     {
-                    int value = reader.ReadInt32();
-                    switch(value)
-                    {
-                        case (int)global::obritia.Game.RoomState.STATE_MAIN:
-                            obj = global::obritia.Game.RoomState.STATE_MAIN;
-                            break;
-                        case (int)global::obritia.Game.RoomState.STATE_BATTLE:
-                            obj = global::obritia.Game.RoomState.STATE_BATTLE;
-                            break;
-                        case (int)global::obritia.Game.RoomState.STATE_DONE:
-                            obj = global::obritia.Game.RoomState.STATE_DONE;
-                            break;
-                        default:
-                        // An unknown state number throws, so the whole message fails to read.
-                        reader.ThrowEnumException(typeof(global::obritia.Game.RoomState), value);
-                        break;
-                    }
+        int value = reader.ReadInt32();
+        switch(value)
+        {
+            case (int)global::obritia.Game.RoomState.STATE_MAIN:
+                obj = global::obritia.Game.RoomState.STATE_MAIN;
+                break;
+            case (int)global::obritia.Game.RoomState.STATE_BATTLE:
+                obj = global::obritia.Game.RoomState.STATE_BATTLE;
+                break;
+            case (int)global::obritia.Game.RoomState.STATE_DONE:
+                obj = global::obritia.Game.RoomState.STATE_DONE;
+                break;
+            default:
+            // An unknown state number throws, so the whole message fails to read.
+            reader.ThrowEnumException(typeof(global::obritia.Game.RoomState), value);
+            break;
+        }
         return obj;
     }
 }

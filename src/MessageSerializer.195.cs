@@ -233,18 +233,18 @@ public sealed partial class MessageSerializer : TypeModel
     /// </summary>
     private static global::obritia.Game.EndGameNoti.EndType Read(global::obritia.Game.EndGameNoti.EndType instance, ProtoReader source)
     {
-                    var typedValue1 = source.ReadInt32();
-                    switch (typedValue1)
-                    {
-                        case 0: instance = global::obritia.Game.EndGameNoti.EndType.Normal; break;
-                        case 1: instance = global::obritia.Game.EndGameNoti.EndType.Disconnect; break;
-                        case 2: instance = global::obritia.Game.EndGameNoti.EndType.ForceComplete; break;
-                        case 3: instance = global::obritia.Game.EndGameNoti.EndType.TimeOver; break;
-                        case 4: instance = global::obritia.Game.EndGameNoti.EndType.GiveUp; break;
-                        // Wire values outside 0 to 4 throw, so this mapping must stay in step with
-                        // the writer above.
-                        default: source.ThrowEnumException(typeof(global::obritia.Game.EndGameNoti.EndType), typedValue1); break;
-                    }
+        var typedValue1 = source.ReadInt32();
+        switch (typedValue1)
+        {
+            case 0: instance = global::obritia.Game.EndGameNoti.EndType.Normal; break;
+            case 1: instance = global::obritia.Game.EndGameNoti.EndType.Disconnect; break;
+            case 2: instance = global::obritia.Game.EndGameNoti.EndType.ForceComplete; break;
+            case 3: instance = global::obritia.Game.EndGameNoti.EndType.TimeOver; break;
+            case 4: instance = global::obritia.Game.EndGameNoti.EndType.GiveUp; break;
+            // Wire values outside 0 to 4 throw, so this mapping must stay in step with
+            // the writer above.
+            default: source.ThrowEnumException(typeof(global::obritia.Game.EndGameNoti.EndType), typedValue1); break;
+        }
         return instance;
     }
     /// <summary>

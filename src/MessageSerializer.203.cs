@@ -89,14 +89,14 @@ public sealed partial class MessageSerializer : TypeModel
     /// </summary>
     private static GuildTowerInfoReq.GuildTowerInfoType Read(GuildTowerInfoReq.GuildTowerInfoType value, ProtoReader reader)
     {
-                int number = reader.ReadInt32();
-                // Anything outside 0..2 from the wire is rejected rather than cast into an
-                // undefined enum value.
-                if (number < 0 || number > 2)
-                {
-                    reader.ThrowEnumException(typeof(GuildTowerInfoReq.GuildTowerInfoType), number);
-                }
-                value = (GuildTowerInfoReq.GuildTowerInfoType)number;
+        int number = reader.ReadInt32();
+        // Anything outside 0..2 from the wire is rejected rather than cast into an
+        // undefined enum value.
+        if (number < 0 || number > 2)
+        {
+            reader.ThrowEnumException(typeof(GuildTowerInfoReq.GuildTowerInfoType), number);
+        }
+        value = (GuildTowerInfoReq.GuildTowerInfoType)number;
         return value;
     }
 
@@ -261,14 +261,14 @@ public sealed partial class MessageSerializer : TypeModel
 
     private static GuildTowerEndNoti.EndType Read(GuildTowerEndNoti.EndType value, ProtoReader reader)
     {
-                int number = reader.ReadInt32();
-                // Values outside 0..4 from the wire throw instead of producing an undefined
-                // EndType.
-                if (number < 0 || number > 4)
-                {
-                    reader.ThrowEnumException(typeof(GuildTowerEndNoti.EndType), number);
-                }
-                value = (GuildTowerEndNoti.EndType)number;
+        int number = reader.ReadInt32();
+        // Values outside 0..4 from the wire throw instead of producing an undefined
+        // EndType.
+        if (number < 0 || number > 4)
+        {
+            reader.ThrowEnumException(typeof(GuildTowerEndNoti.EndType), number);
+        }
+        value = (GuildTowerEndNoti.EndType)number;
         return value;
     }
 

@@ -24,14 +24,14 @@ public sealed partial class MessageSerializer : TypeModel
     {
         // protobuf-net has already read field 1's header, so the number is at the reader's
         // position.
-                int number = reader.ReadInt32();
-                // Numbers outside 0..2 are refused instead of being cast into an undefined enum
-                // value.
-                if (number < 0 || number > 2)
-                {
-                    reader.ThrowEnumException(typeof(obritia.Common.MissionInfo.MissionType), number);
-                }
-                value = (obritia.Common.MissionInfo.MissionType)number;
+        int number = reader.ReadInt32();
+        // Numbers outside 0..2 are refused instead of being cast into an undefined enum
+        // value.
+        if (number < 0 || number > 2)
+        {
+            reader.ThrowEnumException(typeof(obritia.Common.MissionInfo.MissionType), number);
+        }
+        value = (obritia.Common.MissionInfo.MissionType)number;
         return value;
     }
 
@@ -51,12 +51,12 @@ public sealed partial class MessageSerializer : TypeModel
 
     private static obritia.Game.LevelupBlessReceipt Read(obritia.Game.LevelupBlessReceipt value, ProtoReader reader)
     {
-                int number = reader.ReadInt32();
-                if (number < 0 || number > 2)
-                {
-                    reader.ThrowEnumException(typeof(obritia.Game.LevelupBlessReceipt), number);
-                }
-                value = (obritia.Game.LevelupBlessReceipt)number;
+        int number = reader.ReadInt32();
+        if (number < 0 || number > 2)
+        {
+            reader.ThrowEnumException(typeof(obritia.Game.LevelupBlessReceipt), number);
+        }
+        value = (obritia.Game.LevelupBlessReceipt)number;
         return value;
     }
 
@@ -349,13 +349,13 @@ public sealed partial class MessageSerializer : TypeModel
 
     private static obritia.Common.RuneInfo.SlotStatus Read(obritia.Common.RuneInfo.SlotStatus value, ProtoReader reader)
     {
-                int number = reader.ReadInt32();
-                // Only 0 and 1 are accepted here, matching the writer.
-                if (number < 0 || number > 1)
-                {
-                    reader.ThrowEnumException(typeof(obritia.Common.RuneInfo.SlotStatus), number);
-                }
-                value = (obritia.Common.RuneInfo.SlotStatus)number;
+        int number = reader.ReadInt32();
+        // Only 0 and 1 are accepted here, matching the writer.
+        if (number < 0 || number > 1)
+        {
+            reader.ThrowEnumException(typeof(obritia.Common.RuneInfo.SlotStatus), number);
+        }
+        value = (obritia.Common.RuneInfo.SlotStatus)number;
         return value;
     }
 

@@ -154,16 +154,16 @@ namespace obritia.Comm
 
         public enum NewsType
         {
-        Chat_ChatNewsNoti_Max_NewsType = 0,
-        Chat_ChatNewsNoti_Max_Result = 1,
-        Chat_ChatNewsNoti_Occupation = 2,
-        Chat_ChatNewsNoti_GuildNPC = 3,
-        Chat_ChatNewsNoti_LandGrab = 4,
-        Chat_ChatNewsNoti_LandGrab_Result = 5,
-        Chat_ChatNewsNoti_LandGrab_Top = 6,
-        Chat_ChatNewsNoti_GuildMatch_matchRedColor = 7,
-        Chat_ChatNewsNoti_GuildMatch_matchBlueColor = 8,
-        Chat_ChatNewsNoti_GuildMatch_matchGreenColor = 9,
+            Chat_ChatNewsNoti_Max_NewsType = 0,
+            Chat_ChatNewsNoti_Max_Result = 1,
+            Chat_ChatNewsNoti_Occupation = 2,
+            Chat_ChatNewsNoti_GuildNPC = 3,
+            Chat_ChatNewsNoti_LandGrab = 4,
+            Chat_ChatNewsNoti_LandGrab_Result = 5,
+            Chat_ChatNewsNoti_LandGrab_Top = 6,
+            Chat_ChatNewsNoti_GuildMatch_matchRedColor = 7,
+            Chat_ChatNewsNoti_GuildMatch_matchBlueColor = 8,
+            Chat_ChatNewsNoti_GuildMatch_matchGreenColor = 9,
         }
     }
 
@@ -291,12 +291,12 @@ namespace obritia.Comm
 
         public enum InviteType
         {
-        InviteType_Username = 0,
-        Invite_Start = 0,
-        InviteType_UserId = 1,
-        Invite_Cancel = 1,
-        InviteType_MatchRoom = 2,
-        Invite_Deny = 2,
+            InviteType_Username = 0,
+            Invite_Start = 0,
+            InviteType_UserId = 1,
+            Invite_Cancel = 1,
+            InviteType_MatchRoom = 2,
+            Invite_Deny = 2,
         }
     }
 
@@ -466,30 +466,30 @@ namespace obritia.Comm
 
     public enum ChatType
     {
-    ChatType_All = 0,
-    NORMAL = 0,
-    World = 0,
-    ChatType_Group = 1,
-    City = 1,
-    VILLAGE = 1,
-    ChatType_Guild = 2,
-    Reserved = 2,
-    WHISPER = 2,
-    ChatType_Private = 4,
-    Check = 4,
-    GUILD = 4,
-    Alliance = 5,
-    ChatType_Notice = 5,
-    SYSTEM_NOTI = 5,
-    ChatType_Announcement = 6,
-    DRIVEN_OUT_NOTI = 6,
-    Private = 6,
-    ARENA = 7,
-    Animal = 7,
-    ChatType_MatchAll = 7,
-    ChatType_GuildAppeal = 8,
-    Horse = 8,
-    SYSTEM = 8,
+        ChatType_All = 0,
+        NORMAL = 0,
+        World = 0,
+        ChatType_Group = 1,
+        City = 1,
+        VILLAGE = 1,
+        ChatType_Guild = 2,
+        Reserved = 2,
+        WHISPER = 2,
+        ChatType_Private = 4,
+        Check = 4,
+        GUILD = 4,
+        Alliance = 5,
+        ChatType_Notice = 5,
+        SYSTEM_NOTI = 5,
+        ChatType_Announcement = 6,
+        DRIVEN_OUT_NOTI = 6,
+        Private = 6,
+        ARENA = 7,
+        Animal = 7,
+        ChatType_MatchAll = 7,
+        ChatType_GuildAppeal = 8,
+        Horse = 8,
+        SYSTEM = 8,
     }
 
     public class FBFriendInfo

@@ -181,12 +181,12 @@ namespace obritia.Game
 
             public enum DailyType
             {
-            Daily = 0,
-            Start = 0,
-            RankingScore = 1,
-            RolelingWeekly = 1,
-            Weekly = 2,
-            Wrestling = 2,
+                Daily = 0,
+                Start = 0,
+                RankingScore = 1,
+                RolelingWeekly = 1,
+                Weekly = 2,
+                Wrestling = 2,
             }
         }
 
@@ -564,11 +564,11 @@ namespace obritia.Game
 
         public enum EndType
         {
-        Normal = 0,
-        Disconnect = 1,
-        ForceComplete = 2,
-        TimeOver = 3,
-        GiveUp = 4,
+            Normal = 0,
+            Disconnect = 1,
+            ForceComplete = 2,
+            TimeOver = 3,
+            GiveUp = 4,
         }
 
         public class DailyDungeonContext
@@ -692,18 +692,18 @@ namespace obritia.Game
 
         public enum EndType
         {
-        NORMAL_END = 0,
-        TIMEOUT = 1,
-        CHANNEL_CLOSE = 2,
-        TIME_OUT = 3,
+            NORMAL_END = 0,
+            TIMEOUT = 1,
+            CHANNEL_CLOSE = 2,
+            TIME_OUT = 3,
         }
 
         public enum Winner
         {
-        None = 0,
-        Red = 1,
-        Blue = 2,
-        Draw = 3,
+            None = 0,
+            Red = 1,
+            Blue = 2,
+            Draw = 3,
         }
 
         public class PointInfo

@@ -170,14 +170,14 @@ namespace obritia.Game
 
         public enum EndType
         {
-        END_TYPE_CLEAR = 0,
-        EndStage = 0,
-        END_TYPE_FAIL = 1,
-        EndStageMax = 1,
-        END_TYPE_GIVE_UP = 2,
-        EndStageAuto = 2,
-        END_TYPE_OUT = 3,
-        EndStageAutoMax = 3,
+            END_TYPE_CLEAR = 0,
+            EndStage = 0,
+            END_TYPE_FAIL = 1,
+            EndStageMax = 1,
+            END_TYPE_GIVE_UP = 2,
+            EndStageAuto = 2,
+            END_TYPE_OUT = 3,
+            EndStageAutoMax = 3,
         }
 
         public class LootItem
@@ -693,10 +693,10 @@ namespace obritia.Game
 
         public enum Reason
         {
-        LOGOUT = 0,
-        REASON_INVALID = 0,
-        REASON_ABUSING = 1,
-        SERVER_MAINTENANCE = 1,
+            LOGOUT = 0,
+            REASON_INVALID = 0,
+            REASON_ABUSING = 1,
+            SERVER_MAINTENANCE = 1,
         }
     }
 
