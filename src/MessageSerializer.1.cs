@@ -22,6 +22,31 @@ public sealed partial class MessageSerializer : TypeModel
         return value;
     }
 
+    // An enum written as the root value: field 1 carries its number, which must lie in min..max.
+    private static void WriteRangedEnum(int number, int min, int max, object value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (number >= min && number <= max)
+        {
+            ProtoWriter.WriteInt32(number, writer);
+        }
+        else
+        {
+            ProtoWriter.ThrowEnumException(writer, value);
+        }
+    }
+
+    // protobuf-net has already read field 1's header, so the number is at the reader's position.
+    private static T ReadRangedEnum<T>(ProtoReader reader, int min, int max) where T : struct, System.Enum
+    {
+        int number = reader.ReadInt32();
+        if (number < min || number > max)
+        {
+            reader.ThrowEnumException(typeof(T), number);
+        }
+        return (T)(object)number;
+    }
+
     private static void Write(obritia.Game.EnterRoomNoti value, ProtoWriter writer) { WriteEmpty(value, typeof(obritia.Game.EnterRoomNoti)); }
     private static obritia.Game.EnterRoomNoti Read(obritia.Game.EnterRoomNoti value, ProtoReader reader) { return ReadEmpty(value, reader); }
 
@@ -94,129 +119,23 @@ public sealed partial class MessageSerializer : TypeModel
     private static void Write(obritia.Game.TestGetMobDataReq value, ProtoWriter writer) { WriteEmpty(value, typeof(obritia.Game.TestGetMobDataReq)); }
     private static obritia.Game.TestGetMobDataReq Read(obritia.Game.TestGetMobDataReq value, ProtoReader reader) { return ReadEmpty(value, reader); }
 
-    private static void Write(obritia.Shop.EnchantItemAns.LuckyState value, ProtoWriter writer)
-    {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        int number = (int)value;
-        if (number >= 0 && number <= 2)
-        {
-            ProtoWriter.WriteInt32(number, writer);
-        }
-        else
-        {
-            ProtoWriter.ThrowEnumException(writer, value);
-        }
-    }
+    private static void Write(obritia.Shop.EnchantItemAns.LuckyState value, ProtoWriter writer) { WriteRangedEnum((int)value, 0, 2, value, writer); }
+    private static obritia.Shop.EnchantItemAns.LuckyState Read(obritia.Shop.EnchantItemAns.LuckyState value, ProtoReader reader) { return ReadRangedEnum<obritia.Shop.EnchantItemAns.LuckyState>(reader, 0, 2); }
 
-    private static obritia.Shop.EnchantItemAns.LuckyState Read(obritia.Shop.EnchantItemAns.LuckyState value, ProtoReader reader)
-    {
-        // protobuf-net has already read field 1's header, so the number is at the reader's position.
-        int number = reader.ReadInt32();
-        if (number < 0 || number > 2)
-        {
-            reader.ThrowEnumException(typeof(obritia.Shop.EnchantItemAns.LuckyState), number);
-        }
-        return (obritia.Shop.EnchantItemAns.LuckyState)number;
-    }
-
-    private static void Write(obritia.Game.BossRaidBossInfo.BossType value, ProtoWriter writer)
-    {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        int number = (int)value;
-        if (number >= 1 && number <= 2)
-        {
-            ProtoWriter.WriteInt32(number, writer);
-        }
-        else
-        {
-            ProtoWriter.ThrowEnumException(writer, value);
-        }
-    }
-
-    private static obritia.Game.BossRaidBossInfo.BossType Read(obritia.Game.BossRaidBossInfo.BossType value, ProtoReader reader)
-    {
-        int number = reader.ReadInt32();
-        if (number < 1 || number > 2)
-        {
-            reader.ThrowEnumException(typeof(obritia.Game.BossRaidBossInfo.BossType), number);
-        }
-        return (obritia.Game.BossRaidBossInfo.BossType)number;
-    }
+    private static void Write(obritia.Game.BossRaidBossInfo.BossType value, ProtoWriter writer) { WriteRangedEnum((int)value, 1, 2, value, writer); }
+    private static obritia.Game.BossRaidBossInfo.BossType Read(obritia.Game.BossRaidBossInfo.BossType value, ProtoReader reader) { return ReadRangedEnum<obritia.Game.BossRaidBossInfo.BossType>(reader, 1, 2); }
 
     private static void Write(obritia.Game.MoveCommand value, ProtoWriter writer) { WriteEmpty(value, typeof(obritia.Game.MoveCommand)); }
     private static obritia.Game.MoveCommand Read(obritia.Game.MoveCommand value, ProtoReader reader) { return ReadEmpty(value, reader); }
 
-    private static void Write(obritia.Game.DeathMatchEndNoti.StarPointType value, ProtoWriter writer)
-    {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        int number = (int)value;
-        if (number >= 0 && number <= 5)
-        {
-            ProtoWriter.WriteInt32(number, writer);
-        }
-        else
-        {
-            ProtoWriter.ThrowEnumException(writer, value);
-        }
-    }
+    private static void Write(obritia.Game.DeathMatchEndNoti.StarPointType value, ProtoWriter writer) { WriteRangedEnum((int)value, 0, 5, value, writer); }
+    private static obritia.Game.DeathMatchEndNoti.StarPointType Read(obritia.Game.DeathMatchEndNoti.StarPointType value, ProtoReader reader) { return ReadRangedEnum<obritia.Game.DeathMatchEndNoti.StarPointType>(reader, 0, 5); }
 
-    private static obritia.Game.DeathMatchEndNoti.StarPointType Read(obritia.Game.DeathMatchEndNoti.StarPointType value, ProtoReader reader)
-    {
-        int number = reader.ReadInt32();
-        if (number < 0 || number > 5)
-        {
-            reader.ThrowEnumException(typeof(obritia.Game.DeathMatchEndNoti.StarPointType), number);
-        }
-        return (obritia.Game.DeathMatchEndNoti.StarPointType)number;
-    }
+    private static void Write(obritia.Common.MailInfo.MailType value, ProtoWriter writer) { WriteRangedEnum((int)value, 0, 36, value, writer); }
+    private static obritia.Common.MailInfo.MailType Read(obritia.Common.MailInfo.MailType value, ProtoReader reader) { return ReadRangedEnum<obritia.Common.MailInfo.MailType>(reader, 0, 36); }
 
-    private static void Write(obritia.Common.MailInfo.MailType value, ProtoWriter writer)
-    {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        int number = (int)value;
-        if (number >= 0 && number <= 36)
-        {
-            ProtoWriter.WriteInt32(number, writer);
-        }
-        else
-        {
-            ProtoWriter.ThrowEnumException(writer, value);
-        }
-    }
-
-    private static obritia.Common.MailInfo.MailType Read(obritia.Common.MailInfo.MailType value, ProtoReader reader)
-    {
-        int number = reader.ReadInt32();
-        if (number < 0 || number > 36)
-        {
-            reader.ThrowEnumException(typeof(obritia.Common.MailInfo.MailType), number);
-        }
-        return (obritia.Common.MailInfo.MailType)number;
-    }
-
-    private static void Write(obritia.Common.RankType value, ProtoWriter writer)
-    {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        int number = (int)value;
-        if (number >= 0 && number <= 17)
-        {
-            ProtoWriter.WriteInt32(number, writer);
-        }
-        else
-        {
-            ProtoWriter.ThrowEnumException(writer, value);
-        }
-    }
-
-    private static obritia.Common.RankType Read(obritia.Common.RankType value, ProtoReader reader)
-    {
-        int number = reader.ReadInt32();
-        if (number < 0 || number > 17)
-        {
-            reader.ThrowEnumException(typeof(obritia.Common.RankType), number);
-        }
-        return (obritia.Common.RankType)number;
-    }
+    private static void Write(obritia.Common.RankType value, ProtoWriter writer) { WriteRangedEnum((int)value, 0, 17, value, writer); }
+    private static obritia.Common.RankType Read(obritia.Common.RankType value, ProtoReader reader) { return ReadRangedEnum<obritia.Common.RankType>(reader, 0, 17); }
 
     private static void Write(obritia.Game.RankRewardList.RewardPerRank value, ProtoWriter writer) { WriteEmpty(value, typeof(obritia.Game.RankRewardList.RewardPerRank)); }
     private static obritia.Game.RankRewardList.RewardPerRank Read(obritia.Game.RankRewardList.RewardPerRank value, ProtoReader reader) { return ReadEmpty(value, reader); }

@@ -192,6 +192,9 @@ public class MessageSerializerTests
         Assert.Throws<ProtoException>(() => FromBytes(new byte[] { 0x08, 0x63 }, typeof(obritia.Common.Platform)));
         Assert.Throws<ProtoException>(() => FromBytes(new byte[] { 0x28, 0x63 }, typeof(obritia.Login.LoginReq)));
         Assert.Throws<ProtoException>(() => ToBytes(new obritia.Login.LoginReq { platform = (obritia.Common.Platform)99 }));
+        // The ranged enum readers and writers: BossType's numbers are 1 and 2, so 0 is refused both ways.
+        Assert.Throws<ProtoException>(() => FromBytes(new byte[] { 0x08, 0x00 }, typeof(obritia.Game.BossRaidBossInfo.BossType)));
+        Assert.Throws<ProtoException>(() => ToBytes((obritia.Game.BossRaidBossInfo.BossType)0));
         // The exact-type check: a message's field holding a type derived from the field's type.
         var achievement = new obritia.Common.AchivInfo { rewardItemInfo = new DerivedItemInfo() };
         Exception error = Assert.Throws<InvalidOperationException>(() => ToBytes(achievement));
