@@ -138,6 +138,7 @@ global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 if(oldVal == null)
 {
 oldVal = new global::System.Collections.Generic.List<global::obritia.Common.ItemOption>();
+instance.options = oldVal;
 }
                 // The field number is kept so the inner loop takes only consecutive entries with
                 // that number. A later entry that is not adjacent comes back in through the outer
@@ -589,6 +590,7 @@ global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 if(oldVal == null)
 {
 oldVal = new global::System.Collections.Generic.List<global::obritia.Game.BloodSuckNoti.TargetInfo>();
+instance.targets = oldVal;
 }
                 int field = source.FieldNumber;
                 do
@@ -747,6 +749,7 @@ global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 if(oldVal == null)
 {
 oldVal = new global::System.Collections.Generic.List<global::obritia.Game.PingNoti.PingInfo>();
+instance.pingInfos = oldVal;
 }
                 int field = source.FieldNumber;
                 do
