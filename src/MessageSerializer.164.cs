@@ -305,6 +305,7 @@ global::obritia.Common.SkillInfo skill = global::MessageSerializer.Read((global:
 ProtoBuf.ProtoReader.EndSubItem(skillToken, source);
 list.Add(skill);
 } while (source.TryReadFieldHeader(num));
+if (instance.skills == null) { instance.skills = list; }
 break;
 case 12:
 if (instance == null) {
@@ -321,6 +322,7 @@ global::obritia.Common.SetItemInfo setItem = global::MessageSerializer.Read((glo
 ProtoBuf.ProtoReader.EndSubItem(setItemToken, source);
 list1.Add(setItem);
 } while (source.TryReadFieldHeader(num));
+if (instance.setItemInfos == null) { instance.setItemInfos = list1; }
 break;
 // Unknown field numbers are skipped, so messages with newer fields still parse. The object is
 // still created, so a message holding only unknown fields yields an empty instance.
