@@ -21,6 +21,7 @@ case 1:
     if(records == null)
     {
         records = new global::System.Collections.Generic.List<global::obritia.Client.TableGuildTowerStats.Record>();
+        instance.records = records;
     }
     // The field number is kept so the loop below reads only consecutive occurrences of this same
     // field.
@@ -96,6 +97,7 @@ case 1:
     if(records == null)
     {
         records = new global::System.Collections.Generic.List<global::obritia.Client.TableGuildTowerUpgradeCost.Record>();
+        instance.records = records;
     }
     int __records_fieldNumber = source.FieldNumber;
     do {
