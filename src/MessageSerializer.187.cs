@@ -662,6 +662,7 @@ public sealed partial class MessageSerializer : TypeModel
                     if(items == null)
                     {
                         items = new List<global::obritia.Common.ItemInfo>();
+                        obj.items = items;
                     }
                     // The field number is kept so the do-while can take every directly following
                     // entry with the same number in one pass. TryReadFieldHeader consumes the next
@@ -690,6 +691,7 @@ public sealed partial class MessageSerializer : TypeModel
                     if(skills == null)
                     {
                         skills = new List<global::obritia.Common.SkillInfo>();
+                        obj.skills = skills;
                     }
                     var skillsField = reader.FieldNumber;
                     do
@@ -713,6 +715,7 @@ public sealed partial class MessageSerializer : TypeModel
                     if(stages == null)
                     {
                         stages = new List<global::obritia.Common.StageInfo>();
+                        obj.stages = stages;
                     }
                     var stagesField = reader.FieldNumber;
                     do
@@ -737,6 +740,7 @@ public sealed partial class MessageSerializer : TypeModel
                     if(setItemInfos == null)
                     {
                         setItemInfos = new List<global::obritia.Common.SetItemInfo>();
+                        obj.setItemInfos = setItemInfos;
                     }
                     var setItemField = reader.FieldNumber;
                     do
@@ -760,6 +764,7 @@ public sealed partial class MessageSerializer : TypeModel
                     if(runeInfos == null)
                     {
                         runeInfos = new List<global::obritia.Common.RuneInfo>();
+                        obj.runeInfos = runeInfos;
                     }
                     var runeField = reader.FieldNumber;
                     do
