@@ -71,6 +71,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 				items = value.items;
 				if (items == null) {
 					items = new System.Collections.Generic.List<Common.ItemInfo>();
+					value.items = items;
 				}
 				// A run of field 1 entries is read in this inner loop. TryReadFieldHeader consumes
 				// the next header only when it has the same number. A field 1 that comes after
@@ -210,6 +211,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 				System.Collections.Generic.List<Common.ItemInfo> dailyRewards = value.dailyRewards;
 				if (dailyRewards == null) {
 					dailyRewards = new System.Collections.Generic.List<Common.ItemInfo>();
+					value.dailyRewards = dailyRewards;
 				}
 				int fieldNumber = reader.FieldNumber;
 				do {
