@@ -277,7 +277,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     }
                     System.Collections.Generic.List<global::obritia.Common.ItemOption> field7 = instance.@options;
                     if (field7 == null)
-                        field7 = new System.Collections.Generic.List<global::obritia.Common.ItemOption>();
+                        instance.@options = field7 = new System.Collections.Generic.List<global::obritia.Common.ItemOption>();
                     // Keeps the field number so the loop consumes every back-to-back entry of this
                     // field in one pass. TryReadFieldHeader only moves on when the next header has
                     // the same number.
@@ -311,7 +311,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     }
                     System.Collections.Generic.List<uint> field13 = instance.@optionsPiece;
                     if (field13 == null)
-                        field13 = new System.Collections.Generic.List<uint>();
+                        instance.@optionsPiece = field13 = new System.Collections.Generic.List<uint>();
                     // Both encodings are accepted: a packed length-delimited block of varints, or
                     // one varint per header as the writer above emits.
                     if (source.WireType == WireType.String) {
