@@ -146,6 +146,7 @@ public sealed partial class MessageSerializer : TypeModel {
 					if (bonusItemsEntries == null)
 					{
 						bonusItemsEntries = new List<obritia.Common.ItemInfo>();
+						instance.bonusItems = bonusItemsEntries;
 					}
 					// num2 is declared here, but all switch sections share one scope. Later
 					// sections assign it before they use it.
@@ -174,6 +175,7 @@ public sealed partial class MessageSerializer : TypeModel {
 					if (value == null)
 					{
 						value = new System.Collections.Generic.List<uint>();
+						instance.gachaRewardItems = value;
 					}
 					// Both encodings of a repeated uint are accepted. Unpacked values each carry
 					// their own Variant header. A String wire type means a packed block: one
@@ -273,6 +275,7 @@ public sealed partial class MessageSerializer : TypeModel {
 					if (gachaRewardItemInfosEntries == null)
 					{
 						gachaRewardItemInfosEntries = new List<obritia.Common.ItemInfo>();
+						instance.gachaRewardItemInfos = gachaRewardItemInfosEntries;
 					}
 					num2 = source.FieldNumber;
 					do
@@ -305,6 +308,7 @@ public sealed partial class MessageSerializer : TypeModel {
 					if (value == null)
 					{
 						value = new System.Collections.Generic.List<uint>();
+						instance.bonusItemSendTypes = value;
 					}
 					if (source.WireType != ProtoBuf.WireType.String)
 					{
@@ -335,6 +339,7 @@ public sealed partial class MessageSerializer : TypeModel {
 					if (value == null)
 					{
 						value = new System.Collections.Generic.List<uint>();
+						instance.buyCountBonuss = value;
 					}
 					if (source.WireType != ProtoBuf.WireType.String)
 					{
