@@ -222,6 +222,7 @@ private static obritia.Game.BossRaidEndNoti.RewardInfo Read(obritia.Game.BossRai
 				System.Collections.Generic.List<obritia.Common.ItemInfo> __target15 = obj.baseRewardItems;
 				if (__target15 == null) {
 					__target15 = new System.Collections.Generic.List<obritia.Common.ItemInfo>();
+					obj.baseRewardItems = __target15;
 				}
 				// The field number is kept so the loop below can take a run of consecutive field 2
 				// entries in one pass. TryReadFieldHeader consumes the next header only when it
