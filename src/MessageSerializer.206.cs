@@ -478,7 +478,7 @@ public sealed partial class MessageSerializer : TypeModel
                 // Decoded values go after anything exps already holds, so reading into an existing
                 // record extends the list rather than replacing it.
                 global::System.Collections.Generic.List<global::System.UInt32> list_exps = obj.exps;
-                if (list_exps == null) list_exps = new global::System.Collections.Generic.List<uint>();
+                if (list_exps == null) { list_exps = new global::System.Collections.Generic.List<uint>(); obj.exps = list_exps; }
                 // The writer emits each exps entry as its own varint field, but a packed block
                 // (one length-delimited field 2 holding all values) is also accepted here, so
                 // either encoding reads into the same list.
