@@ -172,7 +172,7 @@ public sealed partial class MessageSerializer : TypeModel
                     // When the record already holds a list, decoded values are appended to it
                     // rather than replacing it.
                     List<uint> typedValue = _value.stageTypes;
-                    if(typedValue == null) typedValue = new List<uint>();
+                    if(typedValue == null) _value.stageTypes = typedValue = new List<uint>();
                     // A length-delimited wire type here means the packed form, where all values
                     // sit in one block. Any other wire type means one value per tag.
                     if(source.WireType != WireType.String) {
@@ -266,7 +266,7 @@ public sealed partial class MessageSerializer : TypeModel
                         _value = newObj9;
                     }
                     List<uint> typedValue0 = _value.acquirableItems;
-                    if(typedValue0 == null) typedValue0 = new List<uint>();
+                    if(typedValue0 == null) _value.acquirableItems = typedValue0 = new List<uint>();
                     if(source.WireType != WireType.String) {
                         int fieldNo = source.FieldNumber;
                         do {
@@ -644,7 +644,7 @@ public sealed partial class MessageSerializer : TypeModel
                     }
                     // When the record already holds a list, names are appended to it.
                     List<string> typedValue0 = _value.assetNames;
-                    if(typedValue0 == null) typedValue0 = new List<string>();
+                    if(typedValue0 == null) _value.assetNames = typedValue0 = new List<string>();
                     // Only a directly following field 2 entry is taken in this loop. A field 2
                     // entry that appears later re-enters this case.
                     int fieldNo = source.FieldNumber;
@@ -660,7 +660,7 @@ public sealed partial class MessageSerializer : TypeModel
                         _value = newObj1;
                     }
                     List<string> typedValue1 = _value.assetTypes;
-                    if(typedValue1 == null) typedValue1 = new List<string>();
+                    if(typedValue1 == null) _value.assetTypes = typedValue1 = new List<string>();
                     int fieldNo = source.FieldNumber;
                     do {
                         typedValue1.Add(source.ReadString());
@@ -701,7 +701,7 @@ public sealed partial class MessageSerializer : TypeModel
                         _value = newObj5;
                     }
                     List<string> typedValue2 = _value.localAssetPaths;
-                    if(typedValue2 == null) typedValue2 = new List<string>();
+                    if(typedValue2 == null) _value.localAssetPaths = typedValue2 = new List<string>();
                     int fieldNo = source.FieldNumber;
                     do {
                         typedValue2.Add(source.ReadString());
