@@ -19,7 +19,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             case 2:
                     if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new obritia.Shop.ShopLoginAns(), source);
                         System.Collections.Generic.List<string> notices = instance.notice;
-                        if (notices == null) notices = new System.Collections.Generic.List<string>();
+                        if (notices == null) instance.notice = notices = new System.Collections.Generic.List<string>();
                         // Field 2 repeats with one string per entry. The loop keeps reading while
                         // the next header has the same field number. Entries are appended, so a
                         // later run of field 2 adds to the earlier ones.
