@@ -36,7 +36,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::obritia.Game.BossRaidPhaseNoti(), source);
                     var __pos = instance.positions;
                     if (__pos == null)
-                        __pos = new System.Collections.Generic.List<global::obritia.Game.BossRaidPhaseNoti.Position>();
+                        instance.positions = __pos = new System.Collections.Generic.List<global::obritia.Game.BossRaidPhaseNoti.Position>();
                     // The current field number is kept so that TryReadFieldHeader can match
                     // further elements of the same field.
                     int __i = source.FieldNumber;
@@ -163,7 +163,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::obritia.Game.BossRaidEndNoti(), source);
                     var __pos = instance.records;
                     if (__pos == null)
-                        __pos = new System.Collections.Generic.List<global::obritia.Game.BossRaidRecord>();
+                        instance.records = __pos = new System.Collections.Generic.List<global::obritia.Game.BossRaidRecord>();
                     int __i = source.FieldNumber;
                     do
                     {
@@ -179,7 +179,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::obritia.Game.BossRaidEndNoti(), source);
                     var __pos2 = instance.rewards;
                     if (__pos2 == null)
-                        __pos2 = new System.Collections.Generic.List<global::obritia.Game.BossRaidEndNoti.RewardInfo>();
+                        instance.rewards = __pos2 = new System.Collections.Generic.List<global::obritia.Game.BossRaidEndNoti.RewardInfo>();
                     int __i2 = source.FieldNumber;
                     do
                     {
@@ -205,7 +205,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::obritia.Game.BossRaidEndNoti(), source);
                     var __pos3 = instance.avatarItems;
                     if (__pos3 == null)
-                        __pos3 = new System.Collections.Generic.List<global::obritia.Common.ItemInfo>();
+                        instance.avatarItems = __pos3 = new System.Collections.Generic.List<global::obritia.Common.ItemInfo>();
                     int __i3 = source.FieldNumber;
                     do
                     {
