@@ -454,6 +454,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 				if (val2 == null)
 				{
 					val2 = new global::System.Collections.Generic.List<global::obritia.Game.PolarVector>();
+					((global::obritia.Game.MobWarpNoti)obj).candidates = val2;
 				}
 				// This loop reads every consecutive field 5 entry in one pass. TryReadFieldHeader
 				// consumes the next header only when it has this same field number. Any other
