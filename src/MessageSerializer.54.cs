@@ -94,7 +94,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     var tmp0 = instance.skillCoolTimeInfos;
                     if (tmp0 == null)
-                        tmp0 = new global::System.Collections.Generic.List<global::obritia.Game.SkillCoolTimeInfo>();
+                        instance.skillCoolTimeInfos = tmp0 = new global::System.Collections.Generic.List<global::obritia.Game.SkillCoolTimeInfo>();
                     int next = source.FieldNumber;
                     do
                     {
