@@ -97,6 +97,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
             var list = obj.lootItems;
             if (list == null) {
               list = new System.Collections.Generic.List<obritia.Game.EndStageReq.LootItem>();
+              obj.lootItems = list;
             }
                 // Each loot item is its own length-delimited entry under the same field number,
                 // and this loop takes consecutive entries in one pass.
@@ -135,6 +136,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
             var list = obj.mobs;
             if (list == null) {
               list = new System.Collections.Generic.List<obritia.Game.EndStageReq.KillMob>();
+              obj.mobs = list;
             }
                 int mobsFieldNumber = reader.FieldNumber;
                 do {
