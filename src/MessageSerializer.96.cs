@@ -51,7 +51,7 @@ public sealed partial class MessageSerializer : TypeModel {
                         ProtoReader.NoteObject(value = new global::obritia.Game.CraftListAns(), reader);
                     List<global::obritia.Common.RecipeInfo> list = value.recipes;
                     if(list == null)
-                        list = new List<global::obritia.Common.RecipeInfo>();
+                        value.recipes = list = new List<global::obritia.Common.RecipeInfo>();
                     int fieldNumber = reader.FieldNumber;
                     // Repeated recipes arrive as consecutive length-delimited entries under the
                     // same field number. The loop keeps reading while the next header repeats that
