@@ -28,7 +28,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 2:
 			if (value == null) { var __newValue = new GetGuildMemberListAns(); ProtoReader.NoteObject(__newValue, source); value = __newValue; }
 			global::System.Collections.Generic.List<obritia.Common.FriendInfo> members = value.members;
-			if (members == null) members = new global::System.Collections.Generic.List<obritia.Common.FriendInfo>();
+			if (members == null) { members = new global::System.Collections.Generic.List<obritia.Common.FriendInfo>(); value.members = members; }
 			var __key = source.FieldNumber;
 			do { var __tmpItem = ProtoReader.StartSubItem(source);
 			var member = Read(default(FriendInfo), source);
