@@ -210,7 +210,7 @@
                     case 2:
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.AchivListAns(), reader);
                         var dynachivs = obj.achivs;
-                        if (dynachivs == null) dynachivs = new global::System.Collections.Generic.List<global::obritia.Common.AchivInfo>();
+                        if (dynachivs == null) obj.achivs = dynachivs = new global::System.Collections.Generic.List<global::obritia.Common.AchivInfo>();
                         {
                             // Repeated sub-messages arrive as separate entries that share one
                             // field number. The token keeps that number, so TryReadFieldHeader
@@ -236,7 +236,7 @@
                     case 3:
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.AchivListAns(), reader);
                         var dynmissions = obj.missions;
-                        if (dynmissions == null) dynmissions = new global::System.Collections.Generic.List<global::obritia.Common.MissionInfo>();
+                        if (dynmissions == null) obj.missions = dynmissions = new global::System.Collections.Generic.List<global::obritia.Common.MissionInfo>();
                         {
                             // Same repeated sub-message pattern as field 2, with MissionInfo
                             // entries.
@@ -253,7 +253,7 @@
                     case 4:
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.AchivListAns(), reader);
                         var dyncategoryCounters = obj.categoryCounters;
-                        if (dyncategoryCounters == null) dyncategoryCounters = new global::System.Collections.Generic.List<uint>();
+                        if (dyncategoryCounters == null) obj.categoryCounters = dyncategoryCounters = new global::System.Collections.Generic.List<uint>();
                         // Repeated scalars may arrive in two forms. Unpacked means one varint per
                         // field header; packed means a single length-delimited block
                         // (WireType.String) holding consecutive varints. Both forms are accepted,
@@ -366,7 +366,7 @@
                         var dynachivs = obj.achivs;
                         // Same repeated sub-message pattern as in AchivListAns, here under field
                         // 1.
-                        if (dynachivs == null) dynachivs = new global::System.Collections.Generic.List<global::obritia.Common.AchivInfo>();
+                        if (dynachivs == null) obj.achivs = dynachivs = new global::System.Collections.Generic.List<global::obritia.Common.AchivInfo>();
                         {
                             // The token keeps field number 1, so only directly repeated entries
                             // are read in this pass. Any other header goes back to the outer loop.
@@ -383,7 +383,7 @@
                     case 2:
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.AchivNoti(), reader);
                         var dynmissions = obj.missions;
-                        if (dynmissions == null) dynmissions = new global::System.Collections.Generic.List<global::obritia.Common.MissionInfo>();
+                        if (dynmissions == null) obj.missions = dynmissions = new global::System.Collections.Generic.List<global::obritia.Common.MissionInfo>();
                         {
                             var token = reader.FieldNumber;
                             do
