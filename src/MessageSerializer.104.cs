@@ -584,6 +584,7 @@ public sealed partial class MessageSerializer : TypeModel
 					if (tutorialInfos == null)
 					{
 						tutorialInfos = new List<global::obritia.Common.TutorialInfo>();
+						instance.tutorialInfos = tutorialInfos;
 					}
 					// The field number is kept so the loop below goes on while the next header
 					// carries the same number. This consumes a whole run of repeated entries in

@@ -43,6 +43,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                     global::System.Collections.Generic.List<obritia.Common.ItemInfo> items = obj.items;
                     if (((object)(items)) == null) {
                         items = new global::System.Collections.Generic.List<obritia.Common.ItemInfo>();
+                        obj.items = items;
                     }
                     // Remembers the field number of the first entry. The loop below can then take
                     // the following entries of the same repeated field without going back to the

@@ -47,6 +47,7 @@ public sealed partial class MessageSerializer : TypeModel
 									if (dmAvatarGemReward == null)
 									{
 										dmAvatarGemReward = new List<uint>();
+										value.dmAvatarGemReward = dmAvatarGemReward;
 									}
 									// Accepts both list encodings: packed (one length-delimited
 									// block of varints) and repeated single entries that share
@@ -86,6 +87,7 @@ public sealed partial class MessageSerializer : TypeModel
 								if (dmAvatarRestTime == null)
 								{
 									dmAvatarRestTime = new List<uint>();
+									value.dmAvatarRestTime = dmAvatarRestTime;
 								}
 								if (source.WireType == WireType.String)
 								{

@@ -88,6 +88,7 @@ public sealed partial class MessageSerializer : TypeModel
 				if (players == null)
 				{
 					players = new List<Message.CharacterTotalInfo>();
+					instance.players = players;
 				}
 				// Consecutive entries of a repeated message field are read in one pass.
 				// TryReadFieldHeader consumes the next header only when it has the same field
@@ -207,6 +208,7 @@ public sealed partial class MessageSerializer : TypeModel
 				if (deathMatchRecs == null)
 				{
 					deathMatchRecs = new List<Message.DeathMatchRecord>();
+					instance.deathMatchRecs = deathMatchRecs;
 				}
 				int fieldNumber = source.FieldNumber;
 				do
@@ -264,6 +266,7 @@ public sealed partial class MessageSerializer : TypeModel
 				if (mobInfos == null)
 				{
 					mobInfos = new List<Common.MobInfo>();
+					instance.mobInfos = mobInfos;
 				}
 				int fieldNumber = source.FieldNumber;
 				do
@@ -405,6 +408,7 @@ public sealed partial class MessageSerializer : TypeModel
 				if (teamId == null)
 				{
 					teamId = new List<uint>();
+					instance.teamId = teamId;
 				}
 				// Accepts both wire encodings of a repeated uint. In the unpacked form each id has
 				// its own header. In the packed form all ids share one length-delimited block, for
@@ -443,6 +447,7 @@ public sealed partial class MessageSerializer : TypeModel
 				if (ready == null)
 				{
 					ready = new List<bool>();
+					instance.ready = ready;
 				}
 				// Same dual handling as teamId: bools may arrive one per header or packed in one
 				// length-delimited block.
@@ -616,6 +621,7 @@ public sealed partial class MessageSerializer : TypeModel
 				if (options == null)
 				{
 					options = new List<Message.ChangeOptionReq.OptionInfo>();
+					instance.options = options;
 				}
 				int fieldNumber = source.FieldNumber;
 				do

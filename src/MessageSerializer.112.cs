@@ -782,6 +782,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     if (rewardItemTypes == null)
                     {
                         rewardItemTypes = new scg::List<uint>();
+                        value.rewardItemTypes = rewardItemTypes;
                     }
                     // Both list encodings are accepted. In the unpacked form each element carries
                     // its own varint header. The do/while keeps reading while the next header

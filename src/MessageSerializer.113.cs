@@ -502,7 +502,7 @@ public sealed partial class MessageSerializer : TypeModel {
                 // Items are appended to whatever resultItems already contains, so reading into a
                 // populated object adds entries rather than replacing them.
                 List<obritia.Common.ItemInfo> list = obj.resultItems;
-                if (list == null) list = new List<obritia.Common.ItemInfo>();
+                if (list == null) obj.resultItems = list = new List<obritia.Common.ItemInfo>();
             // The current field number is kept so the loop below keeps consuming entries while the
             // next header repeats it. A run of items is read here in one pass instead of
             // re-entering the switch for each one.
@@ -532,7 +532,7 @@ public sealed partial class MessageSerializer : TypeModel {
                 // The rules for field 2 apply here to addResultItems: existing entries stay, and
                 // each new item is appended in wire order.
                 List<obritia.Common.ItemInfo> list = obj.addResultItems;
-                if (list == null) list = new List<obritia.Common.ItemInfo>();
+                if (list == null) obj.addResultItems = list = new List<obritia.Common.ItemInfo>();
             int endFieldNumber = reader.FieldNumber;
             do {
                 List<obritia.Common.ItemInfo> tmp = list;
@@ -621,7 +621,7 @@ public sealed partial class MessageSerializer : TypeModel {
                 // Read items are appended to the existing resultItems, one fresh ItemInfo per
                 // entry, in the order they arrive.
                 List<obritia.Common.ItemInfo> list = obj.resultItems;
-                if (list == null) list = new List<obritia.Common.ItemInfo>();
+                if (list == null) obj.resultItems = list = new List<obritia.Common.ItemInfo>();
             // The run of field-2 entries is read until a header with a different number appears.
             // That header is then handled by the outer loop.
             int endFieldNumber = reader.FieldNumber;

@@ -671,7 +671,7 @@ public sealed partial class MessageSerializer : TypeModel {
 				{
 					// Items are appended to the list already on obj when one exists, so reading
 					// into a populated object adds floors rather than replacing them.
-					System.Collections.Generic.List<obritia.Game.DailyDungeonInfoAns.FloorInfo> list = (System.Collections.Generic.List<obritia.Game.DailyDungeonInfoAns.FloorInfo>)obj.floorInfos ?? new System.Collections.Generic.List<obritia.Game.DailyDungeonInfoAns.FloorInfo>();
+					System.Collections.Generic.List<obritia.Game.DailyDungeonInfoAns.FloorInfo> list = (System.Collections.Generic.List<obritia.Game.DailyDungeonInfoAns.FloorInfo>)obj.floorInfos ?? (obj.floorInfos = new System.Collections.Generic.List<obritia.Game.DailyDungeonInfoAns.FloorInfo>());
 					// num2 is reused here to hold the field number (12) for the repeat check
 					// below, not an error code.
 					num2 = source.FieldNumber;

@@ -58,7 +58,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					}
 					List<global::obritia.Game.LabyrinthInfoAns.FloorInfo> list = instance.attackableFloorInfos;
 					if(list == null)
-						list = new List<global::obritia.Game.LabyrinthInfoAns.FloorInfo>();
+						instance.attackableFloorInfos = list = new List<global::obritia.Game.LabyrinthInfoAns.FloorInfo>();
 					// Consecutive entries with the same field number are read in one pass.
 					// TryReadFieldHeader consumes the next header only when it matches
 					// fieldNumber, and otherwise leaves it for the outer loop.

@@ -576,7 +576,7 @@ using ProtoBuf.Meta;
                 }
                 // When battleLogs already holds a list, entries read here are appended after the
                 // ones it has.
-                var logs = obj.battleLogs ?? new List<global::obritia.Game.LabyrinthBattleLogAns.BattleLog>();
+                var logs = obj.battleLogs ?? (obj.battleLogs = new List<global::obritia.Game.LabyrinthBattleLogAns.BattleLog>());
                 // value is reused to hold the field number, 2, which the loop below keeps
                 // matching.
                 value = reader.FieldNumber;

@@ -1123,7 +1123,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     // When obj.targets already holds a list, decoded entries are appended after
                     // its current items rather than replacing them.
-                    global::System.Collections.Generic.List<global::obritia.Game.HpChangeNoti.TargetInfo> __value0 = (obj.targets) ?? (new global::System.Collections.Generic.List<global::obritia.Game.HpChangeNoti.TargetInfo>());
+                    global::System.Collections.Generic.List<global::obritia.Game.HpChangeNoti.TargetInfo> __value0 = (obj.targets) ?? (obj.targets = new global::System.Collections.Generic.List<global::obritia.Game.HpChangeNoti.TargetInfo>());
                     // The field number is captured before the element is read. The nested Read
                     // moves through the element's own field headers, which changes
                     // reader.FieldNumber.
@@ -1221,7 +1221,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     // When obj.targets already holds a list, incoming entries are appended after
                     // its existing items.
-                    global::System.Collections.Generic.List<global::obritia.Game.MpChangeNoti.TargetInfo> __value0 = (obj.targets) ?? (new global::System.Collections.Generic.List<global::obritia.Game.MpChangeNoti.TargetInfo>());
+                    global::System.Collections.Generic.List<global::obritia.Game.MpChangeNoti.TargetInfo> __value0 = (obj.targets) ?? (obj.targets = new global::System.Collections.Generic.List<global::obritia.Game.MpChangeNoti.TargetInfo>());
                     // This is captured before the element is read, because the nested Read changes
                     // reader.FieldNumber.
                     int __field0 = reader.FieldNumber;

@@ -27,6 +27,7 @@ public sealed partial class MessageSerializer : TypeModel
 				if (infos == null)
 				{
 					infos = new global::System.Collections.Generic.List<global::obritia.Game.LoadingProgressNoti.ProgressInfo>();
+					obj.infos = infos;
 				}
 				int fieldNumber = reader.FieldNumber;
 				// Consecutive field 1 entries are consumed in one pass. TryReadFieldHeader
@@ -258,6 +259,7 @@ public sealed partial class MessageSerializer : TypeModel
 				if (reqItemInfos == null)
 				{
 					reqItemInfos = new global::System.Collections.Generic.List<global::obritia.Common.ItemInfo>();
+					obj.reqItemInfos = reqItemInfos;
 				}
 				int fieldNumber = reader.FieldNumber;
 				do
@@ -313,6 +315,7 @@ public sealed partial class MessageSerializer : TypeModel
 				if (matPrices == null)
 				{
 					matPrices = new global::System.Collections.Generic.List<global::obritia.Shop.ProductInfo>();
+					obj.matPrices = matPrices;
 				}
 				int fieldNumber3 = reader.FieldNumber;
 				do
@@ -403,6 +406,7 @@ public sealed partial class MessageSerializer : TypeModel
 				if (matiids == null)
 				{
 					matiids = new global::System.Collections.Generic.List<ulong>();
+					obj.matiids = matiids;
 				}
 				// Field 2 is accepted in both encodings. Packed arrives as one length-delimited
 				// block of varints, and unpacked as one header per value, so ids from either style
@@ -561,6 +565,7 @@ public sealed partial class MessageSerializer : TypeModel
 				if (restReqItemInfos == null)
 				{
 					restReqItemInfos = new global::System.Collections.Generic.List<global::obritia.Common.ItemInfo>();
+					obj.restReqItemInfos = restReqItemInfos;
 				}
 				int fieldNumber = reader.FieldNumber;
 				do

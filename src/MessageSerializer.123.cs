@@ -639,7 +639,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             // follow the ones it already holds.
             List<global::obritia.Common.ItemInfo> local9 = instance.items;
             if (local9 == null)
-              local9 = new List<global::obritia.Common.ItemInfo>();
+              instance.items = local9 = new List<global::obritia.Common.ItemInfo>();
             int num;
             // Field 8 is a repeated field sent as one entry per header. The do/while reads the
             // entry whose header was just consumed, then keeps going only while the next header

@@ -186,6 +186,7 @@ public sealed partial class MessageSerializer : TypeModel {
 				List<ulong> matiids = value.matiids;
 				if (matiids == null) {
 					matiids = new List<ulong>();
+					value.matiids = matiids;
 				}
 				// Field 2 is accepted in both encodings. It can arrive as unpacked varints, one
 				// per header, or as a single length-delimited packed block. Either way, elements
@@ -281,6 +282,7 @@ public sealed partial class MessageSerializer : TypeModel {
 				List<obritia.Common.ItemInfo> restReqItemInfos = value.restReqItemInfos;
 				if (restReqItemInfos == null) {
 					restReqItemInfos = new List<obritia.Common.ItemInfo>();
+					value.restReqItemInfos = restReqItemInfos;
 				}
 				int fieldNumber = reader.FieldNumber;
 				do {
@@ -405,6 +407,7 @@ public sealed partial class MessageSerializer : TypeModel {
 				List<obritia.Common.RuneRecipeInfo> recipes = value.recipes;
 				if (recipes == null) {
 					recipes = new List<obritia.Common.RuneRecipeInfo>();
+					value.recipes = recipes;
 				}
 				fieldNumber = reader.FieldNumber;
 				do {
@@ -425,6 +428,7 @@ public sealed partial class MessageSerializer : TypeModel {
 				List<obritia.Common.SetItemInfo> setItemInfos = value.setItemInfos;
 				if (setItemInfos == null) {
 					setItemInfos = new List<obritia.Common.SetItemInfo>();
+					value.setItemInfos = setItemInfos;
 				}
 				fieldNumber = reader.FieldNumber;
 				do {

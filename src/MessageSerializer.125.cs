@@ -66,6 +66,7 @@ using obritia.Common;
 					List<obritia.Common.ItemInfo> lst = instance.reqItemInfos;
 					if (lst == null) {
 						lst = new List<obritia.Common.ItemInfo>();
+						instance.reqItemInfos = lst;
 					}
 					{
 					  	global::ProtoBuf.SubItemToken tok;
@@ -304,6 +305,7 @@ using obritia.Common;
 					List<obritia.Common.ItemInfo> lst = instance.changedItems;
 					if (lst == null) {
 						lst = new List<obritia.Common.ItemInfo>();
+						instance.changedItems = lst;
 					}
 					{
 					  	global::ProtoBuf.SubItemToken tok;
@@ -627,6 +629,7 @@ using obritia.Common;
 					List<obritia.Common.SetItemInfo> lst = instance.setItemInfos;
 					if (lst == null) {
 						lst = new List<obritia.Common.SetItemInfo>();
+						instance.setItemInfos = lst;
 					}
 					{
 					  	global::ProtoBuf.SubItemToken tok;

@@ -51,7 +51,7 @@ public sealed partial class MessageSerializer : TypeModel
 							ProtoReader.NoteObject(obj4, source);
 							instance = obj4;
 						}
-						List<obritia.Game.LevelupBlessRewardInfo> list = instance.rewards ?? new List<obritia.Game.LevelupBlessRewardInfo>();
+						List<obritia.Game.LevelupBlessRewardInfo> list = instance.rewards ?? (instance.rewards = new List<obritia.Game.LevelupBlessRewardInfo>());
 						// Remembers this field's number (3) so the loop below can match repeated
 						// entries against it.
 						fieldNumber = source.FieldNumber;

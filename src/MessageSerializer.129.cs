@@ -968,6 +968,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                     if (levelupBlessRewardInfos == null)
                     {
                         levelupBlessRewardInfos = new System.Collections.Generic.List<obritia.Game.LevelupBlessRewardInfo>();
+                        comp.rewards = levelupBlessRewardInfos;
                     }
                     // The field number is kept so TryReadFieldHeader can keep consuming a run of
                     // consecutive field-3 entries in one pass. It stops at the first header with a

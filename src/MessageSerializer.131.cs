@@ -216,7 +216,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     // Field 2 is a repeated sub-message. A list already present on the instance is
                     // reused, so new entries are added after what it holds.
                     List<obritia.Game.EndStageByPassTicketAns.EndStageContext> endStageContexts = instance.endStageContexts;
-                    if (endStageContexts == null) endStageContexts = new List<obritia.Game.EndStageByPassTicketAns.EndStageContext>();
+                    if (endStageContexts == null) instance.endStageContexts = endStageContexts = new List<obritia.Game.EndStageByPassTicketAns.EndStageContext>();
                     // The current field number is kept so the loop below continues only while the
                     // following headers repeat it.
                     int num0 = source.FieldNumber;
@@ -241,7 +241,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     // Field 3 holds learned skills and follows the same repeated sub-message
                     // pattern as field 2.
                     List<obritia.Common.SkillInfo> autoLearnSkills = instance.autoLearnSkills;
-                    if (autoLearnSkills == null) autoLearnSkills = new List<obritia.Common.SkillInfo>();
+                    if (autoLearnSkills == null) instance.autoLearnSkills = autoLearnSkills = new List<obritia.Common.SkillInfo>();
                     int num1 = source.FieldNumber;
                     do {
                         List<obritia.Common.SkillInfo> list = autoLearnSkills;
@@ -260,7 +260,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     // Field 4 holds changed items and follows the same repeated pattern, one
                     // length-delimited ItemInfo per entry.
                     List<obritia.Common.ItemInfo> updatedItems = instance.updatedItems;
-                    if (updatedItems == null) updatedItems = new List<obritia.Common.ItemInfo>();
+                    if (updatedItems == null) instance.updatedItems = updatedItems = new List<obritia.Common.ItemInfo>();
                     int num2 = source.FieldNumber;
                     do {
                         List<obritia.Common.ItemInfo> list = updatedItems;
@@ -279,7 +279,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     // Field 5 holds avatar items and is decoded with the same ItemInfo reader as
                     // field 4. Only the field number keeps the two lists apart.
                     List<obritia.Common.ItemInfo> avatarItems = instance.avatarItems;
-                    if (avatarItems == null) avatarItems = new List<obritia.Common.ItemInfo>();
+                    if (avatarItems == null) instance.avatarItems = avatarItems = new List<obritia.Common.ItemInfo>();
                     int num3 = source.FieldNumber;
                     do {
                         List<obritia.Common.ItemInfo> list = avatarItems;

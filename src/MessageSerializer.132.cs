@@ -214,7 +214,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                         if (obj == null) { obj = new SetUpgradeAns(); ProtoReader.NoteObject(obj, reader); }
                         // Entries are appended to any list already present.
                         List<SetItemInfo> setItemInfos = obj.setItemInfos;
-                        if (setItemInfos == null) setItemInfos = new List<SetItemInfo>();
+                        if (setItemInfos == null) obj.setItemInfos = setItemInfos = new List<SetItemInfo>();
                         SubItemToken token;
                         // The field number is saved so the loop below can keep matching it.
                         int fieldNumber = reader.FieldNumber;

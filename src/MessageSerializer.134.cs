@@ -584,6 +584,7 @@ public sealed partial class MessageSerializer : TypeModel
                         if (towerInfos == null)
                         {
                             towerInfos = new System.Collections.Generic.List<obritia.Common.GuildTowerInfo>();
+                            instance.guildTowerInfos = towerInfos;
                         }
                         // The field number is captured so the loop below consumes a run of
                         // consecutive field 2 entries in one go. TryReadFieldHeader only advances

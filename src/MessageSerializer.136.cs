@@ -63,7 +63,7 @@ public sealed partial class MessageSerializer : TypeModel {
                 case 6:
                     if (obj == null) { obj = new UpgradeGuildTowerAns(); ProtoReader.NoteObject(obj, reader); }
                     List<ItemInfo> itemInfos = obj.restItemInfos;
-                    if (itemInfos == null) { itemInfos = new List<ItemInfo>(); }
+                    if (itemInfos == null) { itemInfos = new List<ItemInfo>(); obj.restItemInfos = itemInfos; }
                     int itemFieldNumber = reader.FieldNumber;
                     do {
                         List<ItemInfo> targetList = itemInfos;

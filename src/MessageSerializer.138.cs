@@ -819,7 +819,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                                     // Items are added to the list already on the instance when
                                     // there is one, so decoding into an existing object appends to
                                     // its clear rewards instead of replacing them.
-                                    List<obritia.Common.ItemInfo> clearRewards = instance.clearRewards ?? new List<obritia.Common.ItemInfo>();
+                                    List<obritia.Common.ItemInfo> clearRewards = instance.clearRewards ?? (instance.clearRewards = new List<obritia.Common.ItemInfo>());
                                     // The field number is captured before reading the first
                                     // element so the loop below can keep taking elements only
                                     // while the next header repeats that same number.
@@ -859,7 +859,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                                 // This works the same way as the clear rewards branch, but for
                                 // field 5. A list already on the instance is appended to, not
                                 // cleared.
-                                List<obritia.Common.ItemInfo> joinRewards = instance.joinRewards ?? new List<obritia.Common.ItemInfo>();
+                                List<obritia.Common.ItemInfo> joinRewards = instance.joinRewards ?? (instance.joinRewards = new List<obritia.Common.ItemInfo>());
                                 int fieldNumber2 = source.FieldNumber;
                                 do
                                 {

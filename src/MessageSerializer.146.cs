@@ -228,6 +228,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 				if (friendList == null)
 				{
 					friendList = new System.Collections.Generic.List<obritia.Common.FriendInfo>();
+					obj.friends = friendList;
 				}
 				// The header of the first list entry has already been read by the outer loop, so
 				// the do/while always reads at least one item. TryReadFieldHeader consumes the
@@ -262,6 +263,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 				if (friendList == null)
 				{
 					friendList = new System.Collections.Generic.List<obritia.Common.FriendInfo>();
+					obj.friendsReq = friendList;
 				}
 				fieldNumber = reader.FieldNumber;
 				do
@@ -286,6 +288,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 				if (guildList == null)
 				{
 					guildList = new System.Collections.Generic.List<obritia.Common.GuildInfo>();
+					obj.guildsReq = guildList;
 				}
 				fieldNumber = reader.FieldNumber;
 				do

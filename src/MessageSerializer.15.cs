@@ -21,7 +21,7 @@ public sealed partial class MessageSerializer : TypeModel {
             // The loop consumes every consecutive entry carrying this field number, each as its
             // own length-delimited sub-item, and stops at the first header with another number.
             // Entries are appended to the current list, not replacing it.
-            case 2: if(a== null) ProtoBuf.ProtoReader.NoteObject(a = new obritia.Game.RoomListAns(), b); List<obritia.Game.RoomItem> d = a.rooms??new List<obritia.Game.RoomItem>(); int e=b.FieldNumber; do { ProtoBuf.SubItemToken f = ProtoBuf.ProtoReader.StartSubItem(b); obritia.Game.RoomItem g = Read((obritia.Game.RoomItem)null, b); ProtoBuf.ProtoReader.EndSubItem(f, b); d.Add(g); } while(b.TryReadFieldHeader(e)); break;
+            case 2: if(a== null) ProtoBuf.ProtoReader.NoteObject(a = new obritia.Game.RoomListAns(), b); List<obritia.Game.RoomItem> d = a.rooms??(a.rooms = new List<obritia.Game.RoomItem>()); int e=b.FieldNumber; do { ProtoBuf.SubItemToken f = ProtoBuf.ProtoReader.StartSubItem(b); obritia.Game.RoomItem g = Read((obritia.Game.RoomItem)null, b); ProtoBuf.ProtoReader.EndSubItem(f, b); d.Add(g); } while(b.TryReadFieldHeader(e)); break;
             case 3: if(a== null) ProtoBuf.ProtoReader.NoteObject(a = new obritia.Game.RoomListAns(), b); a.totalUserCount = b.ReadUInt32(); break;
             case 4: if(a== null) ProtoBuf.ProtoReader.NoteObject(a = new obritia.Game.RoomListAns(), b); a.totalRoomCount = b.ReadUInt32(); break;
             // Unknown field numbers are skipped, so newer senders can add fields without breaking

@@ -42,6 +42,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     var friends = (obj).friends;
                     if (true && friends == null) {
                         friends = new global::System.Collections.Generic.List<obritia.Common.FriendInfo>();
+                        obj.friends = friends;
                     }
                     // The local value now holds the field number. TryReadFieldHeader consumes the
                     // next header only when it repeats this number; any other header is left for
@@ -168,6 +169,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     var rewards = (obj).rewards;
                     if (true && rewards == null) {
                         rewards = new global::System.Collections.Generic.List<obritia.Comm.FBFriendListAns.RewardInfo>();
+                        obj.rewards = rewards;
                     }
                     // The field number is read back so the do/while collects every consecutive
                     // field 3 entry in one pass. Rewards keep wire order.
@@ -261,6 +263,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     var fbids = (obj).fbids;
                     if (true && fbids == null) {
                         fbids = new global::System.Collections.Generic.List<string>();
+                        obj.fbids = fbids;
                     }
                     // Consecutive field 2 strings are gathered in one pass. Non-adjacent repeats
                     // are handled by later passes through this case.

@@ -199,6 +199,7 @@ public sealed partial class MessageSerializer : TypeModel
 					if(tmpChangeMembers == null)
 					{
 						tmpChangeMembers = new global::System.Collections.Generic.List<global::obritia.Comm.ChangeGuildMemberAuthLevelAns.GuildMemberAuthLevel>();
+						instance.changeMembers = tmpChangeMembers;
 					}
 					// The current field number is kept so the loop below can consume repeats of
 					// the same field without going back to the outer switch.
@@ -598,6 +599,7 @@ public sealed partial class MessageSerializer : TypeModel
 					if(tmpRewards == null)
 					{
 						tmpRewards = new global::System.Collections.Generic.List<global::obritia.Comm.GuildAttendanceRewardListAns.AttendanceReward>();
+						instance.rewards = tmpRewards;
 					}
 					int num = source.FieldNumber;
 					do

@@ -711,7 +711,7 @@ public sealed partial class MessageSerializer : TypeModel
             // it already had.
             List<obritia.Shop.Transaction> trs = value.trs;
             if (trs == null)
-              trs = new List<obritia.Shop.Transaction>();
+              value.trs = trs = new List<obritia.Shop.Transaction>();
             // The do/while drains a run of consecutive field-2 entries without going back through
             // the outer switch. TryReadFieldHeader only consumes the next header when it carries
             // this same field number; any other header is left for the outer loop to read. Field-2

@@ -75,6 +75,7 @@ public sealed partial class MessageSerializer : TypeModel
 				    if (list == null)
 				    {
 					    list = new List<global::obritia.Common.MobInfo>();
+					    instance.mobInfos = list;
 				    }
 				    // Repeated entries that follow one another with the same field number are read
 				    // in one pass. TryReadFieldHeader consumes the next header only if it matches,
@@ -276,6 +277,7 @@ public sealed partial class MessageSerializer : TypeModel
 				    if (list == null)
 				    {
 					    list = new List<global::obritia.Client.TableItemPrefix.Record>();
+					    instance.records = list;
 				    }
 				    // Consecutive field-1 entries are consumed together, one new Record per entry.
 				    // Records are appended, keeping the order in which they were written.
@@ -351,6 +353,7 @@ public sealed partial class MessageSerializer : TypeModel
 				    if (list == null)
 				    {
 					    list = new List<global::obritia.Client.TableItemLevelStep.Record>();
+					    instance.records = list;
 				    }
 				    // Consecutive field-1 entries are read together, each into a new Record, in
 				    // the order they were written.

@@ -48,7 +48,7 @@ public sealed partial class MessageSerializer : TypeModel
                 // reader's reference tracking knows it before any nested record is read.
                 if (model == null) { model = new global::obritia.Client.TableItemLevelStats(); ProtoReader.NoteObject(model, reader); }
                 List<global::obritia.Client.TableItemLevelStats.Record> tmpRecords0 = model.records;
-                if (tmpRecords0 == null) tmpRecords0 = new List<global::obritia.Client.TableItemLevelStats.Record>();
+                if (tmpRecords0 == null) model.records = tmpRecords0 = new List<global::obritia.Client.TableItemLevelStats.Record>();
                 // Back-to-back entries of the same field are drained here. TryReadFieldHeader
                 // consumes the next header only if it matches, so any other field falls through to
                 // the outer loop.
@@ -111,7 +111,7 @@ public sealed partial class MessageSerializer : TypeModel
             {
                 if (model == null) { model = new global::obritia.Client.TableItemRepairCost(); ProtoReader.NoteObject(model, reader); }
                 List<global::obritia.Client.TableItemRepairCost.Record> tmpRecords0 = model.records;
-                if (tmpRecords0 == null) tmpRecords0 = new List<global::obritia.Client.TableItemRepairCost.Record>();
+                if (tmpRecords0 == null) model.records = tmpRecords0 = new List<global::obritia.Client.TableItemRepairCost.Record>();
                 // Later field-1 entries that follow directly are read in this inner loop without
                 // returning to the outer one.
                 int fieldNumber = reader.FieldNumber;
@@ -167,7 +167,7 @@ public sealed partial class MessageSerializer : TypeModel
             {
                 if (model == null) { model = new global::obritia.Client.TableItemSellCost(); ProtoReader.NoteObject(model, reader); }
                 List<global::obritia.Client.TableItemSellCost.Record> tmpRecords0 = model.records;
-                if (tmpRecords0 == null) tmpRecords0 = new List<global::obritia.Client.TableItemSellCost.Record>();
+                if (tmpRecords0 == null) model.records = tmpRecords0 = new List<global::obritia.Client.TableItemSellCost.Record>();
                 int fieldNumber = reader.FieldNumber;
                 do
                 {
@@ -222,7 +222,7 @@ public sealed partial class MessageSerializer : TypeModel
                 // tracking in step with object creation.
                 if (model == null) { model = new global::obritia.Client.TableItemEnchantLevelExp(); ProtoReader.NoteObject(model, reader); }
                 List<global::obritia.Client.TableItemEnchantLevelExp.Record> tmpRecords0 = model.records;
-                if (tmpRecords0 == null) tmpRecords0 = new List<global::obritia.Client.TableItemEnchantLevelExp.Record>();
+                if (tmpRecords0 == null) model.records = tmpRecords0 = new List<global::obritia.Client.TableItemEnchantLevelExp.Record>();
                 int fieldNumber = reader.FieldNumber;
                 do
                 {
@@ -273,7 +273,7 @@ public sealed partial class MessageSerializer : TypeModel
             {
                 if (model == null) { model = new global::obritia.Client.TableItemEnchantCost(); ProtoReader.NoteObject(model, reader); }
                 List<global::obritia.Client.TableItemEnchantCost.Record> tmpRecords0 = model.records;
-                if (tmpRecords0 == null) tmpRecords0 = new List<global::obritia.Client.TableItemEnchantCost.Record>();
+                if (tmpRecords0 == null) model.records = tmpRecords0 = new List<global::obritia.Client.TableItemEnchantCost.Record>();
                 int fieldNumber = reader.FieldNumber;
                 do
                 {
@@ -326,7 +326,7 @@ public sealed partial class MessageSerializer : TypeModel
             {
                 if (model == null) { model = new global::obritia.Client.TableItemEnchantMaterial(); ProtoReader.NoteObject(model, reader); }
                 List<global::obritia.Client.TableItemEnchantMaterial.Record> tmpRecords0 = model.records;
-                if (tmpRecords0 == null) tmpRecords0 = new List<global::obritia.Client.TableItemEnchantMaterial.Record>();
+                if (tmpRecords0 == null) model.records = tmpRecords0 = new List<global::obritia.Client.TableItemEnchantMaterial.Record>();
                 // The field number is captured once so the inner loop keeps reading entries only
                 // for this same field.
                 int fieldNumber = reader.FieldNumber;
@@ -378,7 +378,7 @@ public sealed partial class MessageSerializer : TypeModel
             {
                 if (model == null) { model = new global::obritia.Client.TableSkillData_Active(); ProtoReader.NoteObject(model, reader); }
                 List<global::obritia.Client.TableSkillData_Active.Record> tmpRecords0 = model.records;
-                if (tmpRecords0 == null) tmpRecords0 = new List<global::obritia.Client.TableSkillData_Active.Record>();
+                if (tmpRecords0 == null) model.records = tmpRecords0 = new List<global::obritia.Client.TableSkillData_Active.Record>();
                 int fieldNumber = reader.FieldNumber;
                 do
                 {
@@ -429,7 +429,7 @@ public sealed partial class MessageSerializer : TypeModel
             {
                 if (model == null) { model = new global::obritia.Client.TableSkillData_Passive(); ProtoReader.NoteObject(model, reader); }
                 List<global::obritia.Client.TableSkillData_Passive.Record> tmpRecords0 = model.records;
-                if (tmpRecords0 == null) tmpRecords0 = new List<global::obritia.Client.TableSkillData_Passive.Record>();
+                if (tmpRecords0 == null) model.records = tmpRecords0 = new List<global::obritia.Client.TableSkillData_Passive.Record>();
                 int fieldNumber = reader.FieldNumber;
                 do
                 {
@@ -482,7 +482,7 @@ public sealed partial class MessageSerializer : TypeModel
             {
                 if (model == null) { model = new global::obritia.Client.TableSkillData_MobDebuff(); ProtoReader.NoteObject(model, reader); }
                 List<global::obritia.Client.TableSkillData_MobDebuff.Record> tmpRecords0 = model.records;
-                if (tmpRecords0 == null) tmpRecords0 = new List<global::obritia.Client.TableSkillData_MobDebuff.Record>();
+                if (tmpRecords0 == null) model.records = tmpRecords0 = new List<global::obritia.Client.TableSkillData_MobDebuff.Record>();
                 int fieldNumber = reader.FieldNumber;
                 do
                 {
@@ -532,7 +532,7 @@ public sealed partial class MessageSerializer : TypeModel
             {
                 if (model == null) { model = new global::obritia.Client.TableJewelEquipCost(); ProtoReader.NoteObject(model, reader); }
                 List<global::obritia.Client.TableJewelEquipCost.Record> tmpRecords0 = model.records;
-                if (tmpRecords0 == null) tmpRecords0 = new List<global::obritia.Client.TableJewelEquipCost.Record>();
+                if (tmpRecords0 == null) model.records = tmpRecords0 = new List<global::obritia.Client.TableJewelEquipCost.Record>();
                 int fieldNumber = reader.FieldNumber;
                 do
                 {

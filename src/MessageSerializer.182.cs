@@ -19,7 +19,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) (obj = new obritia.Client.TableString()), source);
         System.Collections.Generic.List<obritia.Client.TableString.Record> records = obj.records;
         if (records == null)
-          records = new System.Collections.Generic.List<obritia.Client.TableString.Record>();
+          obj.records = records = new System.Collections.Generic.List<obritia.Client.TableString.Record>();
         // The field number is captured so the loop below can keep consuming repeated entries of
         // this same field without going back through the switch.
         int fieldNumber = source.FieldNumber;
@@ -75,7 +75,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) (obj = new obritia.Client.TableYok()), source);
         System.Collections.Generic.List<obritia.Client.TableYok.Record> records = obj.records;
         if (records == null)
-          records = new System.Collections.Generic.List<obritia.Client.TableYok.Record>();
+          obj.records = records = new System.Collections.Generic.List<obritia.Client.TableYok.Record>();
         // Same repeated-field loop as in the TableString reader: consecutive field 1 headers are
         // consumed here.
         int fieldNumber = source.FieldNumber;
@@ -171,7 +171,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) (obj = new obritia.Client.TableItemData()), source);
         System.Collections.Generic.List<obritia.Client.TableItemData.Record> records = obj.records;
         if (records == null)
-          records = new System.Collections.Generic.List<obritia.Client.TableItemData.Record>();
+          obj.records = records = new System.Collections.Generic.List<obritia.Client.TableItemData.Record>();
         int fieldNumber = source.FieldNumber;
         do
         {
@@ -250,7 +250,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) (obj = new obritia.Client.TableStageData()), source);
         System.Collections.Generic.List<obritia.Client.TableStageData.Record> records = obj.records;
         if (records == null)
-          records = new System.Collections.Generic.List<obritia.Client.TableStageData.Record>();
+          obj.records = records = new System.Collections.Generic.List<obritia.Client.TableStageData.Record>();
         int fieldNumber = source.FieldNumber;
         do
         {
@@ -328,7 +328,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) (obj = new obritia.Client.TableInvenExpandCost()), source);
         System.Collections.Generic.List<obritia.Client.TableInvenExpandCost.Record> records = obj.records;
         if (records == null)
-          records = new System.Collections.Generic.List<obritia.Client.TableInvenExpandCost.Record>();
+          obj.records = records = new System.Collections.Generic.List<obritia.Client.TableInvenExpandCost.Record>();
         int fieldNumber = source.FieldNumber;
         do
         {
@@ -406,7 +406,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) (obj = new obritia.Client.TableVIP()), source);
         System.Collections.Generic.List<obritia.Client.TableVIP.Record> records = obj.records;
         if (records == null)
-          records = new System.Collections.Generic.List<obritia.Client.TableVIP.Record>();
+          obj.records = records = new System.Collections.Generic.List<obritia.Client.TableVIP.Record>();
         int fieldNumber = source.FieldNumber;
         do
         {
@@ -486,7 +486,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
         // overload.
         System.Collections.Generic.List<obritia.Client.TablePatch.AssetData> assets = obj.assets;
         if (assets == null)
-          assets = new System.Collections.Generic.List<obritia.Client.TablePatch.AssetData>();
+          obj.assets = assets = new System.Collections.Generic.List<obritia.Client.TablePatch.AssetData>();
         int fieldNumber = source.FieldNumber;
         do
         {
@@ -566,7 +566,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) (obj = new obritia.Client.TableStageBonus()), source);
         System.Collections.Generic.List<obritia.Client.TableStageBonus.Record> records = obj.records;
         if (records == null)
-          records = new System.Collections.Generic.List<obritia.Client.TableStageBonus.Record>();
+          obj.records = records = new System.Collections.Generic.List<obritia.Client.TableStageBonus.Record>();
         int fieldNumber = source.FieldNumber;
         do
         {
@@ -644,7 +644,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) (obj = new obritia.Client.TableItemBible()), source);
         System.Collections.Generic.List<obritia.Client.TableItemBible.Record> records = obj.records;
         if (records == null)
-          records = new System.Collections.Generic.List<obritia.Client.TableItemBible.Record>();
+          obj.records = records = new System.Collections.Generic.List<obritia.Client.TableItemBible.Record>();
         int fieldNumber = source.FieldNumber;
         do
         {
@@ -722,7 +722,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) (obj = new obritia.Client.TableDiscountTicket()), source);
         System.Collections.Generic.List<obritia.Client.TableDiscountTicket.Record> records = obj.records;
         if (records == null)
-          records = new System.Collections.Generic.List<obritia.Client.TableDiscountTicket.Record>();
+          obj.records = records = new System.Collections.Generic.List<obritia.Client.TableDiscountTicket.Record>();
         int fieldNumber = source.FieldNumber;
         do
         {
@@ -800,7 +800,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) (obj = new obritia.Client.TableAvatarEnchant()), source);
         System.Collections.Generic.List<obritia.Client.TableAvatarEnchant.Record> records = obj.records;
         if (records == null)
-          records = new System.Collections.Generic.List<obritia.Client.TableAvatarEnchant.Record>();
+          obj.records = records = new System.Collections.Generic.List<obritia.Client.TableAvatarEnchant.Record>();
         int fieldNumber = source.FieldNumber;
         do
         {

@@ -466,7 +466,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
                     var val = source.ReadString();
-                    var obj2 = obj.newProductCodes ?? new System.Collections.Generic.List<string>();
+                    var obj2 = obj.newProductCodes ?? (obj.newProductCodes = new System.Collections.Generic.List<string>());
                     obj2.Add(val);
                 }
                 continue;
@@ -492,7 +492,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                     // EndSubItem restores the outer message's limit. Without it, the following
                     // fields of VillageContext would be read as if they belonged to the OpEvent.
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    var obj2 = obj.opEvents ?? new System.Collections.Generic.List<global::obritia.Common.OpEvent>();
+                    var obj2 = obj.opEvents ?? (obj.opEvents = new System.Collections.Generic.List<global::obritia.Common.OpEvent>());
                     obj2.Add(val1);
                 }
                 continue;
@@ -502,7 +502,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
                     var val = source.ReadString();
-                    var obj2 = obj.newAvatarCodes ?? new System.Collections.Generic.List<string>();
+                    var obj2 = obj.newAvatarCodes ?? (obj.newAvatarCodes = new System.Collections.Generic.List<string>());
                     obj2.Add(val);
                 }
                 continue;
@@ -534,7 +534,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                     // peer may send either.
                     if (source.WireType != global::ProtoBuf.WireType.String)
                     {
-                        var obj2 = obj.runeBreakMatCounts ?? new System.Collections.Generic.List<uint>();
+                        var obj2 = obj.runeBreakMatCounts ?? (obj.runeBreakMatCounts = new System.Collections.Generic.List<uint>());
                         // TryReadFieldHeader consumes the next header only if it carries this same
                         // field number. Otherwise it leaves that header for the outer
                         // ReadFieldHeader, so a run of consecutive elements is read in one pass.
@@ -554,7 +554,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                         // | 2 = 178, the length 2, then the values. HasSubValue stops at the end
                         // of that length.
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var obj2 = obj.runeBreakMatCounts ?? new System.Collections.Generic.List<uint>();
+                        var obj2 = obj.runeBreakMatCounts ?? (obj.runeBreakMatCounts = new System.Collections.Generic.List<uint>());
                         while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                             {
@@ -577,7 +577,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                     // mixed in one message, since each occurrence is read as it arrives.
                     if (source.WireType != global::ProtoBuf.WireType.String)
                     {
-                        var obj2 = obj.runeUnequipGold ?? new System.Collections.Generic.List<uint>();
+                        var obj2 = obj.runeUnequipGold ?? (obj.runeUnequipGold = new System.Collections.Generic.List<uint>());
                         do
                         {
                             {
@@ -592,7 +592,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                         // The packed block for field 23 is bounded by its own length prefix, like
                         // field 22's.
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var obj2 = obj.runeUnequipGold ?? new System.Collections.Generic.List<uint>();
+                        var obj2 = obj.runeUnequipGold ?? (obj.runeUnequipGold = new System.Collections.Generic.List<uint>());
                         while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                             {

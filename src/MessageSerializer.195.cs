@@ -62,7 +62,7 @@ public sealed partial class MessageSerializer : TypeModel
                 case 8:
                     if (instance == null) { instance = new global::obritia.Game.BossRaidBossInfo(); ProtoReader.NoteObject(instance, source); }
                     var rewards_init = instance.rewards;
-                    if(rewards_init == null) rewards_init = new List<global::obritia.Common.ItemInfo>();
+                    if(rewards_init == null) instance.rewards = rewards_init = new List<global::obritia.Common.ItemInfo>();
                     // Each reward is a separate length-delimited ItemInfo under field 8. The loop
                     // keeps reading while the next header has the same field number, so a run of
                     // rewards is consumed without going back through the outer switch.
@@ -478,7 +478,7 @@ public sealed partial class MessageSerializer : TypeModel
                 case 2:
                     if (instance == null) { instance = new global::obritia.Game.DeathMatchInfoNoti.PerTeamInfo(); ProtoReader.NoteObject(instance, source); }
                     var userInfos_init = instance.userInfos;
-                    if(userInfos_init == null) userInfos_init = new List<global::obritia.Game.DeathMatchInfoNoti.PerUserInfo>();
+                    if(userInfos_init == null) instance.userInfos = userInfos_init = new List<global::obritia.Game.DeathMatchInfoNoti.PerUserInfo>();
                     // Same run-reading pattern as the rewards above: consecutive field-2 entries
                     // are read in one pass, each into a fresh PerUserInfo.
                     int num = source.FieldNumber;

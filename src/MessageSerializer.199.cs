@@ -336,7 +336,7 @@ public sealed partial class MessageSerializer : TypeModel
 				case 6:
 					{
 						if ((object)obj == null) { object created = new global::obritia.Common.CharBriefInfo();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj = (global::obritia.Common.CharBriefInfo)created; }
-						global::System.Collections.Generic.List<global::obritia.Common.ItemInfo> list = obj.euipqedItems; if (list == null) list = new global::System.Collections.Generic.List<global::obritia.Common.ItemInfo>();
+						global::System.Collections.Generic.List<global::obritia.Common.ItemInfo> list = obj.euipqedItems; if (list == null) obj.euipqedItems = list = new global::System.Collections.Generic.List<global::obritia.Common.ItemInfo>();
 						// Consecutive field 6 entries are consumed by this one loop through
 						// TryReadFieldHeader. A later field 6 that follows another field re-enters
 						// this case.

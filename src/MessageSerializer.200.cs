@@ -718,6 +718,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 					if(rewards == null)
 					{
 						rewards = new System.Collections.Generic.List<global::obritia.Game.RankRewardList.RewardPerRank>();
+						value.rewards = rewards;
 					}
 					// Consecutive field 2 entries are read in one pass. TryReadFieldHeader
 					// consumes the next header only when it carries the same field number, so a

@@ -377,7 +377,7 @@ private static RecipeInfo Read(RecipeInfo __a, ProtoReader __r) {
                 }
                 // When materials already holds a list, decoded items are appended to it rather
                 // than replacing its contents.
-                List<ItemInfo> __used = __a.materials ?? new List<ItemInfo>();
+                List<ItemInfo> __used = __a.materials ?? (__a.materials = new List<ItemInfo>());
                 // TryReadFieldHeader keeps the loop going while the next header carries the same
                 // field number. A run of consecutive field 3 entries is therefore read in one
                 // pass, and a later separate run re-enters this case and appends again.
@@ -572,7 +572,7 @@ private static DailyDungeonInfoAns.FloorInfo Read(DailyDungeonInfoAns.FloorInfo 
                     __a = __fooInst;
                 }
                 // When infoRewards already holds a list, decoded values are appended to it.
-                List<uint> __used = __a.infoRewards ?? new List<uint>();
+                List<uint> __used = __a.infoRewards ?? (__a.infoRewards = new List<uint>());
                 // Both encodings are accepted: repeated varint field 2 entries, or a single
                 // length-delimited packed block (WireType.String) holding consecutive varints.
                 // This writer only produces the first form.

@@ -622,7 +622,7 @@ public sealed partial class MessageSerializer: TypeModel
 						ProtoReader.NoteObject((object)(a = new obritia.Common.RuneRecipeInfo()), b);
 					List<obritia.Common.ItemInfo> list = a.materials;
 					if (list == null)
-						list = new List<obritia.Common.ItemInfo>();
+						a.materials = list = new List<obritia.Common.ItemInfo>();
 						#pragma warning disable 0219 // "assigned but never used"
 						// The current field number is captured so the loop below stops at the
 						// first header with a different number.

@@ -38,6 +38,7 @@ public sealed partial class MessageSerializer : TypeModel
                     if (items == null)
                     {
                         items = new List<ItemInfo>();
+                        value.lootItems = items;
                     }
                     // Remember the field number so the loop takes every following entry that
                     // repeats it. TryReadFieldHeader only consumes the next header when it

@@ -552,7 +552,7 @@ public sealed partial class MessageSerializer : TypeModel {
                 case 2:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Comm.GuildAttendanceRewardListAns.AttendanceReward(), source);
                     {
-                        System.Collections.Generic.List<obritia.Comm.GuildAttendanceRewardListAns.RewardInfo> val = obj.rewardinfos ?? new();
+                        System.Collections.Generic.List<obritia.Comm.GuildAttendanceRewardListAns.RewardInfo> val = obj.rewardinfos ?? (obj.rewardinfos = new());
                         int num2 = source.FieldNumber;
                         do {
                             System.Collections.Generic.List<obritia.Comm.GuildAttendanceRewardListAns.RewardInfo> subVal = val;

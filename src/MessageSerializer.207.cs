@@ -95,7 +95,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     {
                         var list = obj.gradeFactors;
                         if(list==null)
-                            list = new System.Collections.Generic.List<float>();
+                            obj.gradeFactors = list = new System.Collections.Generic.List<float>();
                         // Field 3 is accepted in both encodings. A Fixed32 wire type means
                         // unpacked entries, and a String wire type means one length-prefixed
                         // packed block. The writer emits unpacked, but both branches are needed to
@@ -216,7 +216,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     {
                         var list = obj.gradeFactors;
                         if(list==null)
-                            list = new System.Collections.Generic.List<uint>();
+                            obj.gradeFactors = list = new System.Collections.Generic.List<uint>();
                         // Packed field 3 arrives as one String block of varints. Otherwise each
                         // entry has its own Varint header. Both forms are accepted.
                         if(proto.WireType!=ProtoBuf.WireType.String)
@@ -593,7 +593,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     {
                         var list = obj.debuffs;
                         if(list==null)
-                            list = new System.Collections.Generic.List<obritia.Client.TableSkillData_Active.Debuff>();
+                            obj.debuffs = list = new System.Collections.Generic.List<obritia.Client.TableSkillData_Active.Debuff>();
                         // Consecutive field 20 entries are read in one loop, and each is bounded
                         // by StartSubItem and EndSubItem so the nested Read stops at its own
                         // length. Passing null makes that Read create a fresh Debuff for every

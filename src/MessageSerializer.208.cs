@@ -106,6 +106,7 @@ public sealed partial class MessageSerializer : TypeModel
                     if (list == null)
                     {
                         list = new List<TableSkillData_Passive.SkillOption>();
+                        value.options = list;
                     }
                     // Field 7 is a repeated message sent as one length-delimited entry per
                     // element. The loop keeps reading while the next header carries the same field
@@ -567,6 +568,7 @@ public sealed partial class MessageSerializer : TypeModel
                     if (list == null)
                     {
                         list = new List<string>();
+                        value.localString = list;
                     }
                     // Consecutive field-2 entries are read in one pass in stream order. A field-2
                     // entry that follows a different field starts another pass through this case.

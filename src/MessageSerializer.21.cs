@@ -73,6 +73,7 @@ public sealed partial class MessageSerializer : TypeModel {
 									if (list == null)
 									{
 										list = new List<global::obritia.Shop.ProductBuyAns.VIPBonus>();
+										obj.vipBonus = list;
 									}
 									// Keeps the current field number so that consecutive entries
 									// of the same repeated field are read in one pass.
@@ -178,6 +179,7 @@ public sealed partial class MessageSerializer : TypeModel {
 									if (list3 == null)
 									{
 										list3 = new List<global::obritia.Common.SetItemInfo>();
+										obj.setItemInfos = list3;
 									}
 									int fieldNumber_2 = reader.FieldNumber;
 									do
@@ -256,6 +258,7 @@ public sealed partial class MessageSerializer : TypeModel {
 									if (list5 == null)
 									{
 										list5 = new List<global::obritia.Common.SkillInfo>();
+										obj.autoLearnSkills = list5;
 									}
 									int fieldNumber_3 = reader.FieldNumber;
 									do
@@ -336,6 +339,7 @@ public sealed partial class MessageSerializer : TypeModel {
 						if (list7 == null)
 						{
 							list7 = new List<global::obritia.Common.ItemInfo>();
+							obj.items = list7;
 						}
 						int fieldNumber_4 = reader.FieldNumber;
 						do

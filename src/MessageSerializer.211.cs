@@ -249,7 +249,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                             ProtoBuf.ProtoReader.NoteObject((object) (obj = new obritia.Game.StageDropData()), reader);
                         System.Collections.Generic.List<obritia.Game.StageDropData.DropBoxInfo> dropBoxInfos;
                         if ((dropBoxInfos = obj.dropBoxInfos) == null)
-                            dropBoxInfos = new System.Collections.Generic.List<obritia.Game.StageDropData.DropBoxInfo>();
+                            obj.dropBoxInfos = dropBoxInfos = new System.Collections.Generic.List<obritia.Game.StageDropData.DropBoxInfo>();
 
                         // Saved so that the loop below keeps consuming only repeated field 1
                         // headers.

@@ -44,6 +44,7 @@ public sealed partial class MessageSerializer : TypeModel {
           scg::List<global::obritia.Shop.ProductInfo> products = _packet_product_list_ans_.products;
           if (products == null) {
             products = new global::System.Collections.Generic.List<global::obritia.Shop.ProductInfo>();
+            _packet_product_list_ans_.products = products;
           }
           // Consecutive entries with the same field number are read in one loop. Each entry is a
           // length-delimited sub-message that becomes a fresh ProductInfo.
@@ -157,6 +158,7 @@ public sealed partial class MessageSerializer : TypeModel {
           scg::List<global::System.UInt64> materials = _packet_enchant_item_req_.materials;
           if (materials == null) {
             materials = new global::System.Collections.Generic.List<global::System.UInt64>();
+            _packet_enchant_item_req_.materials = materials;
           }
           // Field 4 is accepted in both encodings. Unpacked encoding sends one varint per tag 4.
           // Packed encoding sends a single length-delimited block of varints, so three materials

@@ -44,6 +44,7 @@ public sealed partial class MessageSerializer : TypeModel
 				if (items == null)
 				{
 					items = new List<obritia.Common.ItemInfo>();
+					thisValue.items = items;
 				}
 				// Field 2 is a repeated message. Each ItemInfo comes under its own header with the
 				// same field number, and the loop keeps reading while the next header repeats that

@@ -104,7 +104,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
         }
         System.Collections.Generic.List<string> notices = message.notice;
         if (notices == null)
-          notices = new System.Collections.Generic.List<string>();
+          message.notice = notices = new System.Collections.Generic.List<string>();
         // The field number is captured so that the loop below keeps reading as long as the next
         // header repeats it.
         int fieldNumber = reader.FieldNumber;
@@ -227,7 +227,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
         }
         System.Collections.Generic.List<obritia.Shop.ProductInfo> products = message.products;
         if (products == null)
-          products = new System.Collections.Generic.List<obritia.Shop.ProductInfo>();
+          message.products = products = new System.Collections.Generic.List<obritia.Shop.ProductInfo>();
         int fieldNumber = reader.FieldNumber;
         do {
           System.Collections.Generic.List<obritia.Shop.ProductInfo> list = products;

@@ -61,6 +61,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     global::System.Collections.Generic.List<uint> ____current0 = instance.objectIds;
                     if ((____current0 == null)) {
                         ____current0 = new global::System.Collections.Generic.List<uint>();
+                        instance.objectIds = ____current0;
                     }
                     // A length-delimited wire type means a packed block of varints, which is read
                     // until the block is used up. Any other wire type means one value per field
@@ -92,6 +93,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     global::System.Collections.Generic.List<bool> ____current1 = instance.isRedTeam;
                     if ((____current1 == null)) {
                         ____current1 = new global::System.Collections.Generic.List<bool>();
+                        instance.isRedTeam = ____current1;
                     }
                     // Uses the same packed and unpacked handling as the object ids, reading one
                     // flag per entry.
@@ -133,6 +135,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     global::System.Collections.Generic.List<global::obritia.Game.CharacterTotalInfo> ____current2 = instance.avatars;
                     if ((____current2 == null)) {
                         ____current2 = new global::System.Collections.Generic.List<global::obritia.Game.CharacterTotalInfo>();
+                        instance.avatars = ____current2;
                     }
                     // Repeated messages are never packed. Each entry has its own header and
                     // length-delimited body.
@@ -156,6 +159,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     global::System.Collections.Generic.List<uint> ____current4 = instance.avatarGrades;
                     if ((____current4 == null)) {
                         ____current4 = new global::System.Collections.Generic.List<uint>();
+                        instance.avatarGrades = ____current4;
                     }
                     // Accepts both packed and one-per-header encodings, the same as the object
                     // ids.
@@ -201,6 +205,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     global::System.Collections.Generic.List<global::obritia.Common.MobInfo> ____current7 = instance.mobInfos;
                     if ((____current7 == null)) {
                         ____current7 = new global::System.Collections.Generic.List<global::obritia.Common.MobInfo>();
+                        instance.mobInfos = ____current7;
                     }
                     fieldNumber = source.FieldNumber;
                     do {

@@ -144,6 +144,7 @@ public sealed partial class MessageSerializer : TypeModel
                     if (list1 == null)
                     {
                         list1 = new System.Collections.Generic.List<obritia.Game.StartGameNoti.RestItem>();
+                        obj.restItems = list1;
                     }
                     // The field number is kept so the do/while loop consumes consecutive repeats
                     // of the same field without going back to the outer switch.
@@ -171,6 +172,7 @@ public sealed partial class MessageSerializer : TypeModel
                     if (list2 == null)
                     {
                         list2 = new System.Collections.Generic.List<uint>();
+                        obj.objectIds = list2;
                     }
                     // Wire type 2 means the values arrive packed inside one length-delimited
                     // block. Any other wire type means one header per value, which is the form the
@@ -207,6 +209,7 @@ public sealed partial class MessageSerializer : TypeModel
                     if (list3 == null)
                     {
                         list3 = new System.Collections.Generic.List<bool>();
+                        obj.isRedTeam = list3;
                     }
                     if(source.WireType != ProtoBuf.WireType.String)
                     {
@@ -238,6 +241,7 @@ public sealed partial class MessageSerializer : TypeModel
                     if (list4 == null)
                     {
                         list4 = new System.Collections.Generic.List<obritia.Game.ChangeOptionReq.OptionInfo>();
+                        obj.options = list4;
                     }
                     int field4 = source.FieldNumber;
                     do
@@ -280,6 +284,7 @@ public sealed partial class MessageSerializer : TypeModel
                     if (list5 == null)
                     {
                         list5 = new System.Collections.Generic.List<obritia.Common.MobInfo>();
+                        obj.mobInfos = list5;
                     }
                     int field5 = source.FieldNumber;
                     do
@@ -474,6 +479,7 @@ public sealed partial class MessageSerializer : TypeModel
                     if (list1 == null)
                     {
                         list1 = new System.Collections.Generic.List<obritia.Common.ItemInfo>();
+                        obj.rewards = list1;
                     }
                     int field2 = source.FieldNumber;
                     do
@@ -497,6 +503,7 @@ public sealed partial class MessageSerializer : TypeModel
                     if (list2 == null)
                     {
                         list2 = new System.Collections.Generic.List<obritia.Common.ItemInfo>();
+                        obj.avatarItems = list2;
                     }
                     int field3 = source.FieldNumber;
                     do
@@ -571,6 +578,7 @@ public sealed partial class MessageSerializer : TypeModel
                     if (list1 == null)
                     {
                         list1 = new System.Collections.Generic.List<obritia.Game.ChangeOptionReq.OptionInfo>();
+                        obj.options = list1;
                     }
                     int field1 = source.FieldNumber;
                     do

@@ -896,7 +896,7 @@ public sealed partial class MessageSerializer : TypeModel {
             }
             // When servers already holds a list, new entries are appended to it, so reading into
             // an existing instance keeps its earlier entries.
-            var obj18 = instance.servers ?? new System.Collections.Generic.List<obritia.Common.ServerItem>();
+            var obj18 = instance.servers ?? (instance.servers = new System.Collections.Generic.List<obritia.Common.ServerItem>());
             // Holds the current field number, 2, so the inner loop can compare each following
             // header against it.
             num2 = source.FieldNumber;

@@ -36,7 +36,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           List<CharacterInstanceInfo> infos = instance.infos;
-          if(infos == null) infos = new List<CharacterInstanceInfo>();
+          if(infos == null) instance.infos = infos = new List<CharacterInstanceInfo>();
           do {
             // The sub-item token limits the nested read to this entry's length. EndSubItem has to
             // follow the Read so the reader ends exactly at the boundary.
@@ -53,7 +53,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           List<LoadSceneCompleteAns.UsingItemInfo> usingItemInfos = instance.usingItemInfos;
-          if(usingItemInfos == null) usingItemInfos = new List<LoadSceneCompleteAns.UsingItemInfo>();
+          if(usingItemInfos == null) instance.usingItemInfos = usingItemInfos = new List<LoadSceneCompleteAns.UsingItemInfo>();
           do {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);;
             global::obritia.Game.LoadSceneCompleteAns.UsingItemInfo usingItemInfo = Read((global::obritia.Game.LoadSceneCompleteAns.UsingItemInfo)null, source); ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -77,7 +77,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           List<uint> teamIds = instance.teamIds;
-          if(teamIds == null) teamIds = new List<uint>();
+          if(teamIds == null) instance.teamIds = teamIds = new List<uint>();
           // Packed encoding arrives as one length-delimited block (WireType.String). Any other
           // wire type means each value carries its own field-5 header, so both forms must be
           // accepted.
@@ -115,7 +115,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           List<CalculatedPcStats> debugPcStats = instance.debugPcStats;
-          if(debugPcStats == null) debugPcStats = new List<CalculatedPcStats>();
+          if(debugPcStats == null) instance.debugPcStats = debugPcStats = new List<CalculatedPcStats>();
           do {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);;
             global::obritia.Game.CalculatedPcStats pcStats = Read((global::obritia.Game.CalculatedPcStats)null, source); ProtoBuf.ProtoReader.EndSubItem(token, source);

@@ -53,7 +53,7 @@ public sealed partial class MessageSerializer : TypeModel
 					ProtoReader.NoteObject(instance3, r);
 					instance = instance3;
 				}
-				List<global::obritia.Common.MailInfo> list = instance.mails ?? new List<global::obritia.Common.MailInfo>();
+				List<global::obritia.Common.MailInfo> list = instance.mails ?? (instance.mails = new List<global::obritia.Common.MailInfo>());
 				num2 = r.FieldNumber;
 				// Consecutive entries with the same field number are read in one pass. Each entry
 				// is one mail.

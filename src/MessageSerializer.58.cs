@@ -115,6 +115,7 @@ public sealed partial class MessageSerializer : TypeModel
 				if ((autoLearnSkills = instance.autoLearnSkills) == null)
 				{
 					autoLearnSkills = new System.Collections.Generic.List<obritia.Common.SkillInfo>();
+					instance.autoLearnSkills = autoLearnSkills;
 				}
 				int fieldNumber = source.FieldNumber;
 				do

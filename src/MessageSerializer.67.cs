@@ -74,6 +74,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 if (list == null)
                 {
                     list = new List<global::obritia.Common.CharBriefInfo>();
+                    obj.chars = list;
                 }
                 // The header for this field has already been consumed, so the do-while reads one
                 // item before checking for more.
@@ -103,6 +104,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 if (list2 == null)
                 {
                     list2 = new List<global::obritia.Common.ItemInfo>();
+                    obj.userItems = list2;
                 }
                 fieldNumber = reader.FieldNumber;
                 do
@@ -127,6 +129,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 if (list3 == null)
                 {
                     list3 = new List<global::obritia.Game.CharListAns.ClassUnlockInfo>();
+                    obj.unlockInfos = list3;
                 }
                 fieldNumber = reader.FieldNumber;
                 do

@@ -727,7 +727,7 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 						}
 						object__ = obj;
 						List<global::obritia.Common.ItemInfo> list = obj.items;
-						if (list == null) list = new List<global::obritia.Common.ItemInfo>();
+						if (list == null) obj.items = list = new List<global::obritia.Common.ItemInfo>();
 						// The field number is captured before the loop because TryReadFieldHeader
 						// compares each following header against it.
 						int fieldNumber = source.FieldNumber;
@@ -785,7 +785,7 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 						}
 						object__ = obj;
 						List<obritia.Common.Lang> list = obj.supportLangs;
-						if (list == null) list = new List<obritia.Common.Lang>();
+						if (list == null) obj.supportLangs = list = new List<obritia.Common.Lang>();
 						// Field 17 accepts both encodings of a repeated enum. One is a varint per
 						// field header. The other is a packed block, marked by the
 						// length-delimited wire type, that holds several varints. Both paths map
@@ -992,7 +992,7 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 						}
 						object__ = obj;
 						List<global::obritia.Login.LoginAns.AvatarEffect> list = obj.avatarEffectList;
-						if (list == null) list = new List<global::obritia.Login.LoginAns.AvatarEffect>();
+						if (list == null) obj.avatarEffectList = list = new List<global::obritia.Login.LoginAns.AvatarEffect>();
 						int fieldNumber = source.FieldNumber;
 						// Same unpacked repeated pattern as items: consecutive entries with this
 						// field number are read here, and each element is a new instance.
@@ -1015,7 +1015,7 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 						}
 						object__ = obj;
 						List<global::obritia.Login.LoginAns.SelectServer> list = obj.selectServerList;
-						if (list == null) list = new List<global::obritia.Login.LoginAns.SelectServer>();
+						if (list == null) obj.selectServerList = list = new List<global::obritia.Login.LoginAns.SelectServer>();
 						int fieldNumber = source.FieldNumber;
 						// Same unpacked repeated pattern as items and avatar effects.
 						do

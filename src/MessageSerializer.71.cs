@@ -62,6 +62,7 @@ public sealed partial class MessageSerializer : TypeModel
 					if (list == null)
 					{
 						list = new global::System.Collections.Generic.List<obritia.Game.StageStartAns.DropInfo>();
+						a.dropInfos = list;
 					}
 					// The field number is captured so TryReadFieldHeader consumes the next header
 					// only when it is also field 2. A different header is left for the outer loop

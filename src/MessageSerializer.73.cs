@@ -51,7 +51,7 @@ break;
 case 2: {
 if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemAns(), r);
 List<obritia.Common.SetItemInfo> _setItemInfos = obj.setItemInfos;
-if (_setItemInfos == null) _setItemInfos = new List<obritia.Common.SetItemInfo>();
+if (_setItemInfos == null) obj.setItemInfos = _setItemInfos = new List<obritia.Common.SetItemInfo>();
 int fieldNumber = r.FieldNumber;
 // Repeated entries arrive as consecutive fields with the same number. TryReadFieldHeader consumes
 // the next header only when it matches, so the loop stops at the first different field.

@@ -716,6 +716,7 @@ public sealed partial class MessageSerializer : TypeModel
                         if (iids == null)
                         {
                             iids = new System.Collections.Generic.List<ulong>();
+                            instance.iids = iids;
                         }
                         // A length-delimited wire type here means the packed form: one header, one
                         // length, then back-to-back varints. Write never emits this form, but

@@ -245,7 +245,7 @@ public sealed partial class MessageSerializer : TypeModel
                 case 2:
                     if (obj is null) { obj = new global::obritia.Game.RepairItemAns(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     var list = obj.@iids;
-                    if (list is null) list = new global::System.Collections.Generic.List<ulong>();
+                    if (list is null) obj.@iids = list = new global::System.Collections.Generic.List<ulong>();
                     // Field 2 may arrive packed, as one length-delimited block of varints with
                     // header 0x12, or unpacked, as one varint per header 0x10. Both forms must be
                     // handled because either encoding is valid for a repeated scalar. For example,

@@ -43,7 +43,7 @@ public sealed partial class MessageSerializer : TypeModel
                 case 2:
                     if ((object)instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
                     System.Collections.Generic.List<obritia.Common.ItemInfo> lootList = instance.lootItems;
-                    if (lootList == null) lootList = new System.Collections.Generic.List<obritia.Common.ItemInfo>();
+                    if (lootList == null) instance.lootItems = lootList = new System.Collections.Generic.List<obritia.Common.ItemInfo>();
                     // Repeated members arrive as one field per element. This loop reads each
                     // ItemInfo as a length-delimited sub-item and continues while the next header
                     // has the same field number. TryReadFieldHeader consumes the header only on a
@@ -74,7 +74,7 @@ public sealed partial class MessageSerializer : TypeModel
                 case 5:
                     if ((object)instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
                     System.Collections.Generic.List<obritia.Common.SkillInfo> skillList = instance.autoLearnSkills;
-                    if (skillList == null) skillList = new System.Collections.Generic.List<obritia.Common.SkillInfo>();
+                    if (skillList == null) instance.autoLearnSkills = skillList = new System.Collections.Generic.List<obritia.Common.SkillInfo>();
                     // Same repeated-field loop as field 2, for SkillInfo elements.
                     field = source.FieldNumber;
                     do
@@ -96,7 +96,7 @@ public sealed partial class MessageSerializer : TypeModel
                 case 7:
                     if ((object)instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
                     System.Collections.Generic.List<obritia.Common.ItemInfo> updatedList = instance.updatedItems;
-                    if (updatedList == null) updatedList = new System.Collections.Generic.List<obritia.Common.ItemInfo>();
+                    if (updatedList == null) instance.updatedItems = updatedList = new System.Collections.Generic.List<obritia.Common.ItemInfo>();
                     field = source.FieldNumber;
                     do
                     {
@@ -109,7 +109,7 @@ public sealed partial class MessageSerializer : TypeModel
                 case 8:
                     if ((object)instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
                     System.Collections.Generic.List<obritia.Common.ItemInfo> avatarList = instance.avatarItems;
-                    if (avatarList == null) avatarList = new System.Collections.Generic.List<obritia.Common.ItemInfo>();
+                    if (avatarList == null) instance.avatarItems = avatarList = new System.Collections.Generic.List<obritia.Common.ItemInfo>();
                     field = source.FieldNumber;
                     do
                     {

@@ -66,7 +66,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
               }
               List<DropItemNoti.DropItemInfo> list = message.items;
               if (list == null)
-                list = new List<DropItemNoti.DropItemInfo>();
+                message.items = list = new List<DropItemNoti.DropItemInfo>();
               // Consecutive field 1 records are consumed in this inner loop. TryReadFieldHeader
               // reads the next header only when it matches this field number. Records split by
               // other fields re-enter this branch one run at a time.

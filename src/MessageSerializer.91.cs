@@ -217,7 +217,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 					// than replacing it.
 					var to1 = instance.changedAchivs;
 					if(to1 == null)
-						to1 = new System.Collections.Generic.List<obritia.Common.AchivInfo>();
+						instance.changedAchivs = to1 = new System.Collections.Generic.List<obritia.Common.AchivInfo>();
 					// The field number is captured because TryReadFieldHeader advances only when
 					// the next header carries this same number. That lets one pass consume a run
 					// of consecutive repeated entries.

@@ -573,6 +573,7 @@ public sealed partial class MessageSerializer : TypeModel {
 					System.Collections.Generic.List<obritia.Common.ItemInfo> list = instance.changedItems;
 					if (list == null) {
 						list = new System.Collections.Generic.List<obritia.Common.ItemInfo>();
+						instance.changedItems = list;
 					}
 					// Captures this field number so TryReadFieldHeader below only consumes the
 					// next header when it repeats field 3. Any other header is left for the outer

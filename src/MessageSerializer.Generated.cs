@@ -294,6 +294,7 @@ public sealed partial class MessageSerializer : TypeModel
                     if (acquirableItems == null)
                     {
                         acquirableItems = new List<uint>();
+                        value.acquirableItems = acquirableItems;
                     }
                     // A length-delimited header means the sender packed every value into one
                     // block, so values are read until that block ends. Any other wire type is the
@@ -408,6 +409,7 @@ public sealed partial class MessageSerializer : TypeModel
                     if (items == null)
                     {
                         items = new List<obritia.Common.ItemInfo>();
+                        value.items = items;
                     }
                     // All consecutive field-2 entries are read in this loop. Each one is opened
                     // and closed as its own sub-item before the next header is tried.

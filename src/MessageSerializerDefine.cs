@@ -232,13 +232,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                                 else
                                 {
                                     if (value == null) ProtoReader.NoteObject(value = new obritia.Game.BossRaidInfo(), reader);
-                                    { List<obritia.Game.BossRaidBossInfo> list = value.tomorrowBossInfos; if (list == null) { list = new List<obritia.Game.BossRaidBossInfo>(); } int fieldNumber = reader.FieldNumber; do { SubItemToken token = ProtoReader.StartSubItem(reader); obritia.Game.BossRaidBossInfo item = Read((obritia.Game.BossRaidBossInfo)null, reader); ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber)); }
+                                    { List<obritia.Game.BossRaidBossInfo> list = value.tomorrowBossInfos; if (list == null) { list = new List<obritia.Game.BossRaidBossInfo>(); value.tomorrowBossInfos = list; } int fieldNumber = reader.FieldNumber; do { SubItemToken token = ProtoReader.StartSubItem(reader); obritia.Game.BossRaidBossInfo item = Read((obritia.Game.BossRaidBossInfo)null, reader); ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber)); }
                                 }
                             }
                             else
                             {
                                 if (value == null) ProtoReader.NoteObject(value = new obritia.Game.BossRaidInfo(), reader);
-                                { List<obritia.Game.BossRaidBossInfo> list = value.awakenBossInfos; if (list == null) { list = new List<obritia.Game.BossRaidBossInfo>(); } int fieldNumber = reader.FieldNumber; do { SubItemToken token = ProtoReader.StartSubItem(reader); obritia.Game.BossRaidBossInfo item = Read((obritia.Game.BossRaidBossInfo)null, reader); ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber)); }
+                                { List<obritia.Game.BossRaidBossInfo> list = value.awakenBossInfos; if (list == null) { list = new List<obritia.Game.BossRaidBossInfo>(); value.awakenBossInfos = list; } int fieldNumber = reader.FieldNumber; do { SubItemToken token = ProtoReader.StartSubItem(reader); obritia.Game.BossRaidBossInfo item = Read((obritia.Game.BossRaidBossInfo)null, reader); ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber)); }
                             }
                         }
                         else
@@ -262,7 +262,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             else
             {
                 if (value == null) ProtoReader.NoteObject(value = new obritia.Game.BossRaidInfo(), reader);
-                { List<obritia.Game.BossRaidBossInfo> list = value.bossInfos; if (list == null) { list = new List<obritia.Game.BossRaidBossInfo>(); } int fieldNumber = reader.FieldNumber; do { SubItemToken token = ProtoReader.StartSubItem(reader); obritia.Game.BossRaidBossInfo item = Read((obritia.Game.BossRaidBossInfo)null, reader); ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber)); }
+                { List<obritia.Game.BossRaidBossInfo> list = value.bossInfos; if (list == null) { list = new List<obritia.Game.BossRaidBossInfo>(); value.bossInfos = list; } int fieldNumber = reader.FieldNumber; do { SubItemToken token = ProtoReader.StartSubItem(reader); obritia.Game.BossRaidBossInfo item = Read((obritia.Game.BossRaidBossInfo)null, reader); ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber)); }
             }
         }
         // An empty message still yields a new BossRaidInfo and never null.
@@ -487,7 +487,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                             else
                             {
                                 if (value == null) ProtoReader.NoteObject(value = new obritia.Game.RankReward(), reader);
-                                { List<obritia.Common.ItemInfo> list = value.rewardItem; if (list == null) { list = new List<obritia.Common.ItemInfo>(); } int fieldNumber = reader.FieldNumber; do { SubItemToken token = ProtoReader.StartSubItem(reader); obritia.Common.ItemInfo item = Read((obritia.Common.ItemInfo)null, reader); ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber)); }
+                                { List<obritia.Common.ItemInfo> list = value.rewardItem; if (list == null) { list = new List<obritia.Common.ItemInfo>(); value.rewardItem = list; } int fieldNumber = reader.FieldNumber; do { SubItemToken token = ProtoReader.StartSubItem(reader); obritia.Common.ItemInfo item = Read((obritia.Common.ItemInfo)null, reader); ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber)); }
                             }
                         }
                         else

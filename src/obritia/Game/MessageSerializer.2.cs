@@ -291,6 +291,7 @@
             if (__pbn__changedAchivs == null)
             {
               __pbn__changedAchivs = new global::System.Collections.Generic.List<global::obritia.Common.AchivInfo>();
+              obj1.changedAchivs = __pbn__changedAchivs;
             }
             // Entries that share this field number and arrive back to back are read in one pass.
             // TryReadFieldHeader takes the next header only when it matches and otherwise leaves
@@ -324,6 +325,7 @@
             if (__pbn__changedMissions == null)
             {
               __pbn__changedMissions = new global::System.Collections.Generic.List<global::obritia.Common.MissionInfo>();
+              obj2.changedMissions = __pbn__changedMissions;
             }
             // Works like the achievements case: adjacent entries with the same field number are
             // read here, and later runs of the field come back through this case.

@@ -41,6 +41,7 @@ using System.Collections.Generic;
             var __key1 = value.infos;
             if ((__key1 == null)) {
               __key1 = new global::System.Collections.Generic.List<global::obritia.Game.RankInfo>();
+              value.infos = __key1;
             }
             // The field number is captured before the loop because TryReadFieldHeader only
             // consumes the next header when it matches this number. A run of consecutive entries
@@ -128,6 +129,7 @@ using System.Collections.Generic;
             var __key1 = value.items;
             if ((__key1 == null)) {
               __key1 = new global::System.Collections.Generic.List<global::obritia.Game.RankListReq.Item>();
+              value.items = __key1;
             }
             var __pk_field_number = reader.FieldNumber;
             do {
@@ -181,6 +183,7 @@ using System.Collections.Generic;
             var __key1 = value.infos;
             if ((__key1 == null)) {
               __key1 = new global::System.Collections.Generic.List<global::obritia.Game.RankInfo>();
+              value.infos = __key1;
             }
             var __pk_field_number = reader.FieldNumber;
             do {

@@ -212,7 +212,7 @@ using System.Collections.Generic;
                         {
                             // Elements are appended to the existing list. Earlier contents are
                             // never cleared.
-                            var tmp = value.reqItemInfos ?? new System.Collections.Generic.List<global::obritia.Common.ItemInfo>();
+                            var tmp = value.reqItemInfos ?? (value.reqItemInfos = new System.Collections.Generic.List<global::obritia.Common.ItemInfo>());
                             // The outer loop has already consumed the header for the first
                             // element, hence do/while. The number is captured so that only headers
                             // for this same field continue the loop.
@@ -335,7 +335,7 @@ using System.Collections.Generic;
                         {
                             // Same run-reading pattern as field 3, with ProductInfo elements under
                             // field 13.
-                            var tmp = value.matPrices ?? new System.Collections.Generic.List<global::obritia.Shop.ProductInfo>();
+                            var tmp = value.matPrices ?? (value.matPrices = new System.Collections.Generic.List<global::obritia.Shop.ProductInfo>());
                             int fieldNumber = source.FieldNumber;
                             do
                             {
@@ -669,7 +669,7 @@ using System.Collections.Generic;
                         {
                             // restItemInfos entries are appended. Any elements already present are
                             // kept ahead of the new ones.
-                            var tmp = value.restItemInfos ?? new System.Collections.Generic.List<global::obritia.Common.ItemInfo>();
+                            var tmp = value.restItemInfos ?? (value.restItemInfos = new System.Collections.Generic.List<global::obritia.Common.ItemInfo>());
                             int fieldNumber = source.FieldNumber;
                             do
                             {

@@ -104,6 +104,7 @@
                     List<DeathMatchInfoNoti.PerUserInfo> assisters = obj.assisters;
                     if ((assisters == null)) {
                         assisters = new List<DeathMatchInfoNoti.PerUserInfo>();
+                        obj.assisters = assisters;
                     }
                     // Repeated entries sit one after another. TryReadFieldHeader consumes the next
                     // header only when it carries this same field number, so a run of assisters is
@@ -131,6 +132,7 @@
                     List<ActionFeedback> feedbacks = obj.feedbacks;
                     if ((feedbacks == null)) {
                         feedbacks = new List<ActionFeedback>();
+                        obj.feedbacks = feedbacks;
                     }
                     // Field 8 arrives either packed (wire type String: one length prefix, then
                     // back-to-back varints) or unpacked (one varint after each field header), and
@@ -287,6 +289,7 @@
                     List<uint> points = obj.feedbackPoints;
                     if ((points == null)) {
                         points = new List<uint>();
+                        obj.feedbackPoints = points;
                     }
                     // Field 9 takes the same two forms as field 8. Example: points 300 and 5
                     // packed are header 74, length 3, then 0xAC 0x02 for 300 and 0x05 for 5. The
@@ -589,6 +592,7 @@
                     List<ItemInfo> winRewards = obj.winRewards;
                     if ((winRewards == null)) {
                         winRewards = new List<ItemInfo>();
+                        obj.winRewards = winRewards;
                     }
                     // Consecutive field 3 entries are read in one pass, and each is a new ItemInfo
                     // read from null.
@@ -612,6 +616,7 @@
                     List<ItemInfo> loseRewards = obj.loseRewards;
                     if ((loseRewards == null)) {
                         loseRewards = new List<ItemInfo>();
+                        obj.loseRewards = loseRewards;
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
@@ -633,6 +638,7 @@
                     List<DeathMatchRecord> deathMatchRecs = obj.deathMatchRecs;
                     if ((deathMatchRecs == null)) {
                         deathMatchRecs = new List<DeathMatchRecord>();
+                        obj.deathMatchRecs = deathMatchRecs;
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
@@ -656,6 +662,7 @@
                     List<DeathMatchEndNoti.PointInfo> pointInfos = obj.pointInfos;
                     if ((pointInfos == null)) {
                         pointInfos = new List<DeathMatchEndNoti.PointInfo>();
+                        obj.pointInfos = pointInfos;
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
@@ -677,6 +684,7 @@
                     List<ItemInfo> avatarItems = obj.avatarItems;
                     if ((avatarItems == null)) {
                         avatarItems = new List<ItemInfo>();
+                        obj.avatarItems = avatarItems;
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
@@ -698,6 +706,7 @@
                     List<ItemInfo> streakItems = obj.streakItems;
                     if ((streakItems == null)) {
                         streakItems = new List<ItemInfo>();
+                        obj.streakItems = streakItems;
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
