@@ -131,6 +131,18 @@ public class MessageSerializerTests
         sent.servers.Add(new obritia.Common.ServerItem { serverName = "new" });
         FromBytes(ToBytes(sent), typeof(obritia.Login.ServerListAns), answer);
         Assert.Equal(new[] { "old", "new" }, answer.servers.Select(s => s.serverName));
+
+        // An instance whose lists are null takes the lists that it reads.
+        var failures = new List<string>();
+        foreach (Type type in ModelTypes.Where(t => t.IsClass))
+        {
+            object value = Sample(type, 0);
+            object into = Activator.CreateInstance(type);
+            foreach (FieldInfo field in type.GetFields().Where(f => f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() == typeof(List<>)))
+                field.SetValue(into, null);
+            Compare(value, FromBytes(ToBytes(value), type, into), type.FullName, failures);
+        }
+        Assert.True(failures.Count == 0, failures.Count + " failures:\n" + string.Join("\n", failures));
     }
 
     [Fact]
