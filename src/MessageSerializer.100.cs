@@ -10,7 +10,7 @@ public sealed partial class MessageSerializer : TypeModel
 	/// never returns null. Fields absent from the stream keep whatever value the instance already
 	/// holds, so passing an existing object merges the stream into it.
 	/// </summary>
-	private static obritia.Game.RouletteAns Read(obritia.Game.RouletteAns a, global::ProtoBuf.ProtoReader b)
+	private static obritia.Game.RouletteAns Read(obritia.Game.RouletteAns value, global::ProtoBuf.ProtoReader reader)
 	{
 		// This initial value is never stored. Every case of the switch either assigns d or throws
 		// before line 540 is reached.
@@ -19,24 +19,24 @@ public sealed partial class MessageSerializer : TypeModel
 		// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
 		// loop. Field numbers may come in any order, and a repeated field overwrites the earlier
 		// value.
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num == 1)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					// NoteObject registers the new instance with the reader right after
 					// construction and before any field is read into it. The same
 					// create-and-register step is repeated in every branch, so whichever field
 					// arrives first creates the object.
 					global::obritia.Game.RouletteAns result = new obritia.Game.RouletteAns();
-					global::ProtoBuf.ProtoReader.NoteObject(result, b);
-					a = result;
+					global::ProtoBuf.ProtoReader.NoteObject(result, reader);
+					value = result;
 				}
-				global::obritia.Game.RouletteAns result2 = a;
+				global::obritia.Game.RouletteAns result2 = value;
 				// The error code is read as a signed varint. A negative value matches no case and
 				// falls to the default branch.
-				int num2 = b.ReadInt32();
+				int num2 = reader.ReadInt32();
 				// The switch maps wire integers to ErrorCode members one by one. Any integer not
 				// listed here is rejected, even if the enum type might accept it by a cast. A new
 				// server code needs a new case here, or responses carrying it will fail to decode.
@@ -558,7 +558,7 @@ public sealed partial class MessageSerializer : TypeModel
 					default:
 						// ThrowEnumException raises a protobuf-net exception that aborts the whole
 						// message. The error code is not left at a default value.
-						b.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), num2);
+						reader.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), num2);
 						break;
 				}
 				// Stored only after a successful mapping. A rejected code leaves errorCode as it
@@ -567,32 +567,32 @@ public sealed partial class MessageSerializer : TypeModel
 			}
 			else if (num == 2)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					global::obritia.Game.RouletteAns result3 = new obritia.Game.RouletteAns();
-					global::ProtoBuf.ProtoReader.NoteObject(result3, b);
-					a = result3;
+					global::ProtoBuf.ProtoReader.NoteObject(result3, reader);
+					value = result3;
 				}
-				a.posIndex = b.ReadUInt32();
+				value.posIndex = reader.ReadUInt32();
 			}
 			else if (num == 3)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					global::obritia.Game.RouletteAns result4 = new obritia.Game.RouletteAns();
-					global::ProtoBuf.ProtoReader.NoteObject(result4, b);
-					a = result4;
+					global::ProtoBuf.ProtoReader.NoteObject(result4, reader);
+					value = result4;
 				}
-				global::obritia.Game.RouletteAns result5 = a;
+				global::obritia.Game.RouletteAns result5 = value;
 				// The current itemInfo is passed in so the nested reader merges into it rather
 				// than replacing it. When it is null, the nested Read creates a fresh ItemInfo.
-				global::obritia.Common.ItemInfo itemInfo = a.itemInfo;
+				global::obritia.Common.ItemInfo itemInfo = value.itemInfo;
 				// StartSubItem and EndSubItem must bracket the nested read. They confine it to the
 				// length-prefixed bytes of field 3, and a mismatch corrupts the outer read
 				// position.
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-				global::obritia.Common.ItemInfo itemInfo2 = MessageSerializer.Read(itemInfo, b);
-				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+				global::obritia.Common.ItemInfo itemInfo2 = MessageSerializer.Read(itemInfo, reader);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				// The nested Read is expected to hand back an instance. The null check just keeps
 				// an existing itemInfo from being cleared.
 				if (itemInfo2 != null)
@@ -602,76 +602,76 @@ public sealed partial class MessageSerializer : TypeModel
 			}
 			else if (num == 4)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					global::obritia.Game.RouletteAns result6 = new obritia.Game.RouletteAns();
-					global::ProtoBuf.ProtoReader.NoteObject(result6, b);
-					a = result6;
+					global::ProtoBuf.ProtoReader.NoteObject(result6, reader);
+					value = result6;
 				}
-				a.useGem = b.ReadBoolean();
+				value.useGem = reader.ReadBoolean();
 			}
 			else if (num == 5)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					global::obritia.Game.RouletteAns result7 = new obritia.Game.RouletteAns();
-					global::ProtoBuf.ProtoReader.NoteObject(result7, b);
-					a = result7;
+					global::ProtoBuf.ProtoReader.NoteObject(result7, reader);
+					value = result7;
 				}
-				a.cost = b.ReadUInt32();
+				value.cost = reader.ReadUInt32();
 			}
 			else if (num == 6)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					global::obritia.Game.RouletteAns result8 = new obritia.Game.RouletteAns();
-					global::ProtoBuf.ProtoReader.NoteObject(result8, b);
-					a = result8;
+					global::ProtoBuf.ProtoReader.NoteObject(result8, reader);
+					value = result8;
 				}
-				a.rest = b.ReadUInt32();
+				value.rest = reader.ReadUInt32();
 			}
 			else if (num == 7)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					global::obritia.Game.RouletteAns result9 = new obritia.Game.RouletteAns();
-					global::ProtoBuf.ProtoReader.NoteObject(result9, b);
-					a = result9;
+					global::ProtoBuf.ProtoReader.NoteObject(result9, reader);
+					value = result9;
 				}
-				a.jackpot = b.ReadBoolean();
+				value.jackpot = reader.ReadBoolean();
 			}
 			else if (num == 8)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					global::obritia.Game.RouletteAns result10 = new obritia.Game.RouletteAns();
-					global::ProtoBuf.ProtoReader.NoteObject(result10, b);
-					a = result10;
+					global::ProtoBuf.ProtoReader.NoteObject(result10, reader);
+					value = result10;
 				}
-				a.luckGauge = b.ReadUInt32();
+				value.luckGauge = reader.ReadUInt32();
 			}
 			else
 			{
-				if (a == null)
+				if (value == null)
 				{
 					global::obritia.Game.RouletteAns result11 = new obritia.Game.RouletteAns();
-					global::ProtoBuf.ProtoReader.NoteObject(result11, b);
-					a = result11;
+					global::ProtoBuf.ProtoReader.NoteObject(result11, reader);
+					value = result11;
 				}
 				// Unknown field numbers are skipped, not rejected. A sender with extra fields
 				// still decodes here, but the object is created even when only unknown fields
 				// arrive.
-				b.SkipField();
+				reader.SkipField();
 			}
 		}
 		// An empty message, with no fields at all, still yields a registered, non-null instance.
-		if (a == null)
+		if (value == null)
 		{
 			global::obritia.Game.RouletteAns result12 = new obritia.Game.RouletteAns();
-			global::ProtoBuf.ProtoReader.NoteObject(result12, b);
-			a = result12;
+			global::ProtoBuf.ProtoReader.NoteObject(result12, reader);
+			value = result12;
 		}
-		return a;
+		return value;
 	}
 
 	/// <summary>
@@ -679,45 +679,45 @@ public sealed partial class MessageSerializer : TypeModel
 	/// jackpot. Each tag byte is (field &lt;&lt; 3) | wire type. For example, posIndex 5 encodes as
 	/// 08 05, and jackpot true adds 20 01.
 	/// </summary>
-	private static void Write(global::obritia.Game.RouletteNoti a, global::ProtoBuf.ProtoWriter b)
+	private static void Write(global::obritia.Game.RouletteNoti value, global::ProtoBuf.ProtoWriter writer)
 	{
 		// Only the exact RouletteNoti type is accepted. A derived type throws instead of being
 		// written without its extra members.
-		if (a.GetType() != typeof(global::obritia.Game.RouletteNoti))
+		if (value.GetType() != typeof(global::obritia.Game.RouletteNoti))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.RouletteNoti), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.RouletteNoti), value.GetType());
 		}
 		// posIndex is always written, even when it is 0, so a zero index still costs two bytes (08
 		// 00) and the field is always present on the wire.
-		uint num = a.posIndex;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteUInt32(num, b);
-		uint num2 = a.objectId;
+		uint num = value.posIndex;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+		global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
+		uint num2 = value.objectId;
 		// objectId 0 is omitted from the wire. A reader then keeps its existing or constructed
 		// value for field 2, so 0 is indistinguishable from "not sent".
 		if (num2 != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(num2, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
 		}
-		global::obritia.Common.ItemInfo itemInfo = a.itemInfo;
+		global::obritia.Common.ItemInfo itemInfo = value.itemInfo;
 		// A null itemInfo writes nothing for field 3. Otherwise the item goes out as a
 		// length-delimited sub-message with tag 0x1A.
 		if (itemInfo != null)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
 			// StartSubItem reserves the length prefix, and EndSubItem fills it in once the nested
 			// Write has produced its bytes. The item must be written between these two calls.
-			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(itemInfo, b);
-			MessageSerializer.Write(itemInfo, b);
-			global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(itemInfo, writer);
+			MessageSerializer.Write(itemInfo, writer);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		bool flag = a.jackpot;
+		bool flag = value.jackpot;
 		// jackpot is written only when true. A false value sends no field 4 at all.
 		if (flag)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteBoolean(flag, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
 		}
 	}
 
@@ -725,47 +725,47 @@ public sealed partial class MessageSerializer : TypeModel
 	/// Mirrors the RouletteNoti Write above. It creates the instance lazily, merges field 3 into
 	/// the existing itemInfo, skips unknown fields, and never returns null.
 	/// </summary>
-	private static global::obritia.Game.RouletteNoti Read(global::obritia.Game.RouletteNoti a, global::ProtoBuf.ProtoReader b)
+	private static global::obritia.Game.RouletteNoti Read(global::obritia.Game.RouletteNoti value, global::ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num == 1)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					global::obritia.Game.RouletteNoti result = new obritia.Game.RouletteNoti();
-					global::ProtoBuf.ProtoReader.NoteObject(result, b);
-					a = result;
+					global::ProtoBuf.ProtoReader.NoteObject(result, reader);
+					value = result;
 				}
-				a.posIndex = b.ReadUInt32();
+				value.posIndex = reader.ReadUInt32();
 			}
 			else if (num == 2)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					global::obritia.Game.RouletteNoti result2 = new obritia.Game.RouletteNoti();
-					global::ProtoBuf.ProtoReader.NoteObject(result2, b);
-					a = result2;
+					global::ProtoBuf.ProtoReader.NoteObject(result2, reader);
+					value = result2;
 				}
 				// Because Write omits a zero objectId, this line only runs for nonzero values from
 				// that writer.
-				a.objectId = b.ReadUInt32();
+				value.objectId = reader.ReadUInt32();
 			}
 			else if (num == 3)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					global::obritia.Game.RouletteNoti result3 = new obritia.Game.RouletteNoti();
-					global::ProtoBuf.ProtoReader.NoteObject(result3, b);
-					a = result3;
+					global::ProtoBuf.ProtoReader.NoteObject(result3, reader);
+					value = result3;
 				}
-				global::obritia.Game.RouletteNoti result4 = a;
+				global::obritia.Game.RouletteNoti result4 = value;
 				// Merges into the current itemInfo, as in RouletteAns field 3.
-				global::obritia.Common.ItemInfo itemInfo = a.itemInfo;
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-				global::obritia.Common.ItemInfo itemInfo2 = MessageSerializer.Read(itemInfo, b);
-				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				global::obritia.Common.ItemInfo itemInfo = value.itemInfo;
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+				global::obritia.Common.ItemInfo itemInfo2 = MessageSerializer.Read(itemInfo, reader);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				if (itemInfo2 != null)
 				{
 					result4.itemInfo = itemInfo2;
@@ -773,49 +773,49 @@ public sealed partial class MessageSerializer : TypeModel
 			}
 			else if (num == 4)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					global::obritia.Game.RouletteNoti result5 = new obritia.Game.RouletteNoti();
-					global::ProtoBuf.ProtoReader.NoteObject(result5, b);
-					a = result5;
+					global::ProtoBuf.ProtoReader.NoteObject(result5, reader);
+					value = result5;
 				}
-				a.jackpot = b.ReadBoolean();
+				value.jackpot = reader.ReadBoolean();
 			}
 			else
 			{
-				if (a == null)
+				if (value == null)
 				{
 					global::obritia.Game.RouletteNoti result6 = new obritia.Game.RouletteNoti();
-					global::ProtoBuf.ProtoReader.NoteObject(result6, b);
-					a = result6;
+					global::ProtoBuf.ProtoReader.NoteObject(result6, reader);
+					value = result6;
 				}
-				b.SkipField();
+				reader.SkipField();
 			}
 		}
-		if (a == null)
+		if (value == null)
 		{
 			global::obritia.Game.RouletteNoti result7 = new obritia.Game.RouletteNoti();
-			global::ProtoBuf.ProtoReader.NoteObject(result7, b);
-			a = result7;
+			global::ProtoBuf.ProtoReader.NoteObject(result7, reader);
+			value = result7;
 		}
-		return a;
+		return value;
 	}
 
 	/// <summary>
 	/// Encodes a RouletteBookReq as a single varint field. Only the exact type is accepted; a
 	/// subclass throws.
 	/// </summary>
-	private static void Write(global::obritia.Game.RouletteBookReq a, global::ProtoBuf.ProtoWriter b)
+	private static void Write(global::obritia.Game.RouletteBookReq value, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(global::obritia.Game.RouletteBookReq))
+		if (value.GetType() != typeof(global::obritia.Game.RouletteBookReq))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.RouletteBookReq), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.RouletteBookReq), value.GetType());
 		}
 		// book is always written, including false. The message is never empty: false encodes as 08
 		// 00 and true as 08 01.
-		bool flag = a.book;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteBoolean(flag, b);
+		bool flag = value.book;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+		global::ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
 	}
 
 	/// <summary>
@@ -823,40 +823,40 @@ public sealed partial class MessageSerializer : TypeModel
 	/// skipped, a repeated field 1 keeps the last value, and an empty stream still returns a new
 	/// instance.
 	/// </summary>
-	private static global::obritia.Game.RouletteBookReq Read(global::obritia.Game.RouletteBookReq a, global::ProtoBuf.ProtoReader b)
+	private static global::obritia.Game.RouletteBookReq Read(global::obritia.Game.RouletteBookReq value, global::ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num == 1)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					global::obritia.Game.RouletteBookReq result = new obritia.Game.RouletteBookReq();
-					global::ProtoBuf.ProtoReader.NoteObject(result, b);
-					a = result;
+					global::ProtoBuf.ProtoReader.NoteObject(result, reader);
+					value = result;
 				}
 				// ReadBoolean decodes the varint written by WriteBoolean, where 0 is false and 1
 				// is true.
-				a.book = b.ReadBoolean();
+				value.book = reader.ReadBoolean();
 			}
 			else
 			{
-				if (a == null)
+				if (value == null)
 				{
 					global::obritia.Game.RouletteBookReq result2 = new obritia.Game.RouletteBookReq();
-					global::ProtoBuf.ProtoReader.NoteObject(result2, b);
-					a = result2;
+					global::ProtoBuf.ProtoReader.NoteObject(result2, reader);
+					value = result2;
 				}
-				b.SkipField();
+				reader.SkipField();
 			}
 		}
-		if (a == null)
+		if (value == null)
 		{
 			global::obritia.Game.RouletteBookReq result3 = new obritia.Game.RouletteBookReq();
-			global::ProtoBuf.ProtoReader.NoteObject(result3, b);
-			a = result3;
+			global::ProtoBuf.ProtoReader.NoteObject(result3, reader);
+			value = result3;
 		}
-		return a;
+		return value;
 	}
 }

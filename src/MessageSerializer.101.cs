@@ -2,7 +2,7 @@ using ProtoBuf.Meta;
 using ProtoBuf;
 public sealed partial class MessageSerializer : TypeModel { private static void Write(obritia.Game.RouletteBookAns obj, ProtoWriter dest)
 		{
-			if((object)obj.GetType()!=typeof(obritia.Game.RouletteBookAns)) ThrowUnexpectedSubtype(typeof(obritia.Game.RouletteBookAns), obj.GetType());
+			if(obj.GetType()!=typeof(obritia.Game.RouletteBookAns)) ThrowUnexpectedSubtype(typeof(obritia.Game.RouletteBookAns), obj.GetType());
 			global::obritia.Common.ErrorCode __errorCode = obj.errorCode;
 			// Field 1 is written even when zero, unlike fields 2 to 4.
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -24,17 +24,17 @@ public sealed partial class MessageSerializer : TypeModel { private static void 
 					ProtoWriter.ThrowEnumException(dest, __errorCode);
 				}
 				// Default values are omitted; readers take absence as false or zero.
-				if(obj.useGem != (bool)default(bool))
+				if(obj.useGem != default(bool))
 				{
 					ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 					ProtoWriter.WriteBoolean(obj.useGem, dest);
 				}
-				if(obj.book != (bool)default(bool))
+				if(obj.book != default(bool))
 				{
 					ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 					ProtoWriter.WriteBoolean(obj.book, dest);
 				}
-				if(obj.luckGauge != (uint)default(uint))
+				if(obj.luckGauge != default(uint))
 				{
 					ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 					ProtoWriter.WriteUInt32(obj.luckGauge, dest);

@@ -592,7 +592,6 @@ public sealed partial class MessageSerializer : TypeModel
 					num = source.FieldNumber;
 					do
 					{
-						List<global::obritia.Common.TutorialInfo> items = tutorialInfos;
 						// Each entry is a length-delimited sub-message. StartSubItem and
 						// EndSubItem bound the nested read so it stops at the end of that entry.
 						SubItemToken token = ProtoReader.StartSubItem(source);
@@ -600,7 +599,7 @@ public sealed partial class MessageSerializer : TypeModel
 						// element, so no two list items share an object.
 						global::obritia.Common.TutorialInfo item = Read((global::obritia.Common.TutorialInfo)null, source);
 						ProtoReader.EndSubItem(token, source);
-						items.Add(item);
+						tutorialInfos.Add(item);
 					}
 					while (source.TryReadFieldHeader(num));
 					continue;
@@ -624,7 +623,7 @@ public sealed partial class MessageSerializer : TypeModel
 	{
 		// Only the exact type is accepted. A subclass instance throws here rather than being
 		// written as its base type.
-		Type type = ((object)instance).GetType();
+		Type type = instance.GetType();
 		if (type != typeof(global::obritia.Game.TutorialReq))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.TutorialReq), type);

@@ -556,13 +556,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		List<ItemInfo> items = value.items;
 		if (items != null)
 		{
-			List<ItemInfo> list = items;
 			// Items go out as repeated, non-packed field 2 entries, each with its own header. List
 			// order is preserved. Every entry costs a header byte, 0x12 from (2 << 3) | 2 for a
 			// length-delimited field, plus a length prefix.
-			for (int i = 0; i < list.Count; i++)
+			for (int i = 0; i < items.Count; i++)
 			{
-				ItemInfo itemInfo = list[i];
+				ItemInfo itemInfo = items[i];
 				// The header must come before StartSubItem. The length prefix that StartSubItem
 				// sets up belongs to this field 2 entry.
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);

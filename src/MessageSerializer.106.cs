@@ -21,7 +21,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                 if (fieldNumber != 2) {
                     // The instance is created lazily before the first field is applied. Each
                     // branch repeats this check because any field may arrive first.
-                    if (((object)(obj)) == null) {
+                    if (obj == null) {
                         obritia.Game.TutorialAns created = new obritia.Game.TutorialAns();
                         // Registers the new instance with the reader before any of its fields are
                         // filled, as each creation site here does.
@@ -33,7 +33,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                     reader.SkipField();
                 }
                 else {
-                    if (((object)(obj)) == null) {
+                    if (obj == null) {
                         obritia.Game.TutorialAns created = new obritia.Game.TutorialAns();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -41,7 +41,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                     // Starts from the list already on obj, so reading into an existing instance
                     // adds to its items rather than replacing them.
                     global::System.Collections.Generic.List<obritia.Common.ItemInfo> items = obj.items;
-                    if (((object)(items)) == null) {
+                    if (items == null) {
                         items = new global::System.Collections.Generic.List<obritia.Common.ItemInfo>();
                         obj.items = items;
                     }
@@ -70,7 +70,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                 }
             }
             else {
-                if (((object)(obj)) == null) {
+                if (obj == null) {
                     obritia.Game.TutorialAns  created = new obritia.Game.TutorialAns();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
@@ -608,7 +608,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // Covers input with no fields at all. The method never returns null, even for an empty
         // payload.
-        if (((object)(obj)) == null) {
+        if (obj == null) {
             obritia.Game.TutorialAns created = new obritia.Game.TutorialAns();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
@@ -623,7 +623,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted. An instance of a derived type is rejected, because this
         // writer emits only DeathMatchTimeReq's own field and would silently drop anything a
         // subtype adds.
-        if (((object)(obj.GetType())) != typeof(obritia.Game.DeathMatchTimeReq)) {
+        if (obj.GetType() != typeof(obritia.Game.DeathMatchTimeReq)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.DeathMatchTimeReq), obj.GetType());
         }
         uint dummy = obj.dummy;
@@ -647,7 +647,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             if (fieldNumber != 1) {
                 // Created on first use so that a message with unknown fields still yields an
                 // instance.
-                if (((object)(obj)) == null) {
+                if (obj == null) {
                     obritia.Game.DeathMatchTimeReq  created = new obritia.Game.DeathMatchTimeReq();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
@@ -657,7 +657,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                 reader.SkipField();
             }
             else {
-                if (((object)(obj)) == null) {
+                if (obj == null) {
                     obritia.Game.DeathMatchTimeReq  created = new obritia.Game.DeathMatchTimeReq();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
@@ -669,7 +669,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // An empty payload still produces a new instance rather than null. It is registered with
         // the reader like the other creation sites.
-        if (((object)(obj)) == null) {
+        if (obj == null) {
             obritia.Game.DeathMatchTimeReq  created = new obritia.Game.DeathMatchTimeReq();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;

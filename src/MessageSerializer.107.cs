@@ -10,8 +10,8 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(obritia.Game.DeathMatchTimeAns message, ProtoBuf.ProtoWriter writer) {
       // Only the exact type is accepted. A derived instance would have its extra members silently
       // dropped by this writer, so it throws instead.
-      if ((object) ((object) message).GetType() != (object) typeof (obritia.Game.DeathMatchTimeAns))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (obritia.Game.DeathMatchTimeAns), ((object) message).GetType());
+      if (message.GetType() != typeof (obritia.Game.DeathMatchTimeAns))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (obritia.Game.DeathMatchTimeAns), message.GetType());
       obritia.Common.ErrorCode errorCode = message.errorCode;
       // The header goes out before the value is chosen, so every case in the switch below must
       // write exactly one varint.
@@ -541,7 +541,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // field 1 header has already been written and nothing after this point is written, so the
         // output so far is incomplete.
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) errorCode);
+          ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
           break;
       }
       // False is not written. A protobuf reader that finds no field 2 falls back to the default,
@@ -610,7 +610,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         }
       }
       finally {
-        ((System.IDisposable) gemRewardEnumerator).Dispose();
+        gemRewardEnumerator.Dispose();
       }
     }
 }

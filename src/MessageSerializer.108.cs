@@ -8,7 +8,7 @@ public sealed partial class MessageSerializer : TypeModel
 {
 	private static obritia.Game.DeathMatchTimeAns Read(obritia.Game.DeathMatchTimeAns value, ProtoReader source)
 	{
-		obritia.Common.ErrorCode valueFinal = default(obritia.Common.ErrorCode);
+		obritia.Common.ErrorCode errorCode = default(obritia.Common.ErrorCode);
 		// A header of zero or less ends the message. Fields may come in any order, and a repeated
 		// scalar field overwrites the earlier value.
 		for (int num2 = source.ReadFieldHeader(); num2 > 0; num2 = source.ReadFieldHeader())
@@ -147,24 +147,24 @@ public sealed partial class MessageSerializer : TypeModel
 					ProtoReader.NoteObject(value, source);
 				}
 				obritia.Game.DeathMatchTimeAns dmTime = value;
-				int num4 = source.ReadInt32();
+				int rawValue = source.ReadInt32();
 				// Only codes inside these ranges are accepted. Any other number throws rather than
 				// being stored as an unnamed ErrorCode value.
-				if ((num4 >= 0 && num4 <= 99)
-					|| (num4 >= 101 && num4 <= 103)
-					|| (num4 >= 1000 && num4 <= 1049)
-					|| (num4 >= 1060 && num4 <= 1072)
-					|| num4 == 1100
-					|| num4 == 1110
-					|| num4 == 1111)
+				if ((rawValue >= 0 && rawValue <= 99)
+					|| (rawValue >= 101 && rawValue <= 103)
+					|| (rawValue >= 1000 && rawValue <= 1049)
+					|| (rawValue >= 1060 && rawValue <= 1072)
+					|| rawValue == 1100
+					|| rawValue == 1110
+					|| rawValue == 1111)
 				{
-					valueFinal = (obritia.Common.ErrorCode)num4;
+					errorCode = (obritia.Common.ErrorCode)rawValue;
 				}
 				else
 				{
-					source.ThrowEnumException(typeof(obritia.Common.ErrorCode), num4);
+					source.ThrowEnumException(typeof(obritia.Common.ErrorCode), rawValue);
 				}
-				dmTime.errorCode = valueFinal;
+				dmTime.errorCode = errorCode;
 			}
 		}
 		// Empty input still yields a fresh instance, so the method never returns null.

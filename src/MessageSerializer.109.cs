@@ -13,7 +13,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(global::obritia.Game.HiveSelectedCharInfoAns)) ThrowUnexpectedSubtype(typeof(global::obritia.Game.HiveSelectedCharInfoAns), obj.GetType());
         // The enum value is read once, and that same value drives the switch and goes into the
         // exception.
-        global::obritia.Common.ErrorCode field0 = obj.errorCode;
+        global::obritia.Common.ErrorCode errorCode = obj.errorCode;
         // Field 1 is written unconditionally, unlike fields 2 to 7, so the error code is on the
         // wire even for Success. Its header goes out before the switch has checked the value.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -21,7 +21,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // value. Reordering or renumbering ErrorCode members leaves the bytes unchanged, but
         // editing a case here changes what readers decode. A member added to ErrorCode without a
         // case here falls to the default branch and throws.
-        switch (field0)
+        switch (errorCode)
         {
             case global::obritia.Common.ErrorCode.Success:
 	        // Success maps to 0. Because field 1 is never skipped, it still costs two bytes: the
@@ -542,69 +542,62 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 	        // Any value without a case throws, including an integer cast to ErrorCode that names
 	        // no member. Field 1's header has already gone into dest by this point, and none of
 	        // the fields below get written.
-	        ProtoBuf.ProtoWriter.ThrowEnumException(dest, field0);
+	        ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
         	break;
         }
-        ;
-        string field1 = obj.charName;
+        string charName = obj.charName;
         // Null and the empty string are both omitted, so on the wire they look the same, and a
         // reader ends up with whatever it holds when field 2 is absent.
-        if (field1 != null && (field1 != ""))
+        if (charName != null && (charName != ""))
         {
             // The header byte is 0x12 (field 2, wire type 2). It is followed by the byte length
             // and then the UTF-8 bytes, so "abc" becomes 0x12 0x03 0x61 0x62 0x63.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(field1, dest);
+            ProtoBuf.ProtoWriter.WriteString(charName, dest);
         }
-        ;
-        uint field2 = obj.classType;
+        uint classType = obj.classType;
         // Zero is never written, and the same rule holds for fields 4 to 7. A zero classType
         // leaves no trace on the wire, and the reader's own default for the missing field stands
         // in for it.
-        if (field2 != default(uint))
+        if (classType != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             // Unsigned values go out as plain varints without zigzag encoding. Values up to 127
             // take one byte, and the largest, 4294967295, takes five.
-            ProtoBuf.ProtoWriter.WriteUInt32(field2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(classType, dest);
         }
-        ;
-        uint field3 = obj.level;
-        if (field3 != default(uint))
+        uint level = obj.level;
+        if (level != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(field3, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(level, dest);
         }
-        ;
         // With no gems, field 5 is left out entirely, so the message carries no explicit zero for
         // it.
-        uint field4 = obj.gem;
-        if (field4 != default(uint))
+        uint gem = obj.gem;
+        if (gem != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(field4, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(gem, dest);
         }
-        ;
         // gold follows the same zero-skip rule as gem. A gold of 300 is written as the header 0x30
         // and then 0xAC 0x02.
-        uint field5 = obj.gold;
-        if (field5 != default(uint))
+        uint gold = obj.gold;
+        if (gold != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(field5, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(gold, dest);
         }
-        ;
         // Fields go out in ascending order, 1 to 7. Protobuf readers accept any field order, but
         // keeping this sequence gives the same bytes for the same object.
-        uint field6 = obj.charCount;
-        if (field6 != default(uint))
+        uint charCount = obj.charCount;
+        if (charCount != default(uint))
         {
             // The header byte for field 7 is 0x38 (7 shifted left by 3, wire type 0). A charCount
             // of 3 adds the two bytes 0x38 0x03.
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(field6, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(charCount, dest);
         }
-        ;
     }
 }
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -26,8 +26,8 @@ using obritia.Common;
             // underlying value. Renumbering the C# enum leaves the bytes unchanged, but editing a
             // literal changes the protocol. Every wire number must stay unique; two codes sharing
             // one could not be told apart once serialized.
-            ErrorCode instance = obj.errorCode;
-            switch (instance)
+            ErrorCode errorCode = obj.errorCode;
+            switch (errorCode)
             {
                 // The default label is written first but C# only reaches it when no case label
                 // below matches, so its position changes nothing. Codes 0 to 48 are handled by the
@@ -37,7 +37,7 @@ using obritia.Common;
                 // chain resolve to the first matching if. Two case labels with the same value
                 // would not compile.
                 default:
-                    if (instance == ErrorCode.SUCCESS)
+                    if (errorCode == ErrorCode.SUCCESS)
                     {
                         // SUCCESS goes on the wire as 0. With the header, the whole message is the
                         // two bytes 08 00. Values 0 to 127 fit in one varint byte, so every code
@@ -47,7 +47,7 @@ using obritia.Common;
                         // section, and C# requires each section to end without falling through.
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_UNKNOWN)
+                    else if (errorCode == ErrorCode.ERROR_UNKNOWN)
                     {
                         // ERROR_UNKNOWN is a declared member with its own number, 1. It is written
                         // like any other code and is distinct from the exception thrown for values
@@ -55,102 +55,102 @@ using obritia.Common;
                         ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PLAYER_ALREADY_EXIST)
+                    else if (errorCode == ErrorCode.ERROR_PLAYER_ALREADY_EXIST)
                     {
                         ProtoWriter.WriteInt32(2, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PLAYER_NOT_EXIST)
+                    else if (errorCode == ErrorCode.ERROR_PLAYER_NOT_EXIST)
                     {
                         ProtoWriter.WriteInt32(3, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PLAYER_NOT_ENOUGH)
+                    else if (errorCode == ErrorCode.ERROR_PLAYER_NOT_ENOUGH)
                     {
                         ProtoWriter.WriteInt32(4, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.CLEARANCE_COUNT_OVER)
+                    else if (errorCode == ErrorCode.CLEARANCE_COUNT_OVER)
                     {
                         ProtoWriter.WriteInt32(5, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_ELEMENTSTONE_NOT_ENOUGH)
+                    else if (errorCode == ErrorCode.ERROR_ELEMENTSTONE_NOT_ENOUGH)
                     {
                         ProtoWriter.WriteInt32(6, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_ANGELSTONE_NOT_ENOUGH)
+                    else if (errorCode == ErrorCode.ERROR_ANGELSTONE_NOT_ENOUGH)
                     {
                         ProtoWriter.WriteInt32(7, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PARTS_NOT_ENOUGH)
+                    else if (errorCode == ErrorCode.ERROR_PARTS_NOT_ENOUGH)
                     {
                         ProtoWriter.WriteInt32(8, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_TEAM_NUM_OVER)
+                    else if (errorCode == ErrorCode.ERROR_TEAM_NUM_OVER)
                     {
                         ProtoWriter.WriteInt32(9, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_ELSOULBOOSTER_MAX_NUM_OVER)
+                    else if (errorCode == ErrorCode.ERROR_ELSOULBOOSTER_MAX_NUM_OVER)
                     {
                         ProtoWriter.WriteInt32(10, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_ELSOULBOOSTER_EXIST)
+                    else if (errorCode == ErrorCode.ERROR_ELSOULBOOSTER_EXIST)
                     {
                         ProtoWriter.WriteInt32(11, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_ELSOULBOOSTER_GACHA_PAID_EXIST)
+                    else if (errorCode == ErrorCode.ERROR_ELSOULBOOSTER_GACHA_PAID_EXIST)
                     {
                         ProtoWriter.WriteInt32(12, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_ELSOULBOOSTER_GACHA_FREE_EXIST)
+                    else if (errorCode == ErrorCode.ERROR_ELSOULBOOSTER_GACHA_FREE_EXIST)
                     {
                         ProtoWriter.WriteInt32(13, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_TICKET_NOT_ENOUGH)
+                    else if (errorCode == ErrorCode.ERROR_TICKET_NOT_ENOUGH)
                     {
                         ProtoWriter.WriteInt32(14, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PRESENT_BOX_OVERFLOW_CHARACTER)
+                    else if (errorCode == ErrorCode.ERROR_PRESENT_BOX_OVERFLOW_CHARACTER)
                     {
                         ProtoWriter.WriteInt32(15, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PRESENT_BOX_OVERFLOW_TROPHY)
+                    else if (errorCode == ErrorCode.ERROR_PRESENT_BOX_OVERFLOW_TROPHY)
                     {
                         ProtoWriter.WriteInt32(16, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PRESENT_BOX_OVERFLOW_ELSOULBOOSTER)
+                    else if (errorCode == ErrorCode.ERROR_PRESENT_BOX_OVERFLOW_ELSOULBOOSTER)
                     {
                         ProtoWriter.WriteInt32(17, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PRESENT_BOX_OVERFLOW_ELSOULBOOSTER_PIECE)
+                    else if (errorCode == ErrorCode.ERROR_PRESENT_BOX_OVERFLOW_ELSOULBOOSTER_PIECE)
                     {
                         ProtoWriter.WriteInt32(18, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PRESENT_BOX_OVERFLOW_MATERIAL)
+                    else if (errorCode == ErrorCode.ERROR_PRESENT_BOX_OVERFLOW_MATERIAL)
                     {
                         ProtoWriter.WriteInt32(19, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PRESENT_BOX_OVERFLOW_ITEM)
+                    else if (errorCode == ErrorCode.ERROR_PRESENT_BOX_OVERFLOW_ITEM)
                     {
                         ProtoWriter.WriteInt32(20, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.SHOP_INAPP_INVLLID_SECID)
+                    else if (errorCode == ErrorCode.SHOP_INAPP_INVLLID_SECID)
                     {
                         // The wire number is tied to the member name as spelled in ErrorCode.
                         // Renaming the member in the enum means updating this comparison too, or
@@ -158,139 +158,139 @@ using obritia.Common;
                         ProtoWriter.WriteInt32(21, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.SHOP_INAPP_SECID_ALREADY_OWN)
+                    else if (errorCode == ErrorCode.SHOP_INAPP_SECID_ALREADY_OWN)
                     {
                         ProtoWriter.WriteInt32(22, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.SHOP_INAPP_SECID_ALREADY_OWN_CHARA)
+                    else if (errorCode == ErrorCode.SHOP_INAPP_SECID_ALREADY_OWN_CHARA)
                     {
                         ProtoWriter.WriteInt32(23, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.SHOP_INAPP_SECID_ALREADY_OWN_ELOSULBOOSTER)
+                    else if (errorCode == ErrorCode.SHOP_INAPP_SECID_ALREADY_OWN_ELOSULBOOSTER)
                     {
                         // As with every branch here, the value is compared against the named
                         // member, so the spelling must match the declaration in ErrorCode exactly.
                         ProtoWriter.WriteInt32(24, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.SHOP_INAPP_SECID_ALREADY_OWN_PARTS)
+                    else if (errorCode == ErrorCode.SHOP_INAPP_SECID_ALREADY_OWN_PARTS)
                     {
                         ProtoWriter.WriteInt32(25, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.SHOP_INAPP_SECID_ALREADY_OWN_TACTICAL_BOOK)
+                    else if (errorCode == ErrorCode.SHOP_INAPP_SECID_ALREADY_OWN_TACTICAL_BOOK)
                     {
                         ProtoWriter.WriteInt32(26, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.SHOP_INAPP_INVALID_GEM)
+                    else if (errorCode == ErrorCode.SHOP_INAPP_INVALID_GEM)
                     {
                         ProtoWriter.WriteInt32(27, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.SHOP_INAPP_INVALID_POINTCARD)
+                    else if (errorCode == ErrorCode.SHOP_INAPP_INVALID_POINTCARD)
                     {
                         ProtoWriter.WriteInt32(28, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.SHOP_YETUNLOCK_PRODUCT_ID)
+                    else if (errorCode == ErrorCode.SHOP_YETUNLOCK_PRODUCT_ID)
                     {
                         ProtoWriter.WriteInt32(29, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.NOT_ENOUGH_PIECE)
+                    else if (errorCode == ErrorCode.NOT_ENOUGH_PIECE)
                     {
                         ProtoWriter.WriteInt32(30, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.NOT_OPEN_SHOP_ITEM)
+                    else if (errorCode == ErrorCode.NOT_OPEN_SHOP_ITEM)
                     {
                         ProtoWriter.WriteInt32(31, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.PRESENT_BOX_ALREADY_RECEIVED_OTHERROR)
+                    else if (errorCode == ErrorCode.PRESENT_BOX_ALREADY_RECEIVED_OTHERROR)
                     {
                         ProtoWriter.WriteInt32(32, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.PRESENT_BOX_ALREADY_RECEIVED_LOGIN)
+                    else if (errorCode == ErrorCode.PRESENT_BOX_ALREADY_RECEIVED_LOGIN)
                     {
                         ProtoWriter.WriteInt32(33, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.PRESENT_BOX_ALREADY_RECEIVED_POINTSHOP)
+                    else if (errorCode == ErrorCode.PRESENT_BOX_ALREADY_RECEIVED_POINTSHOP)
                     {
                         ProtoWriter.WriteInt32(34, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.PRESENT_BOX_INVALID_RECEIVED_USER)
+                    else if (errorCode == ErrorCode.PRESENT_BOX_INVALID_RECEIVED_USER)
                     {
                         ProtoWriter.WriteInt32(35, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.PRESENT_BOX_EXPIRE)
+                    else if (errorCode == ErrorCode.PRESENT_BOX_EXPIRE)
                     {
                         ProtoWriter.WriteInt32(36, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.PRESENT_BOX_NONE)
+                    else if (errorCode == ErrorCode.PRESENT_BOX_NONE)
                     {
                         ProtoWriter.WriteInt32(37, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PLE_MAIL_VALID)
+                    else if (errorCode == ErrorCode.ERROR_PLE_MAIL_VALID)
                     {
                         ProtoWriter.WriteInt32(38, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PLE_MAIL_DUOBLE)
+                    else if (errorCode == ErrorCode.ERROR_PLE_MAIL_DUOBLE)
                     {
                         ProtoWriter.WriteInt32(39, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PLE_MAIL_LEN)
+                    else if (errorCode == ErrorCode.ERROR_PLE_MAIL_LEN)
                     {
                         ProtoWriter.WriteInt32(40, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PLE_MAIL_INVALID_CHAR)
+                    else if (errorCode == ErrorCode.ERROR_PLE_MAIL_INVALID_CHAR)
                     {
                         ProtoWriter.WriteInt32(41, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PLE_MAIL_AUTHENTICATION)
+                    else if (errorCode == ErrorCode.ERROR_PLE_MAIL_AUTHENTICATION)
                     {
                         ProtoWriter.WriteInt32(42, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PLE_MAIL_AUTHENTICATION_FAILED)
+                    else if (errorCode == ErrorCode.ERROR_PLE_MAIL_AUTHENTICATION_FAILED)
                     {
                         ProtoWriter.WriteInt32(43, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PLE_MAIL_AUTHENTICATION_LIMIT_COUNT)
+                    else if (errorCode == ErrorCode.ERROR_PLE_MAIL_AUTHENTICATION_LIMIT_COUNT)
                     {
                         ProtoWriter.WriteInt32(44, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PLE_MAIL_ALREADY)
+                    else if (errorCode == ErrorCode.ERROR_PLE_MAIL_ALREADY)
                     {
                         ProtoWriter.WriteInt32(45, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PLE_FIRST_FRIEND_READY)
+                    else if (errorCode == ErrorCode.ERROR_PLE_FIRST_FRIEND_READY)
                     {
                         ProtoWriter.WriteInt32(46, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PLE_FIRST_FRIEND)
+                    else if (errorCode == ErrorCode.ERROR_PLE_FIRST_FRIEND)
                     {
                         ProtoWriter.WriteInt32(47, writer);
                         break;
                     }
-                    else if (instance == ErrorCode.ERROR_PLE_FIRST_FRIEND_INVALID_DAY)
+                    else if (errorCode == ErrorCode.ERROR_PLE_FIRST_FRIEND_INVALID_DAY)
                     {
                         // This is the last code handled by the if chain (48). Codes from 49 onward
                         // are matched by the case labels after this default block.
@@ -304,7 +304,7 @@ using obritia.Common;
                         // that has no branch in this method. ThrowEnumException throws, so nothing
                         // is written for the value. A newly added ErrorCode member must get its
                         // own branch here, or every reply carrying it fails to serialize.
-                        ProtoWriter.ThrowEnumException(writer, instance);
+                        ProtoWriter.ThrowEnumException(writer, errorCode);
                         break;
                     }
                 // From here the mapping continues as case labels, starting at 49, right after the

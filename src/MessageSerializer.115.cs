@@ -671,7 +671,7 @@ public sealed partial class MessageSerializer : TypeModel {
 				{
 					// Items are appended to the list already on obj when one exists, so reading
 					// into a populated object adds floors rather than replacing them.
-					System.Collections.Generic.List<obritia.Game.DailyDungeonInfoAns.FloorInfo> list = (System.Collections.Generic.List<obritia.Game.DailyDungeonInfoAns.FloorInfo>)obj.floorInfos ?? (obj.floorInfos = new System.Collections.Generic.List<obritia.Game.DailyDungeonInfoAns.FloorInfo>());
+					System.Collections.Generic.List<obritia.Game.DailyDungeonInfoAns.FloorInfo> list = obj.floorInfos ?? (obj.floorInfos = new System.Collections.Generic.List<obritia.Game.DailyDungeonInfoAns.FloorInfo>());
 					// num2 is reused here to hold the field number (12) for the repeat check
 					// below, not an error code.
 					num2 = source.FieldNumber;
@@ -681,7 +681,6 @@ public sealed partial class MessageSerializer : TypeModel {
 					do
 					{
 						{
-							System.Collections.Generic.List<obritia.Game.DailyDungeonInfoAns.FloorInfo> fieldNumber = list;
 							// StartSubItem bounds the read to this entry's length. EndSubItem
 							// checks the nested reader stopped exactly at that boundary and
 							// restores the outer position.
@@ -690,7 +689,7 @@ public sealed partial class MessageSerializer : TypeModel {
 							// every entry. Entries never merge with each other.
 							obritia.Game.DailyDungeonInfoAns.FloorInfo readItem = Read((obritia.Game.DailyDungeonInfoAns.FloorInfo)null, source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
-							fieldNumber.Add(readItem);
+							list.Add(readItem);
 						}
 					}
 					while (source.TryReadFieldHeader(num2));
@@ -730,7 +729,7 @@ public sealed partial class MessageSerializer : TypeModel {
 					rewardTarget = obj;
 					// The current reward is passed in, so a second field 15 merges into the first
 					// instead of replacing it, matching protobuf's rule for embedded messages.
-					currentReward = (obritia.Game.RankReward)obj.userRankReward;
+					currentReward = obj.userRankReward;
 					SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					obritia.Game.RankReward readItem = Read(currentReward, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -739,9 +738,6 @@ public sealed partial class MessageSerializer : TypeModel {
 					if (readItem != null)
 					{
 						rewardTarget.userRankReward = readItem;
-					}
-					else
-					{
 					}
 					continue;
 				}
@@ -801,18 +797,15 @@ public sealed partial class MessageSerializer : TypeModel {
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.LabyrinthInfoReq), obj.GetType());
 		}
-		bool num;
+		bool reap;
 
-		num = obj.reap;
+		reap = obj.reap;
 		// False is the protobuf default and is omitted. A request with reap false serialises to
 		// zero bytes, and the reader leaves reap at its default when the field is absent.
-		if (num)
+		if (reap)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteBoolean(num, dest);
-		}
-		else
-		{
+			ProtoBuf.ProtoWriter.WriteBoolean(reap, dest);
 		}
 	}
 	/// <summary>

@@ -7,7 +7,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(obritia.Game.LabyrinthInfoAns message, ProtoBuf.ProtoWriter writer) {
 		// Only the exact type is accepted. A derived instance throws here, so it is never written
 		// as if it were the base type, which would silently drop its extra members.
-		if (((object)message).GetType() != typeof(obritia.Game.LabyrinthInfoAns)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.LabyrinthInfoAns), ((object)message).GetType());
+		if (message.GetType() != typeof(obritia.Game.LabyrinthInfoAns)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.LabyrinthInfoAns), message.GetType());
 		obritia.Common.ErrorCode errorCode = message.errorCode;
 		// Field 1 is always written, even for SUCCESS, unlike the fields after it. SUCCESS
 		// therefore costs two bytes on the wire: header 0x08 ((1 << 3) | 0) followed by the value

@@ -10,7 +10,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static global::obritia.Game.LabyrinthInfoAns Read(global::obritia.Game.LabyrinthInfoAns instance, ProtoBuf.ProtoReader source)
 	{
-		global::obritia.Common.ErrorCode valueerrorCode = default(global::obritia.Common.ErrorCode);
+		global::obritia.Common.ErrorCode errorCode = default(global::obritia.Common.ErrorCode);
 		int num;
 		// ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
 		// ends the loop.
@@ -29,10 +29,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					// Undefined error codes are not stored. ThrowEnumException fails the whole
 					// read, so a code unknown to this build rejects the message.
 					if(Enum.IsDefined(typeof(global::obritia.Common.ErrorCode), valueRaw))
-						valueerrorCode = (global::obritia.Common.ErrorCode)valueRaw;
+						errorCode = (global::obritia.Common.ErrorCode)valueRaw;
 					else
 						source.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), valueRaw);
-					instance.errorCode = valueerrorCode;
+					instance.errorCode = errorCode;
 					continue;
 				case 2:
 					if(instance == null)
@@ -67,9 +67,9 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 						ProtoBuf.SubItemToken sub = ProtoBuf.ProtoReader.StartSubItem(source);
 						// A null instance makes each entry a fresh FloorInfo, bounded by
 						// StartSubItem/EndSubItem.
-						global::obritia.Game.LabyrinthInfoAns.FloorInfo instancesubItem = Read((global::obritia.Game.LabyrinthInfoAns.FloorInfo)null, source);
+						global::obritia.Game.LabyrinthInfoAns.FloorInfo floorInfo = Read((global::obritia.Game.LabyrinthInfoAns.FloorInfo)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(sub, source);
-						list.Add(instancesubItem);
+						list.Add(floorInfo);
 					} while (source.TryReadFieldHeader(fieldNumber));
 					continue;
 				case 5:
@@ -129,10 +129,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.SubItemToken rewardToken = ProtoBuf.ProtoReader.StartSubItem(source);
 					// Passing the current reward merges a repeated field 11 into the existing
 					// object instead of discarding earlier values.
-					global::obritia.Game.RankReward valueuserRankReward = Read(instance.userRankReward, source);
+					global::obritia.Game.RankReward rankReward = Read(instance.userRankReward, source);
 					ProtoBuf.ProtoReader.EndSubItem(rewardToken, source);
-					if(valueuserRankReward != null)
-						instance.userRankReward = valueuserRankReward;
+					if(rankReward != null)
+						instance.userRankReward = rankReward;
 					continue;
 				case 12:
 					if(instance == null)
@@ -191,17 +191,17 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::obritia.Game.LabyrinthBattleLogReq instance, ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)instance).GetType() != typeof(global::obritia.Game.LabyrinthBattleLogReq))
+		if(instance.GetType() != typeof(global::obritia.Game.LabyrinthBattleLogReq))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.LabyrinthBattleLogReq), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.LabyrinthBattleLogReq), instance.GetType());
 		}
-		bool valuedummy = instance.dummy;
+		bool dummy = instance.dummy;
 		// False is the default and is not written, so a false request encodes as an empty message
 		// and reads back as false.
-		if(valuedummy)
+		if(dummy)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteBoolean(valuedummy, dest);
+			ProtoBuf.ProtoWriter.WriteBoolean(dummy, dest);
 		}
 	}
 	/// <summary>

@@ -585,7 +585,6 @@ using ProtoBuf.Meta;
                 // run of consecutive entries is read here and any other field is left for the
                 // outer loop.
                 do {
-                    var list = logs;
                     // StartSubItem limits the reader to this entry's length prefix, and EndSubItem
                     // checks that the nested read stopped exactly at that limit, so the two calls
                     // must stay paired around the one nested Read.
@@ -593,7 +592,7 @@ using ProtoBuf.Meta;
                     // Null is passed as the target, so no entry is merged into an earlier one.
                     var log = Read((global::obritia.Game.LabyrinthBattleLogAns.BattleLog)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    list.Add(log);
+                    logs.Add(log);
                 } while (reader.TryReadFieldHeader(value));
                 continue;
             default:

@@ -73,7 +73,7 @@ global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         global::System.Collections.Generic.List<global::obritia.Common.ItemOption> options = instance.options;
         if(options != null)
         {
-            foreach(global::obritia.Common.ItemOption _item in (global::System.Collections.Generic.IEnumerable<global::obritia.Common.ItemOption>)options)
+            foreach(global::obritia.Common.ItemOption _item in options)
             {
                 // Each option gets its own length-delimited header, 0x12 ((2 << 3) | 2), rather
                 // than one packed block. The reader collects the elements one header at a time.
@@ -530,7 +530,7 @@ global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         global::System.Collections.Generic.List<global::obritia.Game.BloodSuckNoti.TargetInfo> targets = instance.targets;
         if(targets != null)
         {
-            foreach(global::obritia.Game.BloodSuckNoti.TargetInfo _item in (global::System.Collections.Generic.IEnumerable<global::obritia.Game.BloodSuckNoti.TargetInfo>)targets)
+            foreach(global::obritia.Game.BloodSuckNoti.TargetInfo _item in targets)
             {
                 // The header is 0x22 ((4 << 3) | 2), repeated before every target.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
@@ -720,7 +720,7 @@ global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         global::System.Collections.Generic.List<global::obritia.Game.PingNoti.PingInfo> pingInfos = instance.pingInfos;
         if(pingInfos != null)
         {
-            foreach(global::obritia.Game.PingNoti.PingInfo _item in (global::System.Collections.Generic.IEnumerable<global::obritia.Game.PingNoti.PingInfo>)pingInfos)
+            foreach(global::obritia.Game.PingNoti.PingInfo _item in pingInfos)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 var token = global::ProtoBuf.ProtoWriter.StartSubItem(_item, dest);
@@ -839,7 +839,7 @@ global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         global::System.Collections.Generic.List<global::obritia.Game.LoadingProgressNoti.ProgressInfo> infos = instance.infos;
         if(infos != null)
         {
-            foreach(global::obritia.Game.LoadingProgressNoti.ProgressInfo _item in (global::System.Collections.Generic.IEnumerable<global::obritia.Game.LoadingProgressNoti.ProgressInfo>)infos)
+            foreach(global::obritia.Game.LoadingProgressNoti.ProgressInfo _item in infos)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 var token = global::ProtoBuf.ProtoWriter.StartSubItem(_item, dest);

@@ -55,14 +55,14 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(next, reader);
                         obj = next;
                     }
-                    global::obritia.Game.UseObjectAns __type0 = obj;
+                    global::obritia.Game.UseObjectAns target = obj;
                     // The error code travels as an int32 varint. No listed case is negative, so
                     // any negative value on the wire lands in the default branch.
-                    int __val0 = reader.ReadInt32();
+                    int rawValue = reader.ReadInt32();
                     // Only these numbers are accepted: 0–99, 101–103, 1000–1049, 1060–1072, 1100,
                     // 1110 and 1111. An ErrorCode value outside this list needs its own case here,
                     // or this reader rejects it.
-                    switch (__val0)
+                    switch (rawValue)
                     {
                         case 0:
                         {
@@ -913,13 +913,13 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                         {
                             // Any other number, such as 100 or 1055, goes to ThrowEnumException
                             // and is not cast to ErrorCode.
-                            reader.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), __val0);
+                            reader.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), rawValue);
                             break;
                         }
                     }
-                    // __type0 is the same instance as obj, so this sets the field on the object
+                    // target is the same instance as obj, so this sets the field on the object
                     // being returned.
-                    __type0.errorCode = encoded;
+                    target.errorCode = encoded;
                     break;
                 }
                 // Unknown field numbers are skipped according to their wire type. A message
@@ -959,12 +959,12 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
         // The exact-type check rejects subclasses. This writer only emits objectId, so any members
         // a derived type adds would have no field on the wire.
         if (obj.GetType() != typeof(global::obritia.Game.RegenObjectNoti)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.RegenObjectNoti), obj.GetType());
-        uint __value0 = obj.objectId;
+        uint objectId = obj.objectId;
         // objectId is written even when it is 0, so field 1 is always present. Header 0x08 is (1
         // << 3) | 0 for field 1 as a varint. A value of 0 takes 2 bytes in total, and a value of
         // 300 takes 3 bytes (0x08 0xAC 0x02).
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(__value0, writer);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(objectId, writer);
     }
     /// <summary>
     /// Decodes RegenObjectNoti. A missing field 1 leaves objectId as it was on a passed-in object,
@@ -1018,13 +1018,13 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::obritia.Game.TriggerNoti obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::obritia.Game.TriggerNoti)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.TriggerNoti), obj.GetType());
-        string __value0 = obj.triggerName;
-        if (__value0 != null)
+        string triggerName = obj.triggerName;
+        if (triggerName != null)
         {
             // WireType.String is length-delimited, and the prefix counts UTF-8 bytes, not chars. A
             // name of "é" is 1 char but has a length prefix of 2.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(__value0, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(triggerName, writer);
         }
     }
     /// <summary>
@@ -1046,11 +1046,11 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(next, reader);
                         obj = next;
                     }
-                    global::obritia.Game.TriggerNoti __type0 = obj;
-                    string __value0 = reader.ReadString();
+                    global::obritia.Game.TriggerNoti target = obj;
+                    string triggerName = reader.ReadString();
                     // A null result from ReadString leaves the current triggerName in place rather
                     // than clearing it.
-                    if (__value0 != null) __type0.triggerName = __value0;
+                    if (triggerName != null) target.triggerName = triggerName;
                     break;
                 }
                 default:
@@ -1082,13 +1082,12 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::obritia.Game.HpChangeNoti obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::obritia.Game.HpChangeNoti)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.HpChangeNoti), obj.GetType());
-        global::System.Collections.Generic.List<global::obritia.Game.HpChangeNoti.TargetInfo> __value0 = obj.targets;
-        if (__value0 != null)
+        global::System.Collections.Generic.List<global::obritia.Game.HpChangeNoti.TargetInfo> targets = obj.targets;
+        if (targets != null)
         {
-            global::System.Collections.Generic.List<global::obritia.Game.HpChangeNoti.TargetInfo> __seq0 = (__value0);
             // The list must not change while it is being written, because enumerating a List<T>
             // throws if it is modified during the foreach.
-            foreach (global::obritia.Game.HpChangeNoti.TargetInfo x in __seq0)
+            foreach (global::obritia.Game.HpChangeNoti.TargetInfo target in targets)
             {
                 // This header is repeated once per element, so n targets give n separate field-1
                 // entries in list order.
@@ -1096,9 +1095,9 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                 // The element's byte length is only known after it has been written. StartSubItem
                 // opens the length-prefixed region and EndSubItem closes it, so each Start must be
                 // matched by exactly one End around one element.
-                global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(target, writer);
+                Write(target, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
     }
@@ -1123,11 +1122,11 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     // When obj.targets already holds a list, decoded entries are appended after
                     // its current items rather than replacing them.
-                    global::System.Collections.Generic.List<global::obritia.Game.HpChangeNoti.TargetInfo> __value0 = (obj.targets) ?? (obj.targets = new global::System.Collections.Generic.List<global::obritia.Game.HpChangeNoti.TargetInfo>());
+                    global::System.Collections.Generic.List<global::obritia.Game.HpChangeNoti.TargetInfo> targets = (obj.targets) ?? (obj.targets = new global::System.Collections.Generic.List<global::obritia.Game.HpChangeNoti.TargetInfo>());
                     // The field number is captured before the element is read. The nested Read
                     // moves through the element's own field headers, which changes
                     // reader.FieldNumber.
-                    int __field0 = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     // The outer loop has already consumed the first header, so the first element
                     // is read unconditionally. TryReadFieldHeader consumes the next header only if
                     // it carries the same field number; otherwise it leaves the header for the
@@ -1136,21 +1135,20 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                     // second time.
                     do
                     {
-                        global::System.Collections.Generic.List<global::obritia.Game.HpChangeNoti.TargetInfo> __type0 = __value0;
                         // StartSubItem limits the reader to this element's length prefix, so the
                         // nested Read stops at the element's end instead of running into the
                         // parent's fields.
-                        global::ProtoBuf.SubItemToken __token0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Passing null makes every element a fresh instance; elements already in
                         // the list are never merged with incoming ones.
-                        global::obritia.Game.HpChangeNoti.TargetInfo x = Read((global::obritia.Game.HpChangeNoti.TargetInfo)null, reader);
+                        global::obritia.Game.HpChangeNoti.TargetInfo target = Read((global::obritia.Game.HpChangeNoti.TargetInfo)null, reader);
                         // EndSubItem must follow every StartSubItem. It restores the parent
                         // message's bounds, and without it the outer loop would keep reading
                         // inside the element's limits.
-                        global::ProtoBuf.ProtoReader.EndSubItem(__token0, reader);
-                        __type0.Add(x);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        targets.Add(target);
                     }
-                    while (reader.TryReadFieldHeader(__field0));
+                    while (reader.TryReadFieldHeader(fieldNumber));
                     break;
                 }
                 // Fields other than 1 are skipped, so a sender that adds fields to this message
@@ -1185,18 +1183,17 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Subclasses are rejected because only the targets list is written.
         if (obj.GetType() != typeof(global::obritia.Game.MpChangeNoti)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.MpChangeNoti), obj.GetType());
-        global::System.Collections.Generic.List<global::obritia.Game.MpChangeNoti.TargetInfo> __value0 = obj.targets;
-        if (__value0 != null)
+        global::System.Collections.Generic.List<global::obritia.Game.MpChangeNoti.TargetInfo> targets = obj.targets;
+        if (targets != null)
         {
-            global::System.Collections.Generic.List<global::obritia.Game.MpChangeNoti.TargetInfo> __seq0 = (__value0);
-            foreach (global::obritia.Game.MpChangeNoti.TargetInfo x in __seq0)
+            foreach (global::obritia.Game.MpChangeNoti.TargetInfo target in targets)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 // As in HpChangeNoti, StartSubItem and EndSubItem must be paired around exactly
                 // one element so that its length prefix is completed.
-                global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(target, writer);
+                Write(target, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
     }
@@ -1221,26 +1218,25 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     // When obj.targets already holds a list, incoming entries are appended after
                     // its existing items.
-                    global::System.Collections.Generic.List<global::obritia.Game.MpChangeNoti.TargetInfo> __value0 = (obj.targets) ?? (obj.targets = new global::System.Collections.Generic.List<global::obritia.Game.MpChangeNoti.TargetInfo>());
+                    global::System.Collections.Generic.List<global::obritia.Game.MpChangeNoti.TargetInfo> targets = (obj.targets) ?? (obj.targets = new global::System.Collections.Generic.List<global::obritia.Game.MpChangeNoti.TargetInfo>());
                     // This is captured before the element is read, because the nested Read changes
                     // reader.FieldNumber.
-                    int __field0 = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     // The first element is read unconditionally because its header was consumed by
                     // the outer loop. Later elements are taken only while the next header is still
                     // field 1.
                     do
                     {
-                        global::System.Collections.Generic.List<global::obritia.Game.MpChangeNoti.TargetInfo> __type0 = __value0;
-                        global::ProtoBuf.SubItemToken __token0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Each element is decoded into a new instance; existing elements are not
                         // reused as merge targets.
-                        global::obritia.Game.MpChangeNoti.TargetInfo x = Read((global::obritia.Game.MpChangeNoti.TargetInfo)null, reader);
+                        global::obritia.Game.MpChangeNoti.TargetInfo target = Read((global::obritia.Game.MpChangeNoti.TargetInfo)null, reader);
                         // This restores the parent message's bounds after each element. It must
                         // pair with the StartSubItem above.
-                        global::ProtoBuf.ProtoReader.EndSubItem(__token0, reader);
-                        __type0.Add(x);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        targets.Add(target);
                     }
-                    while (reader.TryReadFieldHeader(__field0));
+                    while (reader.TryReadFieldHeader(fieldNumber));
                     break;
                 }
                 default:

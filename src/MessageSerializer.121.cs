@@ -69,7 +69,7 @@ public sealed partial class MessageSerializer : TypeModel
 	{
 		// Only the exact type is accepted, because a subtype's extra fields would be silently
 		// dropped.
-		if(((object)value).GetType()!=typeof(obritia.Game.UnwearItemReq))TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.UnwearItemReq),((object)value).GetType());
+		if(value.GetType()!=typeof(obritia.Game.UnwearItemReq))TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.UnwearItemReq),value.GetType());
 		System.UInt64 iid=value.iid;
 		// Field 1 is written even when iid is 0, so the receiver always sees it.
 		ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
@@ -116,7 +116,7 @@ public sealed partial class MessageSerializer : TypeModel
 
 	private static void Write(obritia.Game.UnwearItemAns value, ProtoWriter writer)
 	{
-		if(((object)value).GetType()!=typeof(obritia.Game.UnwearItemAns))TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.UnwearItemAns),((object)value).GetType());
+		if(value.GetType()!=typeof(obritia.Game.UnwearItemAns))TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.UnwearItemAns),value.GetType());
 		System.UInt32 errorCode=value.errorCode;
 		ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
 		ProtoWriter.WriteUInt32(errorCode,writer);
@@ -166,7 +166,7 @@ public sealed partial class MessageSerializer : TypeModel
 
 	private static void Write(obritia.Game.WearItemNoti value, ProtoWriter writer)
 	{
-		if(((object)value).GetType()!=typeof(obritia.Game.WearItemNoti))TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.WearItemNoti),((object)value).GetType());
+		if(value.GetType()!=typeof(obritia.Game.WearItemNoti))TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.WearItemNoti),value.GetType());
 		System.UInt32 objectId=value.objectId;
 		ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
 		ProtoWriter.WriteUInt32(objectId,writer);
@@ -243,7 +243,7 @@ public sealed partial class MessageSerializer : TypeModel
 
 	private static void Write(obritia.Game.UnwearItemNoti value, ProtoWriter writer)
 	{
-		if(((object)value).GetType()!=typeof(obritia.Game.UnwearItemNoti))TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.UnwearItemNoti),((object)value).GetType());
+		if(value.GetType()!=typeof(obritia.Game.UnwearItemNoti))TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.UnwearItemNoti),value.GetType());
 		System.UInt32 objectId=value.objectId;
 		ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
 		ProtoWriter.WriteUInt32(objectId,writer);
@@ -315,7 +315,7 @@ public sealed partial class MessageSerializer : TypeModel
 
 	private static void Write(obritia.Shop.EnchantAvatarReq value, ProtoWriter writer)
 	{
-		if(((object)value).GetType()!=typeof(obritia.Shop.EnchantAvatarReq))TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Shop.EnchantAvatarReq),((object)value).GetType());
+		if(value.GetType()!=typeof(obritia.Shop.EnchantAvatarReq))TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Shop.EnchantAvatarReq),value.GetType());
 		System.UInt64 iid=value.iid;
 		ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
 		ProtoWriter.WriteUInt64(iid,writer);

@@ -15,7 +15,7 @@ ProtoBuf.Meta.TypeModel
       private static void Write(obritia.Shop.EnchantAvatarAns ans, ProtoWriter writer) {
     // Only the exact EnchantAvatarAns type is accepted. A subclass could carry members this method
     // never writes, so it throws instead of quietly sending a partial message.
-    if((object)((object)ans).GetType() != (object)typeof(obritia.Shop.EnchantAvatarAns)){ TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Shop.EnchantAvatarAns), ((object)ans).GetType()); }
+    if(ans.GetType() != typeof(obritia.Shop.EnchantAvatarAns)){ TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Shop.EnchantAvatarAns), ans.GetType()); }
       obritia.Common.ErrorCode errorCode = ans.errorCode;
 // Field 1 is written on every call, even when the code is zero, unlike fields 2 to 8 below, which
 // are left out when they hold their default. The header goes out before the switch checks the
@@ -26,7 +26,7 @@ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);switch(errorCode){
       // 1073 to 1099 and 1101 to 1109. A new ErrorCode member needs its own case added here, or
       // every answer that carries it fails to serialize.
       default:
-ProtoWriter.ThrowEnumException(writer, ((object)errorCode));
+ProtoWriter.ThrowEnumException(writer, errorCode);
 break;
       // Each case writes exactly the enum's underlying integer, so the wire value equals the
       // numeric ErrorCode value. A change to a member's number on either side changes what the
@@ -228,5 +228,5 @@ break;
     // packed block, in list order. StartSubItem and EndSubItem must stay paired around each nested
     // Write, because the sub-item is closed with its length only at EndSubItem. Changing the list
     // while this loop runs makes the List enumerator throw InvalidOperationException.
-    System.Collections.Generic.List<obritia.Common.ItemInfo> items = ans.items; if(items != null) { System.Collections.Generic.List<obritia.Common.ItemInfo> itemList = (System.Collections.Generic.List<obritia.Common.ItemInfo>)items;using(System.Collections.Generic.List<obritia.Common.ItemInfo>.Enumerator enumerator = itemList.GetEnumerator()){ while(enumerator.MoveNext())  { obritia.Common.ItemInfo item = (obritia.Common.ItemInfo)enumerator.Current;  ProtoWriter.WriteFieldHeader(8, WireType.String, writer);SubItemToken token = ProtoWriter.StartSubItem(item, writer); {Write(item, writer);} ProtoWriter.EndSubItem(token, writer);   }} }  }
+    System.Collections.Generic.List<obritia.Common.ItemInfo> items = ans.items; if(items != null) { using(System.Collections.Generic.List<obritia.Common.ItemInfo>.Enumerator enumerator = items.GetEnumerator()){ while(enumerator.MoveNext())  { obritia.Common.ItemInfo item = enumerator.Current;  ProtoWriter.WriteFieldHeader(8, WireType.String, writer);SubItemToken token = ProtoWriter.StartSubItem(item, writer); {Write(item, writer);} ProtoWriter.EndSubItem(token, writer);   }} }  }
 }

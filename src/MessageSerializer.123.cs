@@ -32,10 +32,10 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
               global::obritia.Shop.EnchantAvatarAns local0;
               local0 = new global::obritia.Shop.EnchantAvatarAns();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local0, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local0, reader);
               instance = local0;
             }
-            global::obritia.Shop.EnchantAvatarAns local1 = instance;
+            global::obritia.Shop.EnchantAvatarAns target = instance;
             int rawValue = reader.ReadInt32();
             // The raw number is mapped case by case, not cast, so only the codes listed here are
             // accepted. Anything else reaches the default branch and fails the whole message: 100,
@@ -560,14 +560,14 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             }
             // The mapped code is stored only after the switch has accepted it, so a rejected code
             // never reaches the instance.
-            local1.errorCode = enumValue;
+            target.errorCode = enumValue;
             continue;
           case 2:
             if (instance == null)
             {
               global::obritia.Shop.EnchantAvatarAns local2;
               local2 = new global::obritia.Shop.EnchantAvatarAns();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local2, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local2, reader);
               instance = local2;
             }
             // iid is read as an unsigned 64-bit varint. A value written with a different integer
@@ -579,7 +579,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
               global::obritia.Shop.EnchantAvatarAns local3;
               local3 = new global::obritia.Shop.EnchantAvatarAns();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local3, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local3, reader);
               instance = local3;
             }
             // ReadBoolean treats any non-zero varint as true.
@@ -590,7 +590,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
               global::obritia.Shop.EnchantAvatarAns local4;
               local4 = new global::obritia.Shop.EnchantAvatarAns();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local4, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local4, reader);
               instance = local4;
             }
             // These uint fields are read as varints. A negative number sent from a signed field
@@ -602,7 +602,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
               global::obritia.Shop.EnchantAvatarAns local5;
               local5 = new global::obritia.Shop.EnchantAvatarAns();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local5, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local5, reader);
               instance = local5;
             }
             instance.exp = reader.ReadUInt32();
@@ -612,7 +612,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
               global::obritia.Shop.EnchantAvatarAns local6;
               local6 = new global::obritia.Shop.EnchantAvatarAns();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local6, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local6, reader);
               instance = local6;
             }
             instance.cost = reader.ReadUInt32();
@@ -622,7 +622,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
               global::obritia.Shop.EnchantAvatarAns local7;
               local7 = new global::obritia.Shop.EnchantAvatarAns();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local7, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local7, reader);
               instance = local7;
             }
             instance.rest = reader.ReadUInt32();
@@ -632,14 +632,14 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
               global::obritia.Shop.EnchantAvatarAns local8;
               local8 = new global::obritia.Shop.EnchantAvatarAns();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local8, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local8, reader);
               instance = local8;
             }
             // The existing list is used when the instance already has one, so entries read here
             // follow the ones it already holds.
-            List<global::obritia.Common.ItemInfo> local9 = instance.items;
-            if (local9 == null)
-              instance.items = local9 = new List<global::obritia.Common.ItemInfo>();
+            List<global::obritia.Common.ItemInfo> items = instance.items;
+            if (items == null)
+              instance.items = items = new List<global::obritia.Common.ItemInfo>();
             int num;
             // Field 8 is a repeated field sent as one entry per header. The do/while reads the
             // entry whose header was just consumed, then keeps going only while the next header
@@ -648,16 +648,15 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             num = reader.FieldNumber;
             do
             {
-              List<global::obritia.Common.ItemInfo> local10 = local9;
               // Each ItemInfo is a length-delimited sub-message. StartSubItem limits the reader to
               // that length and EndSubItem checks it was used up and restores the outer limit. The
               // two calls must stay paired around the nested Read.
               global::ProtoBuf.SubItemToken subToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               // Passing null makes the nested Read create a fresh ItemInfo for each entry, so
               // entries never merge into one another.
-              global::obritia.Common.ItemInfo local12 = global::MessageSerializer.Read((global::obritia.Common.ItemInfo) null, reader);
+              global::obritia.Common.ItemInfo item = global::MessageSerializer.Read((global::obritia.Common.ItemInfo) null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
-              local10.Add(local12);
+              items.Add(item);
             }
             while (reader.TryReadFieldHeader(num));
             continue;
@@ -669,7 +668,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
               global::obritia.Shop.EnchantAvatarAns local13;
               local13 = new global::obritia.Shop.EnchantAvatarAns();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local13, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local13, reader);
               instance = local13;
             }
             reader.SkipField();
@@ -681,7 +680,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
       {
         global::obritia.Shop.EnchantAvatarAns local14;
         local14 = new global::obritia.Shop.EnchantAvatarAns();
-        global::ProtoBuf.ProtoReader.NoteObject((object) local14, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(local14, reader);
         instance = local14;
       }
       return instance;
@@ -695,22 +694,22 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     {
       // Only the exact type is written. A subclass would carry members this writer does not know
       // about, so it is refused instead of being sent with those members silently dropped.
-      if (((object) instance).GetType() != typeof (global::obritia.Game.EquipRuneReq))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::obritia.Game.EquipRuneReq), ((object) instance).GetType());
-      uint local0 = instance.setNo;
+      if (instance.GetType() != typeof (global::obritia.Game.EquipRuneReq))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::obritia.Game.EquipRuneReq), instance.GetType());
+      uint setNo = instance.setNo;
       // All three fields are written even when zero, so the receiver always sees them. Each header
       // is (field << 3) | wire type. For example, setNo 3 goes out as 0x08 0x03, and slotNo 300 as
       // 0x10 0xAC 0x02.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt32(local0, writer);
-      uint local1 = instance.slotNo;
+      global::ProtoBuf.ProtoWriter.WriteUInt32(setNo, writer);
+      uint slotNo = instance.slotNo;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt32(local1, writer);
-      ulong local2 = instance.iidItem;
+      global::ProtoBuf.ProtoWriter.WriteUInt32(slotNo, writer);
+      ulong iidItem = instance.iidItem;
       // The header for field 3 as a varint is 0x18. A ulong varint takes from 1 up to 10 bytes,
       // depending on the value.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt64(local2, writer);
+      global::ProtoBuf.ProtoWriter.WriteUInt64(iidItem, writer);
     }
 
     /// <summary>
@@ -728,7 +727,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
               global::obritia.Game.EquipRuneReq local0;
               local0 = new global::obritia.Game.EquipRuneReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local0, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local0, reader);
               instance = local0;
             }
             instance.setNo = reader.ReadUInt32();
@@ -738,7 +737,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
               global::obritia.Game.EquipRuneReq local1;
               local1 = new global::obritia.Game.EquipRuneReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local1, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local1, reader);
               instance = local1;
             }
             instance.slotNo = reader.ReadUInt32();
@@ -748,7 +747,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
               global::obritia.Game.EquipRuneReq local2;
               local2 = new global::obritia.Game.EquipRuneReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local2, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local2, reader);
               instance = local2;
             }
             instance.iidItem = reader.ReadUInt64();
@@ -759,7 +758,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
               global::obritia.Game.EquipRuneReq local3;
               local3 = new global::obritia.Game.EquipRuneReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local3, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local3, reader);
               instance = local3;
             }
             reader.SkipField();
@@ -770,7 +769,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
       {
         global::obritia.Game.EquipRuneReq local4;
         local4 = new global::obritia.Game.EquipRuneReq();
-        global::ProtoBuf.ProtoReader.NoteObject((object) local4, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(local4, reader);
         instance = local4;
       }
       return instance;
@@ -782,25 +781,25 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::obritia.Game.EquipRuneAns instance, global::ProtoBuf.ProtoWriter writer)
     {
       // The exact-type rule from EquipRuneReq applies here as well.
-      if (((object) instance).GetType() != typeof (global::obritia.Game.EquipRuneAns))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::obritia.Game.EquipRuneAns), ((object) instance).GetType());
+      if (instance.GetType() != typeof (global::obritia.Game.EquipRuneAns))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::obritia.Game.EquipRuneAns), instance.GetType());
       // Here errorCode is a plain uint, not the ErrorCode enum. It goes out as is and is read back
       // as is, with no check against the known list, unlike the answer read above. Unknown codes
       // pass through silently in both directions.
-      uint local0 = instance.errorCode;
+      uint errorCode = instance.errorCode;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt32(local0, writer);
-      global::obritia.Common.SetItemInfo local1 = instance.setItemInfo;
+      global::ProtoBuf.ProtoWriter.WriteUInt32(errorCode, writer);
+      global::obritia.Common.SetItemInfo setItemInfo = instance.setItemInfo;
       // A null setItemInfo omits field 2 from the output entirely. A reader then leaves
       // setItemInfo as it was, which on a new instance is its default.
-      if (local1 == null)
+      if (setItemInfo == null)
         return;
       // WireType.String is protobuf's length-delimited type. StartSubItem reserves room for the
       // length, and EndSubItem writes it once the nested object's size is known, so nothing may be
       // written to this writer between them except the nested object.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.SubItemToken subToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) local1, writer);
-      global::MessageSerializer.Write(local1, writer);
+      global::ProtoBuf.SubItemToken subToken = global::ProtoBuf.ProtoWriter.StartSubItem(setItemInfo, writer);
+      global::MessageSerializer.Write(setItemInfo, writer);
       global::ProtoBuf.ProtoWriter.EndSubItem(subToken, writer);
     }
 
@@ -819,7 +818,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
               global::obritia.Game.EquipRuneAns local0;
               local0 = new global::obritia.Game.EquipRuneAns();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local0, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local0, reader);
               instance = local0;
             }
             // The code is taken without mapping, so any 32-bit value is accepted.
@@ -830,25 +829,24 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
               global::obritia.Game.EquipRuneAns local1;
               local1 = new global::obritia.Game.EquipRuneAns();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local1, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local1, reader);
               instance = local1;
             }
-            global::obritia.Game.EquipRuneAns local2 = instance;
+            global::obritia.Game.EquipRuneAns target = instance;
             // The current setItemInfo is passed in, so a second field 2 in the same stream merges
             // into the object already built rather than replacing it. This follows protobuf's
             // merge rule for embedded messages.
-            global::obritia.Common.SetItemInfo local3 = instance.setItemInfo;
+            global::obritia.Common.SetItemInfo setItemInfo = instance.setItemInfo;
             global::ProtoBuf.SubItemToken subToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             // The nested Read is bounded by StartSubItem and EndSubItem in the same way as the
             // item entries above.
-            global::obritia.Common.SetItemInfo local4 = global::MessageSerializer.Read(local3, reader);
+            global::obritia.Common.SetItemInfo result = global::MessageSerializer.Read(setItemInfo, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
-            global::obritia.Common.SetItemInfo local5 = local4;
             // The result is stored only when non-null. A null from the nested Read therefore
             // leaves the previous setItemInfo in place.
-            if (local5 != null)
+            if (result != null)
             {
-              local2.setItemInfo = local5;
+              target.setItemInfo = result;
               continue;
             }
             continue;
@@ -858,7 +856,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
               global::obritia.Game.EquipRuneAns local6;
               local6 = new global::obritia.Game.EquipRuneAns();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local6, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local6, reader);
               instance = local6;
             }
             reader.SkipField();
@@ -869,7 +867,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
       {
         global::obritia.Game.EquipRuneAns local7;
         local7 = new global::obritia.Game.EquipRuneAns();
-        global::ProtoBuf.ProtoReader.NoteObject((object) local7, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(local7, reader);
         instance = local7;
       }
       return instance;
@@ -882,16 +880,16 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::obritia.Game.UnequipRuneReq instance, global::ProtoBuf.ProtoWriter writer)
     {
       // The exact-type rule from EquipRuneReq applies here as well.
-      if (((object) instance).GetType() != typeof (global::obritia.Game.UnequipRuneReq))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::obritia.Game.UnequipRuneReq), ((object) instance).GetType());
-      uint local0 = instance.setNo;
+      if (instance.GetType() != typeof (global::obritia.Game.UnequipRuneReq))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::obritia.Game.UnequipRuneReq), instance.GetType());
+      uint setNo = instance.setNo;
       // Both fields are always written, zero included. The header bytes are 0x08 for setNo and
       // 0x10 for slotNo.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt32(local0, writer);
-      uint local1 = instance.slotNo;
+      global::ProtoBuf.ProtoWriter.WriteUInt32(setNo, writer);
+      uint slotNo = instance.slotNo;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteUInt32(local1, writer);
+      global::ProtoBuf.ProtoWriter.WriteUInt32(slotNo, writer);
     }
 
     /// <summary>
@@ -908,7 +906,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
               global::obritia.Game.UnequipRuneReq local0;
               local0 = new global::obritia.Game.UnequipRuneReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local0, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local0, reader);
               instance = local0;
             }
             instance.setNo = reader.ReadUInt32();
@@ -918,7 +916,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
               global::obritia.Game.UnequipRuneReq local1;
               local1 = new global::obritia.Game.UnequipRuneReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local1, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local1, reader);
               instance = local1;
             }
             instance.slotNo = reader.ReadUInt32();
@@ -930,7 +928,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
               global::obritia.Game.UnequipRuneReq local2;
               local2 = new global::obritia.Game.UnequipRuneReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local2, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local2, reader);
               instance = local2;
             }
             reader.SkipField();
@@ -941,7 +939,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
       {
         global::obritia.Game.UnequipRuneReq local3;
         local3 = new global::obritia.Game.UnequipRuneReq();
-        global::ProtoBuf.ProtoReader.NoteObject((object) local3, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(local3, reader);
         instance = local3;
       }
       return instance;
