@@ -206,7 +206,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 		// The bool is written only when true, as 0x10 0x01. False is omitted entirely and comes
 		// back as false on read.
 		bool val1 = obj.@useGem;
-		if(val1 == true)
+		if(val1)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(val1, writer);

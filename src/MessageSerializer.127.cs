@@ -31,7 +31,7 @@ public sealed partial class MessageSerializer : TypeModel
             RuneInvenExpandAns instance1 = new RuneInvenExpandAns();
             // The new object is registered with the reader before any field is stored into it, so
             // the reader knows this instance from the start.
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           // The code is read as a plain int32 varint, then checked against the known list below.
@@ -570,7 +570,7 @@ public sealed partial class MessageSerializer : TypeModel
           if (instance == null)
           {
             RuneInvenExpandAns instance1 = new RuneInvenExpandAns();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           instance.useGem = source.ReadBoolean();
@@ -579,7 +579,7 @@ public sealed partial class MessageSerializer : TypeModel
           if (instance == null)
           {
             RuneInvenExpandAns instance1 = new RuneInvenExpandAns();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           // Fields 3 to 5 are read as unsigned 32-bit values, so a sender must encode them the
@@ -590,7 +590,7 @@ public sealed partial class MessageSerializer : TypeModel
           if (instance == null)
           {
             RuneInvenExpandAns instance1 = new RuneInvenExpandAns();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           instance.rest = source.ReadUInt32();
@@ -599,7 +599,7 @@ public sealed partial class MessageSerializer : TypeModel
           if (instance == null)
           {
             RuneInvenExpandAns instance1 = new RuneInvenExpandAns();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           instance.expandSize = source.ReadUInt32();
@@ -611,7 +611,7 @@ public sealed partial class MessageSerializer : TypeModel
       if (instance == null)
       {
         RuneInvenExpandAns instance1 = new RuneInvenExpandAns();
-        ProtoReader.NoteObject((object) instance1, source);
+        ProtoReader.NoteObject(instance1, source);
         instance = instance1;
       }
       // Unknown fields are skipped, not rejected, so newer senders that add fields can still be
@@ -623,7 +623,7 @@ public sealed partial class MessageSerializer : TypeModel
     if (instance == null)
     {
       RuneInvenExpandAns instance1 = new RuneInvenExpandAns();
-      ProtoReader.NoteObject((object) instance1, source);
+      ProtoReader.NoteObject(instance1, source);
       instance = instance1;
     }
     return instance;
@@ -666,7 +666,7 @@ public sealed partial class MessageSerializer : TypeModel
         if (instance == null)
         {
           LevelupBlessRewardListReq instance1 = new LevelupBlessRewardListReq();
-          ProtoReader.NoteObject((object) instance1, source);
+          ProtoReader.NoteObject(instance1, source);
           instance = instance1;
         }
         instance.dummy = source.ReadBoolean();
@@ -678,7 +678,7 @@ public sealed partial class MessageSerializer : TypeModel
         if (instance == null)
         {
           LevelupBlessRewardListReq instance1 = new LevelupBlessRewardListReq();
-          ProtoReader.NoteObject((object) instance1, source);
+          ProtoReader.NoteObject(instance1, source);
           instance = instance1;
         }
         source.SkipField();
@@ -689,7 +689,7 @@ public sealed partial class MessageSerializer : TypeModel
     if (instance == null)
     {
       LevelupBlessRewardListReq instance1 = new LevelupBlessRewardListReq();
-      ProtoReader.NoteObject((object) instance1, source);
+      ProtoReader.NoteObject(instance1, source);
       instance = instance1;
     }
     return instance;

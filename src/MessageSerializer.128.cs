@@ -60,7 +60,6 @@ public sealed partial class MessageSerializer : TypeModel
 						// is left for the outer loop's ReadFieldHeader.
 						do
 						{
-							List<obritia.Game.LevelupBlessRewardInfo> list2 = list;
 							// Each reward is length-delimited. StartSubItem limits the reader to
 							// that length, so the nested Read stops at the item's end. EndSubItem
 							// must follow to restore the outer position, even for an empty item.
@@ -70,7 +69,7 @@ public sealed partial class MessageSerializer : TypeModel
 							// object.
 							obritia.Game.LevelupBlessRewardInfo item = Read((obritia.Game.LevelupBlessRewardInfo)null, source);
 							ProtoReader.EndSubItem(token, source);
-							list2.Add(item);
+							list.Add(item);
 						}
 						while (source.TryReadFieldHeader(fieldNumber));
 					}

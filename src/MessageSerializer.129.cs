@@ -38,11 +38,11 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
     /// seen, or at the end if there were none. This lets a caller pass null or an existing instance
     /// to merge into.
     /// </summary>
-    private static obritia.Game.LevelupBlessRewardAns Read(obritia.Game.LevelupBlessRewardAns comp, ProtoBuf.ProtoReader reader) {
+    private static obritia.Game.LevelupBlessRewardAns Read(obritia.Game.LevelupBlessRewardAns obj, ProtoBuf.ProtoReader reader) {
         // Declared outside the loop, so it keeps the last decoded code if field 1 appears more
         // than once. It is only written to the message inside case 1, so its starting value never
         // reaches the object.
-        obritia.Common.ErrorCode codeOfErrorCode = (obritia.Common.ErrorCode) default(obritia.Common.ErrorCode);
+        obritia.Common.ErrorCode codeOfErrorCode = default(obritia.Common.ErrorCode);
         int num;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
         // loop. Fields may arrive in any order and may repeat.
@@ -57,13 +57,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                     // Each branch creates the instance lazily and registers it with NoteObject
                     // before any field is assigned. Reference tracking can then resolve the object
                     // while its own fields are still being read.
-                    if (comp == null)
+                    if (obj == null)
                     {
-                        obritia.Game.LevelupBlessRewardAns evar0 = new obritia.Game.LevelupBlessRewardAns();
-                        ProtoBuf.ProtoReader.NoteObject(evar0, reader);
-                        comp = evar0;
+                        obritia.Game.LevelupBlessRewardAns created = new obritia.Game.LevelupBlessRewardAns();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    obritia.Game.LevelupBlessRewardAns levelupBlessRewardAn = comp;
                     // The result code is a plain varint. For example, bytes 08 E8 07 are field 1
                     // with value 1000, which maps to FailNotMasterExpReward below.
                     num1 = reader.ReadInt32();
@@ -938,37 +937,37 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     // Assigned once per occurrence of field 1, so a later duplicate overwrites an
                     // earlier one.
-                    levelupBlessRewardAn.errorCode = codeOfErrorCode;
+                    obj.errorCode = codeOfErrorCode;
                     continue;
                 }
                 case 2:
                 {
-                    if (comp == null)
+                    if (obj == null)
                     {
                         obritia.Game.LevelupBlessRewardAns levelupBlessRewardAn1 = new obritia.Game.LevelupBlessRewardAns();
                         ProtoBuf.ProtoReader.NoteObject(levelupBlessRewardAn1, reader);
-                        comp = levelupBlessRewardAn1;
+                        obj = levelupBlessRewardAn1;
                     }
                     // A varint boolean. Any field-2 occurrence replaces the previous value.
-                    comp.buyItem = reader.ReadBoolean();
+                    obj.buyItem = reader.ReadBoolean();
                     continue;
                 }
                 case 3:
                 {
-                    if (comp == null)
+                    if (obj == null)
                     {
                         obritia.Game.LevelupBlessRewardAns levelupBlessRewardAn2 = new obritia.Game.LevelupBlessRewardAns();
                         ProtoBuf.ProtoReader.NoteObject(levelupBlessRewardAn2, reader);
-                        comp = levelupBlessRewardAn2;
+                        obj = levelupBlessRewardAn2;
                     }
                     // When the instance already holds a list, new entries are appended after the
                     // existing ones rather than replacing them. This matches protobuf merge rules
                     // for repeated fields.
-                    System.Collections.Generic.List<obritia.Game.LevelupBlessRewardInfo> levelupBlessRewardInfos = comp.rewards;
+                    System.Collections.Generic.List<obritia.Game.LevelupBlessRewardInfo> levelupBlessRewardInfos = obj.rewards;
                     if (levelupBlessRewardInfos == null)
                     {
                         levelupBlessRewardInfos = new System.Collections.Generic.List<obritia.Game.LevelupBlessRewardInfo>();
-                        comp.rewards = levelupBlessRewardInfos;
+                        obj.rewards = levelupBlessRewardInfos;
                     }
                     // The field number is kept so TryReadFieldHeader can keep consuming a run of
                     // consecutive field-3 entries in one pass. It stops at the first header with a
@@ -979,7 +978,6 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                     // header N times.
                     do
                     {
-                        System.Collections.Generic.List<obritia.Game.LevelupBlessRewardInfo> levelupBlessRewardInfos1 = levelupBlessRewardInfos;
                         ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Passing null makes the nested Read create a fresh entry object for every
                         // element, so entries never share an instance.
@@ -990,7 +988,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
                         // Entries are appended in wire order. Duplicates are kept as separate
                         // elements.
-                        levelupBlessRewardInfos1.Add(levelupBlessRewardInfo);
+                        levelupBlessRewardInfos.Add(levelupBlessRewardInfo);
                     }
                     while (reader.TryReadFieldHeader(num1));
                     continue;
@@ -1000,11 +998,11 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                 // unknown fields returns non-null.
                 default:
                 {
-                    if (comp == null)
+                    if (obj == null)
                     {
                         obritia.Game.LevelupBlessRewardAns levelupBlessRewardAn3 = new obritia.Game.LevelupBlessRewardAns();
                         ProtoBuf.ProtoReader.NoteObject(levelupBlessRewardAn3, reader);
-                        comp = levelupBlessRewardAn3;
+                        obj = levelupBlessRewardAn3;
                     }
                     reader.SkipField();
                     break;
@@ -1013,13 +1011,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
         }
         // An empty payload has no field headers. This guarantees a non-null result with
         // constructor defaults for every field.
-        if (comp == null)
+        if (obj == null)
         {
             obritia.Game.LevelupBlessRewardAns levelupBlessRewardAn4 = new obritia.Game.LevelupBlessRewardAns();
             ProtoBuf.ProtoReader.NoteObject(levelupBlessRewardAn4, reader);
-            comp = levelupBlessRewardAn4;
+            obj = levelupBlessRewardAn4;
         }
-        return comp;
+        return obj;
     }
 
     /// <summary>
@@ -1168,10 +1166,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
     /// Decodes the stage-end request. The same lazy-creation and field-skipping rules apply as for
     /// the reward reply, and the room-type table mirrors the Write above.
     /// </summary>
-    private static obritia.Game.EndStageByPassTicketReq Read(obritia.Game.EndStageByPassTicketReq comp, ProtoBuf.ProtoReader reader) {
+    private static obritia.Game.EndStageByPassTicketReq Read(obritia.Game.EndStageByPassTicketReq obj, ProtoBuf.ProtoReader reader) {
         // Only copied into the message inside case 1. When field 1 is absent the message's type
         // stays as the constructor left it, not this local's default.
-        obritia.Game.RoomType roomType = (obritia.Game.RoomType) default(obritia.Game.RoomType);
+        obritia.Game.RoomType roomType = default(obritia.Game.RoomType);
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
@@ -1180,13 +1178,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
             {
                 case 1:
                 {
-                    if (comp == null)
+                    if (obj == null)
                     {
                         obritia.Game.EndStageByPassTicketReq endStageByPassTicketReq = new obritia.Game.EndStageByPassTicketReq();
                         ProtoBuf.ProtoReader.NoteObject(endStageByPassTicketReq, reader);
-                        comp = endStageByPassTicketReq;
+                        obj = endStageByPassTicketReq;
                     }
-                    obritia.Game.EndStageByPassTicketReq endStageByPassTicketReq1 = comp;
                     // Read as a signed int32 varint, then checked against the fixed list of room
                     // numbers below.
                     num1 = reader.ReadInt32();
@@ -1299,55 +1296,55 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     // A repeated field 1 overwrites the earlier value, so the last occurrence
                     // wins.
-                    endStageByPassTicketReq1.type = roomType;
+                    obj.type = roomType;
                     continue;
                 }
                 case 2:
                 {
-                    if (comp == null)
+                    if (obj == null)
                     {
                         obritia.Game.EndStageByPassTicketReq endStageByPassTicketReq2 = new obritia.Game.EndStageByPassTicketReq();
                         ProtoBuf.ProtoReader.NoteObject(endStageByPassTicketReq2, reader);
-                        comp = endStageByPassTicketReq2;
+                        obj = endStageByPassTicketReq2;
                     }
                     // Read as an unsigned varint to match WriteUInt32 on the sending side. A
                     // missing field leaves the constructor value in place.
-                    comp.levelIndex = reader.ReadUInt32();
+                    obj.levelIndex = reader.ReadUInt32();
                     continue;
                 }
                 case 3:
                 {
-                    if (comp == null)
+                    if (obj == null)
                     {
                         obritia.Game.EndStageByPassTicketReq endStageByPassTicketReq3 = new obritia.Game.EndStageByPassTicketReq();
                         ProtoBuf.ProtoReader.NoteObject(endStageByPassTicketReq3, reader);
-                        comp = endStageByPassTicketReq3;
+                        obj = endStageByPassTicketReq3;
                     }
                     // Same encoding as levelIndex. Zero arrives explicitly because the writer
                     // always emits this field.
-                    comp.usePassticketCount = reader.ReadUInt32();
+                    obj.usePassticketCount = reader.ReadUInt32();
                     continue;
                 }
                 case 4:
                 {
-                    if (comp == null)
+                    if (obj == null)
                     {
                         obritia.Game.EndStageByPassTicketReq endStageByPassTicketReq4 = new obritia.Game.EndStageByPassTicketReq();
                         ProtoBuf.ProtoReader.NoteObject(endStageByPassTicketReq4, reader);
-                        comp = endStageByPassTicketReq4;
+                        obj = endStageByPassTicketReq4;
                     }
                     // Only present on the wire when the sender's flag was true, since the writer
                     // omits false.
-                    comp.useExpBoosterGem = reader.ReadBoolean();
+                    obj.useExpBoosterGem = reader.ReadBoolean();
                     continue;
                 }
                 default:
                 {
-                    if (comp == null)
+                    if (obj == null)
                     {
                         obritia.Game.EndStageByPassTicketReq endStageByPassTicketReq5 = new obritia.Game.EndStageByPassTicketReq();
                         ProtoBuf.ProtoReader.NoteObject(endStageByPassTicketReq5, reader);
-                        comp = endStageByPassTicketReq5;
+                        obj = endStageByPassTicketReq5;
                     }
                     // Unknown fields are skipped so newer senders can add fields without breaking
                     // this reader.
@@ -1358,12 +1355,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Guarantees a non-null request even when the payload is empty or holds only unknown
         // fields.
-        if (comp == null)
+        if (obj == null)
         {
             obritia.Game.EndStageByPassTicketReq endStageByPassTicketReq6 = new obritia.Game.EndStageByPassTicketReq();
             ProtoBuf.ProtoReader.NoteObject(endStageByPassTicketReq6, reader);
-            comp = endStageByPassTicketReq6;
+            obj = endStageByPassTicketReq6;
         }
-        return comp;
+        return obj;
     }
 }

@@ -18,7 +18,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // null value fails on GetType before anything is written.
         if( value.GetType() != typeof(obritia.Game.UseItemAns) )
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.UseItemAns), value.GetType());
-        obritia.Common.ErrorCode Type = value.errorCode;
+        obritia.Common.ErrorCode errorCode = value.errorCode;
         // The header for field 1 goes out before the code is checked. If the code is unknown, the
         // exception comes after this header is already in the writer, so the writer holds a field
         // header with no value behind it. Field 1 with the varint wire type encodes as the single
@@ -30,7 +30,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // from 1072 to 1100 and from 1100 to 1110. Any reader of this message must use the same
         // table. Renumbering a case here changes the meaning of every message that carries that
         // code.
-        switch(Type)
+        switch(errorCode)
         {
             case obritia.Common.ErrorCode.NONE:
                 // Zero is written even though it is the protobuf default, so field 1 is always
@@ -555,7 +555,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             // ThrowEnumException raises an exception, so no value is written for field 1 and
             // fields 2 to 5 are never reached.
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, Type);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
                 break;
         }
         // The header for field 2 is 0x10, and fields 3, 4 and 5 follow with 0x18, 0x20 and 0x28. A

@@ -19,7 +19,7 @@ public sealed partial class MessageSerializer : TypeModel
         if(instance.GetType() != typeof(EndStageByPassTicketAns))
             TypeModel.ThrowUnexpectedSubtype(typeof(EndStageByPassTicketAns), instance.GetType());
 
-        var tmp0 = instance.errorCode;
+        var errorCode = instance.errorCode;
         // The header is written before the value is checked. If the default branch throws, dest
         // already holds a field-1 header with no value after it, so a caller that catches the
         // exception has to discard the whole message rather than carry on writing it.
@@ -28,7 +28,7 @@ public sealed partial class MessageSerializer : TypeModel
         // does not depend on the enum's underlying C# values. The numbers are not contiguous: 100,
         // 1050 to 1059, 1073 to 1099 and 1101 to 1109 have no case. Changing the number of any
         // case changes what a peer decodes for that code.
-        switch(tmp0)
+        switch(errorCode)
         {
             // Success is not left out as a default value. Field 1 is emitted on every reply, and
             // ERR_SUCCESS goes out as 0.
@@ -379,7 +379,7 @@ public sealed partial class MessageSerializer : TypeModel
         // includes a member added to the enum later or an integer cast to ErrorCode. A new code
         // therefore needs its own case and wire number before a reply carrying it can be sent.
         default:
-                ProtoWriter.ThrowEnumException(dest, tmp0); break;
+                ProtoWriter.ThrowEnumException(dest, errorCode); break;
         }
         // Field 2 is repeated and not packed. Every element gets its own header with
         // WireType.String, which is the length-delimited wire type, followed by its encoded
@@ -388,20 +388,20 @@ public sealed partial class MessageSerializer : TypeModel
         // token that must be handed to the matching EndSubItem after the nested Write, which is
         // where the sub-message's length is settled. These calls must nest strictly, so the
         // element's Write may only end items it started itself.
-        if(instance.endStageContexts != null) foreach (var tmp1 in instance.endStageContexts) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); var token1 = ProtoWriter.StartSubItem(tmp1, dest); Write(tmp1, dest); ProtoWriter.EndSubItem(token1, dest); }
+        if(instance.endStageContexts != null) foreach (var context in instance.endStageContexts) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); var token1 = ProtoWriter.StartSubItem(context, dest); Write(context, dest); ProtoWriter.EndSubItem(token1, dest); }
 
         // Same layout as field 2, under field number 3. The Write call resolves to the overload
         // for the element type of autoLearnSkills, and a null or empty list again adds nothing.
-        if(instance.autoLearnSkills != null) foreach (var tmp2 in instance.autoLearnSkills) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); var token2 = ProtoWriter.StartSubItem(tmp2, dest); Write(tmp2, dest); ProtoWriter.EndSubItem(token2, dest); }
+        if(instance.autoLearnSkills != null) foreach (var skill in instance.autoLearnSkills) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); var token2 = ProtoWriter.StartSubItem(skill, dest); Write(skill, dest); ProtoWriter.EndSubItem(token2, dest); }
 
         // Same layout under field number 4, one length-delimited entry per element of
         // updatedItems, in enumeration order.
-        if(instance.updatedItems != null) foreach (var tmp3 in instance.updatedItems) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); var token3 = ProtoWriter.StartSubItem(tmp3, dest); Write(tmp3, dest); ProtoWriter.EndSubItem(token3, dest); }
+        if(instance.updatedItems != null) foreach (var item in instance.updatedItems) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); var token3 = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token3, dest); }
 
         // Field 5 is written last. If any nested Write throws, the fields already written stay in
         // dest, so the same rule as for an unknown error code applies: the partial message must be
         // discarded.
-        if(instance.avatarItems != null) foreach (var tmp4 in instance.avatarItems) { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); var token4 = ProtoWriter.StartSubItem(tmp4, dest); Write(tmp4, dest); ProtoWriter.EndSubItem(token4, dest); }
+        if(instance.avatarItems != null) foreach (var avatarItem in instance.avatarItems) { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); var token4 = ProtoWriter.StartSubItem(avatarItem, dest); Write(avatarItem, dest); ProtoWriter.EndSubItem(token4, dest); }
 
     }
 

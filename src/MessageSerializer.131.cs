@@ -27,7 +27,6 @@ public sealed partial class MessageSerializer : TypeModel {
                         ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
-                    obritia.Game.EndStageByPassTicketAns target = instance;
                     // The wire holds a plain int32. Only numbers listed as ErrorCode members are
                     // accepted, and any other number makes ThrowEnumException abort the whole
                     // read. A member added to ErrorCode needs a matching case here, or answers
@@ -205,7 +204,7 @@ public sealed partial class MessageSerializer : TypeModel {
                         case ((int)obritia.Common.ErrorCode.ActivityRewardError): value = obritia.Common.ErrorCode.ActivityRewardError; break;
                         case ((int)obritia.Common.ErrorCode.ActivityRewardReceived): value = obritia.Common.ErrorCode.ActivityRewardReceived; break;
                     }
-                    target.errorCode = value;
+                    instance.errorCode = value;
                     break;
                 case 2:
                     if (instance == null) {
@@ -221,7 +220,6 @@ public sealed partial class MessageSerializer : TypeModel {
                     // following headers repeat it.
                     int num0 = source.FieldNumber;
                     do {
-                        List<obritia.Game.EndStageByPassTicketAns.EndStageContext> list = endStageContexts;
                         // Each entry is length-delimited. StartSubItem bounds the reader to that
                         // one entry, and EndSubItem closes it before the next header is read.
                         SubItemToken token = ProtoReader.StartSubItem(source);
@@ -229,7 +227,7 @@ public sealed partial class MessageSerializer : TypeModel {
                         // entry, so no entry shares an object with another.
                         obritia.Game.EndStageByPassTicketAns.EndStageContext item = Read((obritia.Game.EndStageByPassTicketAns.EndStageContext)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list.Add(item);
+                        endStageContexts.Add(item);
                     } while (source.TryReadFieldHeader(num0));
                     break;
                 case 3:
@@ -244,11 +242,10 @@ public sealed partial class MessageSerializer : TypeModel {
                     if (autoLearnSkills == null) instance.autoLearnSkills = autoLearnSkills = new List<obritia.Common.SkillInfo>();
                     int num1 = source.FieldNumber;
                     do {
-                        List<obritia.Common.SkillInfo> list = autoLearnSkills;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         obritia.Common.SkillInfo item = Read((obritia.Common.SkillInfo)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list.Add(item);
+                        autoLearnSkills.Add(item);
                     } while (source.TryReadFieldHeader(num1));
                     break;
                 case 4:
@@ -263,11 +260,10 @@ public sealed partial class MessageSerializer : TypeModel {
                     if (updatedItems == null) instance.updatedItems = updatedItems = new List<obritia.Common.ItemInfo>();
                     int num2 = source.FieldNumber;
                     do {
-                        List<obritia.Common.ItemInfo> list = updatedItems;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         obritia.Common.ItemInfo item = Read((obritia.Common.ItemInfo)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list.Add(item);
+                        updatedItems.Add(item);
                     } while (source.TryReadFieldHeader(num2));
                     break;
                 case 5:
@@ -282,11 +278,10 @@ public sealed partial class MessageSerializer : TypeModel {
                     if (avatarItems == null) instance.avatarItems = avatarItems = new List<obritia.Common.ItemInfo>();
                     int num3 = source.FieldNumber;
                     do {
-                        List<obritia.Common.ItemInfo> list = avatarItems;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         obritia.Common.ItemInfo item = Read((obritia.Common.ItemInfo)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list.Add(item);
+                        avatarItems.Add(item);
                     } while (source.TryReadFieldHeader(num3));
                     break;
                 // Unknown field numbers are skipped rather than rejected, so a message with extra
@@ -321,11 +316,10 @@ public sealed partial class MessageSerializer : TypeModel {
         if (instance.GetType() != typeof(obritia.Game.SetUpgradeInfoReq)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.SetUpgradeInfoReq), instance.GetType());
         }
-        ulong value;
         // iid is always written, even when it is 0. Field 1 with varint wire type gives the header
         // byte 0x08 ((1 << 3) | 0). For example, iid = 300 is written as the bytes 08 AC 02.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteUInt64((value = instance.iid), dest);
+        ProtoWriter.WriteUInt64(instance.iid, dest);
     }
     /// <summary>
     /// Reads SetUpgradeInfoReq. A missing iid leaves the constructor's value, and a repeated field
@@ -372,11 +366,10 @@ public sealed partial class MessageSerializer : TypeModel {
         if (instance.GetType() != typeof(obritia.Game.SetUpgradeInfoAns)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.SetUpgradeInfoAns), instance.GetType());
         }
-        uint value;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Here errorCode is a raw uint rather than the ErrorCode enum, so the writer passes any
         // number through unchecked.
-        ProtoWriter.WriteUInt32((value = instance.errorCode), dest);
+        ProtoWriter.WriteUInt32(instance.errorCode, dest);
         SubItemToken token;
         // Field 2 header byte is 0x12 ((2 << 3) | 2, length-delimited). StartSubItem and
         // EndSubItem frame the nested message so it carries its own length prefix.
@@ -390,23 +383,23 @@ public sealed partial class MessageSerializer : TypeModel {
         // default. The field 3 header byte is 0x18.
         if ((instance.needTicket != 0)) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32((value = instance.needTicket), dest);
+            ProtoWriter.WriteUInt32(instance.needTicket, dest);
         }
         // Same omission rule for field 4, with header byte 0x20.
         if ((instance.needGem != 0)) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32((value = instance.needGem), dest);
+            ProtoWriter.WriteUInt32(instance.needGem, dest);
         }
         // Same omission rule for field 5, with header byte 0x28.
         if ((instance.needTicketItemType != 0)) {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32((value = instance.needTicketItemType), dest);
+            ProtoWriter.WriteUInt32(instance.needTicketItemType, dest);
         }
         // Same omission rule for field 6, with header byte 0x30. A rate of 0 is therefore never on
         // the wire.
         if ((instance.successRate != 0)) {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32((value = instance.successRate), dest);
+            ProtoWriter.WriteUInt32(instance.successRate, dest);
         }
         // Field 7 uses the same length-prefixed framing as field 2, with header byte 0x3A ((7 <<
         // 3) | 2).
@@ -420,7 +413,7 @@ public sealed partial class MessageSerializer : TypeModel {
         // numeric fields.
         if ((instance.successRateBonus != 0)) {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32((value = instance.successRateBonus), dest);
+            ProtoWriter.WriteUInt32(instance.successRateBonus, dest);
         }
     }
 }

@@ -20,14 +20,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 2: {
                         if (obj == null) { obj = new SetUpgradeInfoAns(); ProtoReader.NoteObject(obj, reader); }
-                        SetUpgradeInfoAns target = obj;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Passing the current itemInfo merges the incoming fields into an existing
                         // instance instead of replacing it.
                         ItemInfo itemInfo = Read(obj.itemInfo, reader);
                         ProtoReader.EndSubItem(token, reader);
                         // The existing itemInfo is kept when the nested read yields nothing.
-                        if (itemInfo != null) target.itemInfo = itemInfo;
+                        if (itemInfo != null) obj.itemInfo = itemInfo;
                         continue;
                     }
                 case 3: {
@@ -52,11 +51,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 7: {
                         if (obj == null) { obj = new SetUpgradeInfoAns(); ProtoReader.NoteObject(obj, reader); }
-                        SetUpgradeInfoAns target = obj;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         SetItemInfo setItemInfo = Read(obj.setItemInfo, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        if (setItemInfo != null) target.setItemInfo = setItemInfo;
+                        if (setItemInfo != null) obj.setItemInfo = setItemInfo;
                         continue;
                     }
                 case 8: {
@@ -84,13 +82,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
         }
         // iid is always written, even when 0. useGem is written only when true, because false is
         // what the reader leaves when the field is absent.
-        ulong uInt64 = obj.iid;
+        ulong iid = obj.iid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteUInt64(uInt64, writer);
-        bool tmp = obj.useGem;
-        if (tmp == true) {
+        ProtoWriter.WriteUInt64(iid, writer);
+        bool useGem = obj.useGem;
+        if (useGem) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(tmp, writer);
+            ProtoWriter.WriteBoolean(useGem, writer);
         }
     }
     /// <summary>
@@ -125,11 +123,11 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SetUpgradeAns), ((object)obj).GetType());
         }
         // errorCode is always emitted, so a 0 code is still present on the wire.
-        uint uInt32 = obj.errorCode;
+        uint errorCode = obj.errorCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(uInt32, writer);
+        ProtoWriter.WriteUInt32(errorCode, writer);
         bool success = obj.success;
-        if (success == true) {
+        if (success) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(success, writer);
         }
@@ -160,14 +158,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Each element becomes its own field-7 entry rather than a packed block. A null or empty
         // list writes nothing.
-        List<SetItemInfo> list = obj.setItemInfos;
-        if (list != null) {
-            List<SetItemInfo> items = list;
-            foreach (SetItemInfo sii in items) {
-                SetItemInfo subValue = sii;
+        List<SetItemInfo> setItemInfos = obj.setItemInfos;
+        if (setItemInfos != null) {
+            foreach (SetItemInfo setItemInfo in setItemInfos) {
                 ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem(subValue, writer);
-                Write(subValue, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(setItemInfo, writer);
+                Write(setItemInfo, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
@@ -188,11 +184,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 3: {
                         if (obj == null) { obj = new SetUpgradeAns(); ProtoReader.NoteObject(obj, reader); }
-                        SetUpgradeAns target = obj;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         ItemInfo itemInfo = Read(obj.itemInfo, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        if (itemInfo != null) target.itemInfo = itemInfo;
+                        if (itemInfo != null) obj.itemInfo = itemInfo;
                         continue;
                     }
                 case 4: {
@@ -219,12 +214,11 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                         // The field number is saved so the loop below can keep matching it.
                         int fieldNumber = reader.FieldNumber;
                         do {
-                            List<SetItemInfo> target = setItemInfos;
                             token = ProtoReader.StartSubItem(reader);
                             // Each element is read from null, so every entry is a fresh instance.
                             SetItemInfo setItemInfo = Read((SetItemInfo)null, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            target.Add(setItemInfo);
+                            setItemInfos.Add(setItemInfo);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         continue;
@@ -264,7 +258,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 // A value outside 0 to 2 throws instead of putting an unknown number on the wire.
                 default:
-                    ProtoWriter.ThrowEnumException(writer, (object)infoType);
+                    ProtoWriter.ThrowEnumException(writer, infoType);
                     break;
             }
         }
@@ -280,7 +274,6 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                     }
                 case 2: {
                         if (obj == null) { obj = new GuildTowerInfoReq(); ProtoReader.NoteObject(obj, reader); }
-                        GuildTowerInfoReq target = obj;
                         GuildTowerInfoReq.GuildTowerInfoType infoType;
                         int value = reader.ReadInt32();
                         // Only 0, 1 and 2 map to enum members. Any other number throws rather than
@@ -296,13 +289,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                                 infoType = (GuildTowerInfoReq.GuildTowerInfoType)2;
                                 break;
                             default:
-                                reader.ThrowEnumException(typeof(GuildTowerInfoReq.GuildTowerInfoType), (int)value);
+                                reader.ThrowEnumException(typeof(GuildTowerInfoReq.GuildTowerInfoType), value);
                                 // The C# compiler cannot tell that the call above throws, so
                                 // infoType must still be assigned on this path.
                                 infoType = default(GuildTowerInfoReq.GuildTowerInfoType);
                                 break;
                         }
-                        target.infoType = infoType;
+                        obj.infoType = infoType;
                         continue;
                     }
                 default: {

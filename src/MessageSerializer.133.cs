@@ -18,7 +18,7 @@ using ProtoBuf.Meta;
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.GuildTowerInfoAns), data.GetType());
             }
             // errorCode
-            var errorCode1 = data.errorCode;
+            var errorCode = data.errorCode;
             // The result code is the one scalar written even when it is zero (ERROR_OK). Its
             // header byte (1 << 3) | Varint = 0x08 therefore always starts the message once the
             // type check passes.
@@ -27,7 +27,7 @@ using ProtoBuf.Meta;
             // enum's numeric values need not match the numbers on the wire. A new ErrorCode member
             // needs a matching case here before it can be sent. Wire numbers must stay unique and
             // unchanged, because clients decode by number.
-            switch (((global::obritia.Common.ErrorCode)errorCode1))
+            switch (errorCode)
             {
                 case global::obritia.Common.ErrorCode.ERROR_OK:
                     ProtoWriter.WriteInt32(0, writer);
@@ -547,7 +547,7 @@ using ProtoBuf.Meta;
                     // arbitrary integer cast to the enum. The field 1 header has already been
                     // written at this point, so the writer holds a partial message when the
                     // exception is thrown.
-                    ProtoWriter.ThrowEnumException(writer, errorCode1);
+                    ProtoWriter.ThrowEnumException(writer, errorCode);
                     break;
             }
             // guildTowerInfos
@@ -556,18 +556,18 @@ using ProtoBuf.Meta;
                 // Repeated field 2 is written unpacked, with one header and one length-prefixed
                 // submessage per element, in list order. A null list and an empty list both write
                 // nothing, so a reader cannot tell them apart.
-                foreach (var l1 in data.guildTowerInfos)
+                foreach (var towerInfo in data.guildTowerInfos)
                 {
                     // The header byte is (2 << 3) | 2 = 0x12, repeated before every element.
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                     // StartSubItem reserves room for the length prefix. The returned token must go
                     // to the matching EndSubItem, which fills in the length once the element's
                     // bytes are known. Start and end calls must nest strictly.
-                    var t1 = ProtoWriter.StartSubItem(l1, writer);
+                    var token = ProtoWriter.StartSubItem(towerInfo, writer);
                     // This call must stay between StartSubItem and EndSubItem so the element's
                     // bytes are counted in its length prefix.
-                    Write(l1, writer);
-                    ProtoWriter.EndSubItem(t1, writer);
+                    Write(towerInfo, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
             // guildRankReward
@@ -576,78 +576,78 @@ using ProtoBuf.Meta;
                 // A null reward is left out entirely, so the reader sees field 3 as absent rather
                 // than as an empty message. The header byte is (3 << 3) | 2 = 0x1A.
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                var t2 = ProtoWriter.StartSubItem(data.guildRankReward, writer);
+                var token = ProtoWriter.StartSubItem(data.guildRankReward, writer);
                 Write(data.guildRankReward, writer);
-                ProtoWriter.EndSubItem(t2, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
             // seasonId
-            var u1 = data.seasonId;
+            var seasonId = data.seasonId;
             // Zero is the protobuf default for this field, so it is omitted. A reader that finds
             // no field 4 yields 0, so the value still round-trips. Fields 5 to 11 below follow the
             // same rule.
-            if (u1 != 0)
+            if (seasonId != 0)
             {
                 // The header is (4 << 3) | Varint = 0x20. Values below 128 take one byte, 300
                 // takes two (0xAC 0x02), and uint.MaxValue takes five.
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-                ProtoWriter.WriteUInt32(u1, writer);
+                ProtoWriter.WriteUInt32(seasonId, writer);
             }
             // seasonRemainSec
-            var u2 = data.seasonRemainSec;
+            var seasonRemainSec = data.seasonRemainSec;
             // Zero remaining seconds and an unset value look the same on the wire, since both omit
             // field 5.
-            if (u2 != 0)
+            if (seasonRemainSec != 0)
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-                ProtoWriter.WriteUInt32(u2, writer);
+                ProtoWriter.WriteUInt32(seasonRemainSec, writer);
             }
             // rankBatchRestTime
-            var u3 = data.rankBatchRestTime;
-            if (u3 != 0)
+            var rankBatchRestTime = data.rankBatchRestTime;
+            if (rankBatchRestTime != 0)
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-                ProtoWriter.WriteUInt32(u3, writer);
+                ProtoWriter.WriteUInt32(rankBatchRestTime, writer);
             }
             // nextSeasonRestTime
-            var u4 = data.nextSeasonRestTime;
-            if (u4 != 0)
+            var nextSeasonRestTime = data.nextSeasonRestTime;
+            if (nextSeasonRestTime != 0)
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-                ProtoWriter.WriteUInt32(u4, writer);
+                ProtoWriter.WriteUInt32(nextSeasonRestTime, writer);
             }
             // towerPlayCount
-            var u5 = data.towerPlayCount;
+            var towerPlayCount = data.towerPlayCount;
             // A zero play count sends nothing for field 8, and the client must read a missing
             // field as 0.
-            if (u5 != 0)
+            if (towerPlayCount != 0)
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-                ProtoWriter.WriteUInt32(u5, writer);
+                ProtoWriter.WriteUInt32(towerPlayCount, writer);
             }
             // towerRecoverCount
-            var u6 = data.towerRecoverCount;
-            if (u6 != 0)
+            var towerRecoverCount = data.towerRecoverCount;
+            if (towerRecoverCount != 0)
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-                ProtoWriter.WriteUInt32(u6, writer);
+                ProtoWriter.WriteUInt32(towerRecoverCount, writer);
             }
             // towerRestPlayCount
-            var u7 = data.towerRestPlayCount;
-            if (u7 != 0)
+            var towerRestPlayCount = data.towerRestPlayCount;
+            if (towerRestPlayCount != 0)
             {
                 // The header is (10 << 3) | Varint = 0x50. Field numbers up to 15 keep every
                 // header in this method to a single byte.
                 ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-                ProtoWriter.WriteUInt32(u7, writer);
+                ProtoWriter.WriteUInt32(towerRestPlayCount, writer);
             }
             // towerPlayGemCost
-            var u8 = data.towerPlayGemCost;
-            if (u8 != 0)
+            var towerPlayGemCost = data.towerPlayGemCost;
+            if (towerPlayGemCost != 0)
             {
                 // The header is (11 << 3) | Varint = 0x58. As with field 8, a zero cost omits the
                 // field and reads back as 0.
                 ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-                ProtoWriter.WriteUInt32(u8, writer);
+                ProtoWriter.WriteUInt32(towerPlayGemCost, writer);
             }
         }
     }

@@ -33,7 +33,6 @@ public sealed partial class MessageSerializer : TypeModel
                         instance = created;
                     }
                     {
-                        obritia.Game.GuildTowerInfoAns target = instance;
                         // The value is read as a plain Int32 varint before being checked against
                         // the accepted codes. A negative number on the wire reaches the switch and
                         // is rejected there.
@@ -566,7 +565,7 @@ public sealed partial class MessageSerializer : TypeModel
                         // When field 1 is absent, errorCode keeps whatever the instance already
                         // held: the type's default for a newly created object, or the caller's
                         // value for a passed-in one. When field 1 repeats, the last value wins.
-                        target.errorCode = errorCode;
+                        instance.errorCode = errorCode;
                     }
                     break;
                 case 2:
@@ -593,7 +592,6 @@ public sealed partial class MessageSerializer : TypeModel
                         int fieldNumber = __pb_reader.FieldNumber;
                         do
                         {
-                            System.Collections.Generic.List<obritia.Common.GuildTowerInfo> list = towerInfos;
                             // Each tower is its own length-delimited sub-message. Start and End
                             // must pair around each element, not around the whole run.
                             SubItemToken token = ProtoReader.StartSubItem(__pb_reader);
@@ -602,7 +600,7 @@ public sealed partial class MessageSerializer : TypeModel
                             // twice.
                             obritia.Common.GuildTowerInfo towerInfo = Read((obritia.Common.GuildTowerInfo)null, __pb_reader);
                             ProtoReader.EndSubItem(token, __pb_reader);
-                            list.Add(towerInfo);
+                            towerInfos.Add(towerInfo);
                         } while (__pb_reader.TryReadFieldHeader(fieldNumber));
                     }
                     break;
@@ -614,7 +612,6 @@ public sealed partial class MessageSerializer : TypeModel
                         instance = created;
                     }
                     {
-                        obritia.Game.GuildTowerInfoAns target = instance;
                         // The current reward object is passed in rather than null. A second field
                         // 3 in the same stream therefore merges into the object already read
                         // instead of replacing it, and later values overwrite only the sub-fields
@@ -630,7 +627,7 @@ public sealed partial class MessageSerializer : TypeModel
                         // object. A null result leaves guildRankReward as it was.
                         if (readReward != null)
                         {
-                            target.guildRankReward = readReward;
+                            instance.guildRankReward = readReward;
                         }
                     }
                     break;

@@ -18,7 +18,7 @@ public sealed partial class MessageSerializer : TypeModel
         // would silently drop anything a subtype adds. A null obj fails here with a
         // NullReferenceException from GetType, before anything reaches dest.
         if(((object)obj).GetType() != typeof(global::obritia.Game.UpgradeGuildTowerAns)) ThrowUnexpectedSubtype(typeof(global::obritia.Game.UpgradeGuildTowerAns), ((object)obj).GetType());
-        global::obritia.Common.ErrorCode val = obj.errorCode;
+        global::obritia.Common.ErrorCode errorCode = obj.errorCode;
         // The header for field 1 is written before the value is known to be mappable. If the
         // switch reaches its default branch, this header is already in dest with no value after
         // it, so the output up to that point is incomplete.
@@ -30,7 +30,7 @@ public sealed partial class MessageSerializer : TypeModel
         // below, RESULT_OK is still written even though it maps to 0, so field 1 is always
         // present. For example, RESULT_OK becomes the bytes 0x08 0x00, and
         // RESULT_HERO_TRANSFORM_ERROR (1111) becomes 0x08 0xD7 0x08, a two-byte varint.
-        switch (val)
+        switch (errorCode)
         {
             // All wire numbers in this switch are non-negative, so WriteInt32 emits them as plain
             // varints. The largest here, 1111, takes two bytes.
@@ -553,7 +553,7 @@ public sealed partial class MessageSerializer : TypeModel
                 // Reached for any value with no case above, such as an integer cast to ErrorCode.
                 // The throw aborts the whole write, leaving only the field 1 header in dest for
                 // this object.
-                ProtoWriter.ThrowEnumException(dest, val);
+                ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
         }
         
@@ -561,42 +561,41 @@ public sealed partial class MessageSerializer : TypeModel
         // reader that finds the field absent sees 0 again, so zero and absent cannot be told
         // apart. For example, mat1Count 300 writes the tag 0x10 (field 2, varint) followed by 0xAC
         // 0x02, while mat1Count 0 adds no bytes.
-        uint num1 = obj.mat1Count;
-        if(num1 != (uint)0) {
+        uint mat1Count = obj.mat1Count;
+        if(mat1Count != 0) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(num1, dest);
+            ProtoWriter.WriteUInt32(mat1Count, dest);
         }
         
         // Field 3 uses tag byte 0x18. It is written only when mat2Count is non-zero.
-        uint num2 = obj.mat2Count;
-        if(num2 != (uint)0) {
+        uint mat2Count = obj.mat2Count;
+        if(mat2Count != 0) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(num2, dest);
+            ProtoWriter.WriteUInt32(mat2Count, dest);
         }
         
         // Field 4 uses tag byte 0x20. It is written only when mat3Count is non-zero.
-        uint num3 = obj.mat3Count;
-        if(num3 != (uint)0) {
+        uint mat3Count = obj.mat3Count;
+        if(mat3Count != 0) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(num3, dest);
+            ProtoWriter.WriteUInt32(mat3Count, dest);
         }
         
         // Field 5 uses tag byte 0x28. A level of 0 is omitted, so a reader gets 0 from its default
         // and not from the wire.
-        uint num4 = obj.level;
-        if(num4 != (uint)0) {
+        uint level = obj.level;
+        if(level != 0) {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(num4, dest);
+            ProtoWriter.WriteUInt32(level, dest);
         }
         
         // A null list and an empty list both write nothing for field 6, so a reader cannot tell
         // them apart. It will see an empty list, or its own default, either way.
-        List<global::obritia.Common.ItemInfo> list = obj.restItemInfos;
-        if(list != null) {
-            List<global::obritia.Common.ItemInfo> list1 = list;
+        List<global::obritia.Common.ItemInfo> restItemInfos = obj.restItemInfos;
+        if(restItemInfos != null) {
             // Items are written in list order. The list must not change while this loop runs,
             // because the List enumerator throws InvalidOperationException if it is modified.
-            foreach(global::obritia.Common.ItemInfo current in list1) {
+            foreach(global::obritia.Common.ItemInfo current in restItemInfos) {
                 // Field 6 is a repeated message field, so each element gets its own header with
                 // the length-delimited wire type. Embedded messages cannot use packed encoding, so
                 // there is no single header for the whole list. For example, three items produce

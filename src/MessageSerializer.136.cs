@@ -33,7 +33,6 @@ public sealed partial class MessageSerializer : TypeModel {
                     // The object is created on the first field and registered with NoteObject
                     // before its members are filled in.
                     if (obj == null) { obj = new UpgradeGuildTowerAns(); ProtoReader.NoteObject(obj, reader); }
-                    UpgradeGuildTowerAns target = obj;
                     int enumValue = reader.ReadInt32();
                     // Only codes in KnownErrorCodes become an ErrorCode; any other number throws,
                     // so a new enum member must also be added there.
@@ -42,7 +41,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     } else {
                         reader.ThrowEnumException(typeof(ErrorCode), enumValue);
                     }
-                    target.errorCode = value;
+                    obj.errorCode = value;
                     continue;
                 case 2:
                     if (obj == null) { obj = new UpgradeGuildTowerAns(); ProtoReader.NoteObject(obj, reader); }
@@ -66,13 +65,12 @@ public sealed partial class MessageSerializer : TypeModel {
                     if (itemInfos == null) { itemInfos = new List<ItemInfo>(); obj.restItemInfos = itemInfos; }
                     int itemFieldNumber = reader.FieldNumber;
                     do {
-                        List<ItemInfo> targetList = itemInfos;
                         SubItemToken itemToken = ProtoReader.StartSubItem(reader);
                         // Passing null makes each item a new ItemInfo instead of one shared
                         // instance.
                         ItemInfo item = Read((ItemInfo)null, reader);
                         ProtoReader.EndSubItem(itemToken, reader);
-                        targetList.Add(item);
+                        itemInfos.Add(item);
                     } while (reader.TryReadFieldHeader(itemFieldNumber));
                     continue;
                 default:
@@ -93,13 +91,13 @@ public sealed partial class MessageSerializer : TypeModel {
         if (request.GetType() != typeof(RepairGuildTowerReq)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(RepairGuildTowerReq), request.GetType());
         }
-        uint uIntValue = request.floor;
+        uint floor = request.floor;
         // Both fields are always written, even when floor is 0 or useGem is false.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(uIntValue, writer);
-        bool boolValue = request.useGem;
+        ProtoWriter.WriteUInt32(floor, writer);
+        bool useGem = request.useGem;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(boolValue, writer);
+        ProtoWriter.WriteBoolean(useGem, writer);
     }
 
     private static RepairGuildTowerReq Read(RepairGuildTowerReq obj, ProtoReader reader) {

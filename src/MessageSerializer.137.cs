@@ -4,12 +4,12 @@ public sealed partial class MessageSerializer : TypeModel
 {
     private static void Write(obritia.Game.RepairGuildTowerAns obj, ProtoBuf.ProtoWriter dest)
     {
-        var value = typeof(obritia.Game.RepairGuildTowerAns);
-        var valueType = obj.GetType();
+        var expectedType = typeof(obritia.Game.RepairGuildTowerAns);
+        var actualType = obj.GetType();
         // Only the exact type is accepted. A subtype throws, because only this type's six fields
         // would be written.
-        if ((object)valueType != (object)value)
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(value, valueType);
+        if ((object)actualType != (object)expectedType)
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expectedType, actualType);
         var errorCode = obj.errorCode;
         // The header goes out before the code is checked, so a rejected code throws with this
         // header already written. Field 1 is written even when it is zero.
@@ -28,7 +28,7 @@ public sealed partial class MessageSerializer : TypeModel
         }
         else
         {
-            ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)errorCode);
+            ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
         }
         uint restGem = obj.restGem;
         // Zero is left out of the message, so a reader gets the field's default. The same applies

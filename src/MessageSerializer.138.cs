@@ -677,13 +677,13 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
         // The header goes out before the enum is checked. A value outside 0 to 4 throws after this
         // header is already in dest, so the stream is incomplete at that point.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        obritia.Game.GuildTowerEndNoti.EndType arg = instance.endType;
+        obritia.Game.GuildTowerEndNoti.EndType endType = instance.endType;
         // The switch limits what is written to the five defined values, matching the set the
         // reader below accepts.
-        switch (arg)
+        switch (endType)
         {
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, arg);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, endType);
                 break;
             case (obritia.Game.GuildTowerEndNoti.EndType)0:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -703,15 +703,15 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // maxHp, startHp and endHp are written unconditionally. A zero health value still takes up
         // a header and one varint byte.
-        uint num = instance.maxHp;
+        uint maxHp = instance.maxHp;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
-        uint num2 = instance.startHp;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(maxHp, dest);
+        uint startHp = instance.startHp;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
-        uint num3 = instance.endHp;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(startHp, dest);
+        uint endHp = instance.endHp;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(endHp, dest);
         List<obritia.Common.ItemInfo> joinRewards = instance.joinRewards;
         // A null list writes nothing. So does an empty list. The reader therefore cannot tell the
         // two apart.
@@ -832,7 +832,6 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                                         // Each element starts from default, so nothing from the
                                         // previous element carries over into the next one.
                                         obritia.Common.ItemInfo item = default;
-                                        List<obritia.Common.ItemInfo> list = clearRewards;
                                         // The sub-item token limits the ItemInfo reader to this
                                         // element's length prefix. Its nested end-of-fields stops
                                         // there rather than running into the next element.
@@ -842,7 +841,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                                         // Otherwise the reader's position and limit no longer
                                         // match the outer message.
                                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                        list.Add(item);
+                                        clearRewards.Add(item);
                                     } while (source.TryReadFieldHeader(fieldNumber));
                                 }
                             }
@@ -866,11 +865,10 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                                     // Each join reward element starts from default so that it
                                     // comes out as a separate ItemInfo.
                                     obritia.Common.ItemInfo item2 = default;
-                                    List<obritia.Common.ItemInfo> list2 = joinRewards;
                                     global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                     item2 = Read(item2, source);
                                     global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                                    list2.Add(item2);
+                                    joinRewards.Add(item2);
                                 } while (source.TryReadFieldHeader(fieldNumber2));
                             }
                         }

@@ -4,12 +4,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
     // so it throws instead.
     if (obj.GetType() != typeof(obritia.Comm.CreateGuildReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.CreateGuildReq), obj.GetType());
     {
-      var tmp = obj.guildName;
+      var guildName = obj.guildName;
       // A null name writes nothing. On read the field is then absent, and guildName keeps whatever
       // the new object holds.
-      if(tmp != null) {
+      if(guildName != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString(tmp, dest);
+        ProtoBuf.ProtoWriter.WriteString(guildName, dest);
       }
     }
     // False flags are not written. On read, an absent flag keeps the object's own default.
@@ -59,9 +59,9 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
         // The new instance is noted with the reader before its fields are set, as the library's
         // reference tracking expects.
         if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Comm.CreateGuildReq(), source);
-        var tmp = source.ReadString();
-        if(tmp != null) {
-          obj.guildName = tmp;
+        var guildName = source.ReadString();
+        if(guildName != null) {
+          obj.guildName = guildName;
         }
         break;
       }
@@ -77,7 +77,6 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
       }
       case 4: {
         if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Comm.CreateGuildReq(), source);
-        var tmp = obj;
         int value = source.ReadInt32();
         // Codes 0 to 17 must match the writer's enum casts. Any other code throws, so guildLangId
         // is only ever set to a listed member.
@@ -102,7 +101,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
           case 17: fieldval = obritia.Common.Lang.Vn; break;
           default: source.ThrowEnumException(typeof(obritia.Common.Lang), value); break;
         }
-        tmp.guildLangId = fieldval;
+        obj.guildLangId = fieldval;
         break;
       }
       // Unknown field numbers are skipped, so messages carrying extra fields still parse.

@@ -14,7 +14,7 @@ public sealed partial class MessageSerializer : TypeModel
     private static UseItemAns Read(UseItemAns message, ProtoReader reader)
     {
         // Holds the decoded code until the inner switch is done, starting at ErrorCode's default
-        // value. If field 1 appears more than once, each occurrence overwrites target.errorCode,
+        // value. If field 1 appears more than once, each occurrence overwrites message.errorCode,
         // so the last one wins.
         ErrorCode errorCode = default;
         int field;
@@ -33,7 +33,6 @@ public sealed partial class MessageSerializer : TypeModel
                         ProtoReader.NoteObject(created, reader);
                         message = (UseItemAns)created;
                     }
-                    UseItemAns target = message;
                     // The wire value is a signed varint mapped case by case rather than cast, so
                     // only listed numbers are accepted. The numbers have gaps: 100, 104 to 999,
                     // 1050 to 1059, 1073 to 1099 and 1101 to 1109 have no case. A value such as
@@ -555,9 +554,9 @@ public sealed partial class MessageSerializer : TypeModel
                         default:
                             reader.ThrowEnumException(typeof(ErrorCode), rawValue); break;
                     }
-                    // Assigned only after the switch, so a rejected number leaves target.errorCode
+                    // Assigned only after the switch, so a rejected number leaves message.errorCode
                     // as it was before this field was read.
-                    target.errorCode = errorCode;
+                    message.errorCode = errorCode;
                     continue;
                 case 2:
                     if (message is null)
@@ -632,11 +631,10 @@ public sealed partial class MessageSerializer : TypeModel
         // partial field is already in the writer. Field 1 is written even for Anyone, whose wire
         // number is 0, so a zero value is always sent explicitly.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        RoomType value = type;
         // Each member is sent under a fixed wire number, for example Control as 6 and Max as 99.
         // This table must match the one in Read(RoomListReq); otherwise a written value fails or
         // changes meaning when read back.
-        switch (value)
+        switch (type)
         {
             case RoomType.Anyone:
                 ProtoWriter.WriteInt32(0, writer);
@@ -698,7 +696,7 @@ public sealed partial class MessageSerializer : TypeModel
             default:
                 // Any value that is not one of the listed members, such as an integer cast to
                 // RoomType, throws here.
-                ProtoWriter.ThrowEnumException(writer, value); break;
+                ProtoWriter.ThrowEnumException(writer, type); break;
         }
     }
     /// <summary>
@@ -719,7 +717,6 @@ public sealed partial class MessageSerializer : TypeModel
                         ProtoReader.NoteObject(created, reader);
                         message = (RoomListReq)created;
                     }
-                    RoomListReq target = message;
                     int rawValue = reader.ReadInt32();
                     // Accepted numbers are 0, 1, 6, 9 to 11, 20 to 24, 30, 40, 50, 60 to 63 and
                     // 99. Anything else, such as 2 or 25, throws.
@@ -787,7 +784,7 @@ public sealed partial class MessageSerializer : TypeModel
                     }
                     // Set only after a listed number. A repeated field 1 overwrites the earlier
                     // one, so the last one wins.
-                    target.type = roomType;
+                    message.type = roomType;
                     continue;
                 // Field numbers other than 1 are skipped, so a message with fields this type does
                 // not list still reads.
@@ -829,8 +826,7 @@ public sealed partial class MessageSerializer : TypeModel
         // cannot tell them apart.
         if (rooms is not null)
         {
-            List<RoomItem> roomList = rooms;
-            foreach (RoomItem room in roomList)
+            foreach (RoomItem room in rooms)
             {
                 // Each room gets its own field 2 header in list order, so three rooms give three
                 // field 2 entries.

@@ -17,8 +17,8 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // This method writes only the fields of CreateFriendAns, so members declared on a subtype
         // would never reach the output. A null obj fails here on GetType with a
         // NullReferenceException before anything is written.
-        if ((global::System.Object)((object)obj).GetType() != (object)typeof(obritia.Comm.CreateFriendAns))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.CreateFriendAns), ((object)obj).GetType());
+        if ((object)obj.GetType() != (object)typeof(obritia.Comm.CreateFriendAns))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.CreateFriendAns), obj.GetType());
         // The field is read once, so the switch and the exception in the default branch both see
         // the same value.
         var errorCode = obj.errorCode;
@@ -216,7 +216,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             // This branch catches every value not listed above. That includes negative values and
             // the gaps at 100, 104–999, 1050–1059, 1073–1099 and 1101–1109. The value is boxed to
             // object so the exception can report it.
-            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, (global::System.Object)errorCode); break;
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode); break;
         }
     }
 

@@ -20,7 +20,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		if(obj.GetType() != typeof(obritia.Comm.AcceptFriendAns)) ThrowUnexpectedSubtype(typeof(obritia.Comm.AcceptFriendAns), obj.GetType());
 		// The value is read once, so the switch and the exception in the default case see the same
 		// value.
-		obritia.Common.ErrorCode tmp = obj.errorCode;
+		obritia.Common.ErrorCode errorCode = obj.errorCode;
 		// The header is written before the value is chosen, and it is written unconditionally,
 		// even for ERR_Ok, so field 1 is always present in the output. The tag byte is (1 << 3) |
 		// 0 = 0x08, so ERR_Ok encodes as 08 00. If the default case throws, this header is already
@@ -31,7 +31,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		// changes what readers decode. A member added to ErrorCode without a case here throws when
 		// written. C# rejects duplicate case labels, so no two members listed here share an
 		// underlying value.
-		switch(tmp) {
+		switch(errorCode) {
 		case obritia.Common.ErrorCode.ERR_Ok:
 			// Varint size depends on the number: 0 to 127 take one byte and 128 to 16383 take two,
 			// so every code in this table fits in at most two bytes. For example, 1111 becomes
@@ -555,7 +555,7 @@ public sealed partial class MessageSerializer : TypeModel {
 			// Any value without a case, such as an integer cast to ErrorCode that matches no
 			// listed member, goes to ThrowEnumException. No value bytes are written for it, only
 			// the header from above.
-			ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
+			ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
 			break;
 		}
 	}

@@ -418,7 +418,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 else if (enum_errorCode == global::obritia.Common.ErrorCode.エラー1111_CRC種不整合)
                     ProtoWriter.WriteInt32((int) 1111, writer);
                 else
-                  ProtoWriter.ThrowEnumException(writer, (object) enum_errorCode);
+                  ProtoWriter.ThrowEnumException(writer, enum_errorCode);
                 // This break is reached after any branch of the chain has written a value. The
                 // throw branch does not return normally.
                 break;
@@ -426,27 +426,27 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // Repeated field 2 is written as one length-delimited entry per element, in list order,
         // and is not packed. A null list and an empty list both produce no bytes, so a reader
         // cannot tell them apart.
-        List<global::obritia.Common.FriendInfo> list1 = obj.friends;
-        if (list1 != null)
+        List<global::obritia.Common.FriendInfo> friends = obj.friends;
+        if (friends != null)
         {
             // An explicit enumerator with Dispose in finally gives the same behaviour as foreach.
             // If the list is modified while this loop runs, List<T>'s enumerator throws
             // InvalidOperationException from MoveNext, and the write stops partway through.
-            List<global::obritia.Common.FriendInfo>.Enumerator enumerator = list1.GetEnumerator();
+            List<global::obritia.Common.FriendInfo>.Enumerator enumerator = friends.GetEnumerator();
             try
             {
               while (enumerator.MoveNext())
               {
-                global::obritia.Common.FriendInfo userMessage = enumerator.Current;
+                global::obritia.Common.FriendInfo friend = enumerator.Current;
                 // Tag byte for field 2 with wire type 2: (2 << 3) | 2 = 0x12.
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 // StartSubItem and EndSubItem must be paired with the same token, so the length
                 // prefix of the nested message can be filled in once its body has been written. If
                 // EndSubItem were skipped, later fields would be counted as part of this element.
-                SubItemToken token = ProtoWriter.StartSubItem((object) userMessage, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(friend, writer);
                 // The element is encoded by the FriendInfo overload of Write, which goes between
                 // the start and end of the sub-item so its bytes are covered by the length prefix.
-                Write(userMessage, writer);
+                Write(friend, writer);
                 ProtoWriter.EndSubItem(token, writer);
               }
             }
@@ -458,19 +458,19 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // Field 3 carries the same FriendInfo type as field 2. Only the field number tells friends
         // apart from pending requests, so swapping 2 and 3 would swap the two lists on the reading
         // side.
-        List<global::obritia.Common.FriendInfo> list2 = obj.friendsReq;
-        if (list2 != null)
+        List<global::obritia.Common.FriendInfo> friendsReq = obj.friendsReq;
+        if (friendsReq != null)
         {
-            List<global::obritia.Common.FriendInfo>.Enumerator enumerator = list2.GetEnumerator();
+            List<global::obritia.Common.FriendInfo>.Enumerator enumerator = friendsReq.GetEnumerator();
             try
             {
               while (enumerator.MoveNext())
               {
-                global::obritia.Common.FriendInfo userMessage = enumerator.Current;
+                global::obritia.Common.FriendInfo friendRequest = enumerator.Current;
                 // Tag byte for field 3 with wire type 2: (3 << 3) | 2 = 0x1A.
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) userMessage, writer);
-                Write(userMessage, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(friendRequest, writer);
+                Write(friendRequest, writer);
                 ProtoWriter.EndSubItem(token, writer);
               }
             }
@@ -481,21 +481,21 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         }
         // Repeated field 4 holds GuildInfo entries and is written with the same per-element
         // sub-item pattern. As with the lists above, null and empty both emit nothing.
-        List<global::obritia.Common.GuildInfo> list3 = obj.guildsReq;
-        if (list3 != null)
+        List<global::obritia.Common.GuildInfo> guildsReq = obj.guildsReq;
+        if (guildsReq != null)
         {
-            List<global::obritia.Common.GuildInfo>.Enumerator enumerator = list3.GetEnumerator();
+            List<global::obritia.Common.GuildInfo>.Enumerator enumerator = guildsReq.GetEnumerator();
             try
             {
               while (enumerator.MoveNext())
               {
-                global::obritia.Common.GuildInfo userMessage = enumerator.Current;
+                global::obritia.Common.GuildInfo guildRequest = enumerator.Current;
                 // Tag byte for field 4 with wire type 2: (4 << 3) | 2 = 0x22.
                 ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) userMessage, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(guildRequest, writer);
                 // This resolves to the GuildInfo overload of Write because of the element's static
                 // type, not to the FriendInfo one used above.
-                Write(userMessage, writer);
+                Write(guildRequest, writer);
                 ProtoWriter.EndSubItem(token, writer);
               }
             }
@@ -507,21 +507,21 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // Zero is omitted, so a reader sees an absent field 5 and must treat it as 0. Any non-zero
         // uint is written as a varint of 1 to 5 bytes. For example, 300 encodes as 0xAC 0x02, and
         // uint.MaxValue takes 5 bytes.
-        uint num1 = obj.friendPoint;
-        if (num1 != 0U)
+        uint friendPoint = obj.friendPoint;
+        if (friendPoint != 0U)
         {
           // Tag byte for field 5 with wire type 0: (5 << 3) | 0 = 0x28.
           ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-          ProtoWriter.WriteUInt32(num1, writer);
+          ProtoWriter.WriteUInt32(friendPoint, writer);
         }
         // The same zero rule applies to field 6. A maxFriendCount of 0 is indistinguishable on the
         // wire from the field never being set.
-        uint num2 = obj.maxFriendCount;
-        if (num2 != 0U)
+        uint maxFriendCount = obj.maxFriendCount;
+        if (maxFriendCount != 0U)
         {
           // Tag byte for field 6 with wire type 0: (6 << 3) | 0 = 0x30.
           ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-          ProtoWriter.WriteUInt32(num2, writer);
+          ProtoWriter.WriteUInt32(maxFriendCount, writer);
         }
     }
 }

@@ -11,7 +11,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static obritia.Comm.GetFriendsListAns Read(obritia.Comm.GetFriendsListAns obj, ProtoReader reader)
 	{
-		// This is only written to target.errorCode when field 1 is present. Without field 1,
+		// This is only written to obj.errorCode when field 1 is present. Without field 1,
 		// errorCode keeps whatever value the instance had.
 		obritia.Common.ErrorCode errorCode = default(obritia.Common.ErrorCode);
 		int field;
@@ -31,7 +31,6 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				obritia.Comm.GetFriendsListAns target = obj;
 				int value = reader.ReadInt32();
 				// Each wire value maps to an ErrorCode member one by one, not by casting, so any
 				// value without a case throws through ThrowEnumException and the whole message
@@ -213,7 +212,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 						reader.ThrowEnumException(typeof(obritia.Common.ErrorCode), value);
 						break;
 				}
-				target.errorCode = errorCode;
+				obj.errorCode = errorCode;
 				continue;
 			}
 			if (field == 2)
@@ -238,7 +237,6 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 				fieldNumber = reader.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<obritia.Common.FriendInfo> targetList = friendList;
 					// Each FriendInfo is a length-prefixed nested message. EndSubItem must pair
 					// with StartSubItem on the same token, and it checks that the nested read
 					// stopped exactly at the declared length.
@@ -247,7 +245,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					// merge into an existing one.
 					obritia.Common.FriendInfo item = Read((obritia.Common.FriendInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					targetList.Add(item);
+					friendList.Add(item);
 				} while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
@@ -268,11 +266,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 				fieldNumber = reader.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<obritia.Common.FriendInfo> targetList = friendList;
 					token = ProtoReader.StartSubItem(reader);
 					obritia.Common.FriendInfo item = Read((obritia.Common.FriendInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					targetList.Add(item);
+					friendList.Add(item);
 				} while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
@@ -293,13 +290,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 				fieldNumber = reader.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<obritia.Common.GuildInfo> targetList = guildList;
 					token = ProtoReader.StartSubItem(reader);
 					// Same rule as the friend entries: a fresh GuildInfo per entry, read inside
 					// its own length-prefixed sub-item.
 					obritia.Common.GuildInfo item = Read((obritia.Common.GuildInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					targetList.Add(item);
+					guildList.Add(item);
 				} while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
