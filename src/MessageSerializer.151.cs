@@ -690,9 +690,9 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact ChatReq type is accepted. A subclass throws instead of being written with
         // this field layout.
-        if (((object)instance).GetType() != typeof(obritia.Comm.ChatReq))
+        if (instance.GetType() != typeof(obritia.Comm.ChatReq))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.ChatReq), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.ChatReq), instance.GetType());
         }
         // The message is written only when it is non-null. An empty string still goes out as field
         // 1 with zero length, while null omits the field.
@@ -851,9 +851,9 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact ChatReq2 type is accepted. A subclass throws instead of being written
         // with this layout.
-        if (((object)instance).GetType() != typeof(obritia.Comm.ChatReq2))
+        if (instance.GetType() != typeof(obritia.Comm.ChatReq2))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.ChatReq2), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.ChatReq2), instance.GetType());
         }
         string message = instance.message;
         if (message != null)

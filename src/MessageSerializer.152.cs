@@ -10,7 +10,7 @@ public sealed partial class MessageSerializer : TypeModel {
   private static obritia . Comm . ChatReq2 Read ( obritia . Comm . ChatReq2 obj , ProtoReader source ) {
     // This is declared outside the loop. Every path in the channel switch either assigns it or
     // throws, so this default value is never stored into category.
-    obritia . Comm . ChatType tmp3 = default ( obritia . Comm . ChatType ) ;
+    obritia . Comm . ChatType category = default ( obritia . Comm . ChatType ) ;
       int num ;
       // ReadFieldHeader returns 0 at the end of the message, which ends the loop. If a field
       // number appears twice, the later value overwrites the earlier one.
@@ -22,38 +22,36 @@ public sealed partial class MessageSerializer : TypeModel {
             // new one. NoteObject registers the new instance with the reader before any field is
             // set. The same check repeats in every branch because any field may come first.
             if ( obj == null ) ProtoReader . NoteObject ( obj = new obritia . Comm . ChatReq2 ( ) , source ) ;
-            obritia . Comm . ChatReq2 prop1 = obj ;
-            string tmp2 = source . ReadString ( ) ;
+            string message = source . ReadString ( ) ;
             // A null string leaves the current message in place, which matters when reading into
             // an existing object.
-            if ( tmp2 != null ) prop1 . message = tmp2 ;
+            if ( message != null ) obj . message = message ;
             break ;
           }
           case 2 : {
             if ( obj == null ) ProtoReader . NoteObject ( obj = new obritia . Comm . ChatReq2 ( ) , source ) ;
-            obritia . Comm . ChatReq2 prop2 = obj ;
             int val = source . ReadInt32 ( ) ;
             // Wire numbers for ChatType come from this table, not from the enum's own numeric
             // values. Number 3 has no entry, so a message carrying 3, a negative number or
             // anything above 8 is rejected. The table in the ChatAns writer must list the same
             // pairs, or a channel written by one side reads back as a different channel or fails.
             switch ( val ) {
-              case 0 : tmp3 = obritia . Comm . ChatType . World ; break ;
-              case 1 : tmp3 = obritia . Comm . ChatType . City ; break ;
+              case 0 : category = obritia . Comm . ChatType . World ; break ;
+              case 1 : category = obritia . Comm . ChatType . City ; break ;
               // Reserved has its own wire number and is read like any other channel.
-              case 2 : tmp3 = obritia . Comm . ChatType . Reserved ; break ;
-              case 4 : tmp3 = obritia . Comm . ChatType . Check ; break ;
-              case 5 : tmp3 = obritia . Comm . ChatType . Alliance ; break ;
-              case 6 : tmp3 = obritia . Comm . ChatType . Private ; break ;
-              case 7 : tmp3 = obritia . Comm . ChatType . Animal ; break ;
-              case 8 : tmp3 = obritia . Comm . ChatType . Horse ; break ;
+              case 2 : category = obritia . Comm . ChatType . Reserved ; break ;
+              case 4 : category = obritia . Comm . ChatType . Check ; break ;
+              case 5 : category = obritia . Comm . ChatType . Alliance ; break ;
+              case 6 : category = obritia . Comm . ChatType . Private ; break ;
+              case 7 : category = obritia . Comm . ChatType . Animal ; break ;
+              case 8 : category = obritia . Comm . ChatType . Horse ; break ;
               // ThrowEnumException throws, so category is never set from an unmapped number and
               // the rest of the message is not read.
               default : source . ThrowEnumException ( typeof ( obritia . Comm . ChatType  ) , val ) ; break ;
             }
             // The channel is stored only after its number has been mapped, so a rejected number
             // leaves category as it was.
-            prop2 . category = tmp3 ;
+            obj . category = category ;
             break ;
           }
           case 3 : {
@@ -83,7 +81,7 @@ public sealed partial class MessageSerializer : TypeModel {
     // Only an exact ChatAns is accepted. A subclass is rejected because this method writes only
     // the two fields below.
     if ( obj . GetType (  ) != typeof ( obritia . Comm . ChatAns ) ) TypeModel . ThrowUnexpectedSubtype ( typeof ( obritia . Comm . ChatAns ) , obj . GetType (  ) ) ;
-    obritia . Common . ErrorCode val = obj . errorCode ;
+    obritia . Common . ErrorCode errorCode = obj . errorCode ;
     // The header is written before the value is chosen. Field 1 is always written, even for NONE,
     // so the receiver always sees an error code. The header byte for field 1 as a varint is 0x08.
     ProtoWriter . WriteFieldHeader ( 1 , WireType . Variant , dest ) ;
@@ -92,7 +90,7 @@ public sealed partial class MessageSerializer : TypeModel {
     // the protocol. The numbers are not contiguous: 100, 104 to 999, 1050 to 1059, 1073 to 1099
     // and 1101 to 1109 have no entry. As a varint, codes 0 to 127 take one byte and the codes from
     // 1000 up take two. For example, 1000 is sent as 0xE8 0x07 and 1111 as 0xD7 0x08.
-    switch ( val ) {
+    switch ( errorCode ) {
       case obritia . Common . ErrorCode . NONE : ProtoWriter . WriteInt32 ( ( int ) ( 0 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . INVALID_MSG : ProtoWriter . WriteInt32 ( ( int ) ( 1 ) , dest ) ; break ;
       case obritia . Common . ErrorCode . INVALID_ARGUMENTS : ProtoWriter . WriteInt32 ( ( int ) ( 2 ) , dest ) ; break ;
@@ -269,15 +267,15 @@ public sealed partial class MessageSerializer : TypeModel {
       case obritia . Common . ErrorCode . INSUFFICIENT_PC_COOKIE : ProtoWriter . WriteInt32 ( ( int ) ( 1111 ) , dest ) ; break ;
       // An ErrorCode with no entry in the table throws here, after the field 1 header has already
       // been written to dest.
-      default : ProtoWriter . ThrowEnumException ( dest , val ) ; break ;
+      default : ProtoWriter . ThrowEnumException ( dest , errorCode ) ; break ;
     }
-    obritia . Comm . ChatType tmp4 = obj . category ;
+    obritia . Comm . ChatType category = obj . category ;
     // Field 2 is likewise always written. Its header byte is 0x10.
     ProtoWriter . WriteFieldHeader ( 2 , WireType . Variant , dest ) ;
     // This table must match the ChatType table in the ChatReq2 reader: World 0, City 1, Reserved
     // 2, Check 4, Alliance 5, Private 6, Animal 7, Horse 8, with 3 unused. A new member needs a
     // case in both places, or writing it reaches the default branch here and throws.
-    switch ( tmp4 ) {
+    switch ( category ) {
       case obritia . Comm . ChatType . World : ProtoWriter . WriteInt32 ( ( int ) ( 0 ) , dest ) ; break ;
       case obritia . Comm . ChatType . City : ProtoWriter . WriteInt32 ( ( int ) ( 1 ) , dest ) ; break ;
       case obritia . Comm . ChatType . Reserved : ProtoWriter . WriteInt32 ( ( int ) ( 2 ) , dest ) ; break ;
@@ -288,7 +286,7 @@ public sealed partial class MessageSerializer : TypeModel {
       case obritia . Comm . ChatType . Horse : ProtoWriter . WriteInt32 ( ( int ) ( 8 ) , dest ) ; break ;
       // An unmapped value, such as an integer cast to ChatType, throws here after the field 2
       // header is already in dest.
-      default : ProtoWriter . ThrowEnumException ( dest , tmp4 ) ; break ;
+      default : ProtoWriter . ThrowEnumException ( dest , category ) ; break ;
     }
   }
 }

@@ -25,7 +25,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // 1060–1072, 1100, 1110 and 1111. Any other key throws, for example 100, 1050 or a
         // negative number, so an undefined ErrorCode is never stored. A new ErrorCode member needs
         // its own arm here, or messages carrying it fail to read.
-        static global::obritia.Common.ErrorCode __Read0(int key, global::ProtoBuf.ProtoReader r)
+        static global::obritia.Common.ErrorCode ReadErrorCode(int key, global::ProtoBuf.ProtoReader reader)
             => key switch
                         {
                             0 => (global::obritia.Common.ErrorCode)0,
@@ -197,13 +197,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                             1100 => (global::obritia.Common.ErrorCode)1100,
                             1110 => (global::obritia.Common.ErrorCode)1110,
                             1111 => (global::obritia.Common.ErrorCode)1111,
-                            _ => ThrowEnum<global::obritia.Common.ErrorCode>(r, key)
+                            _ => ThrowEnum<global::obritia.Common.ErrorCode>(reader, key)
                         };
 
         // Maps a raw wire integer to ChatType. Accepted keys are 0, 1, 2 and 4–8. Key 3 is not
         // listed and throws like any other unknown value. The ChatType switch in the writer
         // accepts the same set, so both sides must change together.
-        static global::obritia.Comm.ChatType __Read1(int key, global::ProtoBuf.ProtoReader r)
+        static global::obritia.Comm.ChatType ReadChatType(int key, global::ProtoBuf.ProtoReader reader)
             => key switch
                         {
                             0 => (global::obritia.Comm.ChatType)0,
@@ -214,7 +214,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                             6 => (global::obritia.Comm.ChatType)6,
                             7 => (global::obritia.Comm.ChatType)7,
                             8 => (global::obritia.Comm.ChatType)8,
-                            _ => ThrowEnum<global::obritia.Comm.ChatType>(r, key)
+                            _ => ThrowEnum<global::obritia.Comm.ChatType>(reader, key)
                         };
 
         int fieldNumber;
@@ -236,14 +236,14 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     {
                         // Field 1 is read as a signed varint and checked against the ErrorCode key
                         // list above.
-                        obj.errorCode = __Read0(reader.ReadInt32(), reader);
+                        obj.errorCode = ReadErrorCode(reader.ReadInt32(), reader);
                         break;
                     }
                 case 2:
                     {
                         // Field 2 is read as a signed varint and checked against the ChatType key
                         // list above.
-                        obj.category = __Read1(reader.ReadInt32(), reader);
+                        obj.category = ReadChatType(reader.ReadInt32(), reader);
                         break;
                     }
                 default:
@@ -277,13 +277,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         static void WriteImpl(global::obritia.Comm.ChatNoti obj, global::ProtoBuf.ProtoWriter writer)
         {
             // The null-forgiving operator has no runtime effect on this enum value.
-            global::obritia.Comm.ChatType __val0 = obj.category!;
+            global::obritia.Comm.ChatType category = obj.category!;
             // Field 1 is written unconditionally, even for ChatType 0. For example, category 2
             // encodes as the bytes 08 02: the header is (1 << 3) | 0 = 8, followed by the value 2.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Only 0, 1, 2 and 4–8 are written. Any other value, including 3, throws. This matches
-            // the set that __Read1 accepts.
-            switch (__val0)
+            // the set that ReadChatType accepts.
+            switch (category)
             {
                 case (global::obritia.Comm.ChatType)0:
                     {
@@ -327,44 +327,44 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     }
                 default:
                     {
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, __val0);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, category);
                         break;
                     }
             }
             // A null message omits field 2. An empty string is still written, as a header followed
             // by a zero length.
-            string __val1 = obj.message!;
-            if (__val1 is not null)
+            string message = obj.message!;
+            if (message is not null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(__val1, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(message, writer);
             }
             // Unlike message, charName omits field 3 both when it is null and when it is empty. A
             // reader therefore cannot tell those two cases apart.
-            string __val2 = obj.charName!;
-            if (__val2 is not null)
+            string charName = obj.charName!;
+            if (charName is not null)
             {
-                if (__val2 != "")
+                if (charName != "")
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.ProtoWriter.WriteString(__val2, writer);
+                    global::ProtoBuf.ProtoWriter.WriteString(charName, writer);
                 }
             }
-            uint __val3 = obj.csn!;
+            uint csn = obj.csn!;
             // A csn of 0 is omitted. A reader that never sees field 4 leaves the default, so 0
             // still round-trips.
-            if (__val3 != 0)
+            if (csn != 0)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 // The value is written as an unsigned varint, 7 bits per byte. Values up to 127
                 // take one byte, and the full uint range takes at most five.
-                global::ProtoBuf.ProtoWriter.WriteUInt32(__val3, writer);
+                global::ProtoBuf.ProtoWriter.WriteUInt32(csn, writer);
             }
             // Field 5 is written unconditionally, even for Lang 0.
-            global::obritia.Common.Lang __val4 = obj.langId!;
+            global::obritia.Common.Lang langId = obj.langId!;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             // Only Lang values 0 through 17 are accepted. Any other value throws.
-            switch (__val4)
+            switch (langId)
             {
                 case (global::obritia.Common.Lang)0:
                     {
@@ -458,26 +458,26 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     }
                 default:
                     {
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, __val4);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, langId);
                         break;
                     }
             }
-            uint __val5 = obj.durationMs!;
+            uint durationMs = obj.durationMs!;
             // A duration of 0 is omitted, like csn. For example, 1500 ms encodes as 30 DC 0B. The
             // header is (6 << 3) | 0 = 0x30. Then 1500 & 0x7F = 0x5C gets the continuation bit to
             // make 0xDC, and 1500 >> 7 = 11 = 0x0B.
-            if (__val5 != 0)
+            if (durationMs != 0)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteUInt32(__val5, writer);
+                global::ProtoBuf.ProtoWriter.WriteUInt32(durationMs, writer);
             }
         }
 
         // Only an exact ChatNoti is accepted. A derived instance throws here, because WriteImpl
         // would write only the base fields.
-        if (((object)obj).GetType() != typeof(global::obritia.Comm.ChatNoti))
+        if (obj.GetType() != typeof(global::obritia.Comm.ChatNoti))
         {
-            ThrowUnexpectedSubtype(typeof(global::obritia.Comm.ChatNoti), ((object)obj).GetType());
+            ThrowUnexpectedSubtype(typeof(global::obritia.Comm.ChatNoti), obj.GetType());
         }
 
         WriteImpl(obj, writer);

@@ -8,7 +8,7 @@ public sealed partial class MessageSerializer : TypeModel
     /// Fills or creates a DeleteFriendAns from the reader. Only field 1, errorCode, is understood.
     /// A null instance causes a new one to be created.
     /// </summary>
-    private static obritia.Comm.DeleteFriendAns Read(obritia.Comm.DeleteFriendAns ____instance, global::ProtoBuf.ProtoReader reader)
+    private static obritia.Comm.DeleteFriendAns Read(obritia.Comm.DeleteFriendAns instance, global::ProtoBuf.ProtoReader reader)
     {
         // This local holds the decoded code only between the switch and the store into the
         // instance. Its default, OK, is never written on its own. An answer without field 1
@@ -25,10 +25,10 @@ public sealed partial class MessageSerializer : TypeModel
                     // The instance is created on the first field seen, so an instance passed in by
                     // the caller is filled in place instead of being replaced. NoteObject
                     // registers the new object with the reader before any of its fields are read.
-                    if (____instance == null)
+                    if (instance == null)
                     {
-                        ____instance = new obritia.Comm.DeleteFriendAns();
-                        ProtoReader.NoteObject(____instance, reader);
+                        instance = new obritia.Comm.DeleteFriendAns();
+                        ProtoReader.NoteObject(instance, reader);
                     }
 
                     // Unknown fields are skipped and discarded, so extra fields from a newer
@@ -38,19 +38,19 @@ public sealed partial class MessageSerializer : TypeModel
                 case 1:
                     // The same lazy creation as the default branch. It has to happen before the
                     // store into errorCode further down.
-                    if (____instance == null)
+                    if (instance == null)
                     {
-                        ____instance = new obritia.Comm.DeleteFriendAns();
-                        ProtoReader.NoteObject(____instance, reader);
+                        instance = new obritia.Comm.DeleteFriendAns();
+                        ProtoReader.NoteObject(instance, reader);
                     }
 
                     // The code travels as a plain 32-bit integer and is only checked against the
                     // known set below.
-                    int __enumValue = reader.ReadInt32();
+                    int wireValue = reader.ReadInt32();
                     // Each number is mapped case by case instead of cast, so only listed numbers
                     // become ErrorCode values. A new enum member needs a matching case here, or
                     // replies carrying it will throw.
-                    switch (__enumValue)
+                    switch (wireValue)
                     {
                         case 0:
                             __value = obritia.Common.ErrorCode.OK;
@@ -568,54 +568,54 @@ public sealed partial class MessageSerializer : TypeModel
                             // anything from 104 to 999, 1050 to 1059, 1073 to 1099, 1101 to 1109,
                             // or any negative number. The reader throws, so the whole answer fails
                             // to deserialize instead of carrying an unknown code.
-                            reader.ThrowEnumException(typeof(obritia.Common.ErrorCode), __enumValue);
+                            reader.ThrowEnumException(typeof(obritia.Common.ErrorCode), wireValue);
                             break;
                     }
 
                     // The store happens once per occurrence of field 1. If the field is repeated,
                     // the last value wins.
-                    ____instance.errorCode = __value;
+                    instance.errorCode = __value;
                     break;
             }
 
         // A message with no fields still produces a fresh instance, so callers never receive null
         // from this method.
-        if (____instance == null)
+        if (instance == null)
         {
-            ____instance = new obritia.Comm.DeleteFriendAns();
-            ProtoReader.NoteObject(____instance, reader);
+            instance = new obritia.Comm.DeleteFriendAns();
+            ProtoReader.NoteObject(instance, reader);
         }
 
-        return ____instance;
+        return instance;
     }
     /// <summary>
     /// Writes a DeleteGuildMemberReq as a single field: field 1, csn, as an unsigned varint.
-    /// __value must not be null, because GetType is called on it with no check.
+    /// instance must not be null, because GetType is called on it with no check.
     /// </summary>
-    private static void Write(obritia.Comm.DeleteGuildMemberReq __value, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(obritia.Comm.DeleteGuildMemberReq instance, global::ProtoBuf.ProtoWriter writer)
     {
-        Type __type = __value.GetType();
+        Type type = instance.GetType();
         // The runtime type must match exactly. A subclass throws here because only the fields of
         // this class would be written.
-        if (__type != typeof(obritia.Comm.DeleteGuildMemberReq))
+        if (type != typeof(obritia.Comm.DeleteGuildMemberReq))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.DeleteGuildMemberReq), __type);
+            TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.DeleteGuildMemberReq), type);
         }
 
-        uint value = __value.csn;
+        uint csn = instance.csn;
         // The field is written even when csn is 0, so zero is sent as the two bytes 0x08 0x00
         // instead of being left out. The header byte is field number 1 shifted left by three,
         // combined with wire type 0 for varint, which gives 0x08.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The varint length grows with the value. For example, 300 encodes as 0xAC 0x02, and
         // uint.MaxValue takes five bytes.
-        ProtoWriter.WriteUInt32(value, writer);
+        ProtoWriter.WriteUInt32(csn, writer);
     }
     /// <summary>
     /// Reads the request written above. If field 1 is missing, csn keeps whatever value it already
     /// had. If field 1 repeats, the last occurrence wins.
     /// </summary>
-    private static obritia.Comm.DeleteGuildMemberReq Read(obritia.Comm.DeleteGuildMemberReq __value, global::ProtoBuf.ProtoReader reader)
+    private static obritia.Comm.DeleteGuildMemberReq Read(obritia.Comm.DeleteGuildMemberReq instance, global::ProtoBuf.ProtoReader reader)
     {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
@@ -624,35 +624,35 @@ public sealed partial class MessageSerializer : TypeModel
                 default:
                     // The instance is created lazily here, the same way as in the DeleteFriendAns
                     // reader. NoteObject runs before the fields are read.
-                    if (__value == null)
+                    if (instance == null)
                     {
-                        __value = new obritia.Comm.DeleteGuildMemberReq();
-                        ProtoReader.NoteObject(__value, reader);
+                        instance = new obritia.Comm.DeleteGuildMemberReq();
+                        ProtoReader.NoteObject(instance, reader);
                     }
 
                     // Fields other than 1 are skipped and dropped.
                     reader.SkipField();
                     break;
                 case 1:
-                    if (__value == null)
+                    if (instance == null)
                     {
-                        __value = new obritia.Comm.DeleteGuildMemberReq();
-                        ProtoReader.NoteObject(__value, reader);
+                        instance = new obritia.Comm.DeleteGuildMemberReq();
+                        ProtoReader.NoteObject(instance, reader);
                     }
 
                     // Overwritten on each occurrence of field 1. The full unsigned range is kept,
                     // with no sign conversion.
-                    __value.csn = reader.ReadUInt32();
+                    instance.csn = reader.ReadUInt32();
                     break;
             }
 
         // A message with no fields still yields a new instance, not null.
-        if (__value == null)
+        if (instance == null)
         {
-            __value = new obritia.Comm.DeleteGuildMemberReq();
-            ProtoReader.NoteObject(__value, reader);
+            instance = new obritia.Comm.DeleteGuildMemberReq();
+            ProtoReader.NoteObject(instance, reader);
         }
 
-        return __value;
+        return instance;
     }
 }

@@ -18,9 +18,9 @@ public sealed partial class MessageSerializer : TypeModel
         // The check is for the exact type, not assignability, so a derived instance is rejected
         // before any byte is written. A null message fails at this GetType call with a
         // NullReferenceException, also before anything is written.
-        if (((object)message).GetType() != typeof(obritia.Comm.DeleteGuildMemberAns))
+        if (message.GetType() != typeof(obritia.Comm.DeleteGuildMemberAns))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.DeleteGuildMemberAns), ((object)message).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.DeleteGuildMemberAns), message.GetType());
         }
         // Field 1 with wire type Variant gives the header byte (1 << 3) | 0 = 0x08. The header is
         // written before the switch, and every case writes exactly one Int32 after it. Every reply

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 public sealed partial class MessageSerializer : TypeModel {
     #region Read\Write Methods
     private static global::obritia.Comm.DeleteGuildMemberAns Read(global::obritia.Comm.DeleteGuildMemberAns instance, ProtoReader source) {
-        global::obritia.Common.ErrorCode nullableValue = default(global::obritia.Common.ErrorCode);
+        global::obritia.Common.ErrorCode errorCode = default(global::obritia.Common.ErrorCode);
 
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -24,11 +24,11 @@ public sealed partial class MessageSerializer : TypeModel {
                     // than storing an unnamed code in errorCode. If field 1 repeats, the last
                     // value wins.
                     if (Enum.IsDefined(typeof(global::obritia.Common.ErrorCode), num2)) {
-                        nullableValue = (global::obritia.Common.ErrorCode)num2;
+                        errorCode = (global::obritia.Common.ErrorCode)num2;
                     } else {
                         source.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), num2);
                     }
-                    instance.errorCode = nullableValue;
+                    instance.errorCode = errorCode;
                     continue;
                 default:
                     if (instance == null) {
@@ -57,10 +57,10 @@ public sealed partial class MessageSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Comm.GetGuildMemberListReq), instance.GetType());
         }
 
-        uint val = instance.gsn;
+        uint gsn = instance.gsn;
         // gsn is always written as varint field 1, even when zero.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(val, dest);
+        ProtoWriter.WriteUInt32(gsn, dest);
     }
 
     private static global::obritia.Comm.GetGuildMemberListReq Read(global::obritia.Comm.GetGuildMemberListReq instance, ProtoReader source) {

@@ -9,18 +9,18 @@ public sealed partial class MessageSerializer : TypeModel
     /// throw a NullReferenceException before anything is written. No other member of the message
     /// reaches the writer from this method.
     /// </summary>
-    private static void Write(obritia.Comm.InviteGuildMemberAns a, ProtoWriter b)
+    private static void Write(obritia.Comm.InviteGuildMemberAns obj, ProtoWriter b)
     {
         // The check uses exact type equality rather than "is", so even a subclass that is
         // assignable to InviteGuildMemberAns is rejected. This writer only knows the layout of
         // this one type, and any fields a derived type adds would be silently dropped. The check
         // runs before the field header is written, so a rejected subtype leaves no bytes in the
         // writer.
-        if(a.GetType() != typeof(obritia.Comm.InviteGuildMemberAns))
-            TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.InviteGuildMemberAns), a.GetType());
+        if(obj.GetType() != typeof(obritia.Comm.InviteGuildMemberAns))
+            TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.InviteGuildMemberAns), obj.GetType());
         // The code is read once into a local, so the switch and the default branch's exception
         // both see the same value even if the field changes during the call.
-        global::obritia.Common.ErrorCode ai0 = (global::obritia.Common.ErrorCode)(a.errorCode);
+        global::obritia.Common.ErrorCode errorCode = obj.errorCode;
         // In the protobuf wire format the tag must come before its payload, so the header goes out
         // first and exactly one WriteInt32 below must follow it. Field 1 with wire type Variant
         // (0) gives the tag byte (1 << 3) | 0 = 0x08. The header is written even when the code is
@@ -31,7 +31,7 @@ public sealed partial class MessageSerializer : TypeModel
         // rejects two case labels with the same constant, so every member listed here has a
         // distinct underlying value. A member added to ErrorCode without a case here falls to the
         // default branch and throws instead of being written.
-        switch (ai0)
+        switch (errorCode)
         {
             // SUCCESS is sent as 0, so the whole field is the two bytes 08 00.
             case global::obritia.Common.ErrorCode.SUCCESS:
@@ -577,7 +577,7 @@ public sealed partial class MessageSerializer : TypeModel
                 // ThrowEnumException is passed the boxed enum value so the exception reports which
                 // code could not be mapped. By this point the field 1 header from above is already
                 // in the writer with no value after it.
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)ai0);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, errorCode);
                 break;
         }
     }

@@ -51,11 +51,11 @@ public sealed partial class MessageSerializer : TypeModel
 					instance = acceptInviteGuildAns3;
 				}
 				global::obritia.Comm.AcceptInviteGuildAns acceptInviteGuildAns4 = instance;
-				global::obritia.Common.GuildInfo obj = instance.guildInfo;
+				global::obritia.Common.GuildInfo current = instance.guildInfo;
 				SubItemToken token = ProtoReader.StartSubItem(source);
 				// The current guildInfo is passed in so that a repeated field 2 merges into the
 				// same object. A null result keeps the existing value.
-				global::obritia.Common.GuildInfo guildInfo = MessageSerializer.Read(obj, source);
+				global::obritia.Common.GuildInfo guildInfo = MessageSerializer.Read(current, source);
 				ProtoReader.EndSubItem(token, source);
 				if (guildInfo != null)
 				{
@@ -70,11 +70,11 @@ public sealed partial class MessageSerializer : TypeModel
 					instance = acceptInviteGuildAns5;
 				}
 				global::obritia.Comm.AcceptInviteGuildAns acceptInviteGuildAns6 = instance;
-				global::obritia.Common.GuildMemberInfo obj2 = instance.guildMemberInfo;
+				global::obritia.Common.GuildMemberInfo currentMember = instance.guildMemberInfo;
 				SubItemToken token2 = ProtoReader.StartSubItem(source);
 				// Same merge rule as field 2: later copies of field 3 update the existing member
 				// info.
-				global::obritia.Common.GuildMemberInfo guildMemberInfo = MessageSerializer.Read(obj2, source);
+				global::obritia.Common.GuildMemberInfo guildMemberInfo = MessageSerializer.Read(currentMember, source);
 				ProtoReader.EndSubItem(token2, source);
 				if (guildMemberInfo != null)
 				{
@@ -117,9 +117,9 @@ public sealed partial class MessageSerializer : TypeModel
 	{
 		// Only this exact type's fields are written, so a subclass would silently lose data. It is
 		// rejected instead.
-		if (((object)instance).GetType() != typeof(global::obritia.Comm.CharDetailReq))
+		if (instance.GetType() != typeof(global::obritia.Comm.CharDetailReq))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Comm.CharDetailReq), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Comm.CharDetailReq), instance.GetType());
 		}
 		uint csn = instance.csn;
 		// csn and isOneVsOne are always written, even when they are 0 or false. charName and

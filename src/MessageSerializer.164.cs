@@ -23,7 +23,6 @@ if (instance == null) {
 global::System.Object newObj = instance = new obritia.Comm.CharDetailAns();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 }
-var grp = instance;
 // Each accepted code maps to itself, so this switch only validates. The accepted ranges are 0–99,
 // 101–103, 1000–1049, 1060–1072, 1100, 1110 and 1111. Any other number reaches the default branch
 // and throws. A new code must get its own case here or it will be rejected on read.
@@ -207,24 +206,23 @@ case obritia.Common.ErrorCode.ClientAuthServerNotAvailable: value = (obritia.Com
 default: source.ThrowEnumException(typeof(obritia.Common.ErrorCode), (int)value); break;
 }
 // errorCode is only assigned after validation, so a rejected code never reaches the object.
-grp.errorCode = value;
+instance.errorCode = value;
 break;
 case 2:
 if (instance == null) {
 global::System.Object newObj1 = instance = new obritia.Comm.CharDetailAns();
 ProtoBuf.ProtoReader.NoteObject(newObj1, source);
 }
-var grp1 = instance;
 // The existing charInfo is passed in, so fields from this sub-message merge into it. A second
 // field 2 merges again rather than replacing it.
-global::obritia.Common.CharBriefInfo obj = instance.charInfo;
+global::obritia.Common.CharBriefInfo current = instance.charInfo;
 // StartSubItem and EndSubItem must stay paired around the nested read. The token restores the
 // outer message's bounds, and without it the outer loop would read past the sub-message.
 var oldToken = ProtoBuf.ProtoReader.StartSubItem(source);
-global::obritia.Common.CharBriefInfo obj1 = global::MessageSerializer.Read(obj, source);
+global::obritia.Common.CharBriefInfo charInfo = global::MessageSerializer.Read(current, source);
 ProtoBuf.ProtoReader.EndSubItem(oldToken, source);
 // If the nested read returns null, the previous charInfo is kept.
-if (obj1 != null) { grp1.charInfo = obj1; }
+if (charInfo != null) { instance.charInfo = charInfo; }
 // continue and break both go straight to the next field header here, because nothing follows the
 // switch inside the loop.
 continue;
@@ -351,27 +349,27 @@ private static void Write(obritia.Comm.CommChangeCharReq instance, ProtoBuf.Prot
 // it throws instead.
 if (instance.GetType() != typeof(obritia.Comm.CommChangeCharReq)) TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.CommChangeCharReq), instance.GetType());
 // csn is always written, even when it is 0, so its field is always present on the wire.
-uint num = instance.csn;
+uint csn = instance.csn;
 // The header byte is (field << 3) | wire type. Field 1 as a varint gives 0x08, field 2 gives 0x10
 // and field 3 gives 0x18.
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 // Varint length grows with the value: 127 takes one byte, 300 takes two, and the uint maximum
 // takes five.
-ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
-uint num1 = instance.channelNo;
+ProtoBuf.ProtoWriter.WriteUInt32(csn, dest);
+uint channelNo = instance.channelNo;
 // A zero channelNo is left out entirely. A reader then keeps whatever value the new object starts
 // with.
-if (num1 != default(global::System.UInt32))
+if (channelNo != default(global::System.UInt32))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(channelNo, dest);
 }
-uint num2 = instance.langId;
+uint langId = instance.langId;
 // langId follows the same rule: it is omitted when zero.
-if (num2 != default(global::System.UInt32))
+if (langId != default(global::System.UInt32))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(langId, dest);
 }
 }
 /// <summary>

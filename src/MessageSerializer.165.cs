@@ -1057,7 +1057,7 @@ public sealed partial class MessageSerializer : TypeModel
             // Fields 2 to 4 are then not written.
             default:
                 {
-                    ProtoWriter.ThrowEnumException(writer, ((System.Object)(errorCode)));
+                    ProtoWriter.ThrowEnumException(writer, errorCode);
                     break;
                 }
         }

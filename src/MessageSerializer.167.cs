@@ -13,10 +13,10 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
     private static void Write(obritia.Comm.InviteCharNoti obj, ProtoBuf.ProtoWriter dest) {
       // Subtypes are rejected, since this writer emits only the fields of this exact type.
       if (obj.GetType() != typeof(obritia.Comm.InviteCharNoti)) ThrowUnexpectedSubtype(typeof(obritia.Comm.InviteCharNoti), obj.GetType());
-      obritia.Common.ErrorCode val;
-      val = obj.errorCode;
+      obritia.Common.ErrorCode errorCode;
+      errorCode = obj.errorCode;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      int code = (int)val;
+      int code = (int)errorCode;
       // Only the listed error codes are written; any other value, negatives included, throws.
       // Field 1 is always sent, even for code 0, unlike the fields below.
       if ((code >= 0 && code <= 99)
@@ -28,32 +28,32 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
           || code == 1111) {
         ProtoBuf.ProtoWriter.WriteInt32(code, dest);
       } else {
-        ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+        ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
       }
-      bool val3;
-      val3 = obj.accept;
+      bool accept;
+      accept = obj.accept;
       // False, like zero in fields 3 to 5, is skipped, and a reader then sees the field's default.
-      if (val3 != default(bool)) {
+      if (accept != default(bool)) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteBoolean(val3, dest);
+        ProtoBuf.ProtoWriter.WriteBoolean(accept, dest);
       }
-      uint val2;
-      val2 = obj.senderCsn;
-      if (val2 != default(uint)) {
+      uint senderCsn;
+      senderCsn = obj.senderCsn;
+      if (senderCsn != default(uint)) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(senderCsn, dest);
       }
-      uint val1;
-      val1 = obj.targetCsn;
-      if (val1 != default(uint)) {
+      uint targetCsn;
+      targetCsn = obj.targetCsn;
+      if (targetCsn != default(uint)) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(targetCsn, dest);
       }
-      uint val4;
-      val4 = obj.senderServerNo;
-      if (val4 != default(uint)) {
+      uint senderServerNo;
+      senderServerNo = obj.senderServerNo;
+      if (senderServerNo != default(uint)) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(senderServerNo, dest);
       }
     }
 }

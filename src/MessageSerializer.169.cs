@@ -19,7 +19,7 @@ public sealed partial class MessageSerializer : TypeModel
         if (obj.GetType() != typeof(obritia.Comm.InviteCharAns)) ThrowUnexpectedSubtype(typeof(obritia.Comm.InviteCharAns), obj.GetType());
         {
             // serialize member errorCode
-            obritia.Common.ErrorCode tmp = obj.errorCode;
+            obritia.Common.ErrorCode errorCode = obj.errorCode;
             // Field 1 with wire type Variant gives the header byte (1 << 3) | 0 = 0x08. The header
             // goes out before the switch checks the value. If the default branch throws, dest
             // already holds a header with no value after it, so a writer that threw here should
@@ -29,7 +29,7 @@ public sealed partial class MessageSerializer : TypeModel
             // value. Every code a reader may receive must have a case here, and each number must
             // match what the receiving side expects. Renumbering a case changes the protocol. An
             // enum member without a case reaches the default branch and throws at run time.
-            switch (tmp)
+            switch (errorCode)
             {
                 case obritia.Common.ErrorCode.OK:
                     // Zero is written explicitly rather than left out as a default. A reader
@@ -565,15 +565,15 @@ public sealed partial class MessageSerializer : TypeModel
                 default:
                     // Throwing here ends the write before field 2. No part of guestInfo is written
                     // for an answer whose code cannot be mapped.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
                     break;
             }
             // The field is read once into a local, so the null check and the write below both use
             // the same reference.
-            obritia.Common.FriendInfo tmp_guestInfo = obj.guestInfo;
+            obritia.Common.FriendInfo guestInfo = obj.guestInfo;
             // A null guestInfo leaves field 2 out entirely. The reader then gets its default for
             // that member, and nothing marks the field as empty.
-            if (tmp_guestInfo != null)
+            if (guestInfo != null)
             {
                 // Field 2 with wire type String gives the header byte (2 << 3) | 2 = 0x12.
                 // Length-delimited is the wire type protobuf uses for nested messages. The header
@@ -584,11 +584,11 @@ public sealed partial class MessageSerializer : TypeModel
                 // StartSubItem and EndSubItem bracket the nested write so that the length prefix
                 // can be filled in. The token returned here must be handed back to EndSubItem on
                 // the same writer.
-                ProtoBuf.SubItemToken token_guestInfo = ProtoBuf.ProtoWriter.StartSubItem(tmp_guestInfo, dest);
+                ProtoBuf.SubItemToken token_guestInfo = ProtoBuf.ProtoWriter.StartSubItem(guestInfo, dest);
                 // Overload resolution on the FriendInfo argument picks the FriendInfo Write of
                 // this serializer, not this method. The nested fields are written between the
                 // start and end calls.
-                Write(tmp_guestInfo, dest);
+                Write(guestInfo, dest);
                 // This must run exactly once for the token above. If it is skipped, for example
                 // after an exception in the nested Write, the writer is left inside an unfinished
                 // sub-item.

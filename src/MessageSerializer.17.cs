@@ -60,22 +60,22 @@ public sealed partial class MessageSerializer : TypeModel
             // StartSubItem and EndSubItem must stay paired around the nested write so that the
             // nested message's length prefix covers exactly its bytes. The token returned here is
             // what EndSubItem needs to close the same sub-item.
-            SubItemToken token3 = ProtoWriter.StartSubItem(pos, writer);
+            SubItemToken posToken = ProtoWriter.StartSubItem(pos, writer);
             Write(pos, writer);
-            ProtoWriter.EndSubItem(token3, writer);
+            ProtoWriter.EndSubItem(posToken, writer);
         }
-        float val2;
-        val2 = obj.rot_y;
+        float rotY;
+        rotY = obj.rot_y;
         // A plain float comparison decides whether the field is written. -0.0f equals 0 and is
         // skipped, so the reader gets +0. NaN never equals 0, so NaN is written.
-        if(val2 != default(float))
+        if(rotY != default(float))
         {
             // Fixed32 always takes 4 bytes whatever the value. The header for field 6 is (6 << 3)
             // | 5 = 0x35.
             ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(val2, writer);
+            ProtoWriter.WriteSingle(rotY, writer);
         }
-        obritia.Common.ErrorCode enumVal = obj.errorCode;
+        obritia.Common.ErrorCode errorCode = obj.errorCode;
         // Unlike the other scalar fields, field 7 has no default check, so its header is always
         // written. The header goes out before the switch, so an unknown enum value throws with the
         // header already in the stream. The header byte is (7 << 3) | 0 = 0x38.
@@ -84,7 +84,7 @@ public sealed partial class MessageSerializer : TypeModel
         // C# value. Peers decode by these numbers, so changing one makes old and new builds
         // disagree on the code. A new ErrorCode member has no case and throws until one is added
         // here.
-        switch(enumVal)
+        switch(errorCode)
         {
             case obritia.Common.ErrorCode.ACCOUNT_INFO_ERROR:
                 // Wire value 0 is still written because field 7 is unconditional. It costs one
@@ -606,14 +606,14 @@ public sealed partial class MessageSerializer : TypeModel
                 // This is reached for any value without a case above, such as an integer cast to
                 // ErrorCode. It throws instead of writing a number a peer cannot map, but field
                 // 7's header has already been written.
-                ProtoWriter.ThrowEnumException(writer, enumVal);
+                ProtoWriter.ThrowEnumException(writer, errorCode);
                 break;
         }
         // Field numbers go from 7 straight to 9; number 8 is not written by this method.
-        obritia.Game.RoomType enumVal2 = obj.gameType;
+        obritia.Game.RoomType gameType = obj.gameType;
         // The enum's default value, meaning underlying value 0, is not written. A reader therefore
         // falls back to its own default for field 9.
-        if(enumVal2 != default(obritia.Game.RoomType))
+        if(gameType != default(obritia.Game.RoomType))
         {
             // Unlike field 7, this header is only written once the value is known to be
             // non-default. The header byte for field 9 is (9 << 3) | 0 = 0x48.
@@ -621,7 +621,7 @@ public sealed partial class MessageSerializer : TypeModel
             // As with ErrorCode, the wire numbers here are fixed per member and are not
             // contiguous: 1, 6, 9 and so on up to 99. Peers depend on them, so they must not be
             // renumbered.
-            switch(enumVal2)
+            switch(gameType)
             {
                 case obritia.Game.RoomType.None:
                     ProtoWriter.WriteInt32(0, writer);
@@ -684,23 +684,23 @@ public sealed partial class MessageSerializer : TypeModel
                 default:
                     // Reached for a RoomType value with no case. It throws after field 9's header
                     // has been written.
-                    ProtoWriter.ThrowEnumException(writer, enumVal2);
+                    ProtoWriter.ThrowEnumException(writer, gameType);
                     break;
             }
         }
         // The cooldown info is optional. When it is null, field 10 is absent and nothing is
         // written for it.
-        obritia.Game.SkillCoolTimeInfo obj2 = obj.skillCoolTimeInfo;
-        if(obj2 != null)
+        obritia.Game.SkillCoolTimeInfo skillCoolTimeInfo = obj.skillCoolTimeInfo;
+        if(skillCoolTimeInfo != null)
         {
             // The header for field 10 is (10 << 3) | 2 = 82 = 0x52, still one byte because the
             // field number is below 16.
             ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-            // The same pairing rule as for pos applies. token4 must reach the matching EndSubItem
+            // The same pairing rule as for pos applies. coolTimeToken must reach the matching EndSubItem
             // so that the length of field 10 is closed correctly.
-            SubItemToken token4 = ProtoWriter.StartSubItem(obj2, writer);
-            Write(obj2, writer);
-            ProtoWriter.EndSubItem(token4, writer);
+            SubItemToken coolTimeToken = ProtoWriter.StartSubItem(skillCoolTimeInfo, writer);
+            Write(skillCoolTimeInfo, writer);
+            ProtoWriter.EndSubItem(coolTimeToken, writer);
         }
     }
 }

@@ -3,8 +3,6 @@ using system_diagnostics = global::System.Diagnostics;
 using system_collections_generic = global::System.Collections.Generic;
 using system_linq = global::System.Linq;
 using system_text = global::System.Text;
-using query = global::System.Linq.Expressions.Expression;
-using queryparam = global::System.Linq.Expressions.ParameterExpression;
 using enumerable = global::System.Linq.Enumerable;
 
 public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel {
@@ -32,7 +30,6 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 					obj = new global::obritia.Comm.InviteCharAns();
 					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				global::obritia.Comm.InviteCharAns val1 = obj;
 				// The wire carries a plain varint. It is mapped to ErrorCode by an explicit table
 				// rather than a cast, so only the listed numbers are accepted.
 				int enumValue = source.ReadInt32();
@@ -385,26 +382,25 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 				}
 				// The store comes after the mapping, so a rejected number leaves obj.errorCode
 				// unchanged.
-				val1.errorCode = val0;
+				obj.errorCode = val0;
 				break;
 			case 2:
 				if (obj == null) {
 					obj = new global::obritia.Comm.InviteCharAns();
 					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				global::obritia.Comm.InviteCharAns val2 = obj;
 				// The current guestInfo is handed to the FriendInfo reader so that a repeated
 				// field 2 merges into the same object, following protobuf merge rules for embedded
 				// messages.
-				global::obritia.Common.FriendInfo val3 = obj.guestInfo;
+				global::obritia.Common.FriendInfo current = obj.guestInfo;
 				// StartSubItem limits reading to the length-prefixed FriendInfo bytes. The token
 				// must go to the matching EndSubItem after the nested Read and before any further
 				// field of this message is read.
-				global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				global::obritia.Common.FriendInfo val4 = Read(val3 , source);
-				global::ProtoBuf.ProtoReader.EndSubItem(token0, source);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				global::obritia.Common.FriendInfo guestInfo = Read(current , source);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				// A null result does not overwrite a guestInfo that is already set.
-				if (val4 != null) val2.guestInfo = val4;
+				if (guestInfo != null) obj.guestInfo = guestInfo;
 			break;
 			default:
 				if (obj == null) {
@@ -430,13 +426,13 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 	private static void Write(global::obritia.Comm.FriendPointReq obj, global::ProtoBuf.ProtoWriter dest) {
 		// Only the exact type is accepted. A derived type throws, because its extra members would
 		// otherwise be silently left out of the output.
-		if(((global::obritia.Comm.FriendPointReq)obj).GetType() != typeof(global::obritia.Comm.FriendPointReq)) { ThrowUnexpectedSubtype(typeof(global::obritia.Comm.FriendPointReq), ((global::obritia.Comm.FriendPointReq)obj).GetType()); }
+		if(obj.GetType() != typeof(global::obritia.Comm.FriendPointReq)) { ThrowUnexpectedSubtype(typeof(global::obritia.Comm.FriendPointReq), obj.GetType()); }
 			// Field 1 is always written, even when its value is zero. For example, friendCsn 300
 			// becomes the header byte 0x08 (field 1 shifted left 3, wire type 0), followed by 0xAC
 			// 0x02.
-			uint val0 = (uint)obj.friendCsn;
+			uint friendCsn = obj.friendCsn;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(friendCsn, dest);
 	}
 	/// <summary>
 	/// Reads a FriendPointReq and fills obj in place when it is non-null. An empty message returns
@@ -451,10 +447,9 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 					obj = new global::obritia.Comm.FriendPointReq();
 					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				global::obritia.Comm.FriendPointReq val0 = obj;
 				// ReadUInt32 reads a varint, so a repeated field 1 overwrites the earlier value
 				// and the last one wins.
-				val0.friendCsn = source.ReadUInt32();
+				obj.friendCsn = source.ReadUInt32();
 			break;
 			default:
 				if (obj == null) {

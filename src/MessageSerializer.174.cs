@@ -14,14 +14,13 @@ public sealed partial class MessageSerializer : TypeModel {
             int value;
             switch (field) {
                 case 1:
-                    if (true && obj == null) {
+                    if (obj == null) {
                         var created = new obritia.Comm.FriendRecommendAns();
                         // The new instance is registered with the reader before its fields are
                         // filled, matching what the library expects for object tracking.
                         ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    var target = (obj);
                     value = reader.ReadInt32();
                     // Values outside the ErrorCode enum throw instead of being stored, so a server
                     // sending a newer code fails the whole message. Zero passes only if the enum
@@ -31,16 +30,16 @@ public sealed partial class MessageSerializer : TypeModel {
                     } else {
                         reader.ThrowEnumException(typeof(obritia.Common.ErrorCode), value);
                     }
-                    target.errorCode = errorCode;
+                    obj.errorCode = errorCode;
                     break;
                 case 2:
-                    if (true && obj == null) {
+                    if (obj == null) {
                         var createdForFriends = new obritia.Comm.FriendRecommendAns();
                         ProtoReader.NoteObject(createdForFriends, reader);
                         obj = createdForFriends;
                     }
                     var friends = (obj).friends;
-                    if (true && friends == null) {
+                    if (friends == null) {
                         friends = new global::System.Collections.Generic.List<obritia.Common.FriendInfo>();
                         obj.friends = friends;
                     }
@@ -49,17 +48,16 @@ public sealed partial class MessageSerializer : TypeModel {
                     // the outer loop.
                     value = reader.FieldNumber;
                     do {
-                        var list = (friends);
                         var token = ProtoReader.StartSubItem(reader);
                         var friend = Read(default(obritia.Common.FriendInfo), reader);
                         ProtoReader.EndSubItem(token, reader);
-                        list.Add(friend);
+                        friends.Add(friend);
                     }
                     while (reader.TryReadFieldHeader(value));
                     break;
                 // Unknown fields are skipped so messages from a newer schema still parse.
                 default:
-                    if (true && obj == null) {
+                    if (obj == null) {
                         var createdForSkip = new obritia.Comm.FriendRecommendAns();
                         ProtoReader.NoteObject(createdForSkip, reader);
                         obj = createdForSkip;
@@ -69,7 +67,7 @@ public sealed partial class MessageSerializer : TypeModel {
             }
         }
         // An empty message still yields a new instance. The method never returns null.
-        if (true && obj == null) {
+        if (obj == null) {
             var result = new obritia.Comm.FriendRecommendAns();
             ProtoReader.NoteObject(result, reader);
             obj = result;
@@ -91,7 +89,7 @@ public sealed partial class MessageSerializer : TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1:
-                    if (true && obj == null) {
+                    if (obj == null) {
                         var created = new obritia.Comm.FBFriendListReq();
                         ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -99,7 +97,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     obj.dummy = reader.ReadUInt32();
                     break;
                 default:
-                    if (true && obj == null) {
+                    if (obj == null) {
                         var createdForSkip = new obritia.Comm.FBFriendListReq();
                         ProtoReader.NoteObject(createdForSkip, reader);
                         obj = createdForSkip;
@@ -108,7 +106,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     break;
             }
         }
-        if (true && obj == null) {
+        if (obj == null) {
             var result = new obritia.Comm.FBFriendListReq();
             ProtoReader.NoteObject(result, reader);
             obj = result;
@@ -124,8 +122,7 @@ public sealed partial class MessageSerializer : TypeModel {
         ProtoWriter.WriteUInt32(errorCode, writer);
         var rewards = (obj.rewards);
         if (!ReferenceEquals(rewards, null)) {
-            var list = (rewards);
-            using (var enumerator = list.GetEnumerator()) {
+            using (var enumerator = rewards.GetEnumerator()) {
                 while (enumerator.MoveNext()) {
                     var reward = (enumerator.Current);
                     // Each reward goes out as its own length-delimited field 3 entry. A null or
@@ -152,7 +149,7 @@ public sealed partial class MessageSerializer : TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1:
-                    if (true && obj == null) {
+                    if (obj == null) {
                         var created = new obritia.Comm.FBFriendListAns();
                         ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -161,13 +158,13 @@ public sealed partial class MessageSerializer : TypeModel {
                     obj.errorCode = reader.ReadUInt32();
                     break;
                 case 3:
-                    if (true && obj == null) {
+                    if (obj == null) {
                         var createdForRewards = new obritia.Comm.FBFriendListAns();
                         ProtoReader.NoteObject(createdForRewards, reader);
                         obj = createdForRewards;
                     }
                     var rewards = (obj).rewards;
-                    if (true && rewards == null) {
+                    if (rewards == null) {
                         rewards = new global::System.Collections.Generic.List<obritia.Comm.FBFriendListAns.RewardInfo>();
                         obj.rewards = rewards;
                     }
@@ -175,16 +172,15 @@ public sealed partial class MessageSerializer : TypeModel {
                     // field 3 entry in one pass. Rewards keep wire order.
                     field = reader.FieldNumber;
                     do {
-                        var list = (rewards);
                         var token = ProtoReader.StartSubItem(reader);
                         var reward = Read(default(obritia.Comm.FBFriendListAns.RewardInfo), reader);
                         ProtoReader.EndSubItem(token, reader);
-                        list.Add(reward);
+                        rewards.Add(reward);
                     }
                     while (reader.TryReadFieldHeader(field));
                     break;
                 case 4:
-                    if (true && obj == null) {
+                    if (obj == null) {
                         var createdForTotal = new obritia.Comm.FBFriendListAns();
                         ProtoReader.NoteObject(createdForTotal, reader);
                         obj = createdForTotal;
@@ -194,7 +190,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     obj.totalCount = reader.ReadUInt32();
                     break;
                 default:
-                    if (true && obj == null) {
+                    if (obj == null) {
                         var createdForSkip = new obritia.Comm.FBFriendListAns();
                         ProtoReader.NoteObject(createdForSkip, reader);
                         obj = createdForSkip;
@@ -203,7 +199,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     break;
             }
         }
-        if (true && obj == null) {
+        if (obj == null) {
             var result = new obritia.Comm.FBFriendListAns();
             ProtoReader.NoteObject(result, reader);
             obj = result;
@@ -221,8 +217,7 @@ public sealed partial class MessageSerializer : TypeModel {
         }
         var fbids = (obj.fbids);
         if (!ReferenceEquals(fbids, null)) {
-            var list = (fbids);
-            using (var enumerator = list.GetEnumerator()) {
+            using (var enumerator = fbids.GetEnumerator()) {
                 while (enumerator.MoveNext()) {
                     var fbid = (enumerator.Current);
                     // Each ID is written as a separate field 2 string, in list order.
@@ -237,12 +232,11 @@ public sealed partial class MessageSerializer : TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1:
-                    if (true && obj == null) {
+                    if (obj == null) {
                         var created = new obritia.Comm.FBSendFriendReq();
                         ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    var target = (obj);
                     var existing = obj.DELETE_fbFriendInfo;
                     var token = ProtoReader.StartSubItem(reader);
                     // Passing the current DELETE_fbFriendInfo lets a repeated field 1 merge into
@@ -251,17 +245,17 @@ public sealed partial class MessageSerializer : TypeModel {
                     ProtoReader.EndSubItem(token, reader);
                     // A null result leaves the previous value in place.
                     if (!ReferenceEquals(friendInfo, null)) {
-                        target.DELETE_fbFriendInfo = friendInfo;
+                        obj.DELETE_fbFriendInfo = friendInfo;
                     }
                     break;
                 case 2:
-                    if (true && obj == null) {
+                    if (obj == null) {
                         var createdForIds = new obritia.Comm.FBSendFriendReq();
                         ProtoReader.NoteObject(createdForIds, reader);
                         obj = createdForIds;
                     }
                     var fbids = (obj).fbids;
-                    if (true && fbids == null) {
+                    if (fbids == null) {
                         fbids = new global::System.Collections.Generic.List<string>();
                         obj.fbids = fbids;
                     }
@@ -274,7 +268,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     while (reader.TryReadFieldHeader(field));
                     break;
                 default:
-                    if (true && obj == null) {
+                    if (obj == null) {
                         var createdForSkip = new obritia.Comm.FBSendFriendReq();
                         ProtoReader.NoteObject(createdForSkip, reader);
                         obj = createdForSkip;
@@ -283,7 +277,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     break;
             }
         }
-        if (true && obj == null) {
+        if (obj == null) {
             var result = new obritia.Comm.FBSendFriendReq();
             ProtoReader.NoteObject(result, reader);
             obj = result;

@@ -66,15 +66,13 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				case 1:
 					if (instance == null) ProtoReader.NoteObject(instance = new global::obritia.Comm.FBUserLoginReq(), source);
-					global::obritia.Comm.FBUserLoginReq tmpFBUserLoginReq;
-					tmpFBUserLoginReq = instance;
 					string tmpfbid;
 					tmpfbid = source.ReadString();
 					// Only a non-null value is stored, so a missing field leaves whatever fbid the
 					// instance already held.
 					if(tmpfbid != null)
 					{
-						tmpFBUserLoginReq.fbid = tmpfbid;
+						instance.fbid = tmpfbid;
 					}
 					continue;
 				default:
@@ -124,14 +122,12 @@ public sealed partial class MessageSerializer : TypeModel
 					continue;
 				case 2:
 					if (instance == null) ProtoReader.NoteObject(instance = new global::obritia.Comm.ChangeGuildMemberAuthLevelReq(), source);
-					global::obritia.Comm.ChangeGuildMemberAuthLevelReq tmpChangeGuildMemberAuthLevelReq;
-					tmpChangeGuildMemberAuthLevelReq = instance;
 					string tmpauthLevel;
 					tmpauthLevel = source.ReadString();
 					// As with fbid, an absent authLevel keeps the instance's existing value.
 					if(tmpauthLevel != null)
 					{
-						tmpChangeGuildMemberAuthLevelReq.authLevel = tmpauthLevel;
+						instance.authLevel = tmpauthLevel;
 					}
 					continue;
 				default:
@@ -161,9 +157,7 @@ public sealed partial class MessageSerializer : TypeModel
 		tmpChangeMembers = instance.changeMembers;
 		if(tmpChangeMembers != null)
 		{
-			global::System.Collections.Generic.List<global::obritia.Comm.ChangeGuildMemberAuthLevelAns.GuildMemberAuthLevel> tmpChangeGuildMemberAuthLevel_B;
-			tmpChangeGuildMemberAuthLevel_B = tmpChangeMembers;
-			using (global::System.Collections.Generic.List<global::obritia.Comm.ChangeGuildMemberAuthLevelAns.GuildMemberAuthLevel>.Enumerator enumerator = tmpChangeGuildMemberAuthLevel_B.GetEnumerator())
+			using (global::System.Collections.Generic.List<global::obritia.Comm.ChangeGuildMemberAuthLevelAns.GuildMemberAuthLevel>.Enumerator enumerator = tmpChangeMembers.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
@@ -206,18 +200,16 @@ public sealed partial class MessageSerializer : TypeModel
 					int num = source.FieldNumber;
 					do
 					{
-						global::System.Collections.Generic.List<global::obritia.Comm.ChangeGuildMemberAuthLevelAns.GuildMemberAuthLevel> tmpChangeMembers5;
-						tmpChangeMembers5 = tmpChangeMembers;
 						// StartSubItem limits reading to this element's length, so the nested Read
 						// sees end-of-item at its boundary. EndSubItem then moves the reader past
 						// the element.
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						global::obritia.Comm.ChangeGuildMemberAuthLevelAns.GuildMemberAuthLevel tmp4;
+						global::obritia.Comm.ChangeGuildMemberAuthLevelAns.GuildMemberAuthLevel member;
 						// Passing null makes the nested reader create a fresh element for every
 						// entry instead of reusing one.
-						tmp4 = Read((global::obritia.Comm.ChangeGuildMemberAuthLevelAns.GuildMemberAuthLevel)null,source);
+						member = Read((global::obritia.Comm.ChangeGuildMemberAuthLevelAns.GuildMemberAuthLevel)null,source);
 						ProtoReader.EndSubItem(token, source);
-						tmpChangeMembers5.Add(tmp4);
+						tmpChangeMembers.Add(member);
 					} while (source.TryReadFieldHeader(num));
 					continue;
 				default:
@@ -467,13 +459,11 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				case 1:
 					if (instance == null) ProtoReader.NoteObject(instance = new global::obritia.Comm.NoticeGuildReq(), source);
-					global::obritia.Comm.NoticeGuildReq tmpNoticeGuildReq;
-					tmpNoticeGuildReq = instance;
 					string tmpnotice;
 					tmpnotice = source.ReadString();
 					if(tmpnotice != null)
 					{
-						tmpNoticeGuildReq.notice = tmpnotice;
+						instance.notice = tmpnotice;
 					}
 					continue;
 				default:
@@ -563,9 +553,7 @@ public sealed partial class MessageSerializer : TypeModel
 		tmpRewards = instance.rewards;
 		if(tmpRewards != null)
 		{
-			global::System.Collections.Generic.List<global::obritia.Comm.GuildAttendanceRewardListAns.AttendanceReward> tmpGuildAttendanceRewardList_B;
-			tmpGuildAttendanceRewardList_B = tmpRewards;
-			using (global::System.Collections.Generic.List<global::obritia.Comm.GuildAttendanceRewardListAns.AttendanceReward>.Enumerator enumerator = tmpGuildAttendanceRewardList_B.GetEnumerator())
+			using (global::System.Collections.Generic.List<global::obritia.Comm.GuildAttendanceRewardListAns.AttendanceReward>.Enumerator enumerator = tmpRewards.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
@@ -604,15 +592,13 @@ public sealed partial class MessageSerializer : TypeModel
 					int num = source.FieldNumber;
 					do
 					{
-						global::System.Collections.Generic.List<global::obritia.Comm.GuildAttendanceRewardListAns.AttendanceReward> tmpRewards5;
-						tmpRewards5 = tmpRewards;
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						global::obritia.Comm.GuildAttendanceRewardListAns.AttendanceReward tmp4;
+						global::obritia.Comm.GuildAttendanceRewardListAns.AttendanceReward reward;
 						// A fresh AttendanceReward is created for every entry, bounded by its own
 						// length prefix.
-						tmp4 = Read((global::obritia.Comm.GuildAttendanceRewardListAns.AttendanceReward)null,source);
+						reward = Read((global::obritia.Comm.GuildAttendanceRewardListAns.AttendanceReward)null,source);
 						ProtoReader.EndSubItem(token, source);
-						tmpRewards5.Add(tmp4);
+						tmpRewards.Add(reward);
 					} while (source.TryReadFieldHeader(num));
 					continue;
 				default:

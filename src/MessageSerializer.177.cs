@@ -11,7 +11,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 	private static void Write(global::obritia.Shop.TestGetItemReq obj, global::ProtoBuf.ProtoWriter writer){
 		// Only this exact type is encoded. A derived instance throws instead of being written as
 		// the base type, which would drop its extra members without notice.
-		if ((object)obj.GetType() != (object)typeof(global::obritia.Shop.TestGetItemReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Shop.TestGetItemReq), obj.GetType());
+		if (obj.GetType() != typeof(global::obritia.Shop.TestGetItemReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Shop.TestGetItemReq), obj.GetType());
 		{
 			// Unlike the other three fields, itemType is written even when it is zero, so every
 			// encoded request holds at least this field. For itemType 300 the bytes are 08 AC 02:
@@ -26,7 +26,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 			// Zero is never written for stackCount, csn or section. The reader then leaves such a
 			// field as the new object holds it, so a zero survives the round trip only if that
 			// starting value is also zero.
-			if (val != (uint)0u)
+			if (val != 0u)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
@@ -34,7 +34,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 		}
 		{
 			uint val = obj.csn;
-			if (val != (uint)0u)
+			if (val != 0u)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
@@ -42,7 +42,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 		}
 		{
 			uint val = obj.section;
-			if (val != (uint)0u)
+			if (val != 0u)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
@@ -107,7 +107,6 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 			case 1:
 			{
 				if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Comm.SetGuildTowerJoinFlagAns(), reader);
-				global::obritia.Comm.SetGuildTowerJoinFlagAns tmp = obj;
 				{
 					// The value is read as a signed Int32 varint. A negative code matches no case
 					// and is rejected like any other unlisted value.
@@ -635,7 +634,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 				// This is reached only after an accepted code. If field 1 is missing from the
 				// stream, errorCode is never assigned and keeps what the new or passed-in object
 				// holds.
-				tmp.errorCode = nv0;
+				obj.errorCode = nv0;
 			}
 			break;
 			// As in the request reader, field numbers other than 1 are skipped rather than
