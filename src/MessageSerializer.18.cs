@@ -28,27 +28,27 @@ public sealed partial class MessageSerializer : TypeModel
             // reader through NoteObject before any member is filled. Every case repeats this check
             // because any field may be the first one on the wire.
             if (value == null)
-              ProtoReader.NoteObject((object) (value = new obritia.Game.ResurrectNoti()), source);
+              ProtoReader.NoteObject(value = new obritia.Game.ResurrectNoti(), source);
             value.objectId = source.ReadUInt32();
             continue;
           case 2:
             if (value == null)
-              ProtoReader.NoteObject((object) (value = new obritia.Game.ResurrectNoti()), source);
+              ProtoReader.NoteObject(value = new obritia.Game.ResurrectNoti(), source);
             value.targetObjectId = source.ReadUInt32();
             continue;
           case 3:
             if (value == null)
-              ProtoReader.NoteObject((object) (value = new obritia.Game.ResurrectNoti()), source);
+              ProtoReader.NoteObject(value = new obritia.Game.ResurrectNoti(), source);
             value.resultHp = source.ReadUInt32();
             continue;
           case 4:
             if (value == null)
-              ProtoReader.NoteObject((object) (value = new obritia.Game.ResurrectNoti()), source);
+              ProtoReader.NoteObject(value = new obritia.Game.ResurrectNoti(), source);
             value.resultMp = source.ReadUInt32();
             continue;
           case 5:
             if (value == null)
-              ProtoReader.NoteObject((object) (value = new obritia.Game.ResurrectNoti()), source);
+              ProtoReader.NoteObject(value = new obritia.Game.ResurrectNoti(), source);
             // The token limits the reader to the length-prefixed Vector, and EndSubItem must
             // follow the nested read so the outer loop resumes at the byte after it. The current
             // pos is handed in so the nested read can merge into it. A null result leaves pos as
@@ -61,12 +61,12 @@ public sealed partial class MessageSerializer : TypeModel
             continue;
           case 6:
             if (value == null)
-              ProtoReader.NoteObject((object) (value = new obritia.Game.ResurrectNoti()), source);
+              ProtoReader.NoteObject(value = new obritia.Game.ResurrectNoti(), source);
             value.rot_y = source.ReadSingle();
             continue;
           case 7:
             if (value == null)
-              ProtoReader.NoteObject((object) (value = new obritia.Game.ResurrectNoti()), source);
+              ProtoReader.NoteObject(value = new obritia.Game.ResurrectNoti(), source);
             switch (enumValue = source.ReadInt32())
             {
               case 0:
@@ -589,7 +589,7 @@ public sealed partial class MessageSerializer : TypeModel
             continue;
           case 9:
             if (value == null)
-              ProtoReader.NoteObject((object) (value = new obritia.Game.ResurrectNoti()), source);
+              ProtoReader.NoteObject(value = new obritia.Game.ResurrectNoti(), source);
             switch (enumValue = source.ReadInt32())
             {
               case 0:
@@ -659,7 +659,7 @@ public sealed partial class MessageSerializer : TypeModel
             continue;
           case 10:
             if (value == null)
-              ProtoReader.NoteObject((object) (value = new obritia.Game.ResurrectNoti()), source);
+              ProtoReader.NoteObject(value = new obritia.Game.ResurrectNoti(), source);
             SubItemToken coolTimeToken = ProtoReader.StartSubItem(source);
             // Same framing as pos. The existing skillCoolTimeInfo is offered for merging, and it
             // is kept when the nested read returns null.
@@ -673,7 +673,7 @@ public sealed partial class MessageSerializer : TypeModel
             // which this reader does not map, so senders can add fields without breaking this
             // reader.
             if (value == null)
-              ProtoReader.NoteObject((object) (value = new obritia.Game.ResurrectNoti()), source);
+              ProtoReader.NoteObject(value = new obritia.Game.ResurrectNoti(), source);
             source.SkipField();
             continue;
         }
@@ -681,7 +681,7 @@ public sealed partial class MessageSerializer : TypeModel
       // This runs only when no field at all was read into a null seed. A message with no fields
       // still yields a new instance, so this method never returns null.
       if (value == null)
-        ProtoReader.NoteObject((object) (value = new obritia.Game.ResurrectNoti()), source);
+        ProtoReader.NoteObject(value = new obritia.Game.ResurrectNoti(), source);
       return value;
     }
 
@@ -699,13 +699,13 @@ public sealed partial class MessageSerializer : TypeModel
         {
           case 1:
             if (value == null)
-              ProtoReader.NoteObject((object) (value = new obritia.Shop.SavedTransactions()), source);
+              ProtoReader.NoteObject(value = new obritia.Shop.SavedTransactions(), source);
             // A repeated field 1 overwrites the earlier value; only the last one survives.
             value.ver = source.ReadUInt32();
             continue;
           case 2:
             if (value == null)
-              ProtoReader.NoteObject((object) (value = new obritia.Shop.SavedTransactions()), source);
+              ProtoReader.NoteObject(value = new obritia.Shop.SavedTransactions(), source);
             // When the object already holds a list, decoded transactions are appended to it rather
             // than replacing it. Reading into a populated object therefore merges with the entries
             // it already had.
@@ -720,19 +720,18 @@ public sealed partial class MessageSerializer : TypeModel
             int num = source.FieldNumber;
             do
             {
-              List<obritia.Shop.Transaction> list = trs;
               SubItemToken token = ProtoReader.StartSubItem(source);
               // Each element is decoded from a null seed, so every entry is read into its own
               // Transaction rather than into a shared instance.
               obritia.Shop.Transaction transaction = MessageSerializer.Read((obritia.Shop.Transaction) null, source);
               ProtoReader.EndSubItem(token, source);
-              list.Add(transaction);
+              trs.Add(transaction);
             }
             while (source.TryReadFieldHeader(num));
             continue;
           default:
             if (value == null)
-              ProtoReader.NoteObject((object) (value = new obritia.Shop.SavedTransactions()), source);
+              ProtoReader.NoteObject(value = new obritia.Shop.SavedTransactions(), source);
             source.SkipField();
             continue;
         }
@@ -740,7 +739,7 @@ public sealed partial class MessageSerializer : TypeModel
       // As in the notice reader, an empty message still produces an instance, so the result is
       // never null.
       if (value == null)
-        ProtoReader.NoteObject((object) (value = new obritia.Shop.SavedTransactions()), source);
+        ProtoReader.NoteObject(value = new obritia.Shop.SavedTransactions(), source);
       return value;
     }
 
@@ -765,16 +764,15 @@ public sealed partial class MessageSerializer : TypeModel
       // bytes and a reader cannot tell them apart.
       if (trs == null)
         return;
-      List<obritia.Shop.Transaction> list = trs;
-      foreach (obritia.Shop.Transaction obj in list)
+      foreach (obritia.Shop.Transaction transaction in trs)
       {
         // Header, StartSubItem, body and EndSubItem must stay in this order. The tag is (2 << 3) |
         // 2 = 0x12 for a length-delimited field, and EndSubItem fills in the element's length once
         // its body has been written. Writing the body outside this pair would leave the length
         // prefix wrong and shift every byte after it.
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) obj, dest);
-        MessageSerializer.Write(obj, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(transaction, dest);
+        MessageSerializer.Write(transaction, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }

@@ -29,17 +29,16 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
         // re-enter this case.
         do
         {
-          System.Collections.Generic.List<obritia.Client.TableString.Record> list = records;
           // A record is a length-prefixed sub-message. StartSubItem limits reading to that length,
           // so the nested Read stops at the record's end rather than the table's.
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
           // Passing null makes the nested Read create a fresh Record for each entry. Previous
           // records are never reused.
-          obritia.Client.TableString.Record obj2 = MessageSerializer.Read((obritia.Client.TableString.Record) null, source);
+          obritia.Client.TableString.Record record = MessageSerializer.Read((obritia.Client.TableString.Record) null, source);
           // EndSubItem must pair with the token from StartSubItem. It restores the outer limit so
           // the next header is read from the table level.
           ProtoBuf.ProtoReader.EndSubItem(token, source);
-          list.Add(obj2);
+          records.Add(record);
         }
         while (source.TryReadFieldHeader(fieldNumber));
         continue;
@@ -81,11 +80,10 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
         int fieldNumber = source.FieldNumber;
         do
         {
-          System.Collections.Generic.List<obritia.Client.TableYok.Record> list = records;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-          obritia.Client.TableYok.Record obj2 = MessageSerializer.Read((obritia.Client.TableYok.Record) null, source);
+          obritia.Client.TableYok.Record record = MessageSerializer.Read((obritia.Client.TableYok.Record) null, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
-          list.Add(obj2);
+          records.Add(record);
         }
         while (source.TryReadFieldHeader(fieldNumber));
         continue;
@@ -139,7 +137,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
         obritia.Client.TableYok.Record current = enumerator.Current;
         // Field 1 with wire type 2 (length-delimited) must match case 1 in the reader. The tag
         // byte is (1 << 3) | 2 = 10.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 2, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
         // StartSubItem begins a length-prefixed sub-message for this record. The nested Write must
         // emit only the record's own fields between this call and EndSubItem.
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
@@ -175,11 +173,10 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
         int fieldNumber = source.FieldNumber;
         do
         {
-          System.Collections.Generic.List<obritia.Client.TableItemData.Record> list = records;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-          obritia.Client.TableItemData.Record obj2 = MessageSerializer.Read((obritia.Client.TableItemData.Record) null, source);
+          obritia.Client.TableItemData.Record record = MessageSerializer.Read((obritia.Client.TableItemData.Record) null, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
-          list.Add(obj2);
+          records.Add(record);
         }
         while (source.TryReadFieldHeader(fieldNumber));
         continue;
@@ -222,7 +219,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
       while (enumerator.MoveNext())
       {
         obritia.Client.TableItemData.Record current = enumerator.Current;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 2, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
         MessageSerializer.Write(current, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -254,11 +251,10 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
         int fieldNumber = source.FieldNumber;
         do
         {
-          System.Collections.Generic.List<obritia.Client.TableStageData.Record> list = records;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-          obritia.Client.TableStageData.Record obj2 = MessageSerializer.Read((obritia.Client.TableStageData.Record) null, source);
+          obritia.Client.TableStageData.Record record = MessageSerializer.Read((obritia.Client.TableStageData.Record) null, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
-          list.Add(obj2);
+          records.Add(record);
         }
         while (source.TryReadFieldHeader(fieldNumber));
         continue;
@@ -300,7 +296,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
       while (enumerator.MoveNext())
       {
         obritia.Client.TableStageData.Record current = enumerator.Current;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 2, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
         MessageSerializer.Write(current, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -332,11 +328,10 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
         int fieldNumber = source.FieldNumber;
         do
         {
-          System.Collections.Generic.List<obritia.Client.TableInvenExpandCost.Record> list = records;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-          obritia.Client.TableInvenExpandCost.Record obj2 = MessageSerializer.Read((obritia.Client.TableInvenExpandCost.Record) null, source);
+          obritia.Client.TableInvenExpandCost.Record record = MessageSerializer.Read((obritia.Client.TableInvenExpandCost.Record) null, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
-          list.Add(obj2);
+          records.Add(record);
         }
         while (source.TryReadFieldHeader(fieldNumber));
         continue;
@@ -378,7 +373,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
       while (enumerator.MoveNext())
       {
         obritia.Client.TableInvenExpandCost.Record current = enumerator.Current;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 2, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
         MessageSerializer.Write(current, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -410,11 +405,10 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
         int fieldNumber = source.FieldNumber;
         do
         {
-          System.Collections.Generic.List<obritia.Client.TableVIP.Record> list = records;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-          obritia.Client.TableVIP.Record obj2 = MessageSerializer.Read((obritia.Client.TableVIP.Record) null, source);
+          obritia.Client.TableVIP.Record record = MessageSerializer.Read((obritia.Client.TableVIP.Record) null, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
-          list.Add(obj2);
+          records.Add(record);
         }
         while (source.TryReadFieldHeader(fieldNumber));
         continue;
@@ -456,7 +450,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
       while (enumerator.MoveNext())
       {
         obritia.Client.TableVIP.Record current = enumerator.Current;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 2, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
         MessageSerializer.Write(current, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -490,11 +484,10 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
         int fieldNumber = source.FieldNumber;
         do
         {
-          System.Collections.Generic.List<obritia.Client.TablePatch.AssetData> list = assets;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-          obritia.Client.TablePatch.AssetData obj2 = MessageSerializer.Read((obritia.Client.TablePatch.AssetData) null, source);
+          obritia.Client.TablePatch.AssetData asset = MessageSerializer.Read((obritia.Client.TablePatch.AssetData) null, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
-          list.Add(obj2);
+          assets.Add(asset);
         }
         while (source.TryReadFieldHeader(fieldNumber));
         continue;
@@ -538,7 +531,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
         obritia.Client.TablePatch.AssetData current = enumerator.Current;
         // Assets use field 1 with wire type 2, the same tag as records in the other tables, so the
         // reader's case 1 must stay in step with this line.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 2, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
         MessageSerializer.Write(current, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -570,11 +563,10 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
         int fieldNumber = source.FieldNumber;
         do
         {
-          System.Collections.Generic.List<obritia.Client.TableStageBonus.Record> list = records;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-          obritia.Client.TableStageBonus.Record obj2 = MessageSerializer.Read((obritia.Client.TableStageBonus.Record) null, source);
+          obritia.Client.TableStageBonus.Record record = MessageSerializer.Read((obritia.Client.TableStageBonus.Record) null, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
-          list.Add(obj2);
+          records.Add(record);
         }
         while (source.TryReadFieldHeader(fieldNumber));
         continue;
@@ -616,7 +608,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
       while (enumerator.MoveNext())
       {
         obritia.Client.TableStageBonus.Record current = enumerator.Current;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 2, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
         MessageSerializer.Write(current, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -648,11 +640,10 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
         int fieldNumber = source.FieldNumber;
         do
         {
-          System.Collections.Generic.List<obritia.Client.TableItemBible.Record> list = records;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-          obritia.Client.TableItemBible.Record obj2 = MessageSerializer.Read((obritia.Client.TableItemBible.Record) null, source);
+          obritia.Client.TableItemBible.Record record = MessageSerializer.Read((obritia.Client.TableItemBible.Record) null, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
-          list.Add(obj2);
+          records.Add(record);
         }
         while (source.TryReadFieldHeader(fieldNumber));
         continue;
@@ -694,7 +685,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
       while (enumerator.MoveNext())
       {
         obritia.Client.TableItemBible.Record current = enumerator.Current;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 2, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
         MessageSerializer.Write(current, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -726,11 +717,10 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
         int fieldNumber = source.FieldNumber;
         do
         {
-          System.Collections.Generic.List<obritia.Client.TableDiscountTicket.Record> list = records;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-          obritia.Client.TableDiscountTicket.Record obj2 = MessageSerializer.Read((obritia.Client.TableDiscountTicket.Record) null, source);
+          obritia.Client.TableDiscountTicket.Record record = MessageSerializer.Read((obritia.Client.TableDiscountTicket.Record) null, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
-          list.Add(obj2);
+          records.Add(record);
         }
         while (source.TryReadFieldHeader(fieldNumber));
         continue;
@@ -772,7 +762,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
       while (enumerator.MoveNext())
       {
         obritia.Client.TableDiscountTicket.Record current = enumerator.Current;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 2, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
         MessageSerializer.Write(current, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -804,11 +794,10 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
         int fieldNumber = source.FieldNumber;
         do
         {
-          System.Collections.Generic.List<obritia.Client.TableAvatarEnchant.Record> list = records;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-          obritia.Client.TableAvatarEnchant.Record obj2 = MessageSerializer.Read((obritia.Client.TableAvatarEnchant.Record) null, source);
+          obritia.Client.TableAvatarEnchant.Record record = MessageSerializer.Read((obritia.Client.TableAvatarEnchant.Record) null, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
-          list.Add(obj2);
+          records.Add(record);
         }
         while (source.TryReadFieldHeader(fieldNumber));
         continue;
@@ -850,7 +839,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
       while (enumerator.MoveNext())
       {
         obritia.Client.TableAvatarEnchant.Record current = enumerator.Current;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 2, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
         MessageSerializer.Write(current, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -889,7 +878,7 @@ public sealed partial class MessageSerializer :  ProtoBuf.Meta.TypeModel
       {
         obritia.Client.TableGuildTowerStats.Record current = enumerator.Current;
         // Field 1 with wire type 2, the same framing every table here uses for its list entries.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 2, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
         MessageSerializer.Write(current, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);

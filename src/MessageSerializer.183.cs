@@ -63,20 +63,19 @@ private static void Write(global::obritia.Client.TableGuildTowerUpgradeCost inst
 // Only the exact type is written. A derived instance throws rather than losing its extra members
 // without notice.
 if (instance.GetType() != typeof(global::obritia.Client.TableGuildTowerUpgradeCost)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Client.TableGuildTowerUpgradeCost), instance.GetType());
-global::System.Collections.Generic.List<global::obritia.Client.TableGuildTowerUpgradeCost.Record> tmp1 = instance.records;
+global::System.Collections.Generic.List<global::obritia.Client.TableGuildTowerUpgradeCost.Record> records = instance.records;
 // A null list writes no bytes, the same as an empty list.
-if (tmp1 != null)
+if (records != null)
 {
-global::System.Collections.Generic.List<global::obritia.Client.TableGuildTowerUpgradeCost.Record> list = tmp1;
-using (global::System.Collections.Generic.List<global::obritia.Client.TableGuildTowerUpgradeCost.Record>.Enumerator en = list.GetEnumerator())
+using (global::System.Collections.Generic.List<global::obritia.Client.TableGuildTowerUpgradeCost.Record>.Enumerator en = records.GetEnumerator())
 {
 while (en.MoveNext())
 {
-global::obritia.Client.TableGuildTowerUpgradeCost.Record tmp = en.Current;
+global::obritia.Client.TableGuildTowerUpgradeCost.Record record = en.Current;
 // Records use field 1 with length-delimited wire type, matching case 1 in the Read for this table.
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
-global::MessageSerializer.Write(tmp, dest);
+global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(record, dest);
+global::MessageSerializer.Write(record, dest);
 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 }
 }

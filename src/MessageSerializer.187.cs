@@ -114,7 +114,6 @@ public sealed partial class MessageSerializer : TypeModel
                         obj = new global::obritia.Game.EnterRoomReq.DeathMatchContext();
                         ProtoReader.NoteObject((object)obj, reader);
                     }
-                    global::obritia.Game.EnterRoomReq.DeathMatchContext context = obj;
                     // The number on the wire must equal a MatchType constant. Renumbering a
                     // constant changes the meaning of messages exchanged with peers that still use
                     // the old numbers.
@@ -122,22 +121,22 @@ public sealed partial class MessageSerializer : TypeModel
                     switch(value)
                     {
                         case (int)global::obritia.Game.MatchType.MATCH_DEATH:
-                            context.matchType = global::obritia.Game.MatchType.MATCH_DEATH;
+                            obj.matchType = global::obritia.Game.MatchType.MATCH_DEATH;
                             break;	
 						case ((int)global::obritia.Game.MatchType.MATCH_CATCH_WEAPON):
-							context.matchType = global::obritia.Game.MatchType.MATCH_CATCH_WEAPON;
+							obj.matchType = global::obritia.Game.MatchType.MATCH_CATCH_WEAPON;
 							break;
 						case ((int)global::obritia.Game.MatchType.MATCH_DEATH_CONTROLLER):
-							context.matchType = global::obritia.Game.MatchType.MATCH_DEATH_CONTROLLER;
+							obj.matchType = global::obritia.Game.MatchType.MATCH_DEATH_CONTROLLER;
 							break;
 						case ((int)global::obritia.Game.MatchType.MATCH_DEFENCE):
-							context.matchType = global::obritia.Game.MatchType.MATCH_DEFENCE;
+							obj.matchType = global::obritia.Game.MatchType.MATCH_DEFENCE;
 							break;
 						case ((int)global::obritia.Game.MatchType.MATCH_COOP_RAID):
-							context.matchType = global::obritia.Game.MatchType.MATCH_COOP_RAID;
+							obj.matchType = global::obritia.Game.MatchType.MATCH_COOP_RAID;
 							break;
 						case ((int)global::obritia.Game.MatchType.MATCH_SPEED_RUN):
-							context.matchType = global::obritia.Game.MatchType.MATCH_SPEED_RUN;
+							obj.matchType = global::obritia.Game.MatchType.MATCH_SPEED_RUN;
 							break;
 						default:
 						    // An unknown value throws instead of being stored as a raw number, so
@@ -522,10 +521,9 @@ public sealed partial class MessageSerializer : TypeModel
         List<global::obritia.Common.ItemInfo> items = obj.items;
         if(items != null)
         {
-            List<global::obritia.Common.ItemInfo> itemList = items;
             // Every entry gets its own field 3 header, so five items put field 3 on the wire five
             // times, in list order.
-            foreach(global::obritia.Common.ItemInfo item in itemList)
+            foreach(global::obritia.Common.ItemInfo item in items)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
                 token = ProtoWriter.StartSubItem((object)item, writer);
@@ -536,8 +534,7 @@ public sealed partial class MessageSerializer : TypeModel
         List<global::obritia.Common.SkillInfo> skills = obj.skills;
         if(skills != null)
         {
-            List<global::obritia.Common.SkillInfo> skillList = skills;
-            foreach(global::obritia.Common.SkillInfo skill in skillList)
+            foreach(global::obritia.Common.SkillInfo skill in skills)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
                 token = ProtoWriter.StartSubItem((object)skill, writer);
@@ -548,8 +545,7 @@ public sealed partial class MessageSerializer : TypeModel
         List<global::obritia.Common.StageInfo> stages = obj.stages;
         if(stages != null)
         {
-            List<global::obritia.Common.StageInfo> stageList = stages;
-            foreach(global::obritia.Common.StageInfo stage in stageList)
+            foreach(global::obritia.Common.StageInfo stage in stages)
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
                 token = ProtoWriter.StartSubItem((object)stage, writer);
@@ -560,8 +556,7 @@ public sealed partial class MessageSerializer : TypeModel
         List<global::obritia.Common.SetItemInfo> setItemInfos = obj.setItemInfos;
         if(setItemInfos != null)
         {
-            List<global::obritia.Common.SetItemInfo> setItemList = setItemInfos;
-            foreach(global::obritia.Common.SetItemInfo setItem in setItemList)
+            foreach(global::obritia.Common.SetItemInfo setItem in setItemInfos)
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
                 token = ProtoWriter.StartSubItem((object)setItem, writer);
@@ -572,8 +567,7 @@ public sealed partial class MessageSerializer : TypeModel
         List<global::obritia.Common.RuneInfo> runeInfos = obj.runeInfos;
         if(runeInfos != null)
         {
-            List<global::obritia.Common.RuneInfo> runeList = runeInfos;
-            foreach(global::obritia.Common.RuneInfo rune in runeList)
+            foreach(global::obritia.Common.RuneInfo rune in runeInfos)
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
                 token = ProtoWriter.StartSubItem((object)rune, writer);
@@ -618,7 +612,6 @@ public sealed partial class MessageSerializer : TypeModel
                         obj = new global::obritia.Game.CharacterTotalInfo();
                         ProtoReader.NoteObject((object)obj, reader);
                     }
-                    global::obritia.Game.CharacterTotalInfo simpleTarget = obj;
                     // The current simpleInfo is passed in, so a repeated field 1 merges into the
                     // same instance instead of replacing it. This follows protobuf's rule for
                     // embedded messages.
@@ -629,7 +622,7 @@ public sealed partial class MessageSerializer : TypeModel
                     // A null result leaves the simpleInfo already on obj untouched.
                     if(simpleInfo != null)
                     {
-                        simpleTarget.simpleInfo = simpleInfo;
+                        obj.simpleInfo = simpleInfo;
                     }
                     break;
                     #endregion
@@ -640,14 +633,13 @@ public sealed partial class MessageSerializer : TypeModel
                         obj = new global::obritia.Game.CharacterTotalInfo();
                         ProtoReader.NoteObject((object)obj, reader);
                     }
-                    global::obritia.Game.CharacterTotalInfo instanceTarget = obj;
                     global::obritia.Game.CharacterInstanceInfo existingInstanceInfo = obj.instanceInfo;
                     token = ProtoReader.StartSubItem(reader);
                     global::obritia.Game.CharacterInstanceInfo instanceInfo = Read(existingInstanceInfo, reader);
                     ProtoReader.EndSubItem(token, reader);
                     if(instanceInfo != null)
                     {
-                        instanceTarget.instanceInfo = instanceInfo;
+                        obj.instanceInfo = instanceInfo;
                     }
                     break;
                     #endregion
@@ -670,13 +662,12 @@ public sealed partial class MessageSerializer : TypeModel
                     var itemsField = reader.FieldNumber;
                     do
                     {
-                        List<global::obritia.Common.ItemInfo> itemList = items;
                         token = ProtoReader.StartSubItem(reader);
                         // Each entry is read from null, so it becomes a new ItemInfo and is never
                         // merged into an earlier entry.
                         global::obritia.Common.ItemInfo item = Read((global::obritia.Common.ItemInfo)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        itemList.Add(item);
+                        items.Add(item);
                     } while (reader.TryReadFieldHeader(itemsField));
                     break;
                     #endregion
@@ -696,11 +687,10 @@ public sealed partial class MessageSerializer : TypeModel
                     var skillsField = reader.FieldNumber;
                     do
                     {
-                        List<global::obritia.Common.SkillInfo> skillList = skills;
                         token = ProtoReader.StartSubItem(reader);
                         global::obritia.Common.SkillInfo skill = Read((global::obritia.Common.SkillInfo)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        skillList.Add(skill);
+                        skills.Add(skill);
                     } while (reader.TryReadFieldHeader(skillsField));
                     break;
                     #endregion
@@ -720,11 +710,10 @@ public sealed partial class MessageSerializer : TypeModel
                     var stagesField = reader.FieldNumber;
                     do
                     {
-                        List<global::obritia.Common.StageInfo> stageList = stages;
                         token = ProtoReader.StartSubItem(reader);
                         global::obritia.Common.StageInfo stage = Read((global::obritia.Common.StageInfo)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        stageList.Add(stage);
+                        stages.Add(stage);
                     } while (reader.TryReadFieldHeader(stagesField));
                     break;
                     #endregion
@@ -745,11 +734,10 @@ public sealed partial class MessageSerializer : TypeModel
                     var setItemField = reader.FieldNumber;
                     do
                     {
-                        List<global::obritia.Common.SetItemInfo> setItemList = setItemInfos;
                         token = ProtoReader.StartSubItem(reader);
                         global::obritia.Common.SetItemInfo setItem = Read((global::obritia.Common.SetItemInfo)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        setItemList.Add(setItem);
+                        setItemInfos.Add(setItem);
                     } while (reader.TryReadFieldHeader(setItemField));
                     break;
                     #endregion
@@ -769,11 +757,10 @@ public sealed partial class MessageSerializer : TypeModel
                     var runeField = reader.FieldNumber;
                     do
                     {
-                        List<global::obritia.Common.RuneInfo> runeList = runeInfos;
                         token = ProtoReader.StartSubItem(reader);
                         global::obritia.Common.RuneInfo rune = Read((global::obritia.Common.RuneInfo)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        runeList.Add(rune);
+                        runeInfos.Add(rune);
                     } while (reader.TryReadFieldHeader(runeField));
                     break;
                     #endregion
@@ -794,13 +781,12 @@ public sealed partial class MessageSerializer : TypeModel
                         obj = new global::obritia.Game.CharacterTotalInfo();
                         ProtoReader.NoteObject((object)obj, reader);
                     }
-                    global::obritia.Game.CharacterTotalInfo countryTarget = obj;
                     // Country is assigned only when ReadString returns non-null; otherwise the
                     // value already on obj stays.
                     string country = reader.ReadString();
                     if(country != null)
                     {
-                        countryTarget.country = country;
+                        obj.country = country;
                     }
                     break;
                     #endregion

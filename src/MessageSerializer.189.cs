@@ -465,9 +465,9 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val = source.ReadString();
-                    var obj2 = obj.newProductCodes ?? (obj.newProductCodes = new System.Collections.Generic.List<string>());
-                    obj2.Add(val);
+                    var productCode = source.ReadString();
+                    var newProductCodes = obj.newProductCodes ?? (obj.newProductCodes = new System.Collections.Generic.List<string>());
+                    newProductCodes.Add(productCode);
                 }
                 continue;
             }
@@ -486,14 +486,14 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 {
                     // Passing default makes the nested Read create a new OpEvent for each element.
                     // Reading stops at the limit that StartSubItem set for this element.
-                    var val1 = default(global::obritia.Common.OpEvent);
+                    var opEvent = default(global::obritia.Common.OpEvent);
                     var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    val1 = Read(val1, source);
+                    opEvent = Read(opEvent, source);
                     // EndSubItem restores the outer message's limit. Without it, the following
                     // fields of VillageContext would be read as if they belonged to the OpEvent.
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    var obj2 = obj.opEvents ?? (obj.opEvents = new System.Collections.Generic.List<global::obritia.Common.OpEvent>());
-                    obj2.Add(val1);
+                    var opEvents = obj.opEvents ?? (obj.opEvents = new System.Collections.Generic.List<global::obritia.Common.OpEvent>());
+                    opEvents.Add(opEvent);
                 }
                 continue;
             }
@@ -501,9 +501,9 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val = source.ReadString();
-                    var obj2 = obj.newAvatarCodes ?? (obj.newAvatarCodes = new System.Collections.Generic.List<string>());
-                    obj2.Add(val);
+                    var avatarCode = source.ReadString();
+                    var newAvatarCodes = obj.newAvatarCodes ?? (obj.newAvatarCodes = new System.Collections.Generic.List<string>());
+                    newAvatarCodes.Add(avatarCode);
                 }
                 continue;
             }
@@ -534,15 +534,15 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                     // peer may send either.
                     if (source.WireType != global::ProtoBuf.WireType.String)
                     {
-                        var obj2 = obj.runeBreakMatCounts ?? (obj.runeBreakMatCounts = new System.Collections.Generic.List<uint>());
+                        var runeBreakMatCounts = obj.runeBreakMatCounts ?? (obj.runeBreakMatCounts = new System.Collections.Generic.List<uint>());
                         // TryReadFieldHeader consumes the next header only if it carries this same
                         // field number. Otherwise it leaves that header for the outer
                         // ReadFieldHeader, so a run of consecutive elements is read in one pass.
                         do
                         {
                             {
-                                var val6 = source.ReadUInt32();
-                                obj2.Add(val6);
+                                var matCount = source.ReadUInt32();
+                                runeBreakMatCounts.Add(matCount);
                             }
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
@@ -554,12 +554,12 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                         // | 2 = 178, the length 2, then the values. HasSubValue stops at the end
                         // of that length.
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var obj2 = obj.runeBreakMatCounts ?? (obj.runeBreakMatCounts = new System.Collections.Generic.List<uint>());
+                        var runeBreakMatCounts = obj.runeBreakMatCounts ?? (obj.runeBreakMatCounts = new System.Collections.Generic.List<uint>());
                         while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                             {
-                                var val6 = source.ReadUInt32();
-                                obj2.Add(val6);
+                                var matCount = source.ReadUInt32();
+                                runeBreakMatCounts.Add(matCount);
                             }
                         }
                         // Restores the outer limit. Without it, the rest of the message would be
@@ -577,12 +577,12 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                     // mixed in one message, since each occurrence is read as it arrives.
                     if (source.WireType != global::ProtoBuf.WireType.String)
                     {
-                        var obj2 = obj.runeUnequipGold ?? (obj.runeUnequipGold = new System.Collections.Generic.List<uint>());
+                        var runeUnequipGold = obj.runeUnequipGold ?? (obj.runeUnequipGold = new System.Collections.Generic.List<uint>());
                         do
                         {
                             {
-                                var val6 = source.ReadUInt32();
-                                obj2.Add(val6);
+                                var gold = source.ReadUInt32();
+                                runeUnequipGold.Add(gold);
                             }
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
@@ -592,12 +592,12 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                         // The packed block for field 23 is bounded by its own length prefix, like
                         // field 22's.
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var obj2 = obj.runeUnequipGold ?? (obj.runeUnequipGold = new System.Collections.Generic.List<uint>());
+                        var runeUnequipGold = obj.runeUnequipGold ?? (obj.runeUnequipGold = new System.Collections.Generic.List<uint>());
                         while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                             {
-                                var val6 = source.ReadUInt32();
-                                obj2.Add(val6);
+                                var gold = source.ReadUInt32();
+                                runeUnequipGold.Add(gold);
                             }
                         }
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);

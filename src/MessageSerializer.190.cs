@@ -84,19 +84,19 @@ return instance;
 // This is an exact-type check: a subclass of OptionInfo is rejected rather than written with only
 // the base fields. instance must be non-null, because GetType is called on it first.
 if (instance.GetType() != typeof(global::obritia.Game.ChangeOptionReq.OptionInfo)) ThrowUnexpectedSubtype(typeof(global::obritia.Game.ChangeOptionReq.OptionInfo), instance.GetType());
-var __key0 = instance.opName;
+var opName = instance.opName;
 // A null opName is omitted, and val is omitted when 0. Both then read back as whatever the
 // receiving instance held, which is null and 0 for a fresh one.
-if (__key0 != null)
+if (opName != null)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-global::ProtoBuf.ProtoWriter.WriteString(__key0, dest);
+global::ProtoBuf.ProtoWriter.WriteString(opName, dest);
 }
-var __key1 = instance.val;
-if (__key1 != default(uint))
+var val = instance.val;
+if (val != default(uint))
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteUInt32(__key1, dest);
+global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 	private static global::obritia.Game.ChangeOptionReq.OptionInfo Read(global::obritia.Game.ChangeOptionReq.OptionInfo instance, global::ProtoBuf.ProtoReader source)
@@ -107,11 +107,10 @@ switch (source.FieldNumber)
 {
 	case 1:
 		if(instance == null) { instance = new global::obritia.Game.ChangeOptionReq.OptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
-		global::obritia.Game.ChangeOptionReq.OptionInfo __type0 = instance;
-		var __x0 = source.ReadString();
+		var opName = source.ReadString();
 		// Only a non-null string replaces opName; otherwise a value already on a reused instance
 		// stays.
-		if(__x0 != null) __type0.opName = __x0;
+		if(opName != null) instance.opName = opName;
 		break;
 	case 2:
 		if(instance == null) { instance = new global::obritia.Game.ChangeOptionReq.OptionInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
@@ -129,31 +128,31 @@ return instance;
 	private static void Write(global::obritia.Game.EnterRoomAns.DeathMatchContext instance, global::ProtoBuf.ProtoWriter dest)
 {
 if (instance.GetType() != typeof(global::obritia.Game.EnterRoomAns.DeathMatchContext)) ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.DeathMatchContext), instance.GetType());
-var __key0 = instance.resurrectTimeSec;
+var resurrectTimeSec = instance.resurrectTimeSec;
 // Each setting is sent only when non-zero. Reading into an existing instance therefore keeps its
 // old value wherever the sender had 0.
-if (__key0 != default(uint))
+if (resurrectTimeSec != default(uint))
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteUInt32(__key0, dest);
+global::ProtoBuf.ProtoWriter.WriteUInt32(resurrectTimeSec, dest);
 }
-var __key1 = instance.minStartPlayer;
-if (__key1 != default(uint))
+var minStartPlayer = instance.minStartPlayer;
+if (minStartPlayer != default(uint))
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteUInt32(__key1, dest);
+global::ProtoBuf.ProtoWriter.WriteUInt32(minStartPlayer, dest);
 }
-var __key2 = instance.startCountDownSec;
-if (__key2 != default(uint))
+var startCountDownSec = instance.startCountDownSec;
+if (startCountDownSec != default(uint))
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteUInt32(__key2, dest);
+global::ProtoBuf.ProtoWriter.WriteUInt32(startCountDownSec, dest);
 }
-var __key3 = instance.unstableNetworkCheckTick;
-if (__key3 != default(uint))
+var unstableNetworkCheckTick = instance.unstableNetworkCheckTick;
+if (unstableNetworkCheckTick != default(uint))
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteUInt32(__key3, dest);
+global::ProtoBuf.ProtoWriter.WriteUInt32(unstableNetworkCheckTick, dest);
 }
 }
 	private static global::obritia.Game.EnterRoomAns.DeathMatchContext Read(global::obritia.Game.EnterRoomAns.DeathMatchContext instance, global::ProtoBuf.ProtoReader source)
@@ -209,37 +208,37 @@ switch (instance)
 	/// </summary>
 	private static global::obritia.Game.AIState Read(global::obritia.Game.AIState instance, global::ProtoBuf.ProtoReader source)
 {
-global::obritia.Game.AIState __value0 = default(global::obritia.Game.AIState);
-	int __raw0 = source.ReadInt32();
-	switch (__raw0)
+global::obritia.Game.AIState state = default(global::obritia.Game.AIState);
+	int number = source.ReadInt32();
+	switch (number)
 	{
-		case (int)0: __value0 = global::obritia.Game.AIState.AI_UNDECIDED; break;
-		case (int)1: __value0 = global::obritia.Game.AIState.AI_DESTROY; break;
-		case (int)2: __value0 = global::obritia.Game.AIState.AI_UNFORBID_OP; break;
-		case (int)3: __value0 = global::obritia.Game.AIState.AI_OWNER_LOGOUT; break;
-		case (int)4: __value0 = global::obritia.Game.AIState.AI_IN_COUNTDOWN; break;
-		case (int)5: __value0 = global::obritia.Game.AIState.AI_COUNTDOWN_FRIENDS; break;
+		case (int)0: state = global::obritia.Game.AIState.AI_UNDECIDED; break;
+		case (int)1: state = global::obritia.Game.AIState.AI_DESTROY; break;
+		case (int)2: state = global::obritia.Game.AIState.AI_UNFORBID_OP; break;
+		case (int)3: state = global::obritia.Game.AIState.AI_OWNER_LOGOUT; break;
+		case (int)4: state = global::obritia.Game.AIState.AI_IN_COUNTDOWN; break;
+		case (int)5: state = global::obritia.Game.AIState.AI_COUNTDOWN_FRIENDS; break;
 		// An unknown wire number throws rather than mapping to a default, so a message carrying a
 		// state outside 0..5 cannot be read here.
-		default: source.ThrowEnumException(typeof(global::obritia.Game.AIState), __raw0); break;
+		default: source.ThrowEnumException(typeof(global::obritia.Game.AIState), number); break;
 	}
-	instance = __value0;
+	instance = state;
 return instance;
 }
 	private static void Write(global::obritia.Game.SpawnObjectInfo.DefenceModeContext instance, global::ProtoBuf.ProtoWriter dest)
 {
 if (instance.GetType() != typeof(global::obritia.Game.SpawnObjectInfo.DefenceModeContext)) ThrowUnexpectedSubtype(typeof(global::obritia.Game.SpawnObjectInfo.DefenceModeContext), instance.GetType());
-var __key0 = instance.probInCalm;
+var probInCalm = instance.probInCalm;
 // All three floats are written even when 0, as fixed 4-byte values. Each field costs 1 header byte
 // plus 4, so the message is always 15 bytes.
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest);
-global::ProtoBuf.ProtoWriter.WriteSingle(__key0, dest);
-var __key1 = instance.probInUpset;
+global::ProtoBuf.ProtoWriter.WriteSingle(probInCalm, dest);
+var probInUpset = instance.probInUpset;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, dest);
-global::ProtoBuf.ProtoWriter.WriteSingle(__key1, dest);
-var __key2 = instance.upsetDuration;
+global::ProtoBuf.ProtoWriter.WriteSingle(probInUpset, dest);
+var upsetDuration = instance.upsetDuration;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, dest);
-global::ProtoBuf.ProtoWriter.WriteSingle(__key2, dest);
+global::ProtoBuf.ProtoWriter.WriteSingle(upsetDuration, dest);
 }
 	private static global::obritia.Game.SpawnObjectInfo.DefenceModeContext Read(global::obritia.Game.SpawnObjectInfo.DefenceModeContext instance, global::ProtoBuf.ProtoReader source)
 {
@@ -271,31 +270,31 @@ return instance;
 	private static void Write(global::obritia.Game.HpChangeNoti.TargetInfo instance, global::ProtoBuf.ProtoWriter dest)
 {
 if (instance.GetType() != typeof(global::obritia.Game.HpChangeNoti.TargetInfo)) ThrowUnexpectedSubtype(typeof(global::obritia.Game.HpChangeNoti.TargetInfo), instance.GetType());
-var __key0 = instance.objectId;
+var objectId = instance.objectId;
 // objectId, hpDelta and resultHp are always written, even when zero, so they always overwrite the
 // receiving instance. The two flags are written only when true; when false they leave the
 // receiving instance unchanged.
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteUInt32(__key0, dest);
-var __key1 = instance.hpDelta;
+global::ProtoBuf.ProtoWriter.WriteUInt32(objectId, dest);
+var hpDelta = instance.hpDelta;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 // hpDelta is a plain varint, not zigzag. +5 costs one byte, while -5 costs ten, because a negative
 // int32 is sign-extended to 64 bits on the wire.
-global::ProtoBuf.ProtoWriter.WriteInt32(__key1, dest);
-var __key2 = instance.critical;
-if (__key2 != default(bool))
+global::ProtoBuf.ProtoWriter.WriteInt32(hpDelta, dest);
+var critical = instance.critical;
+if (critical != default(bool))
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteBoolean(__key2, dest);
+global::ProtoBuf.ProtoWriter.WriteBoolean(critical, dest);
 }
-var __key3 = instance.resultHp;
+var resultHp = instance.resultHp;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteUInt32(__key3, dest);
-var __key4 = instance.showEffect;
-if (__key4 != default(bool))
+global::ProtoBuf.ProtoWriter.WriteUInt32(resultHp, dest);
+var showEffect = instance.showEffect;
+if (showEffect != default(bool))
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteBoolean(__key4, dest);
+global::ProtoBuf.ProtoWriter.WriteBoolean(showEffect, dest);
 }
 }
 	private static global::obritia.Game.HpChangeNoti.TargetInfo Read(global::obritia.Game.HpChangeNoti.TargetInfo instance, global::ProtoBuf.ProtoReader source)
@@ -336,28 +335,28 @@ return instance;
 	private static void Write(global::obritia.Game.MpChangeNoti.TargetInfo instance, global::ProtoBuf.ProtoWriter dest)
 {
 if (instance.GetType() != typeof(global::obritia.Game.MpChangeNoti.TargetInfo)) ThrowUnexpectedSubtype(typeof(global::obritia.Game.MpChangeNoti.TargetInfo), instance.GetType());
-var __key0 = instance.objectId;
+var objectId = instance.objectId;
 // This uses the same layout and rules as the hp target: three values always written, the flags
 // only when true, and mpDelta as a plain varint.
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteUInt32(__key0, dest);
-var __key1 = instance.mpDelta;
+global::ProtoBuf.ProtoWriter.WriteUInt32(objectId, dest);
+var mpDelta = instance.mpDelta;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt32(__key1, dest);
-var __key2 = instance.critical;
-if (__key2 != default(bool))
+global::ProtoBuf.ProtoWriter.WriteInt32(mpDelta, dest);
+var critical = instance.critical;
+if (critical != default(bool))
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteBoolean(__key2, dest);
+global::ProtoBuf.ProtoWriter.WriteBoolean(critical, dest);
 }
-var __key3 = instance.resultMp;
+var resultMp = instance.resultMp;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteUInt32(__key3, dest);
-var __key4 = instance.showEffect;
-if (__key4 != default(bool))
+global::ProtoBuf.ProtoWriter.WriteUInt32(resultMp, dest);
+var showEffect = instance.showEffect;
+if (showEffect != default(bool))
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteBoolean(__key4, dest);
+global::ProtoBuf.ProtoWriter.WriteBoolean(showEffect, dest);
 }
 }
 	private static global::obritia.Game.MpChangeNoti.TargetInfo Read(global::obritia.Game.MpChangeNoti.TargetInfo instance, global::ProtoBuf.ProtoReader source)
@@ -398,37 +397,37 @@ return instance;
 	private static void Write(global::obritia.Game.HitReq.TargetInfo instance, global::ProtoBuf.ProtoWriter dest)
 {
 if (instance.GetType() != typeof(global::obritia.Game.HitReq.TargetInfo)) ThrowUnexpectedSubtype(typeof(global::obritia.Game.HitReq.TargetInfo), instance.GetType());
-var __key1 = instance.objectId;
+var objectId = instance.objectId;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteUInt32(__key1, dest);
-var __key2 = instance.attackRotation;
+global::ProtoBuf.ProtoWriter.WriteUInt32(objectId, dest);
+var attackRotation = instance.attackRotation;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, dest);
-global::ProtoBuf.ProtoWriter.WriteSingle(__key2, dest);
-var __key3 = instance.critical;
+global::ProtoBuf.ProtoWriter.WriteSingle(attackRotation, dest);
+var critical = instance.critical;
 // Unlike the hp and mp targets, critical is always written here, even when false.
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteBoolean(__key3, dest);
-var __key0 = instance.pos;
-if (__key0 != null)
+global::ProtoBuf.ProtoWriter.WriteBoolean(critical, dest);
+var pos = instance.pos;
+if (pos != null)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 // pos is written as a length-prefixed nested message. The token from StartSubItem must reach
 // EndSubItem, which settles the length.
-var __token0 = global::ProtoBuf.ProtoWriter.StartSubItem(__key0, dest);
-Write(__key0, dest);
-global::ProtoBuf.ProtoWriter.EndSubItem(__token0, dest);
+var token = global::ProtoBuf.ProtoWriter.StartSubItem(pos, dest);
+Write(pos, dest);
+global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 }
-var __key4 = instance.isLocalGotoHitState;
-if (__key4 != default(bool))
+var isLocalGotoHitState = instance.isLocalGotoHitState;
+if (isLocalGotoHitState != default(bool))
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteBoolean(__key4, dest);
+global::ProtoBuf.ProtoWriter.WriteBoolean(isLocalGotoHitState, dest);
 }
-var __key5 = instance.isLocalPushBack;
-if (__key5 != default(bool))
+var isLocalPushBack = instance.isLocalPushBack;
+if (isLocalPushBack != default(bool))
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteBoolean(__key5, dest);
+global::ProtoBuf.ProtoWriter.WriteBoolean(isLocalPushBack, dest);
 }
 }
 	private static global::obritia.Game.HitReq.TargetInfo Read(global::obritia.Game.HitReq.TargetInfo instance, global::ProtoBuf.ProtoReader source)
@@ -451,15 +450,14 @@ switch (source.FieldNumber)
 		break;
 	case 4:
 		if(instance == null) { instance = new global::obritia.Game.HitReq.TargetInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
-		global::obritia.Game.HitReq.TargetInfo __type4 = instance;
 		// StartSubItem and EndSubItem must pair. The nested read stops at the declared length, so
 		// pos fields cannot run into the target's own fields.
-		var __token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+		var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 		// The current pos is passed in, so an incoming position merges into it rather than
 		// replacing it. A second field 4 in the same message merges into the same object again.
-		var __x4 = Read(instance.pos, source);
-		global::ProtoBuf.ProtoReader.EndSubItem(__token4, source);
-		if(__x4 != null) __type4.pos = __x4;
+		var pos = Read(instance.pos, source);
+		global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+		if(pos != null) instance.pos = pos;
 		break;
 	// Field number 5 is neither written nor read. A field 5 from a peer falls to the default case
 	// and is skipped.

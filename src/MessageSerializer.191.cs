@@ -158,7 +158,6 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__newInstance1, reader);
                             obj = __newInstance1;
                         }
-                        global::obritia.Game.DamageNoti.TargetInfo newInstance = obj;
                         global::obritia.Game.Vector field5 = obj.pos;
                         // StartSubItem reads the length prefix and limits the nested Read to those
                         // bytes. EndSubItem must follow so the outer loop resumes after the
@@ -169,7 +168,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                         // The current pos is passed into Read, so a repeated field 5 merges into
                         // the existing Vector instead of replacing it. The null check keeps the
                         // existing value if the nested Read returns null.
-                        if (merged != null) newInstance.pos = merged;
+                        if (merged != null) obj.pos = merged;
                         continue;
                     }
                 case 6:
@@ -180,12 +179,11 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__newInstance1, reader);
                             obj = __newInstance1;
                         }
-                        global::obritia.Game.DamageNoti.TargetInfo newInstance = obj;
                         global::obritia.Game.Vector field6 = obj.resultPos;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         global::obritia.Game.Vector merged = Read(field6, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        if (merged != null) newInstance.resultPos = merged;
+                        if (merged != null) obj.resultPos = merged;
                         continue;
                     }
                 case 7:
@@ -253,14 +251,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__newInstance1, reader);
                             obj = __newInstance1;
                         }
-                        global::obritia.Game.DamageNoti.TargetInfo newInstance = obj;
                         global::obritia.Game.CalculatedPcStats field16 = obj.debugTargetStats;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // This follows the same merge pattern as pos: an existing debugTargetStats
                         // receives the new fields rather than being replaced.
                         global::obritia.Game.CalculatedPcStats merged = Read(field16, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        if (merged != null) newInstance.debugTargetStats = merged;
+                        if (merged != null) obj.debugTargetStats = merged;
                         continue;
                     }
                 case 17:
@@ -372,13 +369,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__newInstance1, reader);
                             obj = __newInstance1;
                         }
-                        global::obritia.Common.DebuffInfo newInstance = obj;
                         // The writer zigzag-encodes field 4 as SignedVariant, so the reader must
                         // be told before ReadInt32 runs. Without the hint a written -3 (zigzag 5)
                         // would read back as 5. The wire type here and in the writer have to
                         // match.
                         reader.Hint(ProtoBuf.WireType.SignedVariant);
-                        newInstance.value100 = reader.ReadInt32();
+                        obj.value100 = reader.ReadInt32();
                         continue;
                     }
                 default:

@@ -12,7 +12,7 @@ public sealed partial class MessageSerializer : TypeModel {
     private static global::obritia.Shop.Transaction Read(global::obritia.Shop.Transaction instance, global::ProtoBuf.ProtoReader source) {
         // Keeps the decoded State until the range check passes; only then is it stored on the
         // instance.
-        global::obritia.Shop.Transaction.State tmp21 = default(global::obritia.Shop.Transaction.State);
+        global::obritia.Shop.Transaction.State state = default(global::obritia.Shop.Transaction.State);
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
             switch (num) {
@@ -32,67 +32,61 @@ public sealed partial class MessageSerializer : TypeModel {
                         instance = new global::obritia.Shop.Transaction();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    global::obritia.Shop.Transaction builder18 = instance;
-                    int num20 = source.ReadInt32();
+                    int stateValue = source.ReadInt32();
                     // Only 0 through 11 are accepted. Any other number, negative ones included,
                     // throws instead of storing an undefined State.
-                    if (num20 >= 0 && num20 <= 11)
-                        tmp21 = (global::obritia.Shop.Transaction.State)num20;
+                    if (stateValue >= 0 && stateValue <= 11)
+                        state = (global::obritia.Shop.Transaction.State)stateValue;
                     else
-                        source.ThrowEnumException(typeof(global::obritia.Shop.Transaction.State), num20);
-                    builder18.@_state = tmp21;
+                        source.ThrowEnumException(typeof(global::obritia.Shop.Transaction.State), stateValue);
+                    instance.@_state = state;
                     continue;
                 case 2:
                     if (instance == null) {
                         instance = new global::obritia.Shop.Transaction();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    global::obritia.Shop.Transaction builder19 = instance;
-                    var tmp24 = source.ReadString();
+                    var orderId = source.ReadString();
                     // The string is stored only when one was read; otherwise the field keeps its
                     // current value.
-                    if (tmp24 != null)
-                        builder19.@_orderId = tmp24;
+                    if (orderId != null)
+                        instance.@_orderId = orderId;
                     continue;
                 case 3:
                     if (instance == null) {
                         instance = new global::obritia.Shop.Transaction();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    global::obritia.Shop.Transaction builder20 = instance;
-                    var tmp25 = source.ReadString();
-                    if (tmp25 != null)
-                        builder20.@_productId = tmp25;
+                    var productId = source.ReadString();
+                    if (productId != null)
+                        instance.@_productId = productId;
                     continue;
                 case 4:
                     if (instance == null) {
                         instance = new global::obritia.Shop.Transaction();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    global::obritia.Shop.Transaction builder21 = instance;
-                    var tmp26 = source.ReadString();
-                    if (tmp26 != null)
-                        builder21.@_signature = tmp26;
+                    var signature = source.ReadString();
+                    if (signature != null)
+                        instance.@_signature = signature;
                     continue;
                 case 5:
                     if (instance == null) {
                         instance = new global::obritia.Shop.Transaction();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    global::obritia.Shop.Transaction builder22 = instance;
-                    var tmp27 = source.ReadString();
-                    if (tmp27 != null)
-                        builder22.@_developerPayload = tmp27;
+                    var developerPayload = source.ReadString();
+                    if (developerPayload != null)
+                        instance.@_developerPayload = developerPayload;
                     continue;
                 case 6:
                     if (instance == null) {
                         instance = new global::obritia.Shop.Transaction();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    global::obritia.Shop.Transaction builder23 = instance;
-                    var tmp28 = source.ReadString();
-                    if (tmp28 != null)
-                        builder23.@_originalJson = tmp28;
+                    var originalJson = source.ReadString();
+                    if (originalJson != null)
+                        instance.@_originalJson = originalJson;
                     continue;
         }
         // The instance can only still be null here if the message held no fields at all.
@@ -170,14 +164,13 @@ public sealed partial class MessageSerializer : TypeModel {
                         instance = new global::obritia.Shop.ProductBuyAns.VIPBonus();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    global::obritia.Shop.ProductBuyAns.VIPBonus builder11 = instance;
                     // The existing bonusItem is passed in, so a repeated field 2 merges into the
                     // same object rather than replacing it.
-                    var tmp13 = instance.@bonusItem;var tok12 = ProtoReader.StartSubItem(source);
-                    var tmp9 = Read(tmp13, source);
-                    ProtoReader.EndSubItem(tok12, source);
-                    if (tmp9 != null)
-                        builder11.@bonusItem = tmp9;
+                    var existingBonusItem = instance.@bonusItem;var token = ProtoReader.StartSubItem(source);
+                    var bonusItem = Read(existingBonusItem, source);
+                    ProtoReader.EndSubItem(token, source);
+                    if (bonusItem != null)
+                        instance.@bonusItem = bonusItem;
                     continue;
                 case 3:
                     if (instance == null) {
@@ -275,20 +268,20 @@ public sealed partial class MessageSerializer : TypeModel {
                         instance = new global::obritia.Common.SetItemInfo();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    System.Collections.Generic.List<global::obritia.Common.ItemOption> field7 = instance.@options;
-                    if (field7 == null)
-                        instance.@options = field7 = new System.Collections.Generic.List<global::obritia.Common.ItemOption>();
+                    System.Collections.Generic.List<global::obritia.Common.ItemOption> options = instance.@options;
+                    if (options == null)
+                        instance.@options = options = new System.Collections.Generic.List<global::obritia.Common.ItemOption>();
                     // Keeps the field number so the loop consumes every back-to-back entry of this
                     // field in one pass. TryReadFieldHeader only moves on when the next header has
                     // the same number.
-                    int fieldNumber8 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do {
-                        var tmp8 = field7;var tok9 = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         // Null is passed, so each element is read into a fresh ItemOption.
-                        var tmp5 = Read((global::obritia.Common.ItemOption) null, source);
-                        ProtoReader.EndSubItem(tok9, source);
-                        tmp8.Add(tmp5);
-                    } while (source.TryReadFieldHeader(fieldNumber8));
+                        var option = Read((global::obritia.Common.ItemOption) null, source);
+                        ProtoReader.EndSubItem(token, source);
+                        options.Add(option);
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 case 3:
                     if (instance == null) {
@@ -309,21 +302,21 @@ public sealed partial class MessageSerializer : TypeModel {
                         instance = new global::obritia.Common.SetItemInfo();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    System.Collections.Generic.List<uint> field13 = instance.@optionsPiece;
-                    if (field13 == null)
-                        instance.@optionsPiece = field13 = new System.Collections.Generic.List<uint>();
+                    System.Collections.Generic.List<uint> optionsPiece = instance.@optionsPiece;
+                    if (optionsPiece == null)
+                        instance.@optionsPiece = optionsPiece = new System.Collections.Generic.List<uint>();
                     // Both encodings are accepted: a packed length-delimited block of varints, or
                     // one varint per header as the writer above emits.
                     if (source.WireType == WireType.String) {
-                    var state14 = ProtoReader.StartSubItem(source);
+                    var token = ProtoReader.StartSubItem(source);
                     // HasSubValue turns false at the end of the packed block. The loop then stops
                     // without reading into the next field.
                     while (ProtoReader.HasSubValue(WireType.Variant, source))
-                        field13.Add(source.ReadUInt32());
-                    ProtoReader.EndSubItem(state14, source);
+                        optionsPiece.Add(source.ReadUInt32());
+                    ProtoReader.EndSubItem(token, source);
                 } else {
                         do
-                            field13.Add(source.ReadUInt32());
+                            optionsPiece.Add(source.ReadUInt32());
                         while (source.TryReadFieldHeader(num));
             }
                     continue;

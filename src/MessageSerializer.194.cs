@@ -28,13 +28,12 @@ public sealed partial class MessageSerializer : TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					{
-						obritia.Shop.ProductInfo obj = instance;
 						string value2 = source.ReadString();
 						// A null result from ReadString leaves the current productCode in place
 						// instead of clearing it.
 						if (value2 != null)
 						{
-							obj.productCode = value2;
+							instance.productCode = value2;
 						}
 					}
 					break;
@@ -77,7 +76,6 @@ public sealed partial class MessageSerializer : TypeModel {
 							instance = new obritia.Shop.ProductInfo();
 							ProtoBuf.ProtoReader.NoteObject(instance, source);
 						}
-						obritia.Shop.ProductInfo obj4 = instance;
 						// The existing priceInfo is handed to the nested Read, so a second
 						// occurrence of field 6 merges into the same object rather than replacing
 						// it.
@@ -91,7 +89,7 @@ public sealed partial class MessageSerializer : TypeModel {
 						// earlier value is never overwritten with null.
 						if ((object)val6 != null)
 						{
-							obj4.priceInfo = val6;
+							instance.priceInfo = val6;
 						}
 						break;
 					}
@@ -102,14 +100,13 @@ public sealed partial class MessageSerializer : TypeModel {
 							instance = new obritia.Shop.ProductInfo();
 							ProtoBuf.ProtoReader.NoteObject(instance, source);
 						}
-						obritia.Shop.ProductInfo obj2 = instance;
 						obritia.Shop.ProductInfo.IAPPriceInfo value3 = instance.iapPriceInfo;
 						ProtoBuf.SubItemToken token21 = ProtoBuf.ProtoReader.StartSubItem(source);
 						obritia.Shop.ProductInfo.IAPPriceInfo val7 = Read(value3, source);
 						ProtoBuf.ProtoReader.EndSubItem(token21, source);
 						if ((object)val7 != null)
 						{
-							obj2.iapPriceInfo = val7;
+							instance.iapPriceInfo = val7;
 						}
 						break;
 					}
@@ -128,11 +125,10 @@ public sealed partial class MessageSerializer : TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					{
-						obritia.Shop.ProductInfo obj3 = instance;
 						string value4 = source.ReadString();
 						if (value4 != null)
 						{
-							obj3.flags = value4;
+							instance.flags = value4;
 						}
 					}
 					break;
@@ -466,7 +462,6 @@ public sealed partial class MessageSerializer : TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					{
-						obritia.Common.SkillInfo obj = instance;
 						// Status is read as a signed varint and checked against the known members
 						// 0 and 1. Anything else raises an enum exception rather than storing an
 						// undeclared value.
@@ -483,7 +478,7 @@ public sealed partial class MessageSerializer : TypeModel {
 								source.ThrowEnumException(typeof(obritia.Common.SkillStatus), statusValue);
 								break;
 						}
-						obj.status = _status;
+						instance.status = _status;
 					}
 					break;
 				default:
@@ -570,7 +565,6 @@ public sealed partial class MessageSerializer : TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					{
-						obritia.Shop.EnchantItemAns.EnchantFactor obj = instance;
 						// Wire values outside 0–2 throw. A repeated field 1 keeps its last valid
 						// value.
 						int stateValue = source.ReadInt32();
@@ -589,7 +583,7 @@ public sealed partial class MessageSerializer : TypeModel {
 								source.ThrowEnumException(typeof(obritia.Shop.EnchantItemAns.LuckyState), stateValue);
 								break;
 						}
-						obj.state = _state;
+						instance.state = _state;
 					}
 					break;
 				case 2:

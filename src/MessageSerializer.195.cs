@@ -27,14 +27,14 @@ public sealed partial class MessageSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) { instance = new global::obritia.Game.BossRaidBossInfo(); ProtoReader.NoteObject(instance, source); }
-                    var typedValue2 = source.ReadInt32();
+                    var bossTypeValue = source.ReadInt32();
                     // Only wire values 1 and 2 are accepted. Zero or any other number throws, so a
                     // new boss type needs a case here before this reader can accept it.
-                    switch (typedValue2)
+                    switch (bossTypeValue)
                     {
                         case 1: instance.bossType = global::obritia.Game.BossRaidBossInfo.BossType.Normal; break;
                         case 2: instance.bossType = global::obritia.Game.BossRaidBossInfo.BossType.CorruptedSpirit; break;
-                        default: source.ThrowEnumException(typeof(global::obritia.Game.BossRaidBossInfo.BossType), typedValue2); break;
+                        default: source.ThrowEnumException(typeof(global::obritia.Game.BossRaidBossInfo.BossType), bossTypeValue); break;
                     }
                     continue;
                 case 3:
@@ -61,24 +61,23 @@ public sealed partial class MessageSerializer : TypeModel
                     continue;
                 case 8:
                     if (instance == null) { instance = new global::obritia.Game.BossRaidBossInfo(); ProtoReader.NoteObject(instance, source); }
-                    var rewards_init = instance.rewards;
-                    if(rewards_init == null) instance.rewards = rewards_init = new List<global::obritia.Common.ItemInfo>();
+                    var rewards = instance.rewards;
+                    if(rewards == null) instance.rewards = rewards = new List<global::obritia.Common.ItemInfo>();
                     // Each reward is a separate length-delimited ItemInfo under field 8. The loop
                     // keeps reading while the next header has the same field number, so a run of
                     // rewards is consumed without going back through the outer switch.
                     int num = source.FieldNumber;
                     do
                     {
-                        var rewards_here_ele_init = rewards_init;
                         // StartSubItem limits the nested read to this element's length prefix.
                         // EndSubItem must follow so the outer reader resumes just after the
                         // element.
                         var token = ProtoReader.StartSubItem(source);
                         // Passing default makes the nested reader build a fresh ItemInfo for each
                         // element.
-                        var ele = Read(default(global::obritia.Common.ItemInfo), source);
+                        var reward = Read(default(global::obritia.Common.ItemInfo), source);
                         ProtoReader.EndSubItem(token, source);
-                        rewards_here_ele_init.Add(ele);
+                        rewards.Add(reward);
                     } while (source.TryReadFieldHeader(num));
                     continue;
                 case 9:
@@ -163,22 +162,22 @@ public sealed partial class MessageSerializer : TypeModel
     {
         if (instance.GetType() != typeof(global::obritia.Game.StartGameNoti.RestItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.StartGameNoti.RestItem), instance.GetType());
         // csn is written even when zero, so field 1 is always present on the wire.
-        var wt = (uint)instance.csn;
+        var csn = instance.csn;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(wt, dest);
-        uint num_600f2107;
+        ProtoWriter.WriteUInt32(csn, dest);
+        uint restEnergy;
         // restEnergy and restPvpTicket are omitted when zero. On read, a missing field leaves
         // whatever value the instance already holds.
-        if ((num_600f2107 = (uint)instance.restEnergy) != 0)
+        if ((restEnergy = instance.restEnergy) != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(num_600f2107, dest);
+            ProtoWriter.WriteUInt32(restEnergy, dest);
         }
-        uint num_e02b2609;
-        if ((num_e02b2609 = (uint)instance.restPvpTicket) != 0)
+        uint restPvpTicket;
+        if ((restPvpTicket = instance.restPvpTicket) != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(num_e02b2609, dest);
+            ProtoWriter.WriteUInt32(restPvpTicket, dest);
         }
     }
     private static global::obritia.Game.StartGameNoti.RestItem Read(global::obritia.Game.StartGameNoti.RestItem instance, ProtoReader source)
@@ -233,8 +232,8 @@ public sealed partial class MessageSerializer : TypeModel
     /// </summary>
     private static global::obritia.Game.EndGameNoti.EndType Read(global::obritia.Game.EndGameNoti.EndType instance, ProtoReader source)
     {
-        var typedValue1 = source.ReadInt32();
-        switch (typedValue1)
+        var number = source.ReadInt32();
+        switch (number)
         {
             case 0: instance = global::obritia.Game.EndGameNoti.EndType.Normal; break;
             case 1: instance = global::obritia.Game.EndGameNoti.EndType.Disconnect; break;
@@ -243,7 +242,7 @@ public sealed partial class MessageSerializer : TypeModel
             case 4: instance = global::obritia.Game.EndGameNoti.EndType.GiveUp; break;
             // Wire values outside 0 to 4 throw, so this mapping must stay in step with
             // the writer above.
-            default: source.ThrowEnumException(typeof(global::obritia.Game.EndGameNoti.EndType), typedValue1); break;
+            default: source.ThrowEnumException(typeof(global::obritia.Game.EndGameNoti.EndType), number); break;
         }
         return instance;
     }
@@ -254,24 +253,24 @@ public sealed partial class MessageSerializer : TypeModel
     private static void Write(global::obritia.Game.EndGameNoti.DailyDungeonContext instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(global::obritia.Game.EndGameNoti.DailyDungeonContext)) TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EndGameNoti.DailyDungeonContext), instance.GetType());
-        var wt = (uint)instance.seasonId;
+        var seasonId = instance.seasonId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(wt, dest);
-        var wt_7267e514 = (uint)instance.dungeonType;
+        ProtoWriter.WriteUInt32(seasonId, dest);
+        var dungeonType = instance.dungeonType;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(wt_7267e514, dest);
-        var wt_636e6b18 = (uint)instance.floor;
+        ProtoWriter.WriteUInt32(dungeonType, dest);
+        var floor = instance.floor;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(wt_636e6b18, dest);
-        var wt_c77c701c = (uint)instance.point;
+        ProtoWriter.WriteUInt32(floor, dest);
+        var point = instance.point;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(wt_c77c701c, dest);
-        var wt_c77f791c = (uint)instance.nextFloor;
+        ProtoWriter.WriteUInt32(point, dest);
+        var nextFloor = instance.nextFloor;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(wt_c77f791c, dest);
-        var wt_93bcfa32 = (uint)instance.nextFloorStageIndex;
+        ProtoWriter.WriteUInt32(nextFloor, dest);
+        var nextFloorStageIndex = instance.nextFloorStageIndex;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(wt_93bcfa32, dest);
+        ProtoWriter.WriteUInt32(nextFloorStageIndex, dest);
     }
     private static global::obritia.Game.EndGameNoti.DailyDungeonContext Read(global::obritia.Game.EndGameNoti.DailyDungeonContext instance, ProtoReader source)
     {
@@ -320,30 +319,30 @@ public sealed partial class MessageSerializer : TypeModel
     private static void Write(global::obritia.Game.CharacterInstanceInfo instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(global::obritia.Game.CharacterInstanceInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.CharacterInstanceInfo), instance.GetType());
-        var wt = (uint)instance.curHp;
+        var curHp = instance.curHp;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(wt, dest);
-        var wt_fe497f09 = (uint)instance.curMp;
+        ProtoWriter.WriteUInt32(curHp, dest);
+        var curMp = instance.curMp;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(wt_fe497f09, dest);
-        var wt_040cf308 = (uint)instance.objectId;
+        ProtoWriter.WriteUInt32(curMp, dest);
+        var objectId = instance.objectId;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(wt_040cf308, dest);
-        var typedSubValue = instance.move;
-        if (typedSubValue != null)
+        ProtoWriter.WriteUInt32(objectId, dest);
+        var move = instance.move;
+        if (move != null)
         {
             // move is a nested message. Field 4 is length-delimited, and the sub-item token sizes
             // the bytes written by the nested Write.
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            var token = ProtoWriter.StartSubItem(typedSubValue, dest);
-            Write(typedSubValue, dest);
+            var token = ProtoWriter.StartSubItem(move, dest);
+            Write(move, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        uint num_cc0b501b;
-        if ((num_cc0b501b = (uint)instance.maxHp) != 0)
+        uint maxHp;
+        if ((maxHp = instance.maxHp) != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(num_cc0b501b, dest);
+            ProtoWriter.WriteUInt32(maxHp, dest);
         }
     }
     private static global::obritia.Game.CharacterInstanceInfo Read(global::obritia.Game.CharacterInstanceInfo instance, ProtoReader source)
@@ -370,11 +369,11 @@ public sealed partial class MessageSerializer : TypeModel
                     // The existing move is passed in, so a second field 4 merges into it instead
                     // of discarding it. The property is only assigned when the nested read returns
                     // an object.
-                    var move_checkForNull = instance.move;
+                    var existingMove = instance.move;
                     var token = ProtoReader.StartSubItem(source);
-                    var move_init = Read(move_checkForNull, source);
+                    var move = Read(existingMove, source);
                     ProtoReader.EndSubItem(token, source);
-                    if(!ReferenceEquals(move_init, null)) instance.move = move_init;
+                    if(!ReferenceEquals(move, null)) instance.move = move;
                     continue;
                 case 5:
                     if (instance == null) { instance = new global::obritia.Game.CharacterInstanceInfo(); ProtoReader.NoteObject(instance, source); }
@@ -395,17 +394,17 @@ public sealed partial class MessageSerializer : TypeModel
     private static void Write(global::obritia.Game.LoadSceneCompleteAns.UsingItemInfo instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(global::obritia.Game.LoadSceneCompleteAns.UsingItemInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.LoadSceneCompleteAns.UsingItemInfo), instance.GetType());
-        var wt = (uint)instance.objectId;
+        var objectId = instance.objectId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(wt, dest);
-        var wt_43759323 = (uint)instance.itemType;
+        ProtoWriter.WriteUInt32(objectId, dest);
+        var itemType = instance.itemType;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(wt_43759323, dest);
+        ProtoWriter.WriteUInt32(itemType, dest);
         // restTime is written as a 32-bit float under a Fixed32 header, which matches ReadSingle
         // in the reader. Changing the wire type on one side alone breaks the round trip.
-        var wt_44769323 = (float)instance.restTime;
+        var restTime = instance.restTime;
         ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
-        ProtoWriter.WriteSingle(wt_44769323, dest);
+        ProtoWriter.WriteSingle(restTime, dest);
     }
     private static global::obritia.Game.LoadSceneCompleteAns.UsingItemInfo Read(global::obritia.Game.LoadSceneCompleteAns.UsingItemInfo instance, ProtoReader source)
     {
@@ -441,25 +440,23 @@ public sealed partial class MessageSerializer : TypeModel
     private static void Write(global::obritia.Game.DeathMatchInfoNoti.PerTeamInfo instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(global::obritia.Game.DeathMatchInfoNoti.PerTeamInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchInfoNoti.PerTeamInfo), instance.GetType());
-        uint num_ebcd09c;
-        if ((num_ebcd09c = (uint)instance.point) != 0)
+        uint point;
+        if ((point = instance.point) != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(num_ebcd09c, dest);
+            ProtoWriter.WriteUInt32(point, dest);
         }
         var list = instance.userInfos;
         // A null list and an empty list both write nothing, so the reader cannot tell them apart.
         if (list != null)
         {
-            var typedSubList = list;
-            foreach (var item in typedSubList)
+            foreach (var item in list)
             {
-                var typedSubValue = item;
                 // Each element gets its own header and length prefix. The list is not packed,
                 // which is what the reader's same-field loop expects.
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                var token = ProtoWriter.StartSubItem(typedSubValue, dest);
-                Write(typedSubValue, dest);
+                var token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -477,18 +474,17 @@ public sealed partial class MessageSerializer : TypeModel
                     continue;
                 case 2:
                     if (instance == null) { instance = new global::obritia.Game.DeathMatchInfoNoti.PerTeamInfo(); ProtoReader.NoteObject(instance, source); }
-                    var userInfos_init = instance.userInfos;
-                    if(userInfos_init == null) instance.userInfos = userInfos_init = new List<global::obritia.Game.DeathMatchInfoNoti.PerUserInfo>();
+                    var userInfos = instance.userInfos;
+                    if(userInfos == null) instance.userInfos = userInfos = new List<global::obritia.Game.DeathMatchInfoNoti.PerUserInfo>();
                     // Same run-reading pattern as the rewards above: consecutive field-2 entries
                     // are read in one pass, each into a fresh PerUserInfo.
                     int num = source.FieldNumber;
                     do
                     {
-                        var userInfos_here_ele_init = userInfos_init;
                         var token = ProtoReader.StartSubItem(source);
-                        var ele = Read(default(global::obritia.Game.DeathMatchInfoNoti.PerUserInfo), source);
+                        var userInfo = Read(default(global::obritia.Game.DeathMatchInfoNoti.PerUserInfo), source);
                         ProtoReader.EndSubItem(token, source);
-                        userInfos_here_ele_init.Add(ele);
+                        userInfos.Add(userInfo);
                     } while (source.TryReadFieldHeader(num));
                     continue;
                 default:

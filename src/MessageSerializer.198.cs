@@ -35,15 +35,14 @@ private static obritia.Game.BossRaidPhaseNoti.Position Read(obritia.Game.BossRai
 					ProtoReader.NoteObject(__newer1, reader);
 					obj = __newer1;
 				}
-				obritia.Game.BossRaidPhaseNoti.Position __target2 = obj;
-				obritia.Game.Vector __loc4__old = obj.pos;
+				obritia.Game.Vector existingPos = obj.pos;
 				ProtoBuf.SubItemToken token1 = ProtoReader.StartSubItem(reader);
 				// The current pos is passed in so the nested read fills that object instead of
 				// replacing it. A null result leaves pos unchanged.
-				obritia.Game.Vector __loc3 = Read(__loc4__old, reader);
+				obritia.Game.Vector pos = Read(existingPos, reader);
 				ProtoReader.EndSubItem(token1, reader);
-				if (__loc3 != null) {
-					__target2.pos = __loc3;
+				if (pos != null) {
+					obj.pos = pos;
 				}
 				break;
 			case 3:
@@ -219,10 +218,10 @@ private static obritia.Game.BossRaidEndNoti.RewardInfo Read(obritia.Game.BossRai
 					ProtoReader.NoteObject(__newer14, reader);
 					obj = __newer14;
 				}
-				System.Collections.Generic.List<obritia.Common.ItemInfo> __target15 = obj.baseRewardItems;
-				if (__target15 == null) {
-					__target15 = new System.Collections.Generic.List<obritia.Common.ItemInfo>();
-					obj.baseRewardItems = __target15;
+				System.Collections.Generic.List<obritia.Common.ItemInfo> baseRewardItems = obj.baseRewardItems;
+				if (baseRewardItems == null) {
+					baseRewardItems = new System.Collections.Generic.List<obritia.Common.ItemInfo>();
+					obj.baseRewardItems = baseRewardItems;
 				}
 				// The field number is kept so the loop below can take a run of consecutive field 2
 				// entries in one pass. TryReadFieldHeader consumes the next header only when it
@@ -234,7 +233,7 @@ private static obritia.Game.BossRaidEndNoti.RewardInfo Read(obritia.Game.BossRai
 					// merged into an earlier one.
 					obritia.Common.ItemInfo __item = Read((obritia.Common.ItemInfo)null, reader);
 					ProtoReader.EndSubItem(token6, reader);
-					__target15.Add(__item);
+					baseRewardItems.Add(__item);
 				} while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			case 3:
@@ -244,15 +243,14 @@ private static obritia.Game.BossRaidEndNoti.RewardInfo Read(obritia.Game.BossRai
 					obj = __newer16;
 				}
 				{
-					obritia.Game.BossRaidEndNoti.RewardInfo __target17 = obj;
-					obritia.Common.ItemInfo __loc9__old = obj.bestRewardItem;
+					obritia.Common.ItemInfo existingItem = obj.bestRewardItem;
 					ProtoBuf.SubItemToken token7 = ProtoReader.StartSubItem(reader);
 					// The existing bestRewardItem is passed in so the nested read fills it. A null
 					// result keeps the old value.
-					obritia.Common.ItemInfo __loc8 = Read(__loc9__old, reader);
+					obritia.Common.ItemInfo bestRewardItem = Read(existingItem, reader);
 					ProtoReader.EndSubItem(token7, reader);
-					if (__loc8 != null) {
-						__target17.bestRewardItem = __loc8;
+					if (bestRewardItem != null) {
+						obj.bestRewardItem = bestRewardItem;
 					}
 				}
 				break;
@@ -447,7 +445,7 @@ private static void Write(obritia.Common.MailInfo obj, ProtoWriter writer) {
 /// </summary>
 private static obritia.Common.MailInfo Read(obritia.Common.MailInfo obj, ProtoReader reader) {
 	// Holds the mail type being read. It starts at the enum's default value.
-	obritia.Common.MailInfo.MailType __mailType53 = default(obritia.Common.MailInfo.MailType);
+	obritia.Common.MailInfo.MailType mailType = default(obritia.Common.MailInfo.MailType);
 	int key;
 	while ((key = reader.ReadFieldHeader()) > 0) {
 		switch(key) {
@@ -481,18 +479,17 @@ private static obritia.Common.MailInfo Read(obritia.Common.MailInfo obj, ProtoRe
 					ProtoReader.NoteObject(__newer29, reader);
 					obj = __newer29;
 				}
-				obritia.Common.MailInfo __target30 = obj;
 				int mailTypeValue = reader.ReadInt32();
 				// The same 0 to 36 range as the writer. An out-of-range number throws instead of
 				// being stored as an undefined enum value.
 				if (mailTypeValue >= 0 && mailTypeValue <= 36) {
-					__mailType53 = (obritia.Common.MailInfo.MailType)mailTypeValue;
+					mailType = (obritia.Common.MailInfo.MailType)mailTypeValue;
 				} else {
 					reader.ThrowEnumException(typeof(obritia.Common.MailInfo.MailType), mailTypeValue);
 				}
 				// Assigned only after the range check. If the check throws, the mailType member is
 				// never changed.
-				__target30.mailType = __mailType53;
+				obj.mailType = mailType;
 				break;
 			case 5:
 				if (obj == null) {
@@ -540,11 +537,10 @@ private static obritia.Common.MailInfo Read(obritia.Common.MailInfo obj, ProtoRe
 					ProtoReader.NoteObject(__newer102, reader);
 					obj = __newer102;
 				}
-				obritia.Common.MailInfo __target105 = obj;
-				string __loc43 = reader.ReadString();
+				string postMsg = reader.ReadString();
 				// A null string keeps the existing postMsg. Only a non-null read replaces it.
-				if (__loc43 != null) {
-					__target105.postMsg = __loc43;
+				if (postMsg != null) {
+					obj.postMsg = postMsg;
 				}
 				break;
 			case 11:
@@ -553,11 +549,10 @@ private static obritia.Common.MailInfo Read(obritia.Common.MailInfo obj, ProtoRe
 					ProtoReader.NoteObject(__newer106, reader);
 					obj = __newer106;
 				}
-				obritia.Common.MailInfo __target109 = obj;
-				string __loc48 = reader.ReadString();
+				string targetName = reader.ReadString();
 				// A null string keeps the existing targetName. Only a non-null read replaces it.
-				if (__loc48 != null) {
-					__target109.targetName = __loc48;
+				if (targetName != null) {
+					obj.targetName = targetName;
 				}
 				break;
 			case 12:

@@ -10,7 +10,7 @@ public sealed partial class MessageSerializer : TypeModel
 	{
 		// Only the exact type is accepted. A subclass is rejected because only the fields listed
 		// below would reach the wire.
-		if (((object)((object)obj)).GetType() != (object)typeof(obritia.Common.CharBriefInfo)) ThrowUnexpectedSubtype(typeof(obritia.Common.CharBriefInfo), ((object)obj).GetType());
+		if (obj.GetType() != (object)typeof(obritia.Common.CharBriefInfo)) ThrowUnexpectedSubtype(typeof(obritia.Common.CharBriefInfo), obj.GetType());
 		// csn is written even when it is 0, so a reader always receives field 1 from this writer.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(obj.csn, writer);
@@ -103,11 +103,10 @@ public sealed partial class MessageSerializer : TypeModel
 		{
 			global::System.Collections.Generic.List<obritia.Common.ItemInfo> itemList = obj.euipqedItems; if (itemList != null)
 			{
-				global::System.Collections.Generic.List<obritia.Common.ItemInfo> list = itemList;
 				{
 					// Each item is its own field 6 entry, so an empty list writes nothing and
 					// looks the same on the wire as a null list.
-					foreach (obritia.Common.ItemInfo item in list)
+					foreach (obritia.Common.ItemInfo item in itemList)
 					{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
 						// The token brackets the nested message so its length prefix covers
@@ -597,7 +596,7 @@ public sealed partial class MessageSerializer : TypeModel
 	private static void Write(global::obritia.Game.CharListAns.ClassUnlockInfo obj, global::ProtoBuf.ProtoWriter writer)
 	{
 		// Only the exact type is accepted, for the same reason as in the CharBriefInfo writer.
-		if (((object)((object)obj)).GetType() != (object)typeof(obritia.Game.CharListAns.ClassUnlockInfo)) ThrowUnexpectedSubtype(typeof(obritia.Game.CharListAns.ClassUnlockInfo), ((object)obj).GetType());
+		if (obj.GetType() != (object)typeof(obritia.Game.CharListAns.ClassUnlockInfo)) ThrowUnexpectedSubtype(typeof(obritia.Game.CharListAns.ClassUnlockInfo), obj.GetType());
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(obj.classType, writer);
 		if (obj.gemPrice != (uint)0)
@@ -678,7 +677,7 @@ public sealed partial class MessageSerializer : TypeModel
 	private static void Write(global::obritia.Game.UserTotalInfo obj, global::ProtoBuf.ProtoWriter writer)
 	{
 		// Only the exact type is accepted, for the same reason as in the CharBriefInfo writer.
-		if (((object)((object)obj)).GetType() != (object)typeof(obritia.Game.UserTotalInfo)) ThrowUnexpectedSubtype(typeof(obritia.Game.UserTotalInfo), ((object)obj).GetType());
+		if (obj.GetType() != (object)typeof(obritia.Game.UserTotalInfo)) ThrowUnexpectedSubtype(typeof(obritia.Game.UserTotalInfo), obj.GetType());
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(obj.usn, writer);
 		{

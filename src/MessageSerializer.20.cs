@@ -554,10 +554,9 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		// cannot tell them apart.
 		if ((items = message.items) != null)
 		{
-			List<ItemInfo> list = items;
 			// The List<T> enumerator throws if the list is modified while it is being written, so
 			// the message must not change during serialization.
-			using (List<ItemInfo>.Enumerator enumerator = list.GetEnumerator())
+			using (List<ItemInfo>.Enumerator enumerator = items.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
@@ -611,8 +610,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		// the VIPBonus overload of Write.
 		if ((vipBonus = message.vipBonus) != null)
 		{
-			List<ProductBuyAns.VIPBonus> list2 = vipBonus;
-			using (List<ProductBuyAns.VIPBonus>.Enumerator enumerator2 = list2.GetEnumerator())
+			using (List<ProductBuyAns.VIPBonus>.Enumerator enumerator2 = vipBonus.GetEnumerator())
 			{
 				while (enumerator2.MoveNext())
 				{
@@ -672,8 +670,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		// and above need two-byte tags.
 		if ((setItemInfos = message.setItemInfos) != null)
 		{
-			List<SetItemInfo> list3 = setItemInfos;
-			using (List<SetItemInfo>.Enumerator enumerator3 = list3.GetEnumerator())
+			using (List<SetItemInfo>.Enumerator enumerator3 = setItemInfos.GetEnumerator())
 			{
 				while (enumerator3.MoveNext())
 				{
@@ -722,8 +719,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		// overload of Write. A null list writes nothing.
 		if ((autoLearnSkills = message.autoLearnSkills) != null)
 		{
-			List<SkillInfo> list4 = autoLearnSkills;
-			using (List<SkillInfo>.Enumerator enumerator4 = list4.GetEnumerator())
+			using (List<SkillInfo>.Enumerator enumerator4 = autoLearnSkills.GetEnumerator())
 			{
 				while (enumerator4.MoveNext())
 				{

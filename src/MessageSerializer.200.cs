@@ -67,13 +67,12 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 						value = new global::obritia.Game.StageStartAns.DropInfo();
 						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
-					global::obritia.Game.StageStartAns.DropInfo triggerOwner = value;
-					value = triggerOwner; {
+					{
 						string readTriggerName = reader.ReadString();
 						if(readTriggerName != null)
 						{
 						// field 1 was of type string
-							triggerOwner.triggerName = readTriggerName;
+							value.triggerName = readTriggerName;
 						}
 					}
 					continue;
@@ -82,13 +81,12 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 						value = new global::obritia.Game.StageStartAns.DropInfo();
 						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
-					global::obritia.Game.StageStartAns.DropInfo spawnerOwner = value;
-					value = spawnerOwner; {
+					{
 						string readSpawnerName = reader.ReadString();
 						if(readSpawnerName != null)
 						{
 						// field 2 was of type string
-							spawnerOwner.spawnerName = readSpawnerName;
+							value.spawnerName = readSpawnerName;
 						}
 					}
 					continue;
@@ -104,7 +102,6 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 						value = new global::obritia.Game.StageStartAns.DropInfo();
 						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
-					global::obritia.Game.StageStartAns.DropInfo itemOwner = value;
 					var oldDropItem = value.dropItem;
 					var dropItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					// The existing dropItem is passed in so the nested read merges into it. A
@@ -112,11 +109,11 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 					// replacing it.
 					var newDropItem = Read(oldDropItem, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(dropItemToken, reader);
-					value = itemOwner; {
+					{
 						if(newDropItem != null)
 						{
 						// field 4 was of type ItemInfo
-							itemOwner.dropItem = newDropItem;
+							value.dropItem = newDropItem;
 						}
 					}
 					continue;
@@ -259,18 +256,17 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 						value = new global::obritia.Game.EndStageReq.LootItem();
 						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
-					global::obritia.Game.EndStageReq.LootItem itemOwner = value;
 					var oldItemInfo = value.itemInfo;
 					var itemInfoToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					// As with dropItem, the existing itemInfo is passed in so repeated field 3
 					// data merges into one object.
 					var newItemInfo = Read(oldItemInfo, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(itemInfoToken, reader);
-					value = itemOwner; {
+					{
 						if(newItemInfo != null)
 						{
 						// field 3 was of type ItemInfo
-							itemOwner.itemInfo = newItemInfo;
+							value.itemInfo = newItemInfo;
 						}
 					}
 					continue;
@@ -583,10 +579,9 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 		// entries.
 		if(rewards != null)
 		{
-			System.Collections.Generic.List<global::obritia.Game.RankRewardList.RewardPerRank> rewardList = rewards;
 			// A List enumerator throws InvalidOperationException if the list is modified during
 			// enumeration, so the rewards list must not change while it is being written.
-			System.Collections.Generic.List<global::obritia.Game.RankRewardList.RewardPerRank>.Enumerator enumerator = rewardList.GetEnumerator();
+			System.Collections.Generic.List<global::obritia.Game.RankRewardList.RewardPerRank>.Enumerator enumerator = rewards.GetEnumerator();
 			try
 			{
 				while (enumerator.MoveNext()) {
@@ -624,10 +619,9 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 						value = new global::obritia.Game.RankRewardList();
 						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
-					global::obritia.Game.RankRewardList rankOwner = value;
 					// number is reused as the raw enum value here and as the field number in case
 					// 2.
-					value = rankOwner;number = reader.ReadInt32();
+					number = reader.ReadInt32();
 					{
 						if(number == 0)
 						{
@@ -707,7 +701,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 							reader.ThrowEnumException(typeof(global::obritia.Common.RankType), number);
 						}
 					}
-					rankOwner.rankType = rankType;
+					value.rankType = rankType;
 					continue;
 				case 2:
 					if ((object)(value) == null) {
@@ -726,14 +720,13 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 					number = reader.FieldNumber;
 					do
 					{
-						System.Collections.Generic.List<global::obritia.Game.RankRewardList.RewardPerRank> rewardList = rewards;
 						var rewardToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Each element is read from null rather than merged into an existing
 						// entry, so every field 2 on the wire becomes its own list element. Three
 						// headers give three elements.
 						var reward = Read((global::obritia.Game.RankRewardList.RewardPerRank)null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(rewardToken, reader);
-						rewardList.Add(reward);
+						rewards.Add(reward);
 					} while (reader.TryReadFieldHeader(number));
 					continue;
 				case 3:
