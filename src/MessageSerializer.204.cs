@@ -306,9 +306,9 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
     {
         // Only the exact type is accepted. A subclass would carry members this fixed field layout
         // cannot express, so it throws before anything is written.
-        if (((object)instance).GetType() != typeof(global::obritia.Common.GuildMemberInfo))
+        if (instance.GetType() != typeof(global::obritia.Common.GuildMemberInfo))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Common.GuildMemberInfo), ((object)instance).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Common.GuildMemberInfo), instance.GetType());
         }
         uint gsn = instance.gsn;
         // gsn and csn are written even when 0, so a reader always sees fields 1 and 2. The header
@@ -662,9 +662,9 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
     {
         // The exact-type rule matches the GuildMemberInfo writer. A derived FriendInfo throws
         // before any bytes are written.
-        if (((object)instance).GetType() != typeof(global::obritia.Common.FriendInfo))
+        if (instance.GetType() != typeof(global::obritia.Common.FriendInfo))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Common.FriendInfo), ((object)instance).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Common.FriendInfo), instance.GetType());
         }
         uint usn = instance.usn;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);

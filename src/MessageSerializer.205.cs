@@ -18,9 +18,8 @@ public sealed partial class MessageSerializer : TypeModel {
                 case 3:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Common.FriendInfo(), source);
                     {
-                        obritia.Common.FriendInfo ctx2 = obj;
                         string? val__charName = source.ReadString();
-                        if(val__charName is not null) ctx2.charName = val__charName;
+                        if(val__charName is not null) obj.charName = val__charName;
                     }
                     break;
                 case 4:
@@ -54,18 +53,16 @@ public sealed partial class MessageSerializer : TypeModel {
                 case 11:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Common.FriendInfo(), source);
                     {
-                        obritia.Common.FriendInfo ctx2 = obj;
                         obritia.Common.GuildMemberInfo? storage_guildMemberInfo = obj.guildMemberInfo;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         obritia.Common.GuildMemberInfo? val__guildMemberInfo = Read(storage_guildMemberInfo, source);
                         ProtoReader.EndSubItem(token, source);
-                        if(val__guildMemberInfo is not null) ctx2.guildMemberInfo = val__guildMemberInfo;
+                        if(val__guildMemberInfo is not null) obj.guildMemberInfo = val__guildMemberInfo;
                     }
                     break;
                 case 12:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Common.FriendInfo(), source);
                     {
-                        obritia.Common.FriendInfo ctx2 = obj;
                         obritia.Common.Lang val = (obritia.Common.Lang)source.ReadInt32();
                         switch((int)val) {
                             case (int)obritia.Common.Lang.Lang_None:
@@ -126,7 +123,7 @@ public sealed partial class MessageSerializer : TypeModel {
                                 source.ThrowEnumException(typeof(obritia.Common.Lang), (int)val);
                                 break;
                         }
-                        ctx2.langId = calculated__langId;
+                        obj.langId = calculated__langId;
                     }
                     break;
                 case 13:
@@ -410,12 +407,11 @@ public sealed partial class MessageSerializer : TypeModel {
                 case 2:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Comm.FBFriendListAns.RewardInfo(), source);
                     {
-                        obritia.Comm.FBFriendListAns.RewardInfo ctx2 = obj;
                         obritia.Common.ItemInfo? storage_rewardItemInfo = obj.rewardItemInfo;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         obritia.Common.ItemInfo? val__rewardItemInfo = Read(storage_rewardItemInfo, source);
                         ProtoReader.EndSubItem(token, source);
-                        if(val__rewardItemInfo is not null) ctx2.rewardItemInfo = val__rewardItemInfo;
+                        if(val__rewardItemInfo is not null) obj.rewardItemInfo = val__rewardItemInfo;
                     }
                     break;
                 default:
@@ -455,9 +451,8 @@ public sealed partial class MessageSerializer : TypeModel {
                 case 1:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Comm.FBFriendInfo(), source);
                     {
-                        obritia.Comm.FBFriendInfo ctx2 = obj;
                         string? val__facebookId = source.ReadString();
-                        if(val__facebookId is not null) ctx2.facebookId = val__facebookId;
+                        if(val__facebookId is not null) obj.facebookId = val__facebookId;
                     }
                     break;
                 case 3:
@@ -503,9 +498,8 @@ public sealed partial class MessageSerializer : TypeModel {
                 case 2:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Comm.ChangeGuildMemberAuthLevelAns.GuildMemberAuthLevel(), source);
                     {
-                        obritia.Comm.ChangeGuildMemberAuthLevelAns.GuildMemberAuthLevel ctx2 = obj;
                         string? val__authLevel = source.ReadString();
-                        if(val__authLevel is not null) ctx2.authLevel = val__authLevel;
+                        if(val__authLevel is not null) obj.authLevel = val__authLevel;
                     }
                     break;
                 default:
@@ -531,11 +525,10 @@ public sealed partial class MessageSerializer : TypeModel {
         {
             System.Collections.Generic.List<obritia.Comm.GuildAttendanceRewardListAns.RewardInfo>? val = obj.rewardinfos;
             if (val is not null) {
-                System.Collections.Generic.List<obritia.Comm.GuildAttendanceRewardListAns.RewardInfo> subLocalVal = val;
-                foreach (obritia.Comm.GuildAttendanceRewardListAns.RewardInfo subVal in subLocalVal) {
+                foreach (obritia.Comm.GuildAttendanceRewardListAns.RewardInfo rewardInfo in val) {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem(subVal, dest);
-                    Write(subVal, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(rewardInfo, dest);
+                    Write(rewardInfo, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -552,17 +545,16 @@ public sealed partial class MessageSerializer : TypeModel {
                 case 2:
                     if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Comm.GuildAttendanceRewardListAns.AttendanceReward(), source);
                     {
-                        System.Collections.Generic.List<obritia.Comm.GuildAttendanceRewardListAns.RewardInfo> val = obj.rewardinfos ?? (obj.rewardinfos = new());
-                        int num2 = source.FieldNumber;
+                        System.Collections.Generic.List<obritia.Comm.GuildAttendanceRewardListAns.RewardInfo> rewardInfos = obj.rewardinfos ?? (obj.rewardinfos = new());
+                        int listFieldNumber = source.FieldNumber;
                         do {
-                            System.Collections.Generic.List<obritia.Comm.GuildAttendanceRewardListAns.RewardInfo> subVal = val;
                             {
                                 SubItemToken token = ProtoReader.StartSubItem(source);
-                                obritia.Comm.GuildAttendanceRewardListAns.RewardInfo val__ = Read((obritia.Comm.GuildAttendanceRewardListAns.RewardInfo?)null, source);
+                                obritia.Comm.GuildAttendanceRewardListAns.RewardInfo rewardInfo = Read((obritia.Comm.GuildAttendanceRewardListAns.RewardInfo?)null, source);
                                 ProtoReader.EndSubItem(token, source);
-                                subVal.Add(val__);
+                                rewardInfos.Add(rewardInfo);
                             }
-                        } while (source.TryReadFieldHeader(num2));
+                        } while (source.TryReadFieldHeader(listFieldNumber));
                     }
                     break;
                 default:

@@ -82,11 +82,10 @@ public sealed partial class MessageSerializer : TypeModel
                 break;
             case 2: 
                 if(obj == null) { ProtoReader.NoteObject(obj = new obritia.Client.TableItemPrefix.Record(), reader); }
-                global::obritia.Client.TableItemPrefix.Record newObj_keyString = obj;
                 global::System.String readValue_keyString = reader.ReadString();
                 // When field 2 is absent this never runs, so a keyString that was null on write
                 // keeps the constructor's value on read.
-                if (readValue_keyString != null) newObj_keyString.keyString = readValue_keyString;
+                if (readValue_keyString != null) obj.keyString = readValue_keyString;
                 break;
             default: 
                 if(obj == null) { ProtoReader.NoteObject(obj = new obritia.Client.TableItemPrefix.Record(), reader); }

@@ -602,11 +602,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                         int fieldNum = proto.FieldNumber;
                         do
                         {
-                            var subList = list;
                             SubItemToken token = ProtoReader.StartSubItem(proto);
                             obritia.Client.TableSkillData_Active.Debuff tmp = MessageSerializer.Read((obritia.Client.TableSkillData_Active.Debuff)null, proto);
                             ProtoReader.EndSubItem(token, proto);
-                            subList.Add(tmp);
+                            list.Add(tmp);
                         } while(proto.TryReadFieldHeader(fieldNum));
                     }
                     break;

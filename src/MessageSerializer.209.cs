@@ -94,7 +94,7 @@ public sealed partial class MessageSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
             // This token must be passed to the matching EndSubItem on the same writer, with no
             // other sub-item left open in between. Together they bound the length-prefixed block.
-            SubItemToken token = ProtoWriter.StartSubItem((object) chalInfo, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(chalInfo, dest);
             Write(chalInfo, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
@@ -236,10 +236,9 @@ public sealed partial class MessageSerializer : TypeModel
                         ProtoReader.NoteObject(newObj6, source);
                         _value = newObj6;
                     }
-                    obritia.Client.TableStageData.Record target = _value;
                     string text = source.ReadString();
                     // A null result leaves the existing scene name untouched.
-                    if(text != null) target.sceneName = text;
+                    if(text != null) _value.sceneName = text;
                     continue;
                 }
                 case 9: {
@@ -248,7 +247,6 @@ public sealed partial class MessageSerializer : TypeModel
                         ProtoReader.NoteObject(newObj7, source);
                         _value = newObj7;
                     }
-                    obritia.Client.TableStageData.Record target = _value;
                     // The current ChallengeInfo is passed in so nested fields merge into it
                     // instead of replacing it.
                     obritia.Client.TableStageData.ChallengeInfo oldChalInfo = _value.chalInfo;
@@ -256,7 +254,7 @@ public sealed partial class MessageSerializer : TypeModel
                     obritia.Client.TableStageData.ChallengeInfo newObj8 = Read(oldChalInfo, source);
                     ProtoReader.EndSubItem(sub0, source);
                     // The old value is kept when the nested read returns null.
-                    if(newObj8 != null) target.chalInfo = newObj8;
+                    if(newObj8 != null) _value.chalInfo = newObj8;
                     continue;
                 }
                 case 10: {
@@ -630,10 +628,9 @@ public sealed partial class MessageSerializer : TypeModel
                         ProtoReader.NoteObject(newObj, source);
                         _value = newObj;
                     }
-                    obritia.Client.TablePatch.AssetData target = _value;
                     string text = source.ReadString();
                     // A null result leaves the existing url untouched.
-                    if(text != null) target.url = text;
+                    if(text != null) _value.url = text;
                     continue;
                 }
                 case 2: {

@@ -83,14 +83,13 @@ public sealed partial class MessageSerializer : TypeModel {
 									int fieldNumber_ = reader.FieldNumber;
 									do
 									{
-										List<global::obritia.Shop.ProductBuyAns.VIPBonus> list2 = list;
 										SubItemToken token = ProtoReader.StartSubItem(reader);
 										// Each element is read with a null target, so every entry
 										// becomes a fresh object instead of being merged into an
 										// earlier one.
 										global::obritia.Shop.ProductBuyAns.VIPBonus obj2 = Read((global::obritia.Shop.ProductBuyAns.VIPBonus)null, reader);
 										ProtoReader.EndSubItem(token, reader);
-										list2.Add(obj2);
+										list.Add(obj2);
 									}
 									while (reader.TryReadFieldHeader(fieldNumber_));
 								}
@@ -132,7 +131,6 @@ public sealed partial class MessageSerializer : TypeModel {
 										ProtoReader.NoteObject(productBuyAns8 = new global::obritia.Shop.ProductBuyAns(), reader);
 										obj = productBuyAns8;
 									}
-									global::obritia.Shop.ProductBuyAns productBuyAns9 = obj;
 									// The nested message is merged into the existing value, if
 									// there is one, instead of replacing it. A later occurrence of
 									// field 12 therefore adds to the fields of an earlier one.
@@ -144,7 +142,7 @@ public sealed partial class MessageSerializer : TypeModel {
 									// an object, so an existing value is never cleared here.
 									if (setItemInfo2 != null)
 									{
-										productBuyAns9.setItemInfo = setItemInfo2;
+										obj.setItemInfo = setItemInfo2;
 									}
 								}
 								else if (fieldNumber == 13)
@@ -184,11 +182,10 @@ public sealed partial class MessageSerializer : TypeModel {
 									int fieldNumber_2 = reader.FieldNumber;
 									do
 									{
-										List<global::obritia.Common.SetItemInfo> list4 = list3;
 										SubItemToken token = ProtoReader.StartSubItem(reader);
 										global::obritia.Common.SetItemInfo obj3 = Read((global::obritia.Common.SetItemInfo)null, reader);
 										ProtoReader.EndSubItem(token, reader);
-										list4.Add(obj3);
+										list3.Add(obj3);
 									}
 									while (reader.TryReadFieldHeader(fieldNumber_2));
 								}
@@ -200,14 +197,13 @@ public sealed partial class MessageSerializer : TypeModel {
 										ProtoReader.NoteObject(productBuyAns13 = new global::obritia.Shop.ProductBuyAns(), reader);
 										obj = productBuyAns13;
 									}
-									global::obritia.Shop.ProductBuyAns productBuyAns14 = obj;
 									global::obritia.Shop.ProductInfo productInfo = obj.productInfo;
 									SubItemToken token = ProtoReader.StartSubItem(reader);
 									global::obritia.Shop.ProductInfo productInfo2 = Read(productInfo, reader);
 									ProtoReader.EndSubItem(token, reader);
 									if (productInfo2 != null)
 									{
-										productBuyAns14.productInfo = productInfo2;
+										obj.productInfo = productInfo2;
 									}
 								}
 								else if (fieldNumber == 17)
@@ -218,12 +214,11 @@ public sealed partial class MessageSerializer : TypeModel {
 										ProtoReader.NoteObject(productBuyAns15 = new global::obritia.Shop.ProductBuyAns(), reader);
 										obj = productBuyAns15;
 									}
-									global::obritia.Shop.ProductBuyAns productBuyAns16 = obj;
 									string text = reader.ReadString();
 									// A null string leaves any earlier orderId in place.
 									if (text != null)
 									{
-										productBuyAns16.orderId = text;
+										obj.orderId = text;
 									}
 								}
 								else if (fieldNumber == 18)
@@ -263,11 +258,10 @@ public sealed partial class MessageSerializer : TypeModel {
 									int fieldNumber_3 = reader.FieldNumber;
 									do
 									{
-										List<global::obritia.Common.SkillInfo> list6 = list5;
 										SubItemToken token = ProtoReader.StartSubItem(reader);
 										global::obritia.Common.SkillInfo obj4 = Read((global::obritia.Common.SkillInfo)null, reader);
 										ProtoReader.EndSubItem(token, reader);
-										list6.Add(obj4);
+										list5.Add(obj4);
 									}
 									while (reader.TryReadFieldHeader(fieldNumber_3));
 								}
@@ -279,14 +273,13 @@ public sealed partial class MessageSerializer : TypeModel {
 										ProtoReader.NoteObject(productBuyAns20 = new global::obritia.Shop.ProductBuyAns(), reader);
 										obj = productBuyAns20;
 									}
-									global::obritia.Shop.ProductBuyAns productBuyAns21 = obj;
 									global::obritia.Common.ItemInfo itemInfo = obj.dcTicketInfo;
 									SubItemToken token = ProtoReader.StartSubItem(reader);
 									global::obritia.Common.ItemInfo itemInfo2 = Read(itemInfo, reader);
 									ProtoReader.EndSubItem(token, reader);
 									if (itemInfo2 != null)
 									{
-										productBuyAns21.dcTicketInfo = itemInfo2;
+										obj.dcTicketInfo = itemInfo2;
 									}
 								}
 								else
@@ -344,11 +337,10 @@ public sealed partial class MessageSerializer : TypeModel {
 						int fieldNumber_4 = reader.FieldNumber;
 						do
 						{
-							List<global::obritia.Common.ItemInfo> list8 = list7;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
 							global::obritia.Common.ItemInfo obj5 = Read((global::obritia.Common.ItemInfo)null, reader);
 							ProtoReader.EndSubItem(token, reader);
-							list8.Add(obj5);
+							list7.Add(obj5);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber_4));
 					}
@@ -361,13 +353,12 @@ public sealed partial class MessageSerializer : TypeModel {
 						ProtoReader.NoteObject(productBuyAns26 = new global::obritia.Shop.ProductBuyAns(), reader);
 						obj = productBuyAns26;
 					}
-					global::obritia.Shop.ProductBuyAns productBuyAns27 = obj;
 					// The wire value is a plain int. It is checked against the ErrorCode members
 					// before it is cast, so a value with no matching member is never stored.
 					int errorValue = reader.ReadInt32();
 					if (Enum.IsDefined(typeof(global::obritia.Common.ErrorCode), Enum.ToObject(typeof(global::obritia.Common.ErrorCode), errorValue)))
 					{
-						productBuyAns27.errorCode = (global::obritia.Common.ErrorCode)errorValue;
+						obj.errorCode = (global::obritia.Common.ErrorCode)errorValue;
 					}
 					else
 					{

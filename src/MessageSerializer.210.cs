@@ -178,7 +178,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
         // Only the exact Record type is accepted. A subclass is rejected because only these three
         // base fields would be written and its extra state would be lost. Calling this with a null
         // instance throws at GetType.
-        if(((object)instance).GetType() != typeof(global::obritia.Client.TableDiscountTicket.Record))
+        if(instance.GetType() != typeof(global::obritia.Client.TableDiscountTicket.Record))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Client.TableDiscountTicket.Record), instance.GetType());
         // Numeric fields are written unconditionally, even when zero. A zero costs two bytes: the
         // header 0x08 and the value 0x00.
@@ -231,12 +231,11 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
                             instance = new global::obritia.Client.TableDiscountTicket.Record();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        global::obritia.Client.TableDiscountTicket.Record tRecord = instance;
                         string item = source.ReadString();
                         // Only a non-null result replaces productCode. When field 2 is absent,
                         // productCode keeps whatever the record held before, which on a new record
                         // is whatever its constructor set.
-                        if (item != null) tRecord.productCode = item;
+                        if (item != null) instance.productCode = item;
                         continue;
                     }
                 case 3:
@@ -275,7 +274,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
     /// </summary>
     private static void Write(global::obritia.Client.TableAvatarEnchant.Record instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::obritia.Client.TableAvatarEnchant.Record))
+        if(instance.GetType() != typeof(global::obritia.Client.TableAvatarEnchant.Record))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Client.TableAvatarEnchant.Record), instance.GetType());
         // The member is named avaterLevel and sits on field number 1. Renaming the member does not
         // affect the wire, but changing the field number does.
@@ -409,7 +408,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
     /// </summary>
     private static void Write(global::obritia.Client.TableGuildTowerStats.Record instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::obritia.Client.TableGuildTowerStats.Record))
+        if(instance.GetType() != typeof(global::obritia.Client.TableGuildTowerStats.Record))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Client.TableGuildTowerStats.Record), instance.GetType());
         global::System.UInt32 writeItem = instance.stage;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -541,7 +540,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
     /// </summary>
     private static void Write(global::obritia.Client.TableGuildTowerUpgradeCost.Record instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::obritia.Client.TableGuildTowerUpgradeCost.Record))
+        if(instance.GetType() != typeof(global::obritia.Client.TableGuildTowerUpgradeCost.Record))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Client.TableGuildTowerUpgradeCost.Record), instance.GetType());
         global::System.UInt32 writeItem = instance.level;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);

@@ -37,7 +37,6 @@ public sealed partial class MessageSerializer : TypeModel
 					ProtoReader.NoteObject(enchantItemAns, source);
 					value = enchantItemAns;
 				}
-				global::obritia.Shop.EnchantItemAns obj = value;
 				// The enum travels as a plain signed 32-bit number. A negative value matches no
 				// case and ends up in the default branch.
 				int errorValue = source.ReadInt32();
@@ -563,7 +562,7 @@ public sealed partial class MessageSerializer : TypeModel
 				}
 				// If field 1 appears more than once, the last value wins. The same holds for every
 				// scalar field below.
-				obj.errorCode = val2;
+				value.errorCode = val2;
 				break;
 			case 2:
 				if (value == null)
@@ -650,7 +649,6 @@ public sealed partial class MessageSerializer : TypeModel
 					ProtoReader.NoteObject(enchantItemAns10, source);
 					value = enchantItemAns10;
 				}
-				global::obritia.Shop.EnchantItemAns enchantItemAns11 = value;
 				// The factor the object already has, or null, is passed to the nested reader. The
 				// result is stored back only when that reader returns something.
 				global::obritia.Shop.EnchantItemAns.EnchantFactor enchantFactor = value.factor;
@@ -666,7 +664,7 @@ public sealed partial class MessageSerializer : TypeModel
 				// A null result leaves the existing factor in place rather than clearing it.
 				if (enchantFactor2 != null)
 				{
-					enchantItemAns11.factor = enchantFactor2;
+					value.factor = enchantFactor2;
 				}
 				break;
 			}

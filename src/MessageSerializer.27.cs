@@ -6,48 +6,46 @@ using obritia.Common;
 
 public sealed partial class MessageSerializer : TypeModel
 {
-	private static void Write(ShopLoginAns expectedType, ProtoWriter writer)
+	private static void Write(ShopLoginAns obj, ProtoWriter writer)
 	{
 		// Exact type only; subtypes throw.
-		if (expectedType.GetType() != typeof(ShopLoginAns))
+		if (obj.GetType() != typeof(ShopLoginAns))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ShopLoginAns), expectedType.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ShopLoginAns), obj.GetType());
 		}
 		// Always written, even when zero; fields 3 and 4 are skipped at zero.
-		uint nested = expectedType.chatRoomNo;
+		uint chatRoomNo = obj.chatRoomNo;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteUInt32(nested, writer);
-		System.Collections.Generic.List<string> nested2 = expectedType.notice;
-		if (nested2 != null)
+		ProtoWriter.WriteUInt32(chatRoomNo, writer);
+		System.Collections.Generic.List<string> notice = obj.notice;
+		if (notice != null)
 		{
-			System.Collections.Generic.List<string> list = nested2;
 			// One field 2 header per line; a null list writes nothing.
-			foreach (string item in list)
+			foreach (string item in notice)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				ProtoWriter.WriteString(item, writer);
 			}
 		}
-		ErrorCode nullable = expectedType.errorCode;
-		if (nullable != 0)
+		ErrorCode errorCode = obj.errorCode;
+		if (errorCode != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ErrorCode value = nullable;
 			// Codes not declared in ErrorCode throw rather than go out as raw numbers.
-			if (Enum.IsDefined(typeof(ErrorCode), value))
+			if (Enum.IsDefined(typeof(ErrorCode), errorCode))
 			{
-				ProtoWriter.WriteInt32((int)value, writer);
+				ProtoWriter.WriteInt32((int)errorCode, writer);
 			}
 			else
 			{
-				ProtoWriter.ThrowEnumException(writer, value);
+				ProtoWriter.ThrowEnumException(writer, errorCode);
 			}
 		}
-		uint nested3 = expectedType.usn;
-		if (nested3 != 0u)
+		uint usn = obj.usn;
+		if (usn != 0u)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteUInt32(nested3, writer);
+			ProtoWriter.WriteUInt32(usn, writer);
 		}
 	}
 }

@@ -32,7 +32,6 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 break;
             case 3:
                     if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new obritia.Shop.ShopLoginAns(), source);
-                    obritia.Shop.ShopLoginAns loginAns = instance;
                     int errorValue = source.ReadInt32();
                     // Only the listed codes are accepted. For example, 101 maps to an ErrorCode,
                     // but 100, 1050 to 1059 and 1073 throw. Adding an ErrorCode member means
@@ -64,7 +63,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                             source.ThrowEnumException(typeof(obritia.Common.ErrorCode), errorValue);
                             break;
                     }
-                    loginAns.errorCode = errorCode;
+                    instance.errorCode = errorCode;
                 break;
             case 4:
                 if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new obritia.Shop.ShopLoginAns(), source);
@@ -85,17 +84,17 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted, because a subclass's extra members would not be
         // written.
-        if((object)obj.GetType() != (object)typeof(obritia.Shop.LogReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Shop.LogReq), obj.GetType());
-uint logCode = (uint)obj.logCode;
+        if(obj.GetType() != typeof(obritia.Shop.LogReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Shop.LogReq), obj.GetType());
+uint logCode = obj.logCode;
             // logCode is written even when it is 0.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(logCode, dest);
 string message = obj.message;
             // Both null and "" are left off the wire. The reader then leaves message as the new
             // instance has it, so the two cannot be told apart after a round trip.
             if(message != null && message != "")
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteString(message, dest);
             }
     }
@@ -111,10 +110,9 @@ string message = obj.message;
                 break;
             case 2:
                     if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new obritia.Shop.LogReq(), source);
-                    obritia.Shop.LogReq logReq = instance;
                     string message = source.ReadString();
                     // The null check keeps a null string from replacing an existing message.
-                    if(message != null) logReq.message = message;
+                    if(message != null) instance.message = message;
                 break;
             default:
                 if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new obritia.Shop.LogReq(), source);
@@ -131,12 +129,12 @@ string message = obj.message;
     /// </summary>
     private static void Write(obritia.Shop.RemoveItemReq obj, ProtoBuf.ProtoWriter dest)
     {
-        if((object)obj.GetType() != (object)typeof(obritia.Shop.RemoveItemReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Shop.RemoveItemReq), obj.GetType());
-ulong iid = (ulong)obj.iid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, dest);
+        if(obj.GetType() != typeof(obritia.Shop.RemoveItemReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Shop.RemoveItemReq), obj.GetType());
+ulong iid = obj.iid;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64(iid, dest);
 obritia.Shop.RemoveItemReq.Type type = obj.type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             // Only WeightItem and TimeLimitItem can be sent. Any other value, including an
             // undefined cast, throws before a value follows the field 3 header.
             switch(type)
@@ -148,7 +146,7 @@ obritia.Shop.RemoveItemReq.Type type = obj.type;
     }
     private static obritia.Shop.RemoveItemReq Read(obritia.Shop.RemoveItemReq instance, ProtoBuf.ProtoReader source)
     {
-        // The type stays at its default until field 3 arrives. Without field 3, removeReq.type is
+        // The type stays at its default until field 3 arrives. Without field 3, instance.type is
         // never assigned.
         obritia.Shop.RemoveItemReq.Type type = default(obritia.Shop.RemoveItemReq.Type);
         int num;
@@ -161,7 +159,6 @@ obritia.Shop.RemoveItemReq.Type type = obj.type;
                 break;
             case 3:
                 if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new obritia.Shop.RemoveItemReq(), source);
-                                    obritia.Shop.RemoveItemReq removeReq = instance;
                                     int typeValue = source.ReadInt32();
                     switch(typeValue)
                     {
@@ -171,7 +168,7 @@ obritia.Shop.RemoveItemReq.Type type = obj.type;
                         case 1: type = obritia.Shop.RemoveItemReq.Type.TimeLimitItem; break;
                         default: source.ThrowEnumException(typeof(obritia.Shop.RemoveItemReq.Type), typeValue); break;
                     }
-                    removeReq.type = type;
+                    instance.type = type;
                 break;
             default:
                 if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new obritia.Shop.RemoveItemReq(), source);

@@ -249,8 +249,8 @@ switch (num) {
     case 5:
         if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Login.LoginReq(), reader);
         {
-        int len = reader.ReadInt32();
-        switch (len)
+        int platformValue = reader.ReadInt32();
+        switch (platformValue)
         {
             // The write path sends literal numbers, but this path matches on (int) casts of the
             // enum. A value survives the round trip only while each Platform member's underlying
@@ -280,7 +280,7 @@ switch (num) {
             default:
                 // An unknown platform number fails the whole read instead of being stored. A
                 // sender using a Platform member not listed here therefore cannot be read.
-                reader.ThrowEnumException(typeof(global::obritia.Common.Platform), len);
+                reader.ThrowEnumException(typeof(global::obritia.Common.Platform), platformValue);
                 break;
         }
         }
@@ -313,8 +313,8 @@ switch (num) {
     case 10:
         if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Login.LoginReq(), reader);
         {
-        int len = reader.ReadInt32();
-        switch (len)
+        int langValue = reader.ReadInt32();
+        switch (langValue)
         {
             // Lang follows the same pairing rule. Its members must keep underlying values 0 to 17
             // in the order the write path sends them, or a read yields a different language or
@@ -374,7 +374,7 @@ switch (num) {
                 obj.langId = global::obritia.Common.Lang.TH_EXE;
                 break;
             default:
-                reader.ThrowEnumException(typeof(global::obritia.Common.Lang), len);
+                reader.ThrowEnumException(typeof(global::obritia.Common.Lang), langValue);
                 break;
         }
         }
@@ -556,8 +556,8 @@ switch (num) {
     case 4:
         if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Login.ServerListReq(), reader);
         {
-        int len = reader.ReadInt32();
-        switch (len)
+        int serverTypeValue = reader.ReadInt32();
+        switch (serverTypeValue)
         {
             // GameServerType members must keep the underlying values 0 to 4 that the write path
             // sends, or a read mismatches or throws.
@@ -577,7 +577,7 @@ switch (num) {
                 obj.serverType = global::obritia.Common.GameServerType.QA;
                 break;
             default:
-                reader.ThrowEnumException(typeof(global::obritia.Common.GameServerType), len);
+                reader.ThrowEnumException(typeof(global::obritia.Common.GameServerType), serverTypeValue);
                 break;
         }
         }

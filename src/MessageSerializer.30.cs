@@ -53,14 +53,13 @@ public sealed partial class MessageSerializer : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<obritia.Common.ItemInfo> list = items;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Null is passed in, so every entry becomes a fresh ItemInfo. StartSubItem and
 					// EndSubItem limit the read to that entry's length prefix, so one item cannot
 					// take bytes from the next.
 					obritia.Common.ItemInfo item = Read((obritia.Common.ItemInfo)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list.Add(item);
+					items.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -73,7 +72,6 @@ public sealed partial class MessageSerializer : TypeModel
 					ProtoReader.NoteObject(created, source);
 					thisValue = created;
 				}
-				obritia.Shop.RemoveItemAns target = thisValue;
 				int value = source.ReadInt32();
 				// Only the listed codes are accepted: 0 to 99, 101 to 103, 1000 to 1049, 1060 to
 				// 1072, 1100, 1110 and 1111. Any other value, such as 100, 1050 or a negative
@@ -592,7 +590,7 @@ public sealed partial class MessageSerializer : TypeModel
 					source.ThrowEnumException(typeof(obritia.Common.ErrorCode), value);
 					break;
 				}
-				target.errorCode = errorCode;
+				thisValue.errorCode = errorCode;
 				continue;
 			}
 			case 4:
@@ -603,7 +601,6 @@ public sealed partial class MessageSerializer : TypeModel
 					ProtoReader.NoteObject(created, source);
 					thisValue = created;
 				}
-				obritia.Shop.RemoveItemAns target = thisValue;
 				int value = source.ReadInt32();
 				// The removal type accepts only 0 and 1. Any other value throws.
 				switch (value)
@@ -618,7 +615,7 @@ public sealed partial class MessageSerializer : TypeModel
 					source.ThrowEnumException(typeof(obritia.Shop.RemoveItemReq.Type), value);
 					break;
 				}
-				target.type = removeType;
+				thisValue.type = removeType;
 				continue;
 			}
 			case 5:

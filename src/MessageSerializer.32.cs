@@ -11,14 +11,14 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
     private static global::obritia.Shop.PurchaseVerificationAns Read(global::obritia.Shop.PurchaseVerificationAns obj, global::ProtoBuf.ProtoReader source) {
         // Holds the field number from each header; zero from ReadFieldHeader means the message has
         // ended.
-        int _;
+        int num;
         // Initialised only so the compiler treats it as assigned. Every case of the inner switch
         // that returns normally overwrites it before it reaches errorCode.
         global::obritia.Common.ErrorCode ctor = default(global::obritia.Common.ErrorCode);
         // Fields may arrive in any order, so each pass handles one field and the switch picks it
         // by number.
-        while ((_ = source.ReadFieldHeader()) > 0) {
-            switch (_) {
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
                 case 1: {
                     // obj is created on the first field of any number, so a caller that passes an
                     // instance has it filled in place rather than replaced.
@@ -30,16 +30,15 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
                         ProtoReader.NoteObject(tmp, source);
                         obj = tmp;
                     }
-                    global::obritia.Shop.PurchaseVerificationAns tmp1 = obj;
                     // The error code travels as a signed 32-bit varint. Negative or unlisted
                     // numbers can therefore arrive, and they end in the default branch below.
-                    int tmp2 = source.ReadInt32();
+                    int errorValue = source.ReadInt32();
                     // Each wire number is bound to a member by name in this table rather than by a
                     // cast, so the table fixes which number stands for which member. For example,
                     // wire 1046 becomes NOTENOUGH_GEM_FOR_BUY and wire 1111 becomes
                     // SERVER_MAINTENANCE_MODE. A member added to ErrorCode also needs a case here;
                     // otherwise any reply carrying it fails to read.
-                    switch (tmp2) {
+                    switch (errorValue) {
                         case 0:
                             // Wire value 0 maps to NONE. A reply with no field 1 never reaches
                             // this switch, so errorCode then keeps its prior or constructor value
@@ -729,13 +728,13 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
                         // storing a raw number. errorCode keeps its earlier value because the
                         // assignment below is never reached.
                         default:
-                            source.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), tmp2);
+                            source.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), errorValue);
                             break;
                     }
                     // Reached only after a successful mapping, so ctor holds the member chosen for
                     // this occurrence of field 1. A second field 1 later in the stream overwrites
                     // it again.
-                    tmp1.errorCode = ctor;
+                    obj.errorCode = ctor;
                     // This continue and the break in the default branch both return to the header
                     // loop; neither one leaves it.
                     continue;
@@ -746,12 +745,11 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
                         ProtoReader.NoteObject(tmp3, source);
                         obj = tmp3;
                     }
-                    global::obritia.Shop.PurchaseVerificationAns tmp4 = obj;
                     string iapId = source.ReadString();
                     // A null result leaves the existing iapId in place, so a merged obj keeps its
                     // earlier value.
                     if (iapId != null) {
-                        tmp4.iapId = iapId;
+                        obj.iapId = iapId;
                     }
                     continue;
                 }
@@ -761,11 +759,10 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
                         ProtoReader.NoteObject(tmp5, source);
                         obj = tmp5;
                     }
-                    global::obritia.Shop.PurchaseVerificationAns tmp6 = obj;
                     string orderId = source.ReadString();
                     // Same rule as iapId: only a non-null string replaces orderId.
                     if (orderId != null) {
-                        tmp6.orderId = orderId;
+                        obj.orderId = orderId;
                     }
                     continue;
                 }
@@ -797,11 +794,10 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
                         ProtoReader.NoteObject(tmp9, source);
                         obj = tmp9;
                     }
-                    global::obritia.Shop.PurchaseVerificationAns tmp10 = obj;
                     string trid = source.ReadString();
                     // Same rule as the other strings: trid changes only on a non-null result.
                     if (trid != null) {
-                        tmp10.trid = trid;
+                        obj.trid = trid;
                     }
                     continue;
                 }
@@ -839,18 +835,18 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
         // Only the exact BuySkillReq type is accepted; a derived type throws here rather than
         // being written as its base type.
         if(obj.GetType() != typeof(global::obritia.Shop.BuySkillReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Shop.BuySkillReq), obj.GetType());
-        uint tmp0 = obj.skillIndex;
+        uint skillIndex = obj.skillIndex;
         // The header must go out before its value. Field 1 with wire type Varint encodes as the
         // single byte 0x08, that is (1 << 3) | 0.
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // The uint is written as a varint. Values up to 127 take one byte, 128 to 16383 take two,
         // and the full 32-bit range takes at most five.
-        ProtoWriter.WriteUInt32(tmp0, dest);
-        bool tmp1 = obj.useGem;
+        ProtoWriter.WriteUInt32(skillIndex, dest);
+        bool useGem = obj.useGem;
         // Field 2 with wire type Varint encodes as 0x10, that is (2 << 3) | 0. The boolean follows
         // as one varint byte, 00 or 01.
         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(tmp1, dest);
+        ProtoWriter.WriteBoolean(useGem, dest);
     }
     /// <summary>
     /// Reads a BuySkillReq, merging into obj when one is given. Field 1 is skillIndex and field 2
