@@ -5,18 +5,17 @@ using obritia.Shop;
 
 public sealed partial class MessageSerializer : TypeModel
 {
-	private static void Write(BuySkillAns a, ProtoWriter b)
+	private static void Write(BuySkillAns instance, ProtoWriter dest)
 	{
 		// Subtypes are rejected; only the exact type is written.
-		if (a.@GetType() != typeof(BuySkillAns))
+		if (instance.@GetType() != typeof(BuySkillAns))
 		{
-			ThrowUnexpectedSubtype(typeof(BuySkillAns), a.@GetType());
+			ThrowUnexpectedSubtype(typeof(BuySkillAns), instance.@GetType());
 		}
-		global::obritia.Common.ErrorCode value = a.@errorCode;
+		global::obritia.Common.ErrorCode errorCode = instance.@errorCode;
 		// Always written, even for 0. The header precedes the range check, so a rejected code
 		// throws after it is written.
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		global::obritia.Common.ErrorCode errorCode = value;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		int code = (int)errorCode;
 		if ((code >= 0 && code <= 99)
 			|| (code >= 101 && code <= 103)
@@ -26,36 +25,36 @@ public sealed partial class MessageSerializer : TypeModel
 			|| code == 1110
 			|| code == 1111)
 		{
-			ProtoWriter.WriteInt32(code, b);
+			ProtoWriter.WriteInt32(code, dest);
 		}
 		else
 		{
-			ProtoWriter.ThrowEnumException(b, errorCode);
+			ProtoWriter.ThrowEnumException(dest, errorCode);
 		}
-		uint value2 = a.@skillLevel;
+		uint value2 = instance.@skillLevel;
 		// Zero values are skipped, and readers treat an absent field as zero.
 		if (value2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoWriter.WriteUInt32(value2, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			ProtoWriter.WriteUInt32(value2, dest);
 		}
-		bool value3 = a.@useGem;
+		bool value3 = instance.@useGem;
 		if (value3)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-			ProtoWriter.WriteBoolean(value3, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(value3, dest);
 		}
-		uint value4 = a.@cost;
+		uint value4 = instance.@cost;
 		if (value4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-			ProtoWriter.WriteUInt32(value4, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+			ProtoWriter.WriteUInt32(value4, dest);
 		}
-		uint value5 = a.@rest;
+		uint value5 = instance.@rest;
 		if (value5 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-			ProtoWriter.WriteUInt32(value5, b);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+			ProtoWriter.WriteUInt32(value5, dest);
 		}
 	}
 }

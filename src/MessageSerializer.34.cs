@@ -25,7 +25,6 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                 // object with the reader straight after creation, before any field is read into
                 // it.
                 if (instance == null) { instance = new global::obritia.Shop.BuySkillAns(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                global::obritia.Shop.BuySkillAns obj1 = instance;
                 // Enum fields travel as varints and are read as signed 32-bit integers. They are
                 // then matched against the integral values of ErrorCode's members.
                 int enum1 = source.ReadInt32();
@@ -210,7 +209,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                 // The code is stored only after the switch accepts it. An unknown code therefore
                 // throws before errorCode is touched, and a caller-supplied instance keeps its
                 // earlier value.
-                obj1.errorCode = _errorCode;
+                instance.errorCode = _errorCode;
                 break;
             // skillLevel, cost and rest are each read as unsigned 32-bit varints; useGem is read
             // as a boolean varint.
@@ -336,7 +335,6 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                 // The instance is created on the first field of any number and registered with the
                 // reader before its members are set.
                 if (instance == null) { instance = new global::obritia.Shop.GetNoticeReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                global::obritia.Shop.GetNoticeReq obj1 = instance;
                 int enum1 = source.ReadInt32();
                 // A plain cast would accept any integer, so this switch admits only declared
                 // NoticeType members.
@@ -348,17 +346,16 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                     case (int)global::obritia.Common.NoticeType.NOTICE_REWARD: _type = global::obritia.Common.NoticeType.NOTICE_REWARD; break;
                     case (int)global::obritia.Common.NoticeType.NOTICE_FEATURE: _type = global::obritia.Common.NoticeType.NOTICE_FEATURE; break;
                     case (int)global::obritia.Common.NoticeType.NOTICE_MANUAL: _type = global::obritia.Common.NoticeType.NOTICE_MANUAL; break;
-                // An integer that is not a NoticeType member throws here, and obj1.type is not
+                // An integer that is not a NoticeType member throws here, and instance.type is not
                 // assigned.
                 default: source.ThrowEnumException(typeof(global::obritia.Common.NoticeType), enum1); break;
                 }
                 // type is stored after validation, so a rejected value leaves the existing type
                 // unchanged.
-                obj1.type = _type;
+                instance.type = _type;
                 break;
             case 2:
                 if (instance == null) { instance = new global::obritia.Shop.GetNoticeReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                global::obritia.Shop.GetNoticeReq obj2 = instance;
                 int enum2 = source.ReadInt32();
                 // Only declared Lang members pass. The case list must be kept in step with the
                 // list in Write.
@@ -382,12 +379,13 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                     case (int)global::obritia.Common.Lang.LANG_MSA: _lang = global::obritia.Common.Lang.LANG_MSA; break;
                     case (int)global::obritia.Common.Lang.LANG_DEN: _lang = global::obritia.Common.Lang.LANG_DEN; break;
                     case (int)global::obritia.Common.Lang.LANG_JPN: _lang = global::obritia.Common.Lang.LANG_JPN; break;
-                // An integer that is not a Lang member throws here, and obj2.lang is not assigned.
+                // An integer that is not a Lang member throws here, and instance.lang is not
+                // assigned.
                 default: source.ThrowEnumException(typeof(global::obritia.Common.Lang), enum2); break;
                 }
                 // lang is stored after validation. A repeated field 2 overwrites the earlier lang,
                 // so the last one wins.
-                obj2.lang = _lang;
+                instance.lang = _lang;
                 break;
             default:
                 // Unknown field numbers are skipped, so a request carrying extra fields still

@@ -4,12 +4,11 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
     // NullReferenceException at GetType, so callers must pass a non-null value.
     if (message.GetType() != typeof(obritia.Shop.GetNoticeAns))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Shop.GetNoticeAns), message.GetType());
-    obritia.Common.NoticeType typeValue = message.type;
+    obritia.Common.NoticeType noticeType = message.type;
     // The type field is written even when it is 0, unlike the zero-skipping fields elsewhere.
     // Every encoded GetNoticeAns therefore starts with header byte (1<<3)|0 = 8 followed by the
     // enum value.
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-    obritia.Common.NoticeType noticeType = typeValue;
     // Only NoticeType values 0 through 5 are encoded, and any other value makes ThrowEnumException
     // fail the write. Each accepted value goes out as the same integer.
     if (noticeType != (obritia.Common.NoticeType)0) {
@@ -39,8 +38,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
     System.Collections.Generic.List<string> notices = message.notice;
     if (notices == null)
       return;
-    System.Collections.Generic.List<string> list = notices;
-    using (System.Collections.Generic.List<string>.Enumerator enumerator = list.GetEnumerator())
+    using (System.Collections.Generic.List<string>.Enumerator enumerator = notices.GetEnumerator())
       while (enumerator.MoveNext()) {
         string notice = enumerator.Current;
         // Each notice gets its own field-2 header, byte (2<<3)|2 = 18, followed by a length
@@ -68,7 +66,6 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           message = created;
         }
-        obritia.Shop.GetNoticeAns target = message;
         int rawType = reader.ReadInt32();
         switch (rawType) {
           case 0:
@@ -95,7 +92,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
             reader.ThrowEnumException(typeof (obritia.Common.NoticeType), rawType);
             break;
         }
-        target.type = noticeType;
+        message.type = noticeType;
       } else if (field == 2) {
         if (message == null) {
           obritia.Shop.GetNoticeAns created = new obritia.Shop.GetNoticeAns();
@@ -153,8 +150,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
     }
     System.Collections.Generic.List<obritia.Shop.ProductInfo> products = message.products;
     if (products != null) {
-      System.Collections.Generic.List<obritia.Shop.ProductInfo> list = products;
-      using (System.Collections.Generic.List<obritia.Shop.ProductInfo>.Enumerator enumerator = list.GetEnumerator())
+      using (System.Collections.Generic.List<obritia.Shop.ProductInfo>.Enumerator enumerator = products.GetEnumerator())
         while (enumerator.MoveNext()) {
           obritia.Shop.ProductInfo product = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
@@ -230,13 +226,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
           message.products = products = new System.Collections.Generic.List<obritia.Shop.ProductInfo>();
         int fieldNumber = reader.FieldNumber;
         do {
-          System.Collections.Generic.List<obritia.Shop.ProductInfo> list = products;
           // Each product is read into a new instance, since null is passed. EndSubItem must follow
           // so that the reader returns to the enclosing message's fields.
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
           obritia.Shop.ProductInfo product = Read((obritia.Shop.ProductInfo) null, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
-          list.Add(product);
+          products.Add(product);
         }
         while (reader.TryReadFieldHeader(fieldNumber));
       } else if (field == 6) {

@@ -556,7 +556,7 @@ public sealed partial class MessageSerializer : TypeModel
 			// name no member. protobuf-net's ThrowEnumException raises an exception instead of
 			// writing a value.
 			default:
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)_errorCode);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _errorCode);
 				break;
 		}
 		// A false flag is left out entirely, so a reader gets false from the missing field and not

@@ -78,9 +78,9 @@ public sealed partial class MessageSerializer : TypeModel
 		uint num = @object.objectId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
-		bool num2 = @object.ready;
+		bool ready = @object.ready;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteBoolean(num2, dest);
+		ProtoBuf.ProtoWriter.WriteBoolean(ready, dest);
 	}
 
 	private static obritia.Game.ReadyGameNoti Read(obritia.Game.ReadyGameNoti @object, ProtoBuf.ProtoReader source)
@@ -134,9 +134,9 @@ public sealed partial class MessageSerializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
 		}
-		bool num2 = @object.timer;
+		bool timer = @object.timer;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteBoolean(num2, dest);
+		ProtoBuf.ProtoWriter.WriteBoolean(timer, dest);
 	}
 
 	private static obritia.Game.StartGameReq Read(obritia.Game.StartGameReq @object, ProtoBuf.ProtoReader source)

@@ -26,7 +26,6 @@ public sealed partial class MessageSerializer : TypeModel {
                         // registered with the reader as soon as it exists.
                         ProtoReader.NoteObject(instance, source);
                     }
-                    global::obritia.Game.StartGameAns ____current = instance;
                     fieldNumber = source.ReadInt32();
                     // Only these ranges are accepted as ErrorCode values. Any other number throws
                     // below, so the assignment after the check only ever sees an accepted code.
@@ -44,7 +43,7 @@ public sealed partial class MessageSerializer : TypeModel {
                     }
                     // A later field 1 overwrites an earlier one, so the last result code on the
                     // wire wins.
-                    ____current.errorCode = errorCode;
+                    instance.errorCode = errorCode;
                     continue;
                 case 2:
                     if ((instance == null)) {
@@ -58,10 +57,10 @@ public sealed partial class MessageSerializer : TypeModel {
                         instance = new global::obritia.Game.StartGameAns();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Collections.Generic.List<uint> ____current0 = instance.objectIds;
-                    if ((____current0 == null)) {
-                        ____current0 = new global::System.Collections.Generic.List<uint>();
-                        instance.objectIds = ____current0;
+                    global::System.Collections.Generic.List<uint> objectIds = instance.objectIds;
+                    if ((objectIds == null)) {
+                        objectIds = new global::System.Collections.Generic.List<uint>();
+                        instance.objectIds = objectIds;
                     }
                     // A length-delimited wire type means a packed block of varints, which is read
                     // until the block is used up. Any other wire type means one value per field
@@ -70,7 +69,7 @@ public sealed partial class MessageSerializer : TypeModel {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            ____current0.Add(source.ReadUInt32());
+                            objectIds.Add(source.ReadUInt32());
                         }
                         ProtoReader.EndSubItem(token, source);
                     }
@@ -80,7 +79,7 @@ public sealed partial class MessageSerializer : TypeModel {
                         // same field number. Consecutive entries are read here, and anything else
                         // goes back to the outer switch.
                         do {
-                            ____current0.Add(source.ReadUInt32());
+                            objectIds.Add(source.ReadUInt32());
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                     }
@@ -90,10 +89,10 @@ public sealed partial class MessageSerializer : TypeModel {
                         instance = new global::obritia.Game.StartGameAns();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Collections.Generic.List<bool> ____current1 = instance.isRedTeam;
-                    if ((____current1 == null)) {
-                        ____current1 = new global::System.Collections.Generic.List<bool>();
-                        instance.isRedTeam = ____current1;
+                    global::System.Collections.Generic.List<bool> isRedTeam = instance.isRedTeam;
+                    if ((isRedTeam == null)) {
+                        isRedTeam = new global::System.Collections.Generic.List<bool>();
+                        instance.isRedTeam = isRedTeam;
                     }
                     // Uses the same packed and unpacked handling as the object ids, reading one
                     // flag per entry.
@@ -101,14 +100,14 @@ public sealed partial class MessageSerializer : TypeModel {
                         SubItemToken token0 = ProtoReader.StartSubItem(source);
                         while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            ____current1.Add(source.ReadBoolean());
+                            isRedTeam.Add(source.ReadBoolean());
                         }
                         ProtoReader.EndSubItem(token0, source);
                     }
                     else {
                         fieldNumber = source.FieldNumber;
                         do {
-                            ____current1.Add(source.ReadBoolean());
+                            isRedTeam.Add(source.ReadBoolean());
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                     }
@@ -132,22 +131,21 @@ public sealed partial class MessageSerializer : TypeModel {
                         instance = new global::obritia.Game.StartGameAns();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Collections.Generic.List<global::obritia.Game.CharacterTotalInfo> ____current2 = instance.avatars;
-                    if ((____current2 == null)) {
-                        ____current2 = new global::System.Collections.Generic.List<global::obritia.Game.CharacterTotalInfo>();
-                        instance.avatars = ____current2;
+                    global::System.Collections.Generic.List<global::obritia.Game.CharacterTotalInfo> avatars = instance.avatars;
+                    if ((avatars == null)) {
+                        avatars = new global::System.Collections.Generic.List<global::obritia.Game.CharacterTotalInfo>();
+                        instance.avatars = avatars;
                     }
                     // Repeated messages are never packed. Each entry has its own header and
                     // length-delimited body.
                     fieldNumber = source.FieldNumber;
                     do {
-                        global::System.Collections.Generic.List<global::obritia.Game.CharacterTotalInfo> ____current3 = ____current2;
                         SubItemToken token1 = ProtoReader.StartSubItem(source);
                         // Passing null makes every entry a fresh object, so entries are never
                         // merged with each other.
                         global::obritia.Game.CharacterTotalInfo value = global::MessageSerializer.Read(((global::obritia.Game.CharacterTotalInfo)(null)), source);
                         ProtoReader.EndSubItem(token1, source);
-                        ____current3.Add(value);
+                        avatars.Add(value);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -156,10 +154,10 @@ public sealed partial class MessageSerializer : TypeModel {
                         instance = new global::obritia.Game.StartGameAns();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Collections.Generic.List<uint> ____current4 = instance.avatarGrades;
-                    if ((____current4 == null)) {
-                        ____current4 = new global::System.Collections.Generic.List<uint>();
-                        instance.avatarGrades = ____current4;
+                    global::System.Collections.Generic.List<uint> avatarGrades = instance.avatarGrades;
+                    if ((avatarGrades == null)) {
+                        avatarGrades = new global::System.Collections.Generic.List<uint>();
+                        instance.avatarGrades = avatarGrades;
                     }
                     // Accepts both packed and one-per-header encodings, the same as the object
                     // ids.
@@ -167,14 +165,14 @@ public sealed partial class MessageSerializer : TypeModel {
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
                         while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            ____current4.Add(source.ReadUInt32());
+                            avatarGrades.Add(source.ReadUInt32());
                         }
                         ProtoReader.EndSubItem(token2, source);
                     }
                     else {
                         fieldNumber = source.FieldNumber;
                         do {
-                            ____current4.Add(source.ReadUInt32());
+                            avatarGrades.Add(source.ReadUInt32());
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                     }
@@ -184,17 +182,16 @@ public sealed partial class MessageSerializer : TypeModel {
                         instance = new global::obritia.Game.StartGameAns();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    global::obritia.Game.StartGameAns ____current5 = instance;
-                    global::obritia.Game.BossRaidBossInfo ____current6 = instance.awakenBossInfo;
+                    global::obritia.Game.BossRaidBossInfo awakenBossInfo = instance.awakenBossInfo;
                     SubItemToken token3 = ProtoReader.StartSubItem(source);
                     // The existing boss info is passed in, so if field 9 occurs more than once,
                     // the later occurrences merge into the same object instead of replacing it.
-                    global::obritia.Game.BossRaidBossInfo bossInfo = global::MessageSerializer.Read(____current6, source);
+                    global::obritia.Game.BossRaidBossInfo bossInfo = global::MessageSerializer.Read(awakenBossInfo, source);
                     ProtoReader.EndSubItem(token3, source);
                     // The field is assigned only when a non-null object comes back, so an existing
                     // value is never cleared here.
                     if ((bossInfo != null)) {
-                        ____current5.awakenBossInfo = bossInfo;
+                        instance.awakenBossInfo = bossInfo;
                     }
                     continue;
                 case 10:
@@ -202,20 +199,19 @@ public sealed partial class MessageSerializer : TypeModel {
                         instance = new global::obritia.Game.StartGameAns();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Collections.Generic.List<global::obritia.Common.MobInfo> ____current7 = instance.mobInfos;
-                    if ((____current7 == null)) {
-                        ____current7 = new global::System.Collections.Generic.List<global::obritia.Common.MobInfo>();
-                        instance.mobInfos = ____current7;
+                    global::System.Collections.Generic.List<global::obritia.Common.MobInfo> mobInfos = instance.mobInfos;
+                    if ((mobInfos == null)) {
+                        mobInfos = new global::System.Collections.Generic.List<global::obritia.Common.MobInfo>();
+                        instance.mobInfos = mobInfos;
                     }
                     fieldNumber = source.FieldNumber;
                     do {
-                        global::System.Collections.Generic.List<global::obritia.Common.MobInfo> ____current8 = ____current7;
                         SubItemToken token4 = ProtoReader.StartSubItem(source);
                         // Each monster entry is read into a new object, as the character entries
                         // are.
                         global::obritia.Common.MobInfo value0 = global::MessageSerializer.Read(((global::obritia.Common.MobInfo)(null)), source);
                         ProtoReader.EndSubItem(token4, source);
-                        ____current8.Add(value0);
+                        mobInfos.Add(value0);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;

@@ -35,66 +35,66 @@ public sealed partial class MessageSerializer : TypeModel
         // apart.
         if (list1 != null)
         {
-            foreach (obritia.Game.StartGameNoti.RestItem rsltxt3 in list1)
+            foreach (obritia.Game.StartGameNoti.RestItem restItem in list1)
             {
                 // Each element gets its own header. Field 3 with wire type 2 gives the header byte
                 // (3 << 3) | 2 = 0x1A.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
                 // StartSubItem and EndSubItem must stay paired around the nested Write so the
                 // length prefix covers exactly the nested bytes.
-                token = ProtoBuf.ProtoWriter.StartSubItem(rsltxt3, dest);
-                Write(rsltxt3, dest);
+                token = ProtoBuf.ProtoWriter.StartSubItem(restItem, dest);
+                Write(restItem, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         System.Collections.Generic.List<uint> list2 = obj.objectIds;
         if (list2 != null)
         {
-            foreach (uint rsltxt4 in list2)
+            foreach (uint objectId in list2)
             {
                 // Ids are written unpacked, with one header per value. The Read accepts both this
                 // form and the packed form.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteUInt32(rsltxt4, dest);
+                ProtoBuf.ProtoWriter.WriteUInt32(objectId, dest);
             }
         }
         System.Collections.Generic.List<bool> list3 = obj.isRedTeam;
         if (list3 != null)
         {
-            foreach (bool rsltxt5 in list3)
+            foreach (bool isRedTeam in list3)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteBoolean(rsltxt5, dest);
+                ProtoBuf.ProtoWriter.WriteBoolean(isRedTeam, dest);
             }
         }
         System.Collections.Generic.List<obritia.Game.ChangeOptionReq.OptionInfo> list4 = obj.options;
         if (list4 != null)
         {
-            foreach (obritia.Game.ChangeOptionReq.OptionInfo rsltxt6 in list4)
+            foreach (obritia.Game.ChangeOptionReq.OptionInfo option in list4)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-                token = ProtoBuf.ProtoWriter.StartSubItem(rsltxt6, dest);
-                Write(rsltxt6, dest);
+                token = ProtoBuf.ProtoWriter.StartSubItem(option, dest);
+                Write(option, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        obritia.Game.BossRaidBossInfo val1a = obj.awakenBossInfo;
+        obritia.Game.BossRaidBossInfo bossInfo = obj.awakenBossInfo;
         // A null boss info leaves field 7 out entirely.
-        if (val1a != null)
+        if (bossInfo != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-            token = ProtoBuf.ProtoWriter.StartSubItem(val1a, dest);
-            Write(val1a, dest);
+            token = ProtoBuf.ProtoWriter.StartSubItem(bossInfo, dest);
+            Write(bossInfo, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         System.Collections.Generic.List<obritia.Common.MobInfo> list5 = obj.mobInfos;
         if (list5 != null)
         {
-            foreach (obritia.Common.MobInfo rsltxt8 in list5)
+            foreach (obritia.Common.MobInfo mobInfo in list5)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-                token = ProtoBuf.ProtoWriter.StartSubItem(rsltxt8, dest);
-                Write(rsltxt8, dest);
+                token = ProtoBuf.ProtoWriter.StartSubItem(mobInfo, dest);
+                Write(mobInfo, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -151,13 +151,12 @@ public sealed partial class MessageSerializer : TypeModel
                     int field1 = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<obritia.Game.StartGameNoti.RestItem> localList1 = list1;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null makes the nested Read create a fresh element for each
                         // entry.
                         obritia.Game.StartGameNoti.RestItem item1 = Read((obritia.Game.StartGameNoti.RestItem)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        localList1.Add(item1);
+                        list1.Add(item1);
                     } while (source.TryReadFieldHeader(field1));
                     break;
                 }
@@ -246,11 +245,10 @@ public sealed partial class MessageSerializer : TypeModel
                     int field4 = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<obritia.Game.ChangeOptionReq.OptionInfo> localList4 = list4;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         obritia.Game.ChangeOptionReq.OptionInfo item4 = Read((obritia.Game.ChangeOptionReq.OptionInfo)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        localList4.Add(item4);
+                        list4.Add(item4);
                     } while (source.TryReadFieldHeader(field4));
                     break;
                 }
@@ -289,11 +287,10 @@ public sealed partial class MessageSerializer : TypeModel
                     int field5 = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<obritia.Common.MobInfo> localList5 = list5;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         obritia.Common.MobInfo item5 = Read((obritia.Common.MobInfo)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        localList5.Add(item5);
+                        list5.Add(item5);
                     } while (source.TryReadFieldHeader(field5));
                     break;
                 }
@@ -329,12 +326,12 @@ public sealed partial class MessageSerializer : TypeModel
     {
         if(obj.GetType() != typeof(obritia.Game.EndGameNoti)) ThrowUnexpectedSubtype(typeof(obritia.Game.EndGameNoti), obj.GetType());
         ProtoBuf.SubItemToken token;
-        obritia.Game.EndGameNoti.EndType arg0 = obj.endType;
+        obritia.Game.EndGameNoti.EndType endType = obj.endType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Only the values 0 to 4 are written. Any other EndType value throws here instead of
         // sending a number the reader would reject. A new member needs a case here and in the
         // Read.
-        switch(arg0)
+        switch(endType)
         {
             case (obritia.Game.EndGameNoti.EndType)0:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -352,7 +349,7 @@ public sealed partial class MessageSerializer : TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, arg0);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, endType);
                 break;
         }
         uint val1 = obj.roundNo;
@@ -372,22 +369,22 @@ public sealed partial class MessageSerializer : TypeModel
         {
             // rewards and avatarItems share ItemInfo but use fields 4 and 5, so only the field
             // number tells them apart.
-            foreach (obritia.Common.ItemInfo rsltxt6 in list1)
+            foreach (obritia.Common.ItemInfo reward in list1)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                token = ProtoBuf.ProtoWriter.StartSubItem(rsltxt6, dest);
-                Write(rsltxt6, dest);
+                token = ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
+                Write(reward, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         System.Collections.Generic.List<obritia.Common.ItemInfo> list2 = obj.avatarItems;
         if (list2 != null)
         {
-            foreach (obritia.Common.ItemInfo rsltxt7 in list2)
+            foreach (obritia.Common.ItemInfo avatarItem in list2)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-                token = ProtoBuf.ProtoWriter.StartSubItem(rsltxt7, dest);
-                Write(rsltxt7, dest);
+                token = ProtoBuf.ProtoWriter.StartSubItem(avatarItem, dest);
+                Write(avatarItem, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -410,33 +407,32 @@ public sealed partial class MessageSerializer : TypeModel
                         obj = new obritia.Game.EndGameNoti();
                         ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    obritia.Game.EndGameNoti val0 = obj;
-                    obritia.Game.EndGameNoti.EndType func2 = default(obritia.Game.EndGameNoti.EndType);
+                    obritia.Game.EndGameNoti.EndType endType = default(obritia.Game.EndGameNoti.EndType);
                     int num2 = source.ReadInt32();
                     // Numbers outside 0 to 4 throw, so a peer sending an end type this code lacks
                     // fails the whole read instead of being skipped.
                     switch (num2)
                     {
                         case 0:
-                            func2 = (obritia.Game.EndGameNoti.EndType)0;
+                            endType = (obritia.Game.EndGameNoti.EndType)0;
                             break;
                         case 1:
-                            func2 = (obritia.Game.EndGameNoti.EndType)1;
+                            endType = (obritia.Game.EndGameNoti.EndType)1;
                             break;
                         case 2:
-                            func2 = (obritia.Game.EndGameNoti.EndType)2;
+                            endType = (obritia.Game.EndGameNoti.EndType)2;
                             break;
                         case 3:
-                            func2 = (obritia.Game.EndGameNoti.EndType)3;
+                            endType = (obritia.Game.EndGameNoti.EndType)3;
                             break;
                         case 4:
-                            func2 = (obritia.Game.EndGameNoti.EndType)4;
+                            endType = (obritia.Game.EndGameNoti.EndType)4;
                             break;
                         default:
                             source.ThrowEnumException(typeof(obritia.Game.EndGameNoti.EndType), num2);
                             break;
                     }
-                    val0.endType = func2;
+                    obj.endType = endType;
                     break;
                 }
                 case 2:
@@ -456,7 +452,6 @@ public sealed partial class MessageSerializer : TypeModel
                         obj = new obritia.Game.EndGameNoti();
                         ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    obritia.Game.EndGameNoti val1 = obj;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // Merges into any existing dailyDungeonCtx, as with awakenBossInfo, and
                     // assigns only a result that is not null.
@@ -464,7 +459,7 @@ public sealed partial class MessageSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (val0 != null)
                     {
-                        val1.dailyDungeonCtx = val0;
+                        obj.dailyDungeonCtx = val0;
                     }
                     break;
                 }
@@ -484,11 +479,10 @@ public sealed partial class MessageSerializer : TypeModel
                     int field2 = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<obritia.Common.ItemInfo> localList1 = list1;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         obritia.Common.ItemInfo item1 = Read((obritia.Common.ItemInfo)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        localList1.Add(item1);
+                        list1.Add(item1);
                     } while (source.TryReadFieldHeader(field2));
                     break;
                 }
@@ -508,11 +502,10 @@ public sealed partial class MessageSerializer : TypeModel
                     int field3 = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<obritia.Common.ItemInfo> localList2 = list2;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         obritia.Common.ItemInfo item2 = Read((obritia.Common.ItemInfo)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        localList2.Add(item2);
+                        list2.Add(item2);
                     } while (source.TryReadFieldHeader(field3));
                     break;
                 }
@@ -548,11 +541,11 @@ public sealed partial class MessageSerializer : TypeModel
         System.Collections.Generic.List<obritia.Game.ChangeOptionReq.OptionInfo> list1 = obj.options;
         if (list1 != null)
         {
-            foreach (obritia.Game.ChangeOptionReq.OptionInfo rsltxt2 in list1)
+            foreach (obritia.Game.ChangeOptionReq.OptionInfo option in list1)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                token = ProtoBuf.ProtoWriter.StartSubItem(rsltxt2, dest);
-                Write(rsltxt2, dest);
+                token = ProtoBuf.ProtoWriter.StartSubItem(option, dest);
+                Write(option, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -583,13 +576,12 @@ public sealed partial class MessageSerializer : TypeModel
                     int field1 = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<obritia.Game.ChangeOptionReq.OptionInfo> localList1 = list1;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each option is read as its own length-delimited sub-item, so its fields
                         // stay inside the token's bounds.
                         obritia.Game.ChangeOptionReq.OptionInfo item1 = Read((obritia.Game.ChangeOptionReq.OptionInfo)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        localList1.Add(item1);
+                        list1.Add(item1);
                     } while (source.TryReadFieldHeader(field1));
                     break;
                 }

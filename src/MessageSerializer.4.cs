@@ -896,7 +896,7 @@ public sealed partial class MessageSerializer : TypeModel {
             }
             // When servers already holds a list, new entries are appended to it, so reading into
             // an existing instance keeps its earlier entries.
-            var obj18 = instance.servers ?? (instance.servers = new System.Collections.Generic.List<obritia.Common.ServerItem>());
+            var servers = instance.servers ?? (instance.servers = new System.Collections.Generic.List<obritia.Common.ServerItem>());
             // Holds the current field number, 2, so the inner loop can compare each following
             // header against it.
             num2 = source.FieldNumber;
@@ -906,14 +906,13 @@ public sealed partial class MessageSerializer : TypeModel {
             // loop untouched.
             do
             {
-              var obj19 = obj18;
               // Each ServerItem is a length-prefixed block. EndSubItem closes that block and
               // restores the outer limit, so StartSubItem and EndSubItem must stay paired around
               // the nested Read.
               SubItemToken token4 = ProtoReader.StartSubItem(source);
               obritia.Common.ServerItem value5 = Read((obritia.Common.ServerItem)null, source);
               ProtoReader.EndSubItem(token4, source);
-              obj19.Add(value5);
+              servers.Add(value5);
             }
             while (source.TryReadFieldHeader(num2));
             break;

@@ -549,7 +549,7 @@ public sealed partial class MessageSerializer : TypeModel
             // Every value not listed above lands here, including any enum member added later
             // without a matching case. The value is boxed so the exception can carry it.
             default:
-                ProtoWriter.ThrowEnumException(writer, (object) errorCode);
+                ProtoWriter.ThrowEnumException(writer, errorCode);
                 break;
         }
     }

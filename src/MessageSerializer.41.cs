@@ -30,7 +30,6 @@ public sealed partial class MessageSerializer : TypeModel {
         }
         case 1: {
           if (instance==null) instance = new obritia.Game.ChangeOptionAns();ProtoBuf.ProtoReader.NoteObject(instance, source);
-          global::obritia.Game.ChangeOptionAns obj = instance;
           // The code arrives as a plain varint. For example, the bytes 0x08 0xE9 0x07 are header 8
           // (field 1, varint) followed by 1001, which maps to InvalidNextScene below.
           int enumValue = source.ReadInt32();
@@ -557,7 +556,7 @@ public sealed partial class MessageSerializer : TypeModel {
               break;
           }
           // Every accepted code is written, including NoErr (0).
-          @obj.errorCode = value;
+          instance.errorCode = value;
           continue;
         }
       }
@@ -592,9 +591,9 @@ public sealed partial class MessageSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
       // StartSubItem opens a length-prefixed block, and the token it returns must be passed to the
       // matching EndSubItem. Nesting Writes in any other order corrupts the stream.
-      SubItemToken value2 = ProtoBuf.ProtoWriter.StartSubItem(field2, dest);
+      SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(field2, dest);
       Write(field2, dest);
-      ProtoBuf.ProtoWriter.EndSubItem(value2, dest);
+      ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
   }
 
@@ -619,18 +618,17 @@ public sealed partial class MessageSerializer : TypeModel {
         }
         case 2: {
           if (instance==null) instance = new obritia.Game.LoadSceneCompleteReq();ProtoBuf.ProtoReader.NoteObject(instance, source);
-          global::obritia.Game.LoadSceneCompleteReq obj = instance;
           // The current villagePos is handed to the nested Read so that the read can build on the
           // existing object.
-          global::obritia.Game.Vector obj2 = instance.villagePos;
+          global::obritia.Game.Vector villagePos = instance.villagePos;
           // StartSubItem bounds the nested read to the sub-message length. EndSubItem must follow
           // with the same token even if the nested read consumed everything.
           SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-          global::obritia.Game.Vector obj3 = Read(obj2, source);
+          global::obritia.Game.Vector readVillagePos = Read(villagePos, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
           // A null result leaves the previous villagePos in place rather than clearing it.
-          if (obj3 != null) {
-            obj.villagePos = obj3;
+          if (readVillagePos != null) {
+            instance.villagePos = readVillagePos;
           }
           continue;
         }
@@ -655,30 +653,27 @@ public sealed partial class MessageSerializer : TypeModel {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteUInt32(field, dest);
     List<obritia.Game.CharacterInstanceInfo> field2 = instance.infos;
-    List<obritia.Game.CharacterInstanceInfo> list;
     // A null list and an empty list both write nothing, so a reader cannot tell them apart. On the
     // wire, both come back as whatever the constructor sets.
     if (field2 != null) {
-      list = field2;
-      foreach (global::obritia.Game.CharacterInstanceInfo item in list) {
+      foreach (global::obritia.Game.CharacterInstanceInfo item in field2) {
         // Field 2 repeats once per element, each with header 0x12 and its own length-prefixed
         // block. Element order in the list is the order on the wire.
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        SubItemToken value2 = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+        SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
         Write(item, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(value2, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
     List<obritia.Game.LoadSceneCompleteAns.UsingItemInfo> field3 = instance.usingItemInfos;
     if (field3 != null) {
-      List<obritia.Game.LoadSceneCompleteAns.UsingItemInfo> list2 = field3;
-      foreach (global::obritia.Game.LoadSceneCompleteAns.UsingItemInfo item2 in list2) {
+      foreach (global::obritia.Game.LoadSceneCompleteAns.UsingItemInfo item2 in field3) {
         // Field 3 header is (3 << 3) | 2 = 0x1A. Each UsingItemInfo is written as its own
         // sub-message.
         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-        SubItemToken value3 = ProtoBuf.ProtoWriter.StartSubItem(item2, dest);
+        SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(item2, dest);
         Write(item2, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(value3, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
       }
     }
     uint field4 = instance.serverTick;
@@ -690,10 +685,9 @@ public sealed partial class MessageSerializer : TypeModel {
     }
     List<uint> field5 = instance.teamIds;
     if (field5 != null) {
-      List<uint> list3 = field5;
       // Ids are written unpacked: each gets header 0x28 (field 5, varint). For example, teamIds
       // [3, 7] becomes 0x28 0x03 0x28 0x07, and the reader sees two separate field-5 entries.
-      foreach (uint item3 in list3) {
+      foreach (uint item3 in field5) {
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(item3, dest);
       }
@@ -703,20 +697,19 @@ public sealed partial class MessageSerializer : TypeModel {
       // Field 6 header is (6 << 3) | 2 = 0x32. It is emitted only for a non-null villagePos, as in
       // the request.
       ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-      SubItemToken value4 = ProtoBuf.ProtoWriter.StartSubItem(field6, dest);
+      SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(field6, dest);
       Write(field6, dest);
-      ProtoBuf.ProtoWriter.EndSubItem(value4, dest);
+      ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
     }
     List<obritia.Game.CalculatedPcStats> field7 = instance.debugPcStats;
     if (field7 != null) {
-      List<obritia.Game.CalculatedPcStats> list4 = field7;
-      foreach (global::obritia.Game.CalculatedPcStats item4 in list4) {
+      foreach (global::obritia.Game.CalculatedPcStats item4 in field7) {
         // Field 7 header is (7 << 3) | 2 = 0x3A. It repeats once per CalculatedPcStats entry, and
         // a null list adds no bytes.
         ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-        SubItemToken value5 = ProtoBuf.ProtoWriter.StartSubItem(item4, dest);
+        SubItemToken token4 = ProtoBuf.ProtoWriter.StartSubItem(item4, dest);
         Write(item4, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(value5, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
       }
     }
   }

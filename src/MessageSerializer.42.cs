@@ -40,7 +40,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
           do {
             // The sub-item token limits the nested read to this entry's length. EndSubItem has to
             // follow the Read so the reader ends exactly at the boundary.
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             // Passing null makes each entry a new object rather than merging into an earlier one.
             global::obritia.Game.CharacterInstanceInfo info = Read((global::obritia.Game.CharacterInstanceInfo)null, source); ProtoBuf.ProtoReader.EndSubItem(token, source);
             infos.Add(info);
@@ -55,7 +55,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
           List<LoadSceneCompleteAns.UsingItemInfo> usingItemInfos = instance.usingItemInfos;
           if(usingItemInfos == null) instance.usingItemInfos = usingItemInfos = new List<LoadSceneCompleteAns.UsingItemInfo>();
           do {
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             global::obritia.Game.LoadSceneCompleteAns.UsingItemInfo usingItemInfo = Read((global::obritia.Game.LoadSceneCompleteAns.UsingItemInfo)null, source); ProtoBuf.ProtoReader.EndSubItem(token, source);
             usingItemInfos.Add(usingItemInfo);
           } while (source.TryReadFieldHeader(source.FieldNumber));
@@ -117,7 +117,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
           List<CalculatedPcStats> debugPcStats = instance.debugPcStats;
           if(debugPcStats == null) instance.debugPcStats = debugPcStats = new List<CalculatedPcStats>();
           do {
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             global::obritia.Game.CalculatedPcStats pcStats = Read((global::obritia.Game.CalculatedPcStats)null, source); ProtoBuf.ProtoReader.EndSubItem(token, source);
             debugPcStats.Add(pcStats);
           } while (source.TryReadFieldHeader(source.FieldNumber));
@@ -151,7 +151,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
   {
     // Only the exact type is accepted. A subclass would lose its extra members on the wire, so it
     // throws instead.
-    if((object)instance.GetType() != typeof(global::obritia.Game.LoadSceneCompleteNoti)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.LoadSceneCompleteNoti), instance.GetType());
+    if(instance.GetType() != typeof(global::obritia.Game.LoadSceneCompleteNoti)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.LoadSceneCompleteNoti), instance.GetType());
     uint value1 = instance.objectId;
     // objectId is always written, even when it is 0.
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -163,19 +163,19 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
     ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(instance.info, dest);
     Write(instance.info, dest);
     ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
-    } else {}
+    }
     uint value2 = instance.teamId;
     // teamId is left out when it is 0. The reader then keeps the default, so 0 round-trips as 0.
     if(value2 != default(uint)) {
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteUInt32(value2, dest);
-    } else {}
+    }
     if(instance.debugPcStat != null) {
     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
     ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(instance.debugPcStat, dest);
     Write(instance.debugPcStat, dest);
     ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
-    } else {}
+    }
   }
   /// <summary>
   /// Same lazy creation and merge rules as LoadSceneCompleteAns: a missing info or debugPcStat
@@ -253,7 +253,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::obritia.Game.RageReq instance, ProtoBuf.ProtoWriter dest)
   {
-    if((object)instance.GetType() != typeof(global::obritia.Game.RageReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.RageReq), instance.GetType());
+    if(instance.GetType() != typeof(global::obritia.Game.RageReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.RageReq), instance.GetType());
     uint value1 = instance.objectId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteUInt32(value1, dest);
@@ -311,7 +311,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::obritia.Game.DeathMatchInfoNoti instance, ProtoBuf.ProtoWriter dest)
   {
-    if((object)instance.GetType() != typeof(global::obritia.Game.DeathMatchInfoNoti)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchInfoNoti), instance.GetType());
+    if(instance.GetType() != typeof(global::obritia.Game.DeathMatchInfoNoti)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchInfoNoti), instance.GetType());
     float value1 = instance.restTime;
     // A float travels as 4 fixed bytes (Fixed32), so the matching read uses ReadSingle.
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
@@ -321,13 +321,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
     ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(instance.redTeam, dest);
     Write(instance.redTeam, dest);
     ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
-    } else {}
+    }
     if(instance.blueTeam != null) {
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
     ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(instance.blueTeam, dest);
     Write(instance.blueTeam, dest);
     ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
-    } else {}
+    }
     uint value2 = instance.goalPoint;
     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteUInt32(value2, dest);
@@ -336,13 +336,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
     if(value3 != default(bool)) {
     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteBoolean(value3, dest);
-    } else {}
+    }
     if(instance.juggernautInfo != null) {
     ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
     ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(instance.juggernautInfo, dest);
     Write(instance.juggernautInfo, dest);
     ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
-    } else {}
+    }
   }
   /// <summary>
   /// Fields may arrive in any order. A repeated scalar field keeps the last value read.
@@ -440,7 +440,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::obritia.Game.DeathMatchKillNoti instance, ProtoBuf.ProtoWriter dest)
   {
-    if((object)instance.GetType() != typeof(global::obritia.Game.DeathMatchKillNoti)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchKillNoti), instance.GetType());
+    if(instance.GetType() != typeof(global::obritia.Game.DeathMatchKillNoti)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchKillNoti), instance.GetType());
     float value1 = instance.restTime;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
     ProtoBuf.ProtoWriter.WriteSingle(value1, dest);
@@ -458,13 +458,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
     ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(instance.attacker, dest);
     Write(instance.attacker, dest);
     ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
-    } else {}
+    }
     if(instance.victim != null) {
     ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
     ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(instance.victim, dest);
     Write(instance.victim, dest);
     ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
-    } else {}
+    }
     // A null list and an empty list both write nothing, so the receiver cannot tell them apart.
     if(instance.assisters != null) {
     foreach(global::obritia.Game.DeathMatchInfoNoti.PerUserInfo item in instance.assisters)
@@ -474,7 +474,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
     ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
     Write(item, dest);
     ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
-    }} else {}
+    }}
     if(instance.feedbacks != null) {
     foreach(ActionFeedback item in instance.feedbacks)
     {
@@ -542,7 +542,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.ThrowEnumException(dest, item);
       break;
     }
-    }} else {}
+    }}
     if(instance.feedbackPoints != null) {
     foreach(uint value5 in instance.feedbackPoints)
     {
@@ -550,12 +550,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
     // so they can line up with feedbacks by index.
     ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteUInt32(value5, dest);
-    }} else {}
+    }}
     uint value6 = instance.assistPoint;
     // assistPoint is left out when it is 0, and the reader's default matches that.
     if(value6 != default(uint)) {
     ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteUInt32(value6, dest);
-    } else {}
+    }
   }
 }

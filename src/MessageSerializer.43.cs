@@ -558,18 +558,18 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
         }
         // A null list and an empty list produce identical output: no field 2 at all. A reader
         // cannot tell the two apart and will usually end up with an empty list.
-        System.Collections.Generic.List<global::obritia.Game.RankInfo> tmp6 = obj.infos;
-        if ((tmp6 == null)) {
+        System.Collections.Generic.List<global::obritia.Game.RankInfo> infos = obj.infos;
+        if ((infos == null)) {
         }
         else {
             // The List<T> struct enumerator is used directly, so the loop allocates nothing.
             // Changing the list while this loop runs makes MoveNext throw an
             // InvalidOperationException.
-            System.Collections.Generic.List<global::obritia.Game.RankInfo>.Enumerator en7 = tmp6.GetEnumerator();
+            System.Collections.Generic.List<global::obritia.Game.RankInfo>.Enumerator enumerator = infos.GetEnumerator();
             try {
-                while (en7.MoveNext()) {
-                    // Overload resolution on tmp8 selects the RankInfo writer below.
-                    global::obritia.Game.RankInfo tmp8 = en7.Current;
+                while (enumerator.MoveNext()) {
+                    // Overload resolution on info selects the RankInfo writer below.
+                    global::obritia.Game.RankInfo info = enumerator.Current;
                     // Each entry is written as its own length-delimited field 2 with tag 0x12. The
                     // list is repeated, not packed. Entries keep the list's order on the wire, and
                     // duplicates are written as many times as they appear.
@@ -577,17 +577,17 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
                     // StartSubItem and EndSubItem must come in pairs with the nested Write between
                     // them. The writer fills in the entry's length prefix when EndSubItem runs.
                     // Leaving out either call corrupts every byte written after it.
-                    global::ProtoBuf.SubItemToken tmp9 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp8, writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(info, writer);
                     // Overload resolution on the RankInfo argument picks the Write overload for
                     // RankInfo, not this method.
-                    Write(tmp8, writer);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tmp9, writer);
+                    Write(info, writer);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
             finally {
                 // The enumerator is disposed in finally so that it is released even when writing
                 // an entry throws.
-                en7.Dispose();
+                enumerator.Dispose();
             }
         }
         // Only true is written, as 0x18 0x01. False is left off the wire, so a reader has to treat
@@ -604,18 +604,18 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
         // This is written independently of reqMyRank. A reply with reqMyRank true and a null
         // myRank carries field 3 but no field 4. A non-null myRank is written even when reqMyRank
         // is false.
-        global::obritia.Game.RankInfo tmp10 = obj.myRank;
-        if ((tmp10 == null)) {
+        global::obritia.Game.RankInfo myRank = obj.myRank;
+        if ((myRank == null)) {
         }
         else {
             // The tag is (4 << 3) | 2 = 0x22, followed by the length of the nested RankInfo and
             // then its bytes.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken tmp11 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp10, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(myRank, writer);
             // The same RankInfo overload used for the entries in field 2 writes this value, so
             // both fields share one layout.
-            Write(tmp10, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(tmp11, writer);
+            Write(myRank, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         // Zero is left off the wire, so "no entries" and "count not set" look the same to a
         // reader. For example, a count of 300 is written as 0x28 0xAC 0x02.
@@ -630,18 +630,18 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
         }
         // A null value omits field 6 entirely. A reader must then treat the rival guild's ranking
         // as absent rather than as empty.
-        global::obritia.Game.EnemyGuildRankInfo tmp12 = obj.enemyGuildRankInfo;
-        if ((tmp12 == null)) {
+        global::obritia.Game.EnemyGuildRankInfo enemyGuildRankInfo = obj.enemyGuildRankInfo;
+        if ((enemyGuildRankInfo == null)) {
         }
         else {
             // The tag is (6 << 3) | 2 = 0x32. The nested message is bracketed the same way as the
             // entries in field 2.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken tmp13 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp12, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(enemyGuildRankInfo, writer);
             // Overload resolution on the EnemyGuildRankInfo argument selects that type's writer,
             // not this method.
-            Write(tmp12, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(tmp13, writer);
+            Write(enemyGuildRankInfo, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
     }
 }

@@ -34,12 +34,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 case 3:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::obritia.Game.BossRaidPhaseNoti(), source);
-                    var __pos = instance.positions;
-                    if (__pos == null)
-                        instance.positions = __pos = new System.Collections.Generic.List<global::obritia.Game.BossRaidPhaseNoti.Position>();
+                    var positions = instance.positions;
+                    if (positions == null)
+                        instance.positions = positions = new System.Collections.Generic.List<global::obritia.Game.BossRaidPhaseNoti.Position>();
                     // The current field number is kept so that TryReadFieldHeader can match
                     // further elements of the same field.
-                    int __i = source.FieldNumber;
+                    int field = source.FieldNumber;
                     // The do/while consumes consecutive occurrences of this field without going
                     // back through the switch. TryReadFieldHeader only takes the next header when
                     // it has the same number. If another field comes in between, control falls
@@ -47,15 +47,14 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     do
                     {
                         global::obritia.Game.BossRaidPhaseNoti.Position val;
-                        var __casting = __pos;
                         // Each element is a length-delimited sub-message. StartSubItem limits
                         // reading to that length so the nested Read stops at the element's end.
                         // EndSubItem must run before the next header is read.
-                        ProtoBuf.SubItemToken __token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         val = Read(default(global::obritia.Game.BossRaidPhaseNoti.Position), source);
-                        ProtoBuf.ProtoReader.EndSubItem(__token, source);
-                        __casting.Add(val);
-                    } while (source.TryReadFieldHeader(__i));
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        positions.Add(val);
+                    } while (source.TryReadFieldHeader(field));
                     break;
             }
         }
@@ -161,34 +160,32 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::obritia.Game.BossRaidEndNoti(), source);
-                    var __pos = instance.records;
-                    if (__pos == null)
-                        instance.records = __pos = new System.Collections.Generic.List<global::obritia.Game.BossRaidRecord>();
-                    int __i = source.FieldNumber;
+                    var records = instance.records;
+                    if (records == null)
+                        instance.records = records = new System.Collections.Generic.List<global::obritia.Game.BossRaidRecord>();
+                    int field = source.FieldNumber;
                     do
                     {
-                        var __casting = __pos;
-                        ProtoBuf.SubItemToken __token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         var item = Read(default(global::obritia.Game.BossRaidRecord), source);
-                        ProtoBuf.ProtoReader.EndSubItem(__token, source);
-                        __casting.Add(item);
-                    } while (source.TryReadFieldHeader(__i));
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        records.Add(item);
+                    } while (source.TryReadFieldHeader(field));
                     break;
                 case 2:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::obritia.Game.BossRaidEndNoti(), source);
-                    var __pos2 = instance.rewards;
-                    if (__pos2 == null)
-                        instance.rewards = __pos2 = new System.Collections.Generic.List<global::obritia.Game.BossRaidEndNoti.RewardInfo>();
-                    int __i2 = source.FieldNumber;
+                    var rewards = instance.rewards;
+                    if (rewards == null)
+                        instance.rewards = rewards = new System.Collections.Generic.List<global::obritia.Game.BossRaidEndNoti.RewardInfo>();
+                    int field2 = source.FieldNumber;
                     do
                     {
-                        var __casting = __pos2;
-                        ProtoBuf.SubItemToken __token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         var item = Read(default(global::obritia.Game.BossRaidEndNoti.RewardInfo), source);
-                        ProtoBuf.ProtoReader.EndSubItem(__token, source);
-                        __casting.Add(item);
-                    } while (source.TryReadFieldHeader(__i2));
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        rewards.Add(item);
+                    } while (source.TryReadFieldHeader(field2));
                     break;
                 case 3:
                     if (instance == null)
@@ -203,18 +200,17 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 case 5:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::obritia.Game.BossRaidEndNoti(), source);
-                    var __pos3 = instance.avatarItems;
-                    if (__pos3 == null)
-                        instance.avatarItems = __pos3 = new System.Collections.Generic.List<global::obritia.Common.ItemInfo>();
-                    int __i3 = source.FieldNumber;
+                    var avatarItems = instance.avatarItems;
+                    if (avatarItems == null)
+                        instance.avatarItems = avatarItems = new System.Collections.Generic.List<global::obritia.Common.ItemInfo>();
+                    int field3 = source.FieldNumber;
                     do
                     {
-                        var __casting = __pos3;
-                        ProtoBuf.SubItemToken __token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         var item = Read(default(global::obritia.Common.ItemInfo), source);
-                        ProtoBuf.ProtoReader.EndSubItem(__token, source);
-                        __casting.Add(item);
-                    } while (source.TryReadFieldHeader(__i3));
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        avatarItems.Add(item);
+                    } while (source.TryReadFieldHeader(field3));
                     break;
                 case 6:
                     if (instance == null)

@@ -24,7 +24,6 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(local, source);
 					obj = local;
 				}
-				global::obritia.Game.RechargeItemAns instance = obj;
 				int val = source.ReadInt32();
 				obritia.Common.ErrorCode value;
 				// Only defined ErrorCode values are accepted: 0 to 99, 101 to 103, 1000 to 1049,
@@ -208,7 +207,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 				default: source.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), val); value = default(obritia.Common.ErrorCode); break;
 				}
 				// If field 1 appears more than once, the last value wins.
-				instance.errorCode = value;
+				obj.errorCode = value;
 				continue;
 			}
 			// Unknown fields still cause the instance to be created, so a message with only
@@ -240,15 +239,15 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.RechargeItemNoti), ((object)instance).GetType());
 		}
-		uint val1 = ((global::obritia.Game.RechargeItemNoti)instance).itemType;
+		uint val1 = instance.itemType;
 		// The header is (field << 3) | wire type. For field 1 as a varint that is (1 << 3) | 0 =
 		// 0x08, and a value of 300 then takes two bytes, 0xAC 0x02.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
-		uint val2 = ((global::obritia.Game.RechargeItemNoti)instance).stackCount;
+		uint val2 = instance.stackCount;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
-		uint val3 = ((global::obritia.Game.RechargeItemNoti)instance).restTime;
+		uint val3 = instance.restTime;
 		// restTime is omitted when it is 0, but itemType and stackCount are always written. When
 		// field 3 is absent, the reader leaves restTime as the instance was constructed. So a sent
 		// 0 arrives as whatever that initial value is.
@@ -289,7 +288,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(local, source);
 					obj = local;
 				}
-				((global::obritia.Game.RechargeItemNoti)obj).itemType = source.ReadUInt32();
+				obj.itemType = source.ReadUInt32();
 				break;
 			case 2:
 				if (obj == null)
@@ -298,7 +297,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(local, source);
 					obj = local;
 				}
-				((global::obritia.Game.RechargeItemNoti)obj).stackCount = source.ReadUInt32();
+				obj.stackCount = source.ReadUInt32();
 				break;
 			case 3:
 				if (obj == null)
@@ -307,7 +306,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(local, source);
 					obj = local;
 				}
-				((global::obritia.Game.RechargeItemNoti)obj).restTime = source.ReadUInt32();
+				obj.restTime = source.ReadUInt32();
 				break;
 			}
 		}
@@ -330,13 +329,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.MobWarpNoti), ((object)instance).GetType());
 		}
-		uint val = ((global::obritia.Game.MobWarpNoti)instance).objectId;
+		uint val = instance.objectId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
-		uint val2 = ((global::obritia.Game.MobWarpNoti)instance).warpSeq;
+		uint val2 = instance.warpSeq;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
-		global::obritia.Game.Vector val3 = ((global::obritia.Game.MobWarpNoti)instance).startPos;
+		global::obritia.Game.Vector val3 = instance.startPos;
 		// A null startPos is not written, and the reader then leaves startPos as it was.
 		if (val3 != null)
 		{
@@ -348,18 +347,17 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 			Write(val3, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-		float val4 = ((global::obritia.Game.MobWarpNoti)instance).forwardRot;
+		float val4 = instance.forwardRot;
 		// forwardRot is always written, even when it is 0, as 4 bytes with header (4 << 3) | 5 =
 		// 0x25.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, dest);
 		ProtoBuf.ProtoWriter.WriteSingle(val4, dest);
-		List<global::obritia.Game.PolarVector> val5 = ((global::obritia.Game.MobWarpNoti)instance).candidates;
+		List<global::obritia.Game.PolarVector> val5 = instance.candidates;
 		// Null and empty lists both write nothing, so the receiver cannot tell them apart. Each
 		// element gets its own field 5 header, which is the unpacked repeated form.
 		if (val5 != null)
 		{
-			global::System.Collections.Generic.List<global::obritia.Game.PolarVector> list = val5;
-			foreach (global::obritia.Game.PolarVector item in list)
+			foreach (global::obritia.Game.PolarVector item in val5)
 			{
 				// The header is written once per element, inside the loop. Writing it once before
 				// the loop would break the entries that follow the first.
@@ -398,7 +396,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(local, source);
 					obj = local;
 				}
-				((global::obritia.Game.MobWarpNoti)obj).objectId = source.ReadUInt32();
+				obj.objectId = source.ReadUInt32();
 				break;
 			case 2:
 				if (obj == null)
@@ -407,7 +405,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(local, source);
 					obj = local;
 				}
-				((global::obritia.Game.MobWarpNoti)obj).warpSeq = source.ReadUInt32();
+				obj.warpSeq = source.ReadUInt32();
 				break;
 			case 3:
 				if (obj == null)
@@ -416,11 +414,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(local, source);
 					obj = local;
 				}
-				global::obritia.Game.MobWarpNoti instance = (global::obritia.Game.MobWarpNoti)obj;
 				// The existing startPos is passed in, so an incoming sub-message merges into that
 				// Vector. If field 3 appears more than once, the occurrences are combined rather
 				// than the last one winning.
-				object val = ((global::obritia.Game.MobWarpNoti)obj).startPos;
+				object val = obj.startPos;
 				// StartSubItem reads the length prefix and limits the nested Read to those bytes.
 				// EndSubItem must be called with the same token, or the reader position for later
 				// fields is wrong.
@@ -431,7 +428,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 				// result from clearing an existing value.
 				if (val != null)
 				{
-					((global::obritia.Game.MobWarpNoti)instance).startPos = ((global::obritia.Game.Vector)val);
+					obj.startPos = ((global::obritia.Game.Vector)val);
 				}
 				break;
 			case 4:
@@ -441,7 +438,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(local, source);
 					obj = local;
 				}
-				((global::obritia.Game.MobWarpNoti)obj).forwardRot = source.ReadSingle();
+				obj.forwardRot = source.ReadSingle();
 				break;
 			case 5:
 				if (obj == null)
@@ -450,11 +447,11 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(local, source);
 					obj = local;
 				}
-				global::System.Collections.Generic.List<global::obritia.Game.PolarVector> val2 = ((global::obritia.Game.MobWarpNoti)obj).candidates;
+				global::System.Collections.Generic.List<global::obritia.Game.PolarVector> val2 = obj.candidates;
 				if (val2 == null)
 				{
 					val2 = new global::System.Collections.Generic.List<global::obritia.Game.PolarVector>();
-					((global::obritia.Game.MobWarpNoti)obj).candidates = val2;
+					obj.candidates = val2;
 				}
 				// This loop reads every consecutive field 5 entry in one pass. TryReadFieldHeader
 				// consumes the next header only when it has this same field number. Any other
@@ -495,13 +492,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.MobWarpSyncReq), ((object)instance).GetType());
 		}
-		uint val = ((global::obritia.Game.MobWarpSyncReq)instance).objectId;
+		uint val = instance.objectId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
-		uint val2 = ((global::obritia.Game.MobWarpSyncReq)instance).warpSeq;
+		uint val2 = instance.warpSeq;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
-		global::obritia.Game.Vector val3 = ((global::obritia.Game.MobWarpSyncReq)instance).pos;
+		global::obritia.Game.Vector val3 = instance.pos;
 		// A null pos writes nothing for field 3.
 		if (val3 != null)
 		{

@@ -7,7 +7,7 @@ public sealed partial class MessageSerializer : TypeModel
 {
 	private static obritia.Game.GuildMatchNoti Read(obritia.Game.GuildMatchNoti instance, ProtoReader source)
 	{
-		obritia.Common.ErrorCode __ = default(obritia.Common.ErrorCode);
+		obritia.Common.ErrorCode errorCode = default(obritia.Common.ErrorCode);
 		
 		int field;
 		
@@ -27,14 +27,14 @@ public sealed partial class MessageSerializer : TypeModel
 					// sender knows but this enum lacks makes the whole message fail to read
 					// instead of carrying a raw number.
 					if (Enum.IsDefined(typeof(obritia.Common.ErrorCode), enumInt32Temp))
-					{ __ = (obritia.Common.ErrorCode)enumInt32Temp;
+					{ errorCode = (obritia.Common.ErrorCode)enumInt32Temp;
 					}
 					else
 					{ source.ThrowEnumException(typeof(obritia.Common.ErrorCode), enumInt32Temp);
 					}
 				    }
 				// If field 1 repeats, the last valid code wins.
-				instance.errorCode = __;
+				instance.errorCode = errorCode;
 				    break;
 				case 2:
 				    if(instance == null)
@@ -71,11 +71,11 @@ public sealed partial class MessageSerializer : TypeModel
 		// Only the exact type is accepted, because only the declared fields are written.
 		if (instance.GetType() != typeof(obritia.Game.CountDownNoti))
         { TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.CountDownNoti), instance.GetType()); }
-		uint __;
-		__ = instance.count;
+		uint count;
+		count = instance.count;
 		// The count is always written as field 1, including when it is zero.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(__, dest);
+		ProtoWriter.WriteUInt32(count, dest);
 	}
 	
 	private static obritia.Game.CountDownNoti Read(obritia.Game.CountDownNoti instance, ProtoReader source)
@@ -112,10 +112,10 @@ public sealed partial class MessageSerializer : TypeModel
 	{
 		if (instance.GetType() != typeof(obritia.Game.KeepStreakReq))
         { TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.KeepStreakReq), instance.GetType()); }
-		uint __;
-		__ = instance.gemPrice;
+		uint gemPrice;
+		gemPrice = instance.gemPrice;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(__, dest);
+		ProtoWriter.WriteUInt32(gemPrice, dest);
 	}
 	
 	private static obritia.Game.KeepStreakReq Read(obritia.Game.KeepStreakReq instance, ProtoReader source)

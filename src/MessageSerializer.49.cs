@@ -3,14 +3,14 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(obritia.Game.KeepStreakAns obj, ProtoBuf.ProtoWriter writer)
     {
         // Exact type match required; subclasses throw.
-        if((object)((object)obj).GetType() != (object)typeof(obritia.Game.KeepStreakAns)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.KeepStreakAns), ((object)obj).GetType());
+        if(obj.GetType() != typeof(obritia.Game.KeepStreakAns)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.KeepStreakAns), obj.GetType());
         // obj.errorCode - field 1
         {
-            obritia.Common.ErrorCode tmp0_errorCode = obj.errorCode;
+            obritia.Common.ErrorCode errorCode = obj.errorCode;
             // The header precedes the check, so a rejected code throws with field 1's header
             // already written.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            int code = (int)tmp0_errorCode;
+            int code = (int)errorCode;
             // Only these codes are written; others, such as 100 or 1050, throw.
             if((code >= 0 && code <= 99)
                 || (code >= 101 && code <= 103)
@@ -24,9 +24,9 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp0_errorCode);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
             }
-        }// tmp0_errorCode
+        }// errorCode
         // obj.streak - field 2
         {
             uint val = obj.streak;

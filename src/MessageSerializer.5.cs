@@ -28,7 +28,7 @@ public sealed partial class MessageSerializer : TypeModel
                 // The new instance is registered with the reader before any field is read, so
                 // reference tracking can resolve it. Every branch repeats this step so that
                 // whichever field arrives first creates the object.
-                ProtoReader.NoteObject((object) instance, reader);
+                ProtoReader.NoteObject(instance, reader);
                 value = instance;
               }
               string id = reader.ReadString();
@@ -41,7 +41,7 @@ public sealed partial class MessageSerializer : TypeModel
               if (value == null)
               {
                 obritia.Login.LoginByKeyReq instance = new obritia.Login.LoginByKeyReq();
-                ProtoReader.NoteObject((object) instance, reader);
+                ProtoReader.NoteObject(instance, reader);
                 value = instance;
               }
               // The key is read as an unsigned 64-bit value and has no range check.
@@ -51,7 +51,7 @@ public sealed partial class MessageSerializer : TypeModel
               if (value == null)
               {
                 obritia.Login.LoginByKeyReq instance = new obritia.Login.LoginByKeyReq();
-                ProtoReader.NoteObject((object) instance, reader);
+                ProtoReader.NoteObject(instance, reader);
                 value = instance;
               }
               string appVersion = reader.ReadString();
@@ -62,7 +62,7 @@ public sealed partial class MessageSerializer : TypeModel
               if (value == null)
               {
                 obritia.Login.LoginByKeyReq instance = new obritia.Login.LoginByKeyReq();
-                ProtoReader.NoteObject((object) instance, reader);
+                ProtoReader.NoteObject(instance, reader);
                 value = instance;
               }
               int langValue = reader.ReadInt32();
@@ -78,7 +78,7 @@ public sealed partial class MessageSerializer : TypeModel
               if (value == null)
               {
                 obritia.Login.LoginByKeyReq instance = new obritia.Login.LoginByKeyReq();
-                ProtoReader.NoteObject((object) instance, reader);
+                ProtoReader.NoteObject(instance, reader);
                 value = instance;
               }
               string udid = reader.ReadString();
@@ -89,7 +89,7 @@ public sealed partial class MessageSerializer : TypeModel
               if (value == null)
               {
                 obritia.Login.LoginByKeyReq instance = new obritia.Login.LoginByKeyReq();
-                ProtoReader.NoteObject((object) instance, reader);
+                ProtoReader.NoteObject(instance, reader);
                 value = instance;
               }
               value.comVersion = reader.ReadUInt32();
@@ -98,7 +98,7 @@ public sealed partial class MessageSerializer : TypeModel
               if (value == null)
               {
                 obritia.Login.LoginByKeyReq instance = new obritia.Login.LoginByKeyReq();
-                ProtoReader.NoteObject((object) instance, reader);
+                ProtoReader.NoteObject(instance, reader);
                 value = instance;
               }
               int platformValue = reader.ReadInt32();
@@ -113,7 +113,7 @@ public sealed partial class MessageSerializer : TypeModel
               if (value == null)
               {
                 obritia.Login.LoginByKeyReq instance = new obritia.Login.LoginByKeyReq();
-                ProtoReader.NoteObject((object) instance, reader);
+                ProtoReader.NoteObject(instance, reader);
                 value = instance;
               }
               string apkHash = reader.ReadString();
@@ -124,7 +124,7 @@ public sealed partial class MessageSerializer : TypeModel
               if (value == null)
               {
                 obritia.Login.LoginByKeyReq instance = new obritia.Login.LoginByKeyReq();
-                ProtoReader.NoteObject((object) instance, reader);
+                ProtoReader.NoteObject(instance, reader);
                 value = instance;
               }
               string cpqToken = reader.ReadString();
@@ -135,7 +135,7 @@ public sealed partial class MessageSerializer : TypeModel
               if (value == null)
               {
                 obritia.Login.LoginByKeyReq instance = new obritia.Login.LoginByKeyReq();
-                ProtoReader.NoteObject((object) instance, reader);
+                ProtoReader.NoteObject(instance, reader);
                 value = instance;
               }
               string securityKey = reader.ReadString();
@@ -146,7 +146,7 @@ public sealed partial class MessageSerializer : TypeModel
               if (value == null)
               {
                 obritia.Login.LoginByKeyReq instance = new obritia.Login.LoginByKeyReq();
-                ProtoReader.NoteObject((object) instance, reader);
+                ProtoReader.NoteObject(instance, reader);
                 value = instance;
               }
               string country = reader.ReadString();
@@ -157,7 +157,7 @@ public sealed partial class MessageSerializer : TypeModel
               if (value == null)
               {
                 obritia.Login.LoginByKeyReq instance = new obritia.Login.LoginByKeyReq();
-                ProtoReader.NoteObject((object) instance, reader);
+                ProtoReader.NoteObject(instance, reader);
                 value = instance;
               }
               string serverId = reader.ReadString();
@@ -168,7 +168,7 @@ public sealed partial class MessageSerializer : TypeModel
               if (value == null)
               {
                 obritia.Login.LoginByKeyReq instance = new obritia.Login.LoginByKeyReq();
-                ProtoReader.NoteObject((object) instance, reader);
+                ProtoReader.NoteObject(instance, reader);
                 value = instance;
               }
               // Field numbers with no case, including 3, are consumed and dropped, so the reader
@@ -180,7 +180,7 @@ public sealed partial class MessageSerializer : TypeModel
         if (value == null)
         {
           obritia.Login.LoginByKeyReq instance = new obritia.Login.LoginByKeyReq();
-          ProtoReader.NoteObject((object) instance, reader);
+          ProtoReader.NoteObject(instance, reader);
           value = instance;
         }
         return value;

@@ -10,11 +10,11 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		// The Type objects are compared by reference, so only an exact SoloMatchAns gets past this
 		// check without the subtype call below. A null value throws NullReferenceException at
 		// GetType before anything is written.
-		if (((object)((object)value).GetType() != (object)typeof(global::obritia.Game.SoloMatchAns)))
+		if (value.GetType() != typeof(global::obritia.Game.SoloMatchAns))
 		{
 			// This runs before any field header, so rejecting the value here leaves the writer as
 			// it was.
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.SoloMatchAns), ((object)value).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.SoloMatchAns), value.GetType());
 		}
 		// Both members are read once into locals, and only those copies are checked and written.
 		global::obritia.Common.ErrorCode errorCode = value.errorCode;

@@ -14,7 +14,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
     /// absent fields keep their previous values. With a null instance and no fields at all, the
     /// result is a fresh instance with default values.
     /// </summary>
-    private static obritia.Game.SoloMatchAns Read(obritia.Game.SoloMatchAns a, ProtoBuf.ProtoReader b)
+    private static obritia.Game.SoloMatchAns Read(obritia.Game.SoloMatchAns instance, ProtoBuf.ProtoReader source)
     {
         int num;
         // Declared once outside the loop, but always reassigned before use in the field 1 branch.
@@ -24,7 +24,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // ReadFieldHeader returns the next field number, or 0 at the end of the message, which
         // ends the loop. Fields may arrive in any order and may repeat. A repeated field simply
         // overwrites the earlier value, so the last occurrence wins.
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             // Only fields 1 and 3 are read. Every other field number, including 2, leaves this
             // switch without a continue and is skipped further down.
@@ -36,23 +36,22 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                         // keeps a caller-supplied instance in use when one is given. The same
                         // create-and-note block is repeated at every place that may be first to
                         // need the object.
-                        if (a == null)
+                        if (instance == null)
                         {
                             obritia.Game.SoloMatchAns soloMatchAns;
                             // NoteObject registers the newly created instance with the reader
                             // immediately after construction and before any of its fields are
                             // read. Every creation site in this method does the same, so the
                             // reader sees the instance no matter which field arrives first.
-                            ProtoBuf.ProtoReader.NoteObject((object)(soloMatchAns = new obritia.Game.SoloMatchAns()), b);
-                            a = soloMatchAns;
+                            ProtoBuf.ProtoReader.NoteObject(soloMatchAns = new obritia.Game.SoloMatchAns(), source);
+                            instance = soloMatchAns;
                         }
                         // Captures the target before the value is read, so the assignment after
                         // the value switch writes to this same instance.
-                        obritia.Game.SoloMatchAns soloMatchAns2 = a;
                         // The error code is sent as a varint and read as a signed 32-bit value.
                         // For example, 1000 arrives as the bytes E8 07. A negative value matches
                         // no case and is rejected by the default branch.
-                        int num2 = b.ReadInt32();
+                        int num2 = source.ReadInt32();
                         // Acts as an allow-list rather than a plain cast. Only the values listed
                         // here are accepted, and anything else is rejected instead of being stored
                         // as an undefined enum value. To accept a new error code, add a case here;
@@ -922,13 +921,13 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                                     // reached. A caller-supplied instance keeps whatever errorCode
                                     // it had, although other fields may already have been written
                                     // to it earlier in the same read.
-                                    b.ThrowEnumException(typeof(obritia.Common.ErrorCode), num2);
+                                    source.ThrowEnumException(typeof(obritia.Common.ErrorCode), num2);
                                     break;
                                 }
                         }
                         // Written only after the value has been validated, so errorCode never
                         // receives an unlisted value from this method.
-                        soloMatchAns2.errorCode = errorCode;
+                        instance.errorCode = errorCode;
                         // The continue is required. Falling out of the switch would reach
                         // SkipField below, and that would try to skip a field whose value has
                         // already been consumed, misreading the bytes that follow.
@@ -941,16 +940,16 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     {
                         // Same lazy creation and registration as in the other branches, because
                         // field 3 may be the first field in the message.
-                        if (a == null)
+                        if (instance == null)
                         {
                             obritia.Game.SoloMatchAns soloMatchAns3;
-                            ProtoBuf.ProtoReader.NoteObject((object)(soloMatchAns3 = new obritia.Game.SoloMatchAns()), b);
-                            a = soloMatchAns3;
+                            ProtoBuf.ProtoReader.NoteObject(soloMatchAns3 = new obritia.Game.SoloMatchAns(), source);
+                            instance = soloMatchAns3;
                         }
                         // Read as unsigned, so the value can never be negative. No range check is
                         // applied, and 0 is stored as is. A repeated field 3 overwrites the
                         // earlier value.
-                        a.waitSec = b.ReadUInt32();
+                        instance.waitSec = source.ReadUInt32();
                         // As with field 1, the continue keeps an already read value from being
                         // passed to SkipField.
                         continue;
@@ -959,28 +958,28 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             // Unknown fields still force the instance to exist. A message made only of unknown
             // fields therefore yields a new registered instance, the same as an empty message
             // would.
-            if (a == null)
+            if (instance == null)
             {
                 obritia.Game.SoloMatchAns soloMatchAns4;
-                ProtoBuf.ProtoReader.NoteObject((object)(soloMatchAns4 = new obritia.Game.SoloMatchAns()), b);
-                a = soloMatchAns4;
+                ProtoBuf.ProtoReader.NoteObject(soloMatchAns4 = new obritia.Game.SoloMatchAns(), source);
+                instance = soloMatchAns4;
             }
             // Skipping consumes the unknown field's value according to its wire type. This lets
             // newer senders add fields without breaking this reader, provided the new fields use
             // numbers other than 1 and 3.
-            b.SkipField();
+            source.SkipField();
         }
         // Covers the empty message, where the loop never runs. Without this block a call with a
         // null instance would return null. With it, the return value is always a registered
         // instance with default values.
-        if (a == null)
+        if (instance == null)
         {
             obritia.Game.SoloMatchAns soloMatchAns5;
-            ProtoBuf.ProtoReader.NoteObject((object)(soloMatchAns5 = new obritia.Game.SoloMatchAns()), b);
-            a = soloMatchAns5;
+            ProtoBuf.ProtoReader.NoteObject(soloMatchAns5 = new obritia.Game.SoloMatchAns(), source);
+            instance = soloMatchAns5;
         }
         // Returns the caller's instance when one was passed, otherwise the one created above. The
         // value is non-null on every path that does not throw.
-        return a;
+        return instance;
     }
 }

@@ -68,15 +68,15 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
         // Only the exact type is written, because this writer knows no subtype fields, so a
         // subclass instance throws instead.
         if (instance.GetType() != typeof(global::obritia.Game.LoadSceneCompleteAllNoti)) ThrowUnexpectedSubtype(typeof(global::obritia.Game.LoadSceneCompleteAllNoti), instance.GetType());
-        var tmp0 = instance.skillCoolTimeInfos;
+        var skillCoolTimeInfos = instance.skillCoolTimeInfos;
         // A null list and an empty list both write nothing, so a reader cannot tell them apart.
-        if (tmp0 != null)
-            foreach (var tmp1 in tmp0)
+        if (skillCoolTimeInfos != null)
+            foreach (var info in skillCoolTimeInfos)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                var tmp2 = ProtoWriter.StartSubItem(tmp1, dest);
-                Write(tmp1, dest);
-                ProtoWriter.EndSubItem(tmp2, dest);
+                var token = ProtoWriter.StartSubItem(info, dest);
+                Write(info, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
     }
 
@@ -92,17 +92,17 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new global::obritia.Game.LoadSceneCompleteAllNoti();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var tmp0 = instance.skillCoolTimeInfos;
-                    if (tmp0 == null)
-                        instance.skillCoolTimeInfos = tmp0 = new global::System.Collections.Generic.List<global::obritia.Game.SkillCoolTimeInfo>();
+                    var skillCoolTimeInfos = instance.skillCoolTimeInfos;
+                    if (skillCoolTimeInfos == null)
+                        instance.skillCoolTimeInfos = skillCoolTimeInfos = new global::System.Collections.Generic.List<global::obritia.Game.SkillCoolTimeInfo>();
                     int next = source.FieldNumber;
                     do
                     {
-                        var tmp1 = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         // Passing null makes each element a fresh SkillCoolTimeInfo.
                         var item = Read((global::obritia.Game.SkillCoolTimeInfo)null, source);
-                        ProtoReader.EndSubItem(tmp1, source);
-                        tmp0.Add(item);
+                        ProtoReader.EndSubItem(token, source);
+                        skillCoolTimeInfos.Add(item);
                     } while (source.TryReadFieldHeader(next));
                     continue;
                 default:
@@ -125,10 +125,10 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::obritia.Game.MailListReq instance, global::ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(global::obritia.Game.MailListReq)) ThrowUnexpectedSubtype(typeof(global::obritia.Game.MailListReq), instance.GetType());
-        var tmp0 = instance.dummy;
+        var dummy = instance.dummy;
         // Field 1 is written even when dummy is 0, so the message body is never empty.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(tmp0, dest);
+        ProtoWriter.WriteUInt32(dummy, dest);
     }
 
     private static global::obritia.Game.MailListReq Read(global::obritia.Game.MailListReq instance, global::ProtoBuf.ProtoReader source)

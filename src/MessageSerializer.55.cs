@@ -543,17 +543,16 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
         else {
             // Any value not listed above ends serialization with an exception. Bytes already
             // written to the writer, including the field 1 header, stay in its output.
-            ProtoWriter.ThrowEnumException(writer, (object)code);
+            ProtoWriter.ThrowEnumException(writer, code);
         }
         // When the list is null, field 2 is left out entirely. An empty list also writes nothing,
         // so the two cases produce the same bytes.
         List<obritia.Common.MailInfo> mails = message.mails;
         if(mails != null) {
-            List<obritia.Common.MailInfo> mailList = mails;
             // Mails are written in list order, one field 2 entry each. Changing the list while
             // this loop runs makes the List enumerator throw InvalidOperationException partway
             // through the output.
-            foreach(obritia.Common.MailInfo item in mailList) {
+            foreach(obritia.Common.MailInfo item in mails) {
                 // Each mail gets its own header with the length-delimited wire type. A nested
                 // message cannot be packed, so the repeated field is written as separate entries.
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);

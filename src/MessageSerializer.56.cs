@@ -24,7 +24,6 @@ public sealed partial class MessageSerializer : TypeModel
 					ProtoReader.NoteObject(instance2, r);
 					instance = instance2;
 				}
-				global::obritia.Game.MailListAns mailListAns = instance;
 				num2 = r.ReadInt32();
 				// Only these result codes are accepted. Any other value throws rather than being
 				// stored, so a new server code needs a new range here.
@@ -43,7 +42,7 @@ public sealed partial class MessageSerializer : TypeModel
 				{
 					r.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), num2);
 				}
-				mailListAns.errorCode = val;
+				instance.errorCode = val;
 				break;
 			case 2:
 			{

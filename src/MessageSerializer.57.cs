@@ -14,7 +14,7 @@ public sealed partial class MessageSerializer : TypeModel
     {
         // The type must match exactly. A derived type would carry members this writer never emits,
         // so it is rejected instead of being serialized partly.
-        if ((object)a.GetType() != (object)typeof(obritia.Game.RecvMailAns))
+        if (a.GetType() != typeof(obritia.Game.RecvMailAns))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.RecvMailAns), a.GetType());
         }
@@ -553,7 +553,7 @@ public sealed partial class MessageSerializer : TypeModel
         // One token is reused for every nested message. Each StartSubItem is closed by its
         // EndSubItem before the next one starts, so the tokens never overlap.
         SubItemToken token;
-        if ((object)itemInfo != null)
+        if (itemInfo != null)
         {
             // Field 2 is length-delimited, with header byte 0x12 ((2 << 3) | 2). The length is not
             // known until the nested message is written, so StartSubItem and EndSubItem bracket it
@@ -567,7 +567,7 @@ public sealed partial class MessageSerializer : TypeModel
         }
         // A null setItemInfo leaves field 3 out.
         obritia.Common.SetItemInfo setItemInfo = a.setItemInfo;
-        if ((object)setItemInfo != null)
+        if (setItemInfo != null)
         {
             // Field 3 is length-delimited, with header byte 0x1A ((3 << 3) | 2).
             ProtoWriter.WriteFieldHeader(3, WireType.String, b);

@@ -10,7 +10,7 @@ public sealed partial class MessageSerializer : TypeModel
 	#region Read obritia.Game.RecvMailAns
 	private static obritia.Game.RecvMailAns Read(obritia.Game.RecvMailAns instance, ProtoReader source)
 	{
-		obritia.Common.ErrorCode x = default(obritia.Common.ErrorCode);
+		obritia.Common.ErrorCode errorCode = default(obritia.Common.ErrorCode);
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
@@ -49,13 +49,13 @@ public sealed partial class MessageSerializer : TypeModel
 				case 1060: case 1061: case 1062: case 1063: case 1064: case 1065: case 1066: case 1067: case 1068: case 1069:
 				case 1070: case 1071: case 1072:
 				case 1100: case 1110: case 1111:
-					x = (obritia.Common.ErrorCode)num2;
+					errorCode = (obritia.Common.ErrorCode)num2;
 					break;
 				default:
 					source.ThrowEnumException(typeof(obritia.Common.ErrorCode), num2);
 					break;
 				}
-				instance.errorCode = x;
+				instance.errorCode = errorCode;
 				break;
 			case 2:
 				if (instance == null)

@@ -26,7 +26,6 @@ sealed public partial class MessageSerializer : TypeModel {
 				case 1:
 					if (obj == null)
 						global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.CreateCharAns(), reader);
-					global::obritia.Game.CreateCharAns local = obj;
 					// Read as a signed 32-bit value, so a negative number on the wire matches no
 					// case below.
 					int errorValue = reader.ReadInt32();
@@ -328,7 +327,7 @@ sealed public partial class MessageSerializer : TypeModel {
 						}
 						// Only the code mapped from this occurrence of field 1 is stored. The
 						// value is not range-checked again here.
-						local.errorCode = t_errorCode;
+						obj.errorCode = t_errorCode;
 					break;
 				case 2:
 					if (obj == null)
@@ -339,7 +338,6 @@ sealed public partial class MessageSerializer : TypeModel {
 				case 3:
 					if (obj == null)
 						global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.CreateCharAns(), reader);
-					global::obritia.Game.CreateCharAns local2 = obj;
 					// The existing info is passed in, so a repeated field 3 merges into the
 					// earlier summary instead of replacing it.
 					global::obritia.Common.CharBriefInfo value = obj.info;
@@ -350,9 +348,9 @@ sealed public partial class MessageSerializer : TypeModel {
 					global::obritia.Common.CharBriefInfo currentVal = Read(value, reader);
 					ProtoReader.EndSubItem(tokenInfo, reader);
 					// A null result leaves the current info in place.
-					if ((object)currentVal != null)
+					if (currentVal != null)
 					{
-						local2.info = currentVal;
+						obj.info = currentVal;
 					}
 					break;
 				case 4:
@@ -376,25 +374,25 @@ sealed public partial class MessageSerializer : TypeModel {
   /// </summary>
   static void Write(global::obritia.Game.DeleteCharReq obj, ProtoWriter writer)
 		{
-			if ((object)(obj.GetType()) != typeof(global::obritia.Game.DeleteCharReq))
+			if (obj.GetType() != typeof(global::obritia.Game.DeleteCharReq))
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeleteCharReq), obj.GetType());
 			// charNo and slotNo are written every time, even when 0, so the reader always sees
 			// both fields. For example, charNo 5 becomes header byte 0x08 then varint 0x05, and
 			// slotNo 2 becomes 0x10 0x02.
-			uint value = (uint)((global::obritia.Game.DeleteCharReq)obj).charNo;
+			uint value = obj.charNo;
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteUInt32((uint)value, writer);
-			uint value2 = (uint)((global::obritia.Game.DeleteCharReq)obj).slotNo;
+			ProtoWriter.WriteUInt32(value, writer);
+			uint value2 = obj.slotNo;
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteUInt32((uint)value2, writer);
+			ProtoWriter.WriteUInt32(value2, writer);
       // A null name omits field 3 entirely. An empty string is still written as a zero-length
       // field.
       string value3 = obj.charName;
-			if (((string)value3) == null)
+			if (value3 == null)
 				return;
 			// Field 3 is length-delimited: a varint byte count precedes the encoded text.
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-			ProtoWriter.WriteString((string)value3, writer);
+			ProtoWriter.WriteString(value3, writer);
 		}
 
   /// <summary>
@@ -427,12 +425,11 @@ sealed public partial class MessageSerializer : TypeModel {
 				case 3:
 					if (obj == null)
 						global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.DeleteCharReq(), reader);
-					global::obritia.Game.DeleteCharReq local = obj;
-					string currentVal = (string)reader.ReadString();
+					string currentVal = reader.ReadString();
 					// A null string leaves the existing charName unchanged.
-					if (((string)currentVal) != null)
+					if (currentVal != null)
 					{
-						local.charName = (string)currentVal;
+						obj.charName = currentVal;
 					}
 					break;
 				}

@@ -11,7 +11,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     /// in, an instance is created at the first field header, or at the end for an empty message.
     /// The result is never null.
     /// </summary>
-    private static global::obritia.Game.DeleteCharAns Read(global::obritia.Game.DeleteCharAns @__unboxedref, global::ProtoBuf.ProtoReader source)
+    private static global::obritia.Game.DeleteCharAns Read(global::obritia.Game.DeleteCharAns instance, global::ProtoBuf.ProtoReader source)
     {
         // This is declared outside the loop because the switch cases share one scope. Every path
         // that reaches the assignment below sets it first, or throws.
@@ -28,13 +28,12 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                     // field is unknown still yields an instance. NoteObject registers the new
                     // object with the reader straight after construction, before any of its fields
                     // are read.
-                    if (@__unboxedref == null)
+                    if (instance == null)
                     {
                         global::obritia.Game.DeleteCharAns newObj = new global::obritia.Game.DeleteCharAns();
                         ProtoBuf.ProtoReader.NoteObject(newObj, source);
-                        @__unboxedref = newObj;
+                        instance = newObj;
                     }
-                    global::obritia.Game.DeleteCharAns @__ref = @__unboxedref;
                     // The value is read as a signed varint, so a negative code arrives as a
                     // 10-byte varint. It then goes through the same range check as any other
                     // value.
@@ -220,52 +219,51 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                     // The field is assigned only after the value passed the check above. A
                     // rejected code leaves any existing errorCode untouched, because the throw
                     // comes first.
-                    __ref.errorCode = __enum_errorCode;
+                    instance.errorCode = __enum_errorCode;
                     continue;
                 case 2:
-                    if (@__unboxedref == null)
+                    if (instance == null)
                     {
                         global::obritia.Game.DeleteCharAns newObj = new global::obritia.Game.DeleteCharAns();
                         ProtoBuf.ProtoReader.NoteObject(newObj, source);
-                        @__unboxedref = newObj;
+                        instance = newObj;
                     }
                     // slotNo is read as an unsigned varint. Values above int range are kept as
                     // they are, with no sign change.
-                    @__unboxedref.slotNo = source.ReadUInt32();
+                    instance.slotNo = source.ReadUInt32();
                     continue;
                 case 3:
-                    if (@__unboxedref == null)
+                    if (instance == null)
                     {
                         global::obritia.Game.DeleteCharAns newObj = new global::obritia.Game.DeleteCharAns();
                         ProtoBuf.ProtoReader.NoteObject(newObj, source);
-                        @__unboxedref = newObj;
+                        instance = newObj;
                     }
-                    global::obritia.Game.DeleteCharAns __ref__ = @__unboxedref;
                     // A null result leaves any charName already on the instance in place. An empty
                     // string still replaces it.
                     string str = source.ReadString();
                     if (str != null)
                     {
-                        __ref__.charName = str;
+                        instance.charName = str;
                     }
                     continue;
                 case 4:
-                    if (@__unboxedref == null)
+                    if (instance == null)
                     {
                         global::obritia.Game.DeleteCharAns newObj = new global::obritia.Game.DeleteCharAns();
                         ProtoBuf.ProtoReader.NoteObject(newObj, source);
-                        @__unboxedref = newObj;
+                        instance = newObj;
                     }
                     // charNo is read the same way as slotNo. A value of 0 on the wire is stored
                     // and not treated as absent.
-                    @__unboxedref.charNo = source.ReadUInt32();
+                    instance.charNo = source.ReadUInt32();
                     continue;
                 default:
-                    if (@__unboxedref == null)
+                    if (instance == null)
                     {
                         global::obritia.Game.DeleteCharAns newObj = new global::obritia.Game.DeleteCharAns();
                         ProtoBuf.ProtoReader.NoteObject(newObj, source);
-                        @__unboxedref = newObj;
+                        instance = newObj;
                     }
                     // Unknown field numbers are consumed and dropped. This keeps the reader
                     // aligned with the next header, so newer senders can add fields without
@@ -275,34 +273,34 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             }
         // Reached when the message had no fields at all. The caller then gets a freshly
         // constructed DeleteCharAns with its default values, not null.
-        if (@__unboxedref == null)
+        if (instance == null)
         {
             global::obritia.Game.DeleteCharAns newObj = new global::obritia.Game.DeleteCharAns();
             ProtoBuf.ProtoReader.NoteObject(newObj, source);
-            @__unboxedref = newObj;
+            instance = newObj;
         }
-        return @__unboxedref;
+        return instance;
     }
     #region Units
     /// <summary>
     /// Writes a RecvRankRewardReq as a single field, rankType, at field number 1.
     /// </summary>
-    private static void Write(global::obritia.Game.RecvRankRewardReq @__structref, ProtoBuf.ProtoWriter dest)
+    private static void Write(global::obritia.Game.RecvRankRewardReq instance, ProtoBuf.ProtoWriter dest)
     {
         // The type check is exact, so a subclass of RecvRankRewardReq is rejected rather than
         // written with only the base fields. A null argument fails here with a
         // NullReferenceException from GetType.
-        if ((object)@__structref.GetType() != (object)typeof(global::obritia.Game.RecvRankRewardReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.RecvRankRewardReq), @__structref.GetType());
+        if (instance.GetType() != typeof(global::obritia.Game.RecvRankRewardReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.RecvRankRewardReq), instance.GetType());
 
-        uint __valueOfrankType = @__structref.rankType;
+        uint rankType = instance.rankType;
         // This field number must stay equal to the case 1 in the Read method below. Otherwise a
         // written request would be skipped as an unknown field when read back.
-        int token_rankType = 1;
+        int rankTypeField = 1;
         // rankType is written even when it is 0, with no default-value skip. A 0 costs two bytes,
         // 0x08 0x00. Field 1 with the varint wire type gives the header (1 << 3) | 0 = 0x08. A
         // value of 3 becomes 0x08 0x03, and 300 becomes 0x08 0xAC 0x02.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(token_rankType, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(__valueOfrankType, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(rankTypeField, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(rankType, dest);
     }
     #endregion
     /// <summary>
@@ -310,40 +308,40 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     /// field 1 is recognised. Any other field is skipped. An empty message yields a new instance
     /// with rankType at its default.
     /// </summary>
-    private static global::obritia.Game.RecvRankRewardReq Read(global::obritia.Game.RecvRankRewardReq @__unboxedref, global::ProtoBuf.ProtoReader source)
+    private static global::obritia.Game.RecvRankRewardReq Read(global::obritia.Game.RecvRankRewardReq instance, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
             switch (num)
             {
                 case 1:
-                    if (@__unboxedref == null)
+                    if (instance == null)
                     {
                         global::obritia.Game.RecvRankRewardReq newObj = new global::obritia.Game.RecvRankRewardReq();
                         ProtoBuf.ProtoReader.NoteObject(newObj, source);
-                        @__unboxedref = newObj;
+                        instance = newObj;
                     }
                     // When field 1 appears more than once, the last value read is the one kept.
-                    @__unboxedref.rankType = source.ReadUInt32();
+                    instance.rankType = source.ReadUInt32();
                     continue;
                 default:
-                    if (@__unboxedref == null)
+                    if (instance == null)
                     {
                         global::obritia.Game.RecvRankRewardReq newObj = new global::obritia.Game.RecvRankRewardReq();
                         ProtoBuf.ProtoReader.NoteObject(newObj, source);
-                        @__unboxedref = newObj;
+                        instance = newObj;
                     }
                     source.SkipField();
                     continue;
             }
         // Ensures a non-null result for an empty message or one made only of unknown fields.
-        if (@__unboxedref == null)
+        if (instance == null)
         {
             global::obritia.Game.RecvRankRewardReq newObj = new global::obritia.Game.RecvRankRewardReq();
             ProtoBuf.ProtoReader.NoteObject(newObj, source);
-            @__unboxedref = newObj;
+            instance = newObj;
         }
-        return @__unboxedref;
+        return instance;
     }
 }
 #pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006

@@ -13,21 +13,19 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact RecvRankRewardAns type is accepted. An instance of a derived type throws
         // here, so it is never written as if it were this type with only the two fields below.
-        if ((object)obj.GetType() != (object)typeof(global::obritia.Game.RecvRankRewardAns)) TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.RecvRankRewardAns), obj.GetType());
-        global::obritia.Common.ErrorCode val;
+        if (obj.GetType() != typeof(global::obritia.Game.RecvRankRewardAns)) TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.RecvRankRewardAns), obj.GetType());
         // The header for field 1 is written before the code is checked. If an unknown code throws
         // below, dest already holds a header with no value, so the caller has to discard that
         // writer's output rather than send it.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         global::obritia.Common.ErrorCode errorCode;
         errorCode = obj.errorCode;
-        val = errorCode;
         // The wire numbers come from this table alone, not from the enum's underlying values, so
         // each case pins one member to a fixed number. Renumbering a case changes what peers
         // decode. A new ErrorCode member needs its own case here, or every reply carrying it will
         // throw. Example: AlreadyRankRewarded goes out as header byte 0x08 (field 1, varint)
         // followed by 0xCC 0x08, since 1100 is 76 + 8 × 128.
-        switch (val)
+        switch (errorCode)
         {
             case global::obritia.Common.ErrorCode.OK:
                 // OK is written explicitly as 0. Field 1 is emitted on every call, and a default
@@ -546,7 +544,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             default:
                 // Any value not listed above throws here instead of being written as its raw
                 // number. That includes an integer cast to ErrorCode that matches no member.
-                ProtoWriter.ThrowEnumException(dest, val);
+                ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
         }
         global::obritia.Game.RankReward reward;

@@ -24,7 +24,7 @@ public sealed partial class MessageSerializer : TypeModel
                 {
                     // Each case repeats this lazy creation, so whichever field arrives first
                     // creates the instance, whatever its number.
-                    if ((object) message == null)
+                    if (message == null)
                     {
                         object obj = new obritia.Game.RecvRankRewardAns();
                         // The new instance is handed to NoteObject before any member is filled.
@@ -904,7 +904,7 @@ public sealed partial class MessageSerializer : TypeModel
                 }
                 case 2:
                 {
-                    if ((object) message == null)
+                    if (message == null)
                     {
                         object obj2 = new obritia.Game.RecvRankRewardAns();
                         ProtoBuf.ProtoReader.NoteObject(obj2, reader);
@@ -935,7 +935,7 @@ public sealed partial class MessageSerializer : TypeModel
                     // Unknown field numbers are skipped, so extra fields do not fail the read. The
                     // message is still created first, so a payload holding only unknown fields
                     // yields an empty instance rather than null.
-                    if ((object) message == null)
+                    if (message == null)
                     {
                         object obj3 = new obritia.Game.RecvRankRewardAns();
                         ProtoBuf.ProtoReader.NoteObject(obj3, reader);
@@ -948,7 +948,7 @@ public sealed partial class MessageSerializer : TypeModel
         }
         // message can be null here only when the input had no fields at all, such as a zero-length
         // payload. A fresh default instance is returned then.
-        if ((object) message == null)
+        if (message == null)
         {
             object obj4 = new obritia.Game.RecvRankRewardAns();
             ProtoBuf.ProtoReader.NoteObject(obj4, reader);
@@ -994,7 +994,7 @@ public sealed partial class MessageSerializer : TypeModel
             }
             default:
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, ((object) reason));
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, reason);
                 break;
             }
         }
@@ -1025,7 +1025,7 @@ public sealed partial class MessageSerializer : TypeModel
             {
                 case 1:
                 {
-                    if ((object) message == null)
+                    if (message == null)
                     {
                         object obj = new obritia.Login.BanNoti();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -1065,7 +1065,7 @@ public sealed partial class MessageSerializer : TypeModel
                 }
                 case 2:
                 {
-                    if ((object) message == null)
+                    if (message == null)
                     {
                         object obj2 = new obritia.Login.BanNoti();
                         ProtoBuf.ProtoReader.NoteObject(obj2, reader);
@@ -1083,7 +1083,7 @@ public sealed partial class MessageSerializer : TypeModel
                 }
                 default:
                 {
-                    if ((object) message == null)
+                    if (message == null)
                     {
                         object obj3 = new obritia.Login.BanNoti();
                         ProtoBuf.ProtoReader.NoteObject(obj3, reader);
@@ -1096,7 +1096,7 @@ public sealed partial class MessageSerializer : TypeModel
         }
         // Reached with a null message only when no field was read. An empty payload still yields
         // an instance.
-        if ((object) message == null)
+        if (message == null)
         {
             object obj4 = new obritia.Login.BanNoti();
             ProtoBuf.ProtoReader.NoteObject(obj4, reader);
@@ -1175,7 +1175,7 @@ public sealed partial class MessageSerializer : TypeModel
             {
                 case 1:
                 {
-                    if ((object) message == null)
+                    if (message == null)
                     {
                         object obj = new obritia.Game.JuggernautChangeNoti();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -1188,7 +1188,7 @@ public sealed partial class MessageSerializer : TypeModel
                 }
                 case 2:
                 {
-                    if ((object) message == null)
+                    if (message == null)
                     {
                         object obj2 = new obritia.Game.JuggernautChangeNoti();
                         ProtoBuf.ProtoReader.NoteObject(obj2, reader);
@@ -1201,7 +1201,7 @@ public sealed partial class MessageSerializer : TypeModel
                 }
                 case 3:
                 {
-                    if ((object) message == null)
+                    if (message == null)
                     {
                         object obj3 = new obritia.Game.JuggernautChangeNoti();
                         ProtoBuf.ProtoReader.NoteObject(obj3, reader);
@@ -1214,7 +1214,7 @@ public sealed partial class MessageSerializer : TypeModel
                 }
                 case 4:
                 {
-                    if ((object) message == null)
+                    if (message == null)
                     {
                         object obj4 = new obritia.Game.JuggernautChangeNoti();
                         ProtoBuf.ProtoReader.NoteObject(obj4, reader);
@@ -1227,7 +1227,7 @@ public sealed partial class MessageSerializer : TypeModel
                 }
                 case 5:
                 {
-                    if ((object) message == null)
+                    if (message == null)
                     {
                         object obj5 = new obritia.Game.JuggernautChangeNoti();
                         ProtoBuf.ProtoReader.NoteObject(obj5, reader);
@@ -1241,7 +1241,7 @@ public sealed partial class MessageSerializer : TypeModel
                 }
                 case 6:
                 {
-                    if ((object) message == null)
+                    if (message == null)
                     {
                         object obj6 = new obritia.Game.JuggernautChangeNoti();
                         ProtoBuf.ProtoReader.NoteObject(obj6, reader);
@@ -1254,7 +1254,7 @@ public sealed partial class MessageSerializer : TypeModel
                 }
                 case 7:
                 {
-                    if ((object) message == null)
+                    if (message == null)
                     {
                         object obj7 = new obritia.Game.JuggernautChangeNoti();
                         ProtoBuf.ProtoReader.NoteObject(obj7, reader);
@@ -1267,7 +1267,7 @@ public sealed partial class MessageSerializer : TypeModel
                 }
                 default:
                 {
-                    if ((object) message == null)
+                    if (message == null)
                     {
                         object obj8 = new obritia.Game.JuggernautChangeNoti();
                         ProtoBuf.ProtoReader.NoteObject(obj8, reader);
@@ -1281,7 +1281,7 @@ public sealed partial class MessageSerializer : TypeModel
             }
         }
         // As in the other Read methods, message is null here only when the loop read no field.
-        if ((object) message == null)
+        if (message == null)
         {
             object obj9 = new obritia.Game.JuggernautChangeNoti();
             ProtoBuf.ProtoReader.NoteObject(obj9, reader);
