@@ -14,11 +14,10 @@ public sealed partial class MessageSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::obritia.Game.CharListAns value, ProtoWriter writer)
 	{
-		object obj = (object)value;
 		// The fields below are written for exactly CharListAns. Any derived type is rejected here,
 		// before anything reaches the writer, so fields a subtype adds are never silently dropped.
-		if(obj.GetType() != typeof(obritia.Game.CharListAns))
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.CharListAns), obj.GetType());
+		if(value.GetType() != typeof(obritia.Game.CharListAns))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.CharListAns), value.GetType());
 		global::obritia.Common.ErrorCode errorCode = value.errorCode;
 		// The field 1 header is written before the value is checked. It is also written for code
 		// 0, so the error code is always present on the wire and is never left to a default.
@@ -387,8 +386,7 @@ public sealed partial class MessageSerializer : TypeModel
 		{
 			// Each character becomes its own field-3 entry in list order. The entries are repeated
 			// length-delimited messages, not one packed block.
-			List<global::obritia.Common.CharBriefInfo> list = chars;
-			using(List<global::obritia.Common.CharBriefInfo>.Enumerator enumerator = list.GetEnumerator())
+			using(List<global::obritia.Common.CharBriefInfo>.Enumerator enumerator = chars.GetEnumerator())
 			{
 				while(enumerator.MoveNext())
 				{
@@ -428,8 +426,7 @@ public sealed partial class MessageSerializer : TypeModel
 		List<global::obritia.Game.CharListAns.ClassUnlockInfo> unlockInfos = value.unlockInfos;
 		if(unlockInfos != null)
 		{
-			List<global::obritia.Game.CharListAns.ClassUnlockInfo> list2 = unlockInfos;
-			using(List<global::obritia.Game.CharListAns.ClassUnlockInfo>.Enumerator enumerator3 = list2.GetEnumerator())
+			using(List<global::obritia.Game.CharListAns.ClassUnlockInfo>.Enumerator enumerator3 = unlockInfos.GetEnumerator())
 			{
 				while(enumerator3.MoveNext())
 				{

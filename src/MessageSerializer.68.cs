@@ -12,16 +12,16 @@ public sealed partial class MessageSerializer : TypeModel
     /// written, even when the code is 0. Fields 2 to 5 are left out entirely when they are null or
     /// zero, so a reader sees its defaults for them.
     /// </summary>
-    private static void Write(CharSelectAns ar, ProtoWriter writer)
+    private static void Write(CharSelectAns obj, ProtoWriter writer)
     {
 
         // Only the exact CharSelectAns type is accepted. A subclass is refused here rather than
         // written with its extra members silently dropped.
-        if (ar.GetType() != typeof(obritia.Game.CharSelectAns))
+        if (obj.GetType() != typeof(obritia.Game.CharSelectAns))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.CharSelectAns), ar.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.CharSelectAns), obj.GetType());
         }
-        obritia.Common.ErrorCode val = ar.errorCode;
+        obritia.Common.ErrorCode val = obj.errorCode;
         // The header goes out before the code is checked. If the code is rejected, the exception
         // leaves this header already in the writer's output. A caller that catches it holds a
         // partial message and must not send that output.
@@ -546,7 +546,7 @@ public sealed partial class MessageSerializer : TypeModel
                 ProtoWriter.ThrowEnumException(writer, (object)val);
                 break;
         }
-        obritia.Game.CharacterTotalInfo character = ar.charData;
+        obritia.Game.CharacterTotalInfo character = obj.charData;
         // One token serves both nested messages. This only works because each StartSubItem is
         // closed by its EndSubItem before the next one opens.
         SubItemToken token;
@@ -566,7 +566,7 @@ public sealed partial class MessageSerializer : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
         
-        obritia.Game.UserTotalInfo data = ar.userData;
+        obritia.Game.UserTotalInfo data = obj.userData;
         // Handled the same way as the character data: a null value leaves field 3 out.
         if (data != null)
         {
@@ -578,7 +578,7 @@ public sealed partial class MessageSerializer : TypeModel
             ProtoWriter.EndSubItem(token, writer);
         }
 
-        uint monthSolEndTime = ar.monthSolEndTime;
+        uint monthSolEndTime = obj.monthSolEndTime;
         // Zero is treated as "not set" and is not written. Because the reader's default is also 0,
         // an explicit 0 and a missing field cannot be told apart on the wire.
         if (monthSolEndTime != 0U)
@@ -589,7 +589,7 @@ public sealed partial class MessageSerializer : TypeModel
             ProtoWriter.WriteUInt32(monthSolEndTime, writer);
         }
 
-        uint monthSolPlusEndTime = ar.monthSolPlusEndTime;
+        uint monthSolPlusEndTime = obj.monthSolPlusEndTime;
         // Handled the same way as monthSolEndTime: a zero end time is omitted.
         if (monthSolPlusEndTime != 0U)
         {

@@ -5,7 +5,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 {
     private static obritia.Game.CharSelectAns Read(obritia.Game.CharSelectAns obj, ProtoBuf.ProtoReader source)
     {
-        obritia.Common.ErrorCode primitive1 = default(obritia.Common.ErrorCode);
+        obritia.Common.ErrorCode errorCode = default(obritia.Common.ErrorCode);
         int num;
         // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
         while ((num = source.ReadFieldHeader()) > 0)
@@ -23,21 +23,19 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(val1, source);
                         obj = val1;
                     }
-                    obritia.Game.CharSelectAns obj1;
-                    obj1 = obj;
                     int value1;
                     value1 = source.ReadInt32();
                     // Values not named in ErrorCode are rejected rather than stored, so errorCode
                     // only ever holds a defined code.
                     if (Enum.IsDefined(typeof(obritia.Common.ErrorCode), (obritia.Common.ErrorCode)value1))
                     {
-                        primitive1 = (obritia.Common.ErrorCode)value1;
+                        errorCode = (obritia.Common.ErrorCode)value1;
                     }
                     else
                     {
                         source.ThrowEnumException(typeof(obritia.Common.ErrorCode), value1);
                     }
-                    obj1.errorCode = primitive1;
+                    obj.errorCode = errorCode;
                     continue;
                 case 2:
                     if ((obj == null))
@@ -47,9 +45,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(val2, source);
                         obj = val2;
                     }
-                    obritia.Game.CharSelectAns obj2;
                     obritia.Game.CharacterTotalInfo obj3;
-                    obj2 = obj;
                     obj3 = obj.charData;
                     // The token from StartSubItem must go back to EndSubItem so the reader stops
                     // at the nested message's end and resumes with the next field of this one.
@@ -62,7 +58,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     // A null result leaves the current charData untouched.
                     if ((val3 != null))
                     {
-                        obj2.charData = val3;
+                        obj.charData = val3;
                         continue;
                     }
                     continue;
@@ -74,9 +70,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(val4, source);
                         obj = val4;
                     }
-                    obritia.Game.CharSelectAns obj4;
                     obritia.Game.UserTotalInfo obj5;
-                    obj4 = obj;
                     obj5 = obj.userData;
                     token1 = ProtoBuf.ProtoReader.StartSubItem(source);
                     obritia.Game.UserTotalInfo val5;
@@ -84,7 +78,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token1, source);
                     if ((val5 != null))
                     {
-                        obj4.userData = val5;
+                        obj.userData = val5;
                         continue;
                     }
                     continue;
@@ -96,11 +90,9 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(val6, source);
                         obj = val6;
                     }
-                    obritia.Game.CharSelectAns obj6;
-                    obj6 = obj;
                     // Field 4 is read as an unsigned 32-bit varint; if it repeats, the last value
                     // wins.
-                    obj6.monthSolEndTime = source.ReadUInt32();
+                    obj.monthSolEndTime = source.ReadUInt32();
                     continue;
                 case 5:
                     if ((obj == null))
@@ -110,9 +102,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(val7, source);
                         obj = val7;
                     }
-                    obritia.Game.CharSelectAns obj7;
-                    obj7 = obj;
-                    obj7.monthSolPlusEndTime = source.ReadUInt32();
+                    obj.monthSolPlusEndTime = source.ReadUInt32();
                     continue;
                 // Unknown field numbers are skipped, so messages with newer fields still load.
                 default:
@@ -170,9 +160,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(val1, source);
                         obj = val1;
                     }
-                    obritia.Game.StageStartReq obj1;
-                    obj1 = obj;
-                    obj1.stageNo = source.ReadUInt32();
+                    obj.stageNo = source.ReadUInt32();
                     continue;
                 default:
                     if ((obj == null))

@@ -8,12 +8,12 @@ using System.Collections.Generic;
 public sealed partial class MessageSerializer : TypeModel {
 
 /// <summary>
-/// Reads one LoginAns message, merging into object__ when the caller passes an existing instance
+/// Reads one LoginAns message, merging into instance when the caller passes an existing instance
 /// and creating one otherwise. Fields may arrive in any order and may repeat. For scalar and string
 /// fields the last value read wins, while repeated fields add entries. The result is never null,
 /// even for an empty message.
 /// </summary>
-private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAns object__, ProtoReader source)
+private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAns instance, ProtoReader source)
 {
 			// Declared outside the loop so every occurrence of field 1 reuses this local. Each
 			// accepted case overwrites it, and the default branch throws, so a stale value is
@@ -27,10 +27,10 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 			// and that ends the loop. Any positive value is a field number.
 			while ((field = source.ReadFieldHeader()) > 0) switch (field) {
 				case 1: {
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						// Every branch, including the default, creates the instance lazily. A
 						// message containing only unknown fields therefore still yields an object.
-						// object__ is updated so later fields land on the same instance.
+						// instance is updated so later fields land on the same instance.
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							// Registers the fresh instance with the reader before any field data
@@ -38,7 +38,7 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 							// this call.
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						// The wire value is a plain int32 mapped through an explicit table rather
 						// than cast. A new ErrorCode member is only accepted once a matching case
 						// is added here.
@@ -566,34 +566,34 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 					}
 				case 2:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						obj.usn = source.ReadUInt32();
 						continue;
 					}
 				case 3:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						obj.key = source.ReadUInt64();
 						continue;
 					}
 				case 4:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						global::obritia.Login.LoginAns target = obj;
 						// The current serverList is passed in so the nested read can merge into it
 						// rather than start over.
@@ -610,12 +610,12 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 					}
 				case 5:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						global::obritia.Login.LoginAns target = obj;
 						string text = source.ReadString();
 						// A null string keeps the previous value. An empty string is stored as is.
@@ -624,12 +624,12 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 					}
 				case 6:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						global::obritia.Login.LoginAns target = obj;
 						string text = source.ReadString();
 						if (text != null) target.id = text;
@@ -637,12 +637,12 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 					}
 				case 7:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						global::obritia.Login.LoginAns target = obj;
 						string text = source.ReadString();
 						if (text != null) target.json360tokenInfo = text;
@@ -650,12 +650,12 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 					}
 				case 8:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						global::obritia.Login.LoginAns target = obj;
 						string text = source.ReadString();
 						if (text != null) target.json360userInfo = text;
@@ -663,12 +663,12 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 					}
 				case 9:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						global::obritia.Login.LoginAns target = obj;
 						string text = source.ReadString();
 						if (text != null) target.userName = text;
@@ -676,56 +676,56 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 					}
 				case 10:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						obj.availSlotNo = source.ReadUInt32();
 						continue;
 					}
 				case 11:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						obj.hideInviteTab = source.ReadBoolean();
 						continue;
 					}
 				case 12:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						obj.availStage = source.ReadUInt32();
 						continue;
 					}
 				case 13:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						obj.availLevel = source.ReadUInt32();
 						continue;
 					}
 				case 14:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						List<global::obritia.Common.ItemInfo> list = obj.items;
 						if (list == null) obj.items = list = new List<global::obritia.Common.ItemInfo>();
 						// The field number is captured before the loop because TryReadFieldHeader
@@ -750,12 +750,12 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 					}
 				case 15:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						global::obritia.Login.LoginAns.BlockInfo blockinfo = obj.blockInfo;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						// Uses the same merge pattern as serverList; a null result keeps the
@@ -767,23 +767,23 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 					}
 				case 16:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						obj.serverNo = source.ReadUInt32();
 						continue;
 					}
 				case 17:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						List<obritia.Common.Lang> list = obj.supportLangs;
 						if (list == null) obj.supportLangs = list = new List<obritia.Common.Lang>();
 						// Field 17 accepts both encodings of a repeated enum. One is a varint per
@@ -937,23 +937,23 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 					}
 				case 18:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						obj.newUser = source.ReadBoolean();
 						continue;
 					}
 				case 19:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						global::obritia.Login.LoginAns target = obj;
 						string text = source.ReadString();
 						if (text != null) target.patchBaseUrl = text;
@@ -961,23 +961,23 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 					}
 				case 20:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						obj.patchVer = source.ReadUInt32();
 						continue;
 					}
 				case 21:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						global::obritia.Login.LoginAns target = obj;
 						string text = source.ReadString();
 						if (text != null) target.serverId = text;
@@ -985,12 +985,12 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 					}
 				case 22:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						List<global::obritia.Login.LoginAns.AvatarEffect> list = obj.avatarEffectList;
 						if (list == null) obj.avatarEffectList = list = new List<global::obritia.Login.LoginAns.AvatarEffect>();
 						int fieldNumber = source.FieldNumber;
@@ -1008,12 +1008,12 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 					}
 				case 23:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						List<global::obritia.Login.LoginAns.SelectServer> list = obj.selectServerList;
 						if (list == null) obj.selectServerList = list = new List<global::obritia.Login.LoginAns.SelectServer>();
 						int fieldNumber = source.FieldNumber;
@@ -1030,12 +1030,12 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 					}
 				default:
 					{
-						global::obritia.Login.LoginAns obj = object__;
+						global::obritia.Login.LoginAns obj = instance;
 						if (obj == null) {
 							obj = new global::obritia.Login.LoginAns();
 							ProtoReader.NoteObject(obj, source);
 						}
-						object__ = obj;
+						instance = obj;
 						// Unknown field numbers are skipped according to their wire type, so
 						// fields this reader does not know are ignored instead of failing the
 						// read.
@@ -1047,12 +1047,12 @@ private static global::obritia.Login.LoginAns Read(global::obritia.Login.LoginAn
 			}
 			// This runs once the loop ends. It covers an empty message when no instance was passed
 			// in, so callers always get a non-null LoginAns.
-			global::obritia.Login.LoginAns result = object__;
+			global::obritia.Login.LoginAns result = instance;
 			if (result == null) {
 				result = new global::obritia.Login.LoginAns();
 				ProtoReader.NoteObject(result, source);
 			}
-			object__ = result;
-			return object__;
+			instance = result;
+			return instance;
 		}
 }

@@ -5,14 +5,14 @@ using obritia.Game;
 
 public sealed partial class MessageSerializer:TypeModel
 {
-		private static void Write(StageStartAns x, global::ProtoBuf.ProtoWriter writer)
+		private static void Write(StageStartAns obj, global::ProtoBuf.ProtoWriter writer)
 		{
 			// Subtypes are rejected; this writer knows only these three fields.
-			if(x.GetType() != typeof(StageStartAns) ) ThrowUnexpectedSubtype(typeof(StageStartAns), x.GetType());
-			global::obritia.Common.ErrorCode parameter;
-			parameter = x.errorCode;
+			if(obj.GetType() != typeof(StageStartAns) ) ThrowUnexpectedSubtype(typeof(StageStartAns), obj.GetType());
+			global::obritia.Common.ErrorCode errorCode;
+			errorCode = obj.errorCode;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			int code = (int)parameter;
+			int code = (int)errorCode;
 			// Only these code ranges may be written; any other value throws, after the field 1
 			// header has already been written.
 			if((code >= 0 && code <= 99)
@@ -27,12 +27,12 @@ public sealed partial class MessageSerializer:TypeModel
 			}
 			else
 			{
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, parameter);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
 			}
-			global::System.Collections.Generic.List<global::obritia.Game.StageStartAns.DropInfo> list = x.dropInfos;
-			if(list != null)
+			global::System.Collections.Generic.List<global::obritia.Game.StageStartAns.DropInfo> dropInfos = obj.dropInfos;
+			if(dropInfos != null)
 			{
-				using(global::System.Collections.Generic.List<global::obritia.Game.StageStartAns.DropInfo>.Enumerator enumerator2 = list.GetEnumerator())
+				using(global::System.Collections.Generic.List<global::obritia.Game.StageStartAns.DropInfo>.Enumerator enumerator2 = dropInfos.GetEnumerator())
 				{
 					global::obritia.Game.StageStartAns.DropInfo value;
 					while(enumerator2.MoveNext()) {
@@ -46,7 +46,7 @@ public sealed partial class MessageSerializer:TypeModel
 					}
 				}
 			}
-			uint num = x.stageIndex;
+			uint num = obj.stageIndex;
 			// Zero is left out, so a reader sees the default 0.
 			if(num != 0)
 			{

@@ -4,16 +4,16 @@ using ProtoBuf.Meta;
 public sealed partial class MessageSerializer : TypeModel
 {
 	/// <summary>
-	/// Reads a StageStartAns, filling `a` when it is non-null and creating one otherwise. Field 1
+	/// Reads a StageStartAns, filling `obj` when it is non-null and creating one otherwise. Field 1
 	/// is the error code (int32), field 2 the repeated DropInfo entries and field 3 the stage index
 	/// (uint32). Any other field number is skipped.
 	/// </summary>
-	private static obritia.Game.StageStartAns Read(obritia.Game.StageStartAns a, ProtoReader b)
+	private static obritia.Game.StageStartAns Read(obritia.Game.StageStartAns obj, ProtoReader source)
 	{
 		int num;
 		// ReadFieldHeader returns 0 at the end of the message or enclosing sub-item, which ends
 		// the loop. Fields may arrive in any order and any number of times.
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = source.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -23,82 +23,80 @@ public sealed partial class MessageSerializer : TypeModel
 					{
 						// Every branch creates the instance on first need and registers it with
 						// the reader through NoteObject before storing a field in it. A merge
-						// target passed in as `a` is never replaced.
-						if (a == null)
+						// target passed in as `obj` is never replaced.
+						if (obj == null)
 						{
 							obritia.Game.StageStartAns stageStartAns5 = new obritia.Game.StageStartAns();
-							ProtoReader.NoteObject(stageStartAns5, b);
-							a = stageStartAns5;
+							ProtoReader.NoteObject(stageStartAns5, source);
+							obj = stageStartAns5;
 						}
 						// Unrecognised fields are skipped rather than rejected, so messages with
 						// newer fields still parse. SkipField also moves past the payload, keeping
 						// the next header read aligned.
-						b.SkipField();
+						source.SkipField();
 					}
 					else
 					{
-						if (a == null)
+						if (obj == null)
 						{
 							obritia.Game.StageStartAns stageStartAns = new obritia.Game.StageStartAns();
-							ProtoReader.NoteObject(stageStartAns, b);
-							a = stageStartAns;
+							ProtoReader.NoteObject(stageStartAns, source);
+							obj = stageStartAns;
 						}
 						// A repeated field 3 overwrites the earlier value, so the last occurrence
 						// wins.
-						a.stageIndex = b.ReadUInt32();
+						obj.stageIndex = source.ReadUInt32();
 					}
 				}
 				else
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						obritia.Game.StageStartAns stageStartAns2 = new obritia.Game.StageStartAns();
-						ProtoReader.NoteObject(stageStartAns2, b);
-						a = stageStartAns2;
+						ProtoReader.NoteObject(stageStartAns2, source);
+						obj = stageStartAns2;
 					}
-					// When `a` already holds a list, drops are appended to it rather than
+					// When `obj` already holds a list, drops are appended to it rather than
 					// replacing the earlier entries.
-					global::System.Collections.Generic.List<obritia.Game.StageStartAns.DropInfo> list = a.dropInfos;
+					global::System.Collections.Generic.List<obritia.Game.StageStartAns.DropInfo> list = obj.dropInfos;
 					if (list == null)
 					{
 						list = new global::System.Collections.Generic.List<obritia.Game.StageStartAns.DropInfo>();
-						a.dropInfos = list;
+						obj.dropInfos = list;
 					}
 					// The field number is captured so TryReadFieldHeader consumes the next header
 					// only when it is also field 2. A different header is left for the outer loop
 					// to dispatch.
-					int fieldNumber = b.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
-						global::System.Collections.Generic.List<obritia.Game.StageStartAns.DropInfo> list2 = list;
 						// Each DropInfo is a length-delimited sub-message. StartSubItem bounds
 						// reading to its bytes, and EndSubItem must be called with the same token
 						// before the next header is read.
-						SubItemToken token = ProtoReader.StartSubItem(b);
+						SubItemToken token = ProtoReader.StartSubItem(source);
 						// Passing null makes Read build a fresh DropInfo for every element instead
 						// of reusing one.
-						obritia.Game.StageStartAns.DropInfo item = Read((obritia.Game.StageStartAns.DropInfo)null, b);
-						ProtoReader.EndSubItem(token, b);
-						list2.Add(item);
+						obritia.Game.StageStartAns.DropInfo item = Read((obritia.Game.StageStartAns.DropInfo)null, source);
+						ProtoReader.EndSubItem(token, source);
+						list.Add(item);
 					}
-					while (b.TryReadFieldHeader(fieldNumber));
+					while (source.TryReadFieldHeader(fieldNumber));
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					obritia.Game.StageStartAns stageStartAns3 = new obritia.Game.StageStartAns();
-					ProtoReader.NoteObject(stageStartAns3, b);
-					a = stageStartAns3;
+					ProtoReader.NoteObject(stageStartAns3, source);
+					obj = stageStartAns3;
 				}
-				obritia.Game.StageStartAns stageStartAns4 = a;
 				// The wire value is mapped branch by branch rather than cast. The accepted numbers
 				// are exactly those listed here: 0–99, 101–103, 1000–1049, 1060–1072, 1100, 1110
 				// and 1111. Anything else, such as 100 or 1050, goes to ThrowEnumException. A
 				// member added to ErrorCode without a branch here makes every message carrying it
 				// fail to read.
-				int num2 = b.ReadInt32();
+				int num2 = source.ReadInt32();
 				// This default only satisfies definite assignment, because the compiler cannot
 				// tell that the final else branch does not return.
 				obritia.Common.ErrorCode errorCode = default(obritia.Common.ErrorCode);
@@ -782,83 +780,83 @@ public sealed partial class MessageSerializer : TypeModel
 				{
 					// protobuf-net throws here, so an unknown code never reaches the assignment
 					// below and the whole read fails.
-					b.ThrowEnumException(typeof(obritia.Common.ErrorCode), num2);
+					source.ThrowEnumException(typeof(obritia.Common.ErrorCode), num2);
 				}
 				// A repeated field 1 overwrites the earlier code, so the last occurrence wins.
-				stageStartAns4.errorCode = errorCode;
+				obj.errorCode = errorCode;
 			}
 		}
 		// A message with no fields still yields a new, registered instance, so the result is never
 		// null.
-		if (a == null)
+		if (obj == null)
 		{
 			obritia.Game.StageStartAns stageStartAns6 = new obritia.Game.StageStartAns();
-			ProtoReader.NoteObject(stageStartAns6, b);
-			a = stageStartAns6;
+			ProtoReader.NoteObject(stageStartAns6, source);
+			obj = stageStartAns6;
 		}
-		return a;
+		return obj;
 	}
 
 	/// <summary>
 	/// Writes an EquipItemReq as a single field: number 1, varint wire type, holding the uint64
 	/// item id.
 	/// </summary>
-	private static void Write(obritia.Game.EquipItemReq a, ProtoWriter b)
+	private static void Write(obritia.Game.EquipItemReq obj, ProtoWriter dest)
 	{
 		// Only the exact type is accepted. A derived instance is rejected because this writer
 		// emits only the fields declared here.
-		if (a.GetType() != typeof(obritia.Game.EquipItemReq))
+		if (obj.GetType() != typeof(obritia.Game.EquipItemReq))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.EquipItemReq), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.EquipItemReq), obj.GetType());
 		}
-		ulong num = a.iid;
+		ulong num = obj.iid;
 		// Field 1 is written even when iid is 0, so the encoded message is never empty. The header
 		// byte is (1 << 3) | 0 = 0x08. An iid of 300 then follows as the varint bytes 0xAC 0x02,
 		// giving 3 bytes in all.
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		ProtoWriter.WriteUInt64(num, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		ProtoWriter.WriteUInt64(num, dest);
 	}
 
 	/// <summary>
-	/// Reads an EquipItemReq, filling `a` when it is non-null. Field 1 is the item id and every
+	/// Reads an EquipItemReq, filling `obj` when it is non-null. Field 1 is the item id and every
 	/// other field is skipped.
 	/// </summary>
-	private static obritia.Game.EquipItemReq Read(obritia.Game.EquipItemReq a, ProtoReader b)
+	private static obritia.Game.EquipItemReq Read(obritia.Game.EquipItemReq obj, ProtoReader source)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = source.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					obritia.Game.EquipItemReq equipItemReq = new obritia.Game.EquipItemReq();
-					ProtoReader.NoteObject(equipItemReq, b);
-					a = equipItemReq;
+					ProtoReader.NoteObject(equipItemReq, source);
+					obj = equipItemReq;
 				}
 				// Skipping keeps the reader aligned and lets requests with extra fields still
 				// parse.
-				b.SkipField();
+				source.SkipField();
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					obritia.Game.EquipItemReq equipItemReq2 = new obritia.Game.EquipItemReq();
-					ProtoReader.NoteObject(equipItemReq2, b);
-					a = equipItemReq2;
+					ProtoReader.NoteObject(equipItemReq2, source);
+					obj = equipItemReq2;
 				}
 				// A repeated field 1 overwrites the earlier id, so the last occurrence wins.
-				a.iid = b.ReadUInt64();
+				obj.iid = source.ReadUInt64();
 			}
 		}
 		// An empty message still produces a registered instance with the default iid.
-		if (a == null)
+		if (obj == null)
 		{
 			obritia.Game.EquipItemReq equipItemReq3 = new obritia.Game.EquipItemReq();
-			ProtoReader.NoteObject(equipItemReq3, b);
-			a = equipItemReq3;
+			ProtoReader.NoteObject(equipItemReq3, source);
+			obj = equipItemReq3;
 		}
-		return a;
+		return obj;
 	}
 }

@@ -26,7 +26,7 @@ public sealed partial class MessageSerializer : TypeModel
 		}
 		else
 		{
-			ProtoWriter.ThrowEnumException(writer, (object)message.errorCode);
+			ProtoWriter.ThrowEnumException(writer, message.errorCode);
 		}
 		if (message.setItemInfos != null)
 		{
@@ -35,7 +35,7 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				// Each entry repeats the field 2 header; a null or empty list writes none.
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem((object)item, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}

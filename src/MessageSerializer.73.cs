@@ -13,8 +13,7 @@ int num;
 while ((num = r.ReadFieldHeader()) > 0) {
 switch (num) {
 case 1: {
-if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemAns(), r);
-obritia.Game.EquipItemAns x = obj;
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemAns(), r);
 int enumRaw = r.ReadInt32();
 switch (enumRaw) {
 // The accepted codes are 0–99, 101–103, 1000–1049, 1060–1072, 1100, 1110 and 1111. Any other
@@ -45,29 +44,28 @@ default: r.ThrowEnumException(typeof (obritia.Common.ErrorCode), enumRaw); break
 }
 // Assigned only after the check passes. If field 1 is absent, errorCode keeps the value the
 // constructor gave it.
-x.errorCode = _errorCode;
+obj.errorCode = _errorCode;
 break;
 }
 case 2: {
-if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemAns(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemAns(), r);
 List<obritia.Common.SetItemInfo> _setItemInfos = obj.setItemInfos;
 if (_setItemInfos == null) obj.setItemInfos = _setItemInfos = new List<obritia.Common.SetItemInfo>();
 int fieldNumber = r.FieldNumber;
 // Repeated entries arrive as consecutive fields with the same number. TryReadFieldHeader consumes
 // the next header only when it matches, so the loop stops at the first different field.
 do {
-List<obritia.Common.SetItemInfo> dirtyList = _setItemInfos;
 var token = ProtoBuf.ProtoReader.StartSubItem(r);
 // Each element is a length-delimited sub-message read into a fresh instance. Elements are
 // appended, so entries already in the list stay.
 obritia.Common.SetItemInfo newItem = Read((obritia.Common.SetItemInfo) null, r);
 ProtoBuf.ProtoReader.EndSubItem(token, r);
-dirtyList.Add(newItem);
+_setItemInfos.Add(newItem);
 } while (r.TryReadFieldHeader(fieldNumber));
 break;
 }
 default: {
-if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemAns(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemAns(), r);
 // Unknown field numbers are skipped rather than rejected, so a sender with extra fields can still
 // be read.
 r.SkipField();
@@ -76,7 +74,7 @@ break;
 }
 }
 // Input with no fields still returns a non-null instance with default values.
-if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemAns(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemAns(), r);
 return obj;
 }
 private static void Write(obritia.Game.EquipItemNoti obj, ProtoBuf.ProtoWriter w) {
@@ -100,29 +98,28 @@ int num;
 while ((num = r.ReadFieldHeader()) > 0) {
 switch (num) {
 case 1: {
-if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemNoti(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemNoti(), r);
 obj.objectId = r.ReadUInt32();
 break;
 }
 case 2: {
-if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemNoti(), r);
-obritia.Game.EquipItemNoti x = obj;
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemNoti(), r);
 var token = ProtoBuf.ProtoReader.StartSubItem(r);
 // The existing itemInfo is passed in, so incoming fields merge into it rather than replacing it.
-obritia.Common.ItemInfo newType = Read(obj.itemInfo, r);
+obritia.Common.ItemInfo itemInfo = Read(obj.itemInfo, r);
 ProtoBuf.ProtoReader.EndSubItem(token, r);
 // A null result leaves the current itemInfo untouched.
-if (newType != null) x.itemInfo = newType;
+if (itemInfo != null) obj.itemInfo = itemInfo;
 break;
 }
 default: {
-if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemNoti(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemNoti(), r);
 r.SkipField();
 break;
 }
 }
 }
-if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemNoti(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemNoti(), r);
 return obj;
 }
 private static void Write(obritia.Game.UnequipItemNoti obj, ProtoBuf.ProtoWriter w) {
@@ -143,28 +140,27 @@ int num;
 while ((num = r.ReadFieldHeader()) > 0) {
 switch (num) {
 case 1: {
-if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemNoti(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemNoti(), r);
 // If field 1 repeats, the last value wins.
 obj.objectId = r.ReadUInt32();
 break;
 }
 case 2: {
-if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemNoti(), r);
-obritia.Game.UnequipItemNoti x = obj;
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemNoti(), r);
 var token = ProtoBuf.ProtoReader.StartSubItem(r);
-obritia.Common.ItemInfo newType = Read(obj.itemInfo, r);
+obritia.Common.ItemInfo itemInfo = Read(obj.itemInfo, r);
 ProtoBuf.ProtoReader.EndSubItem(token, r);
-if (newType != null) x.itemInfo = newType;
+if (itemInfo != null) obj.itemInfo = itemInfo;
 break;
 }
 default: {
-if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemNoti(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemNoti(), r);
 r.SkipField();
 break;
 }
 }
 }
-if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemNoti(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemNoti(), r);
 return obj;
 }
 private static void Write(obritia.Game.UnequipItemReq obj, ProtoBuf.ProtoWriter w) {
@@ -180,18 +176,18 @@ int num;
 while ((num = r.ReadFieldHeader()) > 0) {
 switch (num) {
 case 1: {
-if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemReq(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemReq(), r);
 obj.iid = r.ReadUInt64();
 break;
 }
 default: {
-if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemReq(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemReq(), r);
 r.SkipField();
 break;
 }
 }
 }
-if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemReq(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemReq(), r);
 return obj;
 }
 private static void Write(obritia.Game.UnequipItemAns obj, ProtoBuf.ProtoWriter w) {
@@ -206,18 +202,18 @@ int num;
 while ((num = r.ReadFieldHeader()) > 0) {
 switch (num) {
 case 1: {
-if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemAns(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemAns(), r);
 obj.errorCode = r.ReadUInt32();
 break;
 }
 default: {
-if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemAns(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemAns(), r);
 r.SkipField();
 break;
 }
 }
 }
-if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemAns(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemAns(), r);
 return obj;
 }
 private static void Write(obritia.Game.IdentifyItemReq obj, ProtoBuf.ProtoWriter w) {

@@ -1,53 +1,53 @@
 public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
-    /// A non-null _this is filled in place, so fields absent from the stream keep their earlier
+    /// A non-null obj is filled in place, so fields absent from the stream keep their earlier
     /// values.
     /// </summary>
-    private static obritia.Game.IdentifyItemReq Read(obritia.Game.IdentifyItemReq  _this, ProtoBuf.ProtoReader source)
+    private static obritia.Game.IdentifyItemReq Read(obritia.Game.IdentifyItemReq  obj, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
                 if (num == 1)
                 {
-                    if (_this == null)
+                    if (obj == null)
                     {
                         obritia.Game.IdentifyItemReq _temp = new obritia.Game.IdentifyItemReq();
                         ProtoBuf.ProtoReader.NoteObject(_temp, source);
-                        _this = _temp;
+                        obj = _temp;
                     }
-                    _this.iid = (source.ReadUInt64());
+                    obj.iid = (source.ReadUInt64());
                     continue;
                 }
                 if (num == 2)
                 {
-                    if (_this == null)
+                    if (obj == null)
                     {
                         obritia.Game.IdentifyItemReq _temp = new obritia.Game.IdentifyItemReq();
                         ProtoBuf.ProtoReader.NoteObject(_temp, source);
-                        _this = _temp;
+                        obj = _temp;
                     }
-                    _this.useGem = (source.ReadBoolean());
+                    obj.useGem = (source.ReadBoolean());
                     continue;
                 }
                     // Unknown field numbers are skipped, but the object is still created first.
-                    if (_this == null)
+                    if (obj == null)
                     {
                         obritia.Game.IdentifyItemReq _temp = new obritia.Game.IdentifyItemReq();
                         ProtoBuf.ProtoReader.NoteObject(_temp, source);
-                        _this = _temp;
+                        obj = _temp;
                     }
                     source.SkipField();
         }
         // An empty message still yields a new object, so the result is never null.
-        if (_this == null)
+        if (obj == null)
         {
             obritia.Game.IdentifyItemReq _temp = new obritia.Game.IdentifyItemReq();
             ProtoBuf.ProtoReader.NoteObject(_temp, source);
-            _this = _temp;
+            obj = _temp;
         }
-        return _this;
+        return obj;
     }
 
     private static void Write(obritia.Game.IdentifyItemAns  obj, ProtoBuf.ProtoWriter dest)
@@ -58,10 +58,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.IdentifyItemAns), obj.GetType());
         }
         
-        obritia.Common.ErrorCode num = obj.errorCode;
+        obritia.Common.ErrorCode errorCode = obj.errorCode;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,dest);
         
-        int _s = (int)num;
+        int _s = (int)errorCode;
         // Only these ErrorCode values may be sent; any other value throws instead of being
         // written, so a new ErrorCode member must also be added here.
         if ((_s >= 0 && _s <= 99)
@@ -76,40 +76,40 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         }
         else
         {
-            ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)num);
+            ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
         }
         
-        obritia.Common.ItemInfo v = obj.itemInfo;
-        if (v != null)
+        obritia.Common.ItemInfo itemInfo = obj.itemInfo;
+        if (itemInfo != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.String,dest);
             // The item is written length-prefixed; StartSubItem and EndSubItem must always be
             // paired.
-            ProtoBuf.SubItemToken complexTypeToken = ProtoBuf.ProtoWriter.StartSubItem(v, dest);
-            Write(v, dest);
+            ProtoBuf.SubItemToken complexTypeToken = ProtoBuf.ProtoWriter.StartSubItem(itemInfo, dest);
+            Write(itemInfo, dest);
             ProtoBuf.ProtoWriter.EndSubItem(complexTypeToken, dest);
         }
         
         // False and zero values are left out, and the reader takes a missing field as its default.
-        System.Boolean v2 = obj.useGem;
-        if (v2)
+        System.Boolean useGem = obj.useGem;
+        if (useGem)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(v2, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(useGem, dest);
         }
         
-        System.UInt32 v3 = obj.rest;
-        if (v3 != 0u)
+        System.UInt32 rest = obj.rest;
+        if (rest != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Variant,dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(v3, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(rest, dest);
         }
         
-        System.UInt32 v4 = obj.cost;
-        if (v4 != 0u)
+        System.UInt32 cost = obj.cost;
+        if (cost != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant,dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(v4, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(cost, dest);
         }
     }
 }

@@ -539,7 +539,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 			// This is reached for any value with no case above, including an integer cast to
 			// ErrorCode that names no member. ThrowEnumException raises an exception, so no reply
 			// with an unlisted code is ever completed.
-			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)val);
+			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
 			break;
 		}
 		uint oldSkillIndex = instance.oldSkillIndex;

@@ -73,32 +73,32 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
           if (endValue >= 0 && endValue <= 3)
             ProtoBuf.ProtoWriter.WriteInt32(endValue, dest);
           else
-            ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) endType);
-          uint num1 = obj.rank;
+            ProtoBuf.ProtoWriter.ThrowEnumException(dest, endType);
+          uint rank = obj.rank;
           // Zero is the default and is omitted; a reader sees a missing field as 0. The same rule
           // applies to the fields below and to false booleans.
-          if (num1 != 0U)
+          if (rank != 0U)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(rank, dest);
           }
-          uint num2 = obj.maxDeal;
-          if (num2 != 0U)
+          uint maxDeal = obj.maxDeal;
+          if (maxDeal != 0U)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(maxDeal, dest);
           }
-          ulong num3 = obj.accumDeal;
-          if (num3 != 0UL)
+          ulong accumDeal = obj.accumDeal;
+          if (accumDeal != 0UL)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(num3, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(accumDeal, dest);
           }
-          uint num4 = obj.exp;
-          if (num4 != 0U)
+          uint exp = obj.exp;
+          if (exp != 0U)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num4, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(exp, dest);
           }
           List<obritia.Game.EndStageReq.LootItem> lootItems = obj.lootItems;
           // A null or empty list writes nothing.
@@ -113,7 +113,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
                 // Each entry is length-prefixed, so StartSubItem and EndSubItem must stay paired
                 // around the nested write.
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                 MessageSerializer.Write(current, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
               }
@@ -123,17 +123,17 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
               enumerator.Dispose();
             }
           }
-          uint num5 = obj.hpPotion;
-          if (num5 != 0U)
+          uint hpPotion = obj.hpPotion;
+          if (hpPotion != 0U)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num5, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(hpPotion, dest);
           }
-          uint num6 = obj.mpPotion;
-          if (num6 != 0U)
+          uint mpPotion = obj.mpPotion;
+          if (mpPotion != 0U)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num6, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(mpPotion, dest);
           }
           List<obritia.Game.EndStageReq.KillMob> mobs = obj.mobs;
           if (mobs != null)
@@ -145,7 +145,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
               {
                 obritia.Game.EndStageReq.KillMob current = enumerator.Current;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                 MessageSerializer.Write(current, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
               }
@@ -155,23 +155,23 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
               enumerator.Dispose();
             }
           }
-          bool flag1 = obj.challengeClear;
-          if (flag1)
+          bool challengeClear = obj.challengeClear;
+          if (challengeClear)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(flag1, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(challengeClear, dest);
           }
-          bool flag2 = obj.useExpCheat;
-          if (flag2)
+          bool useExpCheat = obj.useExpCheat;
+          if (useExpCheat)
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(flag2, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(useExpCheat, dest);
           }
-          uint num7 = obj.playTime;
+          uint playTime = obj.playTime;
           // Returning early is only correct while playTime is the last field written.
-          if (num7 == 0U)
+          if (playTime == 0U)
             return;
           ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
-          ProtoBuf.ProtoWriter.WriteUInt32(num7, dest);
+          ProtoBuf.ProtoWriter.WriteUInt32(playTime, dest);
         }
 }

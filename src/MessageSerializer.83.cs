@@ -9,25 +9,25 @@ public sealed partial class MessageSerializer : TypeModel
 	/// type is accepted: a subclass instance throws through ThrowUnexpectedSubtype instead of being
 	/// written with this layout.
 	/// </summary>
-	static void Write(obritia.Game.EndStageAns obj_type_Root, ProtoBuf.ProtoWriter dest)
+	static void Write(obritia.Game.EndStageAns obj, ProtoBuf.ProtoWriter dest)
 	{
 		// verify that the supplied type is
 		// compatible with this serializer
-		if (obj_type_Root.GetType() != typeof(obritia.Game.EndStageAns))
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.EndStageAns), obj_type_Root.GetType());
+		if (obj.GetType() != typeof(obritia.Game.EndStageAns))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.EndStageAns), obj.GetType());
 
 		// Field 1 is always emitted, even for Success, because the header is written before the
 		// value with no default check. Readers can therefore rely on every reply carrying a result
 		// code. The header goes out before the code is checked, so an unknown code throws with
 		// field 1's header already in dest and no value after it.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		obritia.Common.ErrorCode value_of_errorCode_member = obj_type_Root.errorCode;
+		obritia.Common.ErrorCode errorCode = obj.errorCode;
 		
 		// Each code is mapped to an explicit wire number rather than cast to int. The numbers on
 		// the wire are fixed here and do not depend on the enum's underlying values. Adding an
 		// ErrorCode member needs a matching case, or serialising that member throws in the default
 		// branch. Changing a number here breaks every peer that decodes the old number.
-		switch (value_of_errorCode_member)
+		switch (errorCode)
 		{
 			case obritia.Common.ErrorCode.Success:
 				ProtoBuf.ProtoWriter.WriteInt32((int)(0), dest);
@@ -544,92 +544,92 @@ public sealed partial class MessageSerializer : TypeModel
 			// Any value without a case is rejected, including integers cast to ErrorCode, so only
 			// the listed codes can reach the wire.
 			default:
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest, value_of_errorCode_member);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
 				break;
 		}
 
 		// Repeated field 2 is written unpacked: each element gets its own header and
 		// length-delimited body, in list order. A null list and an empty list both produce no
 		// bytes, so a reader cannot tell them apart.
-		if (obj_type_Root.lootItems != null)
+		if (obj.lootItems != null)
 		{
-			foreach (obritia.Common.ItemInfo __z_loop_item_lootItems in obj_type_Root.lootItems)
+			foreach (obritia.Common.ItemInfo lootItem in obj.lootItems)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 				// StartSubItem and EndSubItem must stay paired around the nested write, because
 				// the token closes the element's length-delimited body. A missing or reordered
 				// EndSubItem leaves the output malformed.
-				ProtoBuf.SubItemToken __token_lootItems = ProtoBuf.ProtoWriter.StartSubItem(__z_loop_item_lootItems, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(lootItem, dest);
 				// This resolves to the ItemInfo overload of Write by static type, not to this
 				// method. All three ItemInfo lists (fields 2, 7 and 8) share that one encoding.
-				Write(__z_loop_item_lootItems, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(__token_lootItems, dest);
+				Write(lootItem, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			} // end of loop
 		} // end of optional 
 		// A null challengeRewardItem omits field 3 entirely. A reader then sees the field as
 		// absent rather than as an empty item.
-		if (obj_type_Root.challengeRewardItem != null)
+		if (obj.challengeRewardItem != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken __token_challengeRewardItem = ProtoBuf.ProtoWriter.StartSubItem(obj_type_Root.challengeRewardItem, dest);
-			Write(obj_type_Root.challengeRewardItem, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(__token_challengeRewardItem, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.challengeRewardItem, dest);
+			Write(obj.challengeRewardItem, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		} // end of optional message
 
 		// Zero gold is not written, so a reply with 0 gold and one with no gold field decode the
 		// same, as 0. Any non-zero value is written as a varint. For example, 300 takes two bytes
 		// after the header.
-		if (obj_type_Root.challengeRewardGold != 0u) // uint32: field is defined optional and not the default value
+		if (obj.challengeRewardGold != 0u) // uint32: field is defined optional and not the default value
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteUInt32(obj_type_Root.challengeRewardGold, dest);
+			ProtoBuf.ProtoWriter.WriteUInt32(obj.challengeRewardGold, dest);
 		} // end of optional uint32
 
 		// Skills go out as repeated field 5, one length-delimited SkillInfo per element, in list
 		// order. A null or empty list writes nothing.
-		if (obj_type_Root.autoLearnSkills != null)
+		if (obj.autoLearnSkills != null)
 		{
-			foreach (obritia.Common.SkillInfo __z_loop_item_autoLearnSkills in obj_type_Root.autoLearnSkills)
+			foreach (obritia.Common.SkillInfo skill in obj.autoLearnSkills)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
 				// As with the item lists, the token from StartSubItem must be passed to the
 				// matching EndSubItem after the SkillInfo body is written.
-				ProtoBuf.SubItemToken __token_autoLearnSkills = ProtoBuf.ProtoWriter.StartSubItem(__z_loop_item_autoLearnSkills, dest);
-				Write(__z_loop_item_autoLearnSkills, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(__token_autoLearnSkills, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(skill, dest);
+				Write(skill, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			} // end of loop
 		} // end of optional 
 		// stageInfo is a single optional message in field 6. A null value leaves the field absent.
-		if (obj_type_Root.stageInfo != null)
+		if (obj.stageInfo != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken __token_stageInfo = ProtoBuf.ProtoWriter.StartSubItem(obj_type_Root.stageInfo, dest);
-			Write(obj_type_Root.stageInfo, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(__token_stageInfo, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.stageInfo, dest);
+			Write(obj.stageInfo, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		} // end of optional message
 
 		// updatedItems uses field 7 with the same per-element ItemInfo encoding as lootItems. Only
 		// the field number tells a reader which list an item belongs to.
-		if (obj_type_Root.updatedItems != null)
+		if (obj.updatedItems != null)
 		{
-			foreach (obritia.Common.ItemInfo __z_loop_item_updatedItems in obj_type_Root.updatedItems)
+			foreach (obritia.Common.ItemInfo updatedItem in obj.updatedItems)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken __token_updatedItems = ProtoBuf.ProtoWriter.StartSubItem(__z_loop_item_updatedItems, dest);
-				Write(__z_loop_item_updatedItems, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(__token_updatedItems, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(updatedItem, dest);
+				Write(updatedItem, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			} // end of loop
 		} // end of optional 
 		// avatarItems is field 8 and the last field written. A null or empty list adds no bytes,
 		// so a reply with every optional part empty is just field 1.
-		if (obj_type_Root.avatarItems != null)
+		if (obj.avatarItems != null)
 		{
-			foreach (obritia.Common.ItemInfo __z_loop_item_avatarItems in obj_type_Root.avatarItems)
+			foreach (obritia.Common.ItemInfo avatarItem in obj.avatarItems)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken __token_avatarItems = ProtoBuf.ProtoWriter.StartSubItem(__z_loop_item_avatarItems, dest);
-				Write(__z_loop_item_avatarItems, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(__token_avatarItems, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(avatarItem, dest);
+				Write(avatarItem, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			} // end of loop
 		} // end of optional 
 	} // end of Write(EndStageAns obj, ProtoWriter dest)

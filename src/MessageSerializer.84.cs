@@ -15,7 +15,7 @@ public sealed partial class MessageSerializer : TypeModel
     /// </summary>
     private static obritia.Game.EndStageAns Read(obritia.Game.EndStageAns instance, ProtoReader source)
     {
-        obritia.Common.ErrorCode value = default(obritia.Common.ErrorCode);
+        obritia.Common.ErrorCode errorCode = default(obritia.Common.ErrorCode);
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
@@ -24,24 +24,23 @@ public sealed partial class MessageSerializer : TypeModel
                 case 1:
                     // NoteObject registers the new object with the reader before its fields are
                     // read, for protobuf-net's reference tracking.
-                    if ((object)instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
-                    obritia.Game.EndStageAns analyzerTarget = instance;
+                    if (instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
                     int wireValue = source.ReadInt32();
                     // Codes not defined in ErrorCode are rejected rather than cast.
                     // ThrowEnumException raises, so an undefined code never reaches errorCode. If
                     // field 1 repeats, the last code wins.
                     if (Enum.IsDefined(typeof(obritia.Common.ErrorCode), wireValue))
                     {
-                        value = (obritia.Common.ErrorCode)wireValue;
+                        errorCode = (obritia.Common.ErrorCode)wireValue;
                     }
                     else
                     {
                         source.ThrowEnumException(typeof(obritia.Common.ErrorCode), wireValue);
                     }
-                    analyzerTarget.errorCode = value;
+                    instance.errorCode = errorCode;
                     continue;
                 case 2:
-                    if ((object)instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
+                    if (instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
                     System.Collections.Generic.List<obritia.Common.ItemInfo> lootList = instance.lootItems;
                     if (lootList == null) instance.lootItems = lootList = new System.Collections.Generic.List<obritia.Common.ItemInfo>();
                     // Repeated members arrive as one field per element. This loop reads each
@@ -58,21 +57,21 @@ public sealed partial class MessageSerializer : TypeModel
                     } while (source.TryReadFieldHeader(field));
                     continue;
                 case 3:
-                    if ((object)instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
+                    if (instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
                     SubItemToken rewardToken = ProtoReader.StartSubItem(source);
                     // The current reward item is passed in, so the sub-message merges into it
                     // rather than replacing it.
                     obritia.Common.ItemInfo rewardItem = Read(instance.challengeRewardItem, source);
                     ProtoReader.EndSubItem(rewardToken, source);
                     // A null result leaves the existing reward item in place.
-                    if ((object)rewardItem != null) instance.challengeRewardItem = rewardItem;
+                    if (rewardItem != null) instance.challengeRewardItem = rewardItem;
                     continue;
                 case 4:
-                    if ((object)instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
+                    if (instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
                     instance.challengeRewardGold = source.ReadUInt32();
                     continue;
                 case 5:
-                    if ((object)instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
+                    if (instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
                     System.Collections.Generic.List<obritia.Common.SkillInfo> skillList = instance.autoLearnSkills;
                     if (skillList == null) instance.autoLearnSkills = skillList = new System.Collections.Generic.List<obritia.Common.SkillInfo>();
                     // Same repeated-field loop as field 2, for SkillInfo elements.
@@ -86,15 +85,15 @@ public sealed partial class MessageSerializer : TypeModel
                     } while (source.TryReadFieldHeader(field));
                     continue;
                 case 6:
-                    if ((object)instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
+                    if (instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
                     SubItemToken stageToken = ProtoReader.StartSubItem(source);
                     // Merges into the existing stageInfo, as with the reward item.
                     obritia.Common.StageInfo stage = Read(instance.stageInfo, source);
                     ProtoReader.EndSubItem(stageToken, source);
-                    if ((object)stage != null) instance.stageInfo = stage;
+                    if (stage != null) instance.stageInfo = stage;
                     continue;
                 case 7:
-                    if ((object)instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
+                    if (instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
                     System.Collections.Generic.List<obritia.Common.ItemInfo> updatedList = instance.updatedItems;
                     if (updatedList == null) instance.updatedItems = updatedList = new System.Collections.Generic.List<obritia.Common.ItemInfo>();
                     field = source.FieldNumber;
@@ -107,7 +106,7 @@ public sealed partial class MessageSerializer : TypeModel
                     } while (source.TryReadFieldHeader(field));
                     continue;
                 case 8:
-                    if ((object)instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
+                    if (instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
                     System.Collections.Generic.List<obritia.Common.ItemInfo> avatarList = instance.avatarItems;
                     if (avatarList == null) instance.avatarItems = avatarList = new System.Collections.Generic.List<obritia.Common.ItemInfo>();
                     field = source.FieldNumber;
@@ -122,13 +121,13 @@ public sealed partial class MessageSerializer : TypeModel
                 // Unknown field numbers are skipped, so messages carrying extra fields still
                 // parse.
                 default:
-                    if ((object)instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
+                    if (instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
                     source.SkipField();
                     continue;
             }
         }
         // Reached with a null instance only when the message held no fields at all.
-        if ((object)instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
+        if (instance == null) { obritia.Game.EndStageAns newobj = new obritia.Game.EndStageAns(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
         return instance;
     }
 
@@ -162,24 +161,24 @@ public sealed partial class MessageSerializer : TypeModel
             switch (field)
             {
                 case 1:
-                    if ((object)instance == null) { obritia.Game.EquipJewelReq newobj = new obritia.Game.EquipJewelReq(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
+                    if (instance == null) { obritia.Game.EquipJewelReq newobj = new obritia.Game.EquipJewelReq(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
                     instance.iidItem = source.ReadUInt64();
                     continue;
                 case 2:
-                    if ((object)instance == null) { obritia.Game.EquipJewelReq newobj = new obritia.Game.EquipJewelReq(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
+                    if (instance == null) { obritia.Game.EquipJewelReq newobj = new obritia.Game.EquipJewelReq(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
                     instance.iidJewel = source.ReadUInt64();
                     continue;
                 case 3:
-                    if ((object)instance == null) { obritia.Game.EquipJewelReq newobj = new obritia.Game.EquipJewelReq(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
+                    if (instance == null) { obritia.Game.EquipJewelReq newobj = new obritia.Game.EquipJewelReq(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
                     instance.optionNo = source.ReadUInt32();
                     continue;
                 default:
-                    if ((object)instance == null) { obritia.Game.EquipJewelReq newobj = new obritia.Game.EquipJewelReq(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
+                    if (instance == null) { obritia.Game.EquipJewelReq newobj = new obritia.Game.EquipJewelReq(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
                     source.SkipField();
                     continue;
             }
         }
-        if ((object)instance == null) { obritia.Game.EquipJewelReq newobj = new obritia.Game.EquipJewelReq(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
+        if (instance == null) { obritia.Game.EquipJewelReq newobj = new obritia.Game.EquipJewelReq(); ProtoReader.NoteObject(newobj, source); instance = newobj; }
         return instance;
     }
 

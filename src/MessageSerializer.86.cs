@@ -561,7 +561,7 @@ public sealed partial class MessageSerializer : TypeModel
 			// field 2. StartSubItem and EndSubItem bracket the nested write so its length prefix
 			// can be filled in. The token must be ended before any other field is started.
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem((object) itemInfo, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(itemInfo, writer);
 			// Calls the ItemInfo overload, not this method, because the argument type selects the
 			// overload.
 			Write(itemInfo, writer);
@@ -576,7 +576,7 @@ public sealed partial class MessageSerializer : TypeModel
 			// Same nesting rule as field 2: the header comes first, then a bracketed sub-item,
 			// closed before the next field.
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem((object) jewelItemInfo, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(jewelItemInfo, writer);
 			Write(jewelItemInfo, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}

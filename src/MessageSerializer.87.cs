@@ -6,14 +6,14 @@ public sealed partial class MessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes an ErrorCode as its fixed wire number. The number comes from this table, not from
-	/// casting ty, so each member's case decides what a reader sees. Adding a member means adding a
-	/// case here, or writing it throws. Changing a number changes the wire format.
+	/// casting errorCode, so each member's case decides what a reader sees. Adding a member means
+	/// adding a case here, or writing it throws. Changing a number changes the wire format.
 	/// </summary>
-	private static void WriteErrorCodeNumber(obritia.Common.ErrorCode ty, ProtoBuf.ProtoWriter dest)
+	private static void WriteErrorCodeNumber(obritia.Common.ErrorCode errorCode, ProtoBuf.ProtoWriter dest)
     {
         // Only the varint value is written here, never a field header. The caller must first write
         // a header with WireType.Variant, as the RankRewardListAns writer does for field 1.
-        switch (ty) {
+        switch (errorCode) {
             case obritia.Common.ErrorCode.Success:
                 // Success is written as 0 even though 0 is a varint's default. The caller always
                 // emits this field, so no case is skipped.
@@ -533,7 +533,7 @@ public sealed partial class MessageSerializer : TypeModel
             // already written the field-1 header, so the output is left unfinished when this
             // throws.
             default:
-                ProtoWriter.ThrowEnumException(dest, ty);
+                ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
         }
     }
@@ -554,21 +554,21 @@ public sealed partial class MessageSerializer : TypeModel
         
         // The code is read once into a local and passed to the ErrorCode overload, which turns it
         // into its wire number.
-        obritia.Common.ErrorCode ty = obj.errorCode;
+        obritia.Common.ErrorCode errorCode = obj.errorCode;
         // Field 1 is written on every call, including Success, which is 0. For example, a Success
         // reply with null rewards comes out as the two bytes 08 00, where 08 is (1 << 3) | 0.
         // Codes from 1000 up take two varint bytes, so 1000 becomes E8 07.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        // If ty is not a listed member, this call throws after the field-1 header has already gone
-        // out.
-        WriteErrorCodeNumber((ty), dest);
+        // If errorCode is not a listed member, this call throws after the field-1 header has
+        // already gone out.
+        WriteErrorCodeNumber((errorCode), dest);
         
         
-        obritia.Game.RankRewardList def_ = obj.rewards;
+        obritia.Game.RankRewardList rewards = obj.rewards;
         // With null rewards, field 2 is left out entirely and the message carries only the error
         // code. This means an empty reply and a reply without a list look different on the wire:
         // only a non-null list emits a field-2 header.
-        if ((def_ != null))
+        if ((rewards != null))
         {
             // Field 2 is length-delimited, so the header byte is (2 << 3) | 2 = 0x12, followed by
             // the length and then the nested fields.
@@ -577,10 +577,10 @@ public sealed partial class MessageSerializer : TypeModel
             // length prefix of field 2 is completed from the bytes written between them. The token
             // from this call is the one that has to be handed to EndSubItem. If the nested write
             // throws, EndSubItem is never reached and the block stays unfinished.
-            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(def_, dest);
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(rewards, dest);
             // Writes the list's own fields inside the length-delimited block opened above. No
             // separate field header is written for the list itself.
-            Write(def_, dest);
+            Write(rewards, dest);
             // Closes the field-2 block and settles its length. It must run before anything else is
             // written to dest.
             ProtoWriter.EndSubItem(token, dest);

@@ -1,6 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using proto = obritia.Game;
 
 public sealed partial class MessageSerializer : TypeModel
 {
@@ -32,9 +31,9 @@ public sealed partial class MessageSerializer : TypeModel
                         // follow construction directly, before nested items are read.
                         if (instance == null)
                         {
-                            proto.RankRewardListAns Proto = new proto.RankRewardListAns();
-                            ProtoReader.NoteObject(Proto, reader);
-                            instance = Proto;
+                            obritia.Game.RankRewardListAns created = new obritia.Game.RankRewardListAns();
+                            ProtoReader.NoteObject(created, reader);
+                            instance = created;
                         }
                         // The value is read as a signed 32-bit varint. It is mapped case by case
                         // rather than cast, so only the listed numbers can reach the instance.
@@ -571,9 +570,9 @@ public sealed partial class MessageSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            proto.RankRewardListAns Proto = new proto.RankRewardListAns();
-                            ProtoReader.NoteObject(Proto, reader);
-                            instance = Proto;
+                            obritia.Game.RankRewardListAns created = new obritia.Game.RankRewardListAns();
+                            ProtoReader.NoteObject(created, reader);
+                            instance = created;
                         }
                         // StartSubItem reads the length prefix and limits the reader to that many
                         // bytes. The token must be handed back to EndSubItem, which moves the
@@ -600,9 +599,9 @@ public sealed partial class MessageSerializer : TypeModel
                         // unrecognised fields still yields a non-null instance.
                         if (instance == null)
                         {
-                            proto.RankRewardListAns Proto = new proto.RankRewardListAns();
-                            ProtoReader.NoteObject(Proto, reader);
-                            instance = Proto;
+                            obritia.Game.RankRewardListAns created = new obritia.Game.RankRewardListAns();
+                            ProtoReader.NoteObject(created, reader);
+                            instance = created;
                         }
                         // SkipField uses the wire type from the header just read to step over the
                         // value. Unknown fields are dropped, not kept, so they will not appear
@@ -617,9 +616,9 @@ public sealed partial class MessageSerializer : TypeModel
         // an instance back.
         if (instance == null)
         {
-            proto.RankRewardListAns Proto = new proto.RankRewardListAns();
-            ProtoReader.NoteObject(Proto, reader);
-            instance = Proto;
+            obritia.Game.RankRewardListAns created = new obritia.Game.RankRewardListAns();
+            ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -631,9 +630,9 @@ public sealed partial class MessageSerializer : TypeModel
     /// </summary>
     private static void Write(obritia.Game.AchivListReq instance, ProtoWriter writer)
     {
-        if (((object)instance).GetType() != typeof(obritia.Game.AchivListReq))
+        if (instance.GetType() != typeof(obritia.Game.AchivListReq))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.AchivListReq), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.AchivListReq), instance.GetType());
         }
         // Field 1 is written even when dummy is 0, so the encoded message is never empty. The
         // header byte is (1 << 3) | 0 = 8. For dummy = 0 the bytes are 08 00. For dummy = 300 they
@@ -663,9 +662,9 @@ public sealed partial class MessageSerializer : TypeModel
                         // the other readers.
                         if (instance == null)
                         {
-                            proto.AchivListReq Proto = new proto.AchivListReq();
-                            ProtoReader.NoteObject(Proto, reader);
-                            instance = Proto;
+                            obritia.Game.AchivListReq created = new obritia.Game.AchivListReq();
+                            ProtoReader.NoteObject(created, reader);
+                            instance = created;
                         }
                         // The value is read as an unsigned 32-bit varint. If field 1 repeats, the
                         // last value wins.
@@ -678,9 +677,9 @@ public sealed partial class MessageSerializer : TypeModel
                         // message containing nothing this type knows still produces an instance.
                         if (instance == null)
                         {
-                            proto.AchivListReq Proto = new proto.AchivListReq();
-                            ProtoReader.NoteObject(Proto, reader);
-                            instance = Proto;
+                            obritia.Game.AchivListReq created = new obritia.Game.AchivListReq();
+                            ProtoReader.NoteObject(created, reader);
+                            instance = created;
                         }
                         // The unknown field is stepped over using its wire type and then dropped,
                         // so it is not written back out later.
@@ -694,9 +693,9 @@ public sealed partial class MessageSerializer : TypeModel
         // never set.
         if (instance == null)
         {
-            proto.AchivListReq Proto = new proto.AchivListReq();
-            ProtoReader.NoteObject(Proto, reader);
-            instance = Proto;
+            obritia.Game.AchivListReq created = new obritia.Game.AchivListReq();
+            ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         return instance;
     }

@@ -13,14 +13,14 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
     /// is each achievement, 3 is each mission and 4 is each category counter. The caller owns the
     /// writer and any length prefix around this body.
     /// </summary>
-    private static void Write(obritia.Game.AchivListAns a, ProtoBuf.ProtoWriter b)
+    private static void Write(obritia.Game.AchivListAns instance, ProtoBuf.ProtoWriter b)
     {
         // Only the exact type is accepted. A subclass instance throws here, so no bytes for this
         // message are written, and members a subclass adds never reach the wire unnoticed.
-        if (a.GetType() != typeof(obritia.Game.AchivListAns)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.AchivListAns), a.GetType());
+        if (instance.GetType() != typeof(obritia.Game.AchivListAns)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.AchivListAns), instance.GetType());
         // The code is read once into a local, so the switch and any exception it throws both use
         // the same value.
-        obritia.Common.ErrorCode errorCode = a.errorCode;
+        obritia.Common.ErrorCode errorCode = instance.errorCode;
         // The header is written before the switch and is not conditional, so field 1 is always on
         // the wire, even for ERR_NONE. Wire type Variant is protobuf-net's name for varint. The
         // tag byte is (1 << 3) | 0 = 0x08.
@@ -900,7 +900,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         }
         // A null list and an empty list both produce no field 2 bytes, so a reader cannot tell the
         // two apart. Each element becomes its own field 2 record, in list order.
-        List<obritia.Common.AchivInfo> achivs = a.achivs;
+        List<obritia.Common.AchivInfo> achivs = instance.achivs;
         // Only this list and the two below are checked for null. Field 1 is a value type and is
         // always written.
         if (achivs != null)
@@ -920,7 +920,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.EndSubItem(subItemToken, b);
             }
         // Same rule as field 2: a null or empty list writes nothing, and element order is kept.
-        List<obritia.Common.MissionInfo> missions = a.missions;
+        List<obritia.Common.MissionInfo> missions = instance.missions;
         if (missions != null)
             foreach (obritia.Common.MissionInfo obj in missions)
             {
@@ -934,7 +934,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             }
         // Counters are written last. That is the only reason an early return on null is enough
         // here.
-        List<uint> categoryCounters = a.categoryCounters;
+        List<uint> categoryCounters = instance.categoryCounters;
         // Returning here ends the method. Any field added below this point would be skipped
         // whenever the counter list is null, so such a field needs its own guard rather than
         // sitting after this return.

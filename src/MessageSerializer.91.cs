@@ -22,7 +22,6 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 						global::ProtoBuf.ProtoReader.NoteObject(created, __reader);
 						instance = created;
 					}
-                    var o = instance;
                     // The raw number is kept in value so the failure path can report what arrived.
                     // Only the listed numbers map to a code. Gaps such as 100, 104 to 999, 1050 to
                     // 1059, 1073 to 1099 and 1101 to 1109 fall to the default branch.
@@ -204,7 +203,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     // If field 1 appears more than once, each occurrence overwrites errorCode, so
                     // the last one wins.
-                    o.errorCode = to;
+                    instance.errorCode = to;
                     break;
                 case 2:
 					if(instance == null)
@@ -215,9 +214,9 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 					}
 					// If the message already holds a list, new entries are appended to it rather
 					// than replacing it.
-					var to1 = instance.changedAchivs;
-					if(to1 == null)
-						instance.changedAchivs = to1 = new System.Collections.Generic.List<obritia.Common.AchivInfo>();
+					var changedAchivs = instance.changedAchivs;
+					if(changedAchivs == null)
+						instance.changedAchivs = changedAchivs = new System.Collections.Generic.List<obritia.Common.AchivInfo>();
 					// The field number is captured because TryReadFieldHeader advances only when
 					// the next header carries this same number. That lets one pass consume a run
 					// of consecutive repeated entries.
@@ -234,9 +233,9 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 						token = global::ProtoBuf.ProtoReader.StartSubItem(__reader);
 						// Each element is read with no existing instance, so every entry becomes
 						// its own AchivInfo object.
-						var o1 = Read((obritia.Common.AchivInfo)null, __reader);
+						var achivInfo = Read((obritia.Common.AchivInfo)null, __reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, __reader);
-						to1.Add(o1);
+						changedAchivs.Add(achivInfo);
 					}
 					while(__reader.TryReadFieldHeader(fieldNum));
 					break;
@@ -247,16 +246,15 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
 						global::ProtoBuf.ProtoReader.NoteObject(created, __reader);
 						instance = created;
 					}
-					var o2 = instance;
 					// The current rewardItemInfo is passed in so a repeated field 3 merges into
 					// the object already read instead of starting over.
-					var o3 = instance.rewardItemInfo;
+					var currentRewardItemInfo = instance.rewardItemInfo;
 					token = global::ProtoBuf.ProtoReader.StartSubItem(__reader);
-					var to2 = Read(o3, __reader);
+					var readRewardItemInfo = Read(currentRewardItemInfo, __reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, __reader);
 					// A null result leaves any previously read reward item in place.
-					if(to2 != null)
-					o2.rewardItemInfo = to2;
+					if(readRewardItemInfo != null)
+					instance.rewardItemInfo = readRewardItemInfo;
 					break;
                 default:
                     if(instance == null)

@@ -20,7 +20,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             {
             // The result code is read once into a local so the header and the value written below
             // come from the same read.
-            global::obritia.Common.ErrorCode tmp3 = obj.errorCode;
+            global::obritia.Common.ErrorCode errorCode = obj.errorCode;
             // Field 1 is written even for NoError, unlike fields 5 to 7, which skip their
             // defaults. Its tag byte is (1 << 3) | 0 = 0x08.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -29,7 +29,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             // unchanged, but a new member needs its own case here. The wire numbers are not
             // contiguous: they run 0 to 99, 101 to 103, 1000 to 1049, 1060 to 1072, 1100, and 1110
             // to 1111.
-            switch(tmp3) {
+            switch(errorCode) {
                 // The value is written as a varint, so codes 0 to 127 take one byte.
                 case global::obritia.Common.ErrorCode.NoError: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);break;
                 case global::obritia.Common.ErrorCode.InvalidEvent: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);break;
@@ -210,7 +210,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 // Any value without a case throws through protobuf-net's enum exception, so no
                 // message is produced with an unmapped code. Bytes already emitted for field 1's
                 // header remain in the writer's output.
-                default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp3); break;
+                default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode); break;
             }
             }
             // A null reward item leaves field 2 out entirely, and the reader sees no item at all
@@ -220,14 +220,14 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             // StartSubItem opens a length prefix that EndSubItem fills in once the nested bytes
             // are known. The token must be passed back to EndSubItem for this same writer.
-            ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(obj.rewardItemInfo, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.rewardItemInfo, dest);
 
             // This calls the Write overload chosen by the item's static type, which writes the
             // nested fields between the two sub-item calls.
             Write(obj.rewardItemInfo, dest);
             // This closes the length-delimited item opened above. Skipping it, or closing it out
             // of order, leaves the prefix and the nesting depth inconsistent.
-            ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             // Null and empty lists both produce no field-3 bytes, so a reader cannot tell them
             // apart.
@@ -235,7 +235,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             {
                 // The property must hold a List<AchivInfo> at run time. Any other collection type
                 // fails this cast with an InvalidCastException partway through the message.
-                foreach(obritia.Common.AchivInfo tmp14 in (System.Collections.Generic.List<obritia.Common.AchivInfo>)obj.changedAchivs)
+                foreach(obritia.Common.AchivInfo achivInfo in (System.Collections.Generic.List<obritia.Common.AchivInfo>)obj.changedAchivs)
                 {
                     // Each achievement is written as its own field-3 record, not as one packed
                     // block. For example, a list of 3 entries emits three 0x1A-tagged items, and
@@ -243,11 +243,11 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
                     // Each element gets its own length prefix and its own token, opened and closed
                     // within one loop pass.
-                    ProtoBuf.SubItemToken token14 = ProtoBuf.ProtoWriter.StartSubItem(tmp14, dest);
-                    Write(tmp14, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(achivInfo, dest);
+                    Write(achivInfo, dest);
                     // The token is closed before the next element's header is written, so the
                     // items never nest inside each other.
-                    ProtoBuf.ProtoWriter.EndSubItem(token14, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             // This follows the same rules as field 3: null or empty writes nothing, and each
@@ -257,48 +257,48 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 // The property must hold a List<MissionInfo> at run time, or this cast throws.
                 // Elements are written in list order, and duplicates are written as many times as
                 // they appear.
-                foreach(obritia.Common.MissionInfo tmp16 in (System.Collections.Generic.List<obritia.Common.MissionInfo>)obj.changedMissions)
+                foreach(obritia.Common.MissionInfo missionInfo in (System.Collections.Generic.List<obritia.Common.MissionInfo>)obj.changedMissions)
                 {
                     // The field-4 tag byte is (4 << 3) | 2 = 0x22.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken token16 = ProtoBuf.ProtoWriter.StartSubItem(tmp16, dest);
-                    Write(tmp16, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(token16, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(missionInfo, dest);
+                    Write(missionInfo, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             {
             // The flag is read once so the test and the write use the same value.
-            bool tmp18 = obj.expChanged;
+            bool expChanged = obj.expChanged;
             // False is never written. A reader that finds no field 5 takes false, which gives the
             // same result.
-            if(tmp18 != default(bool)) {
+            if(expChanged != default(bool)) {
             // The tag is (5 << 3) | 0 = 0x28, followed by a single byte 0x01 for true.
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(tmp18, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(expChanged, dest);
             }
             }
             {
             // The current level is read once into a local.
-            uint tmp19 = obj.curLevel;
+            uint curLevel = obj.curLevel;
             // Zero is skipped, so a level of 0 is sent as an absent field and arrives as 0 through
             // the default.
-            if(tmp19 != default(uint)) {
+            if(curLevel != default(uint)) {
             // The level is a uint written as an unsigned varint, so no sign extension applies. For
             // example, 300 is written as 0xAC 0x02 after the tag 0x30.
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(tmp19, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(curLevel, dest);
             }
             }
             {
             // The current experience is read once into a local.
-            uint tmp20 = obj.curExp;
+            uint curExp = obj.curExp;
             // Zero is skipped, just as it is for the level. An experience of 0 is therefore
             // indistinguishable on the wire from a message that never set it.
-            if(tmp20 != default(uint)) {
+            if(curExp != default(uint)) {
             // The tag is (7 << 3) | 0 = 0x38. The largest uint, 4294967295, takes five varint
             // bytes.
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(tmp20, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(curExp, dest);
             }
             }
         }
