@@ -75,7 +75,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     // Each case repeats the lazy creation because any field may be the first one
                     // in the stream.
                     if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.BuyItemAns(), source);
-                    var __key = source.ReadInt32();
+                    var rawErrorCode = source.ReadInt32();
 
                     // The wire value is matched against an explicit list of accepted ErrorCode
                     // numbers instead of being cast straight to the enum, so only listed values
@@ -83,7 +83,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     // 1060 to 1072, 1100, 1110 and 1111. Adding a member to ErrorCode without
                     // adding a case here makes every reply that carries the new code fail to
                     // parse.
-                    switch(__key) {
+                    switch(rawErrorCode) {
                         case 0 :
                             __pbn__errorCode = (obritia.Common.ErrorCode)0;
                             break;
@@ -596,7 +596,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                             // anything above 1111, goes to the reader's enum error instead of
                             // being stored as an unnamed enum value, and the reading of the whole
                             // reply stops there.
-                            source.ThrowEnumException(typeof(obritia.Common.ErrorCode), __key);
+                            source.ThrowEnumException(typeof(obritia.Common.ErrorCode), rawErrorCode);
                             break;
                     }
                     // When field 1 appears more than once in a reply, the last accepted value is

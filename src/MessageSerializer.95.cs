@@ -199,11 +199,11 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel{
     // The token returned here must be handed back to EndSubItem for this same element. If the
     // calls are not balanced one to one, the length prefix of the sub-item is wrong and everything
     // after it is misread.
-    var __key = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
     // This calls the Write overload that matches the element type of recipes. That overload writes
     // the element's fields inside the sub-item opened above.
     Write(item, dest);
-    global::ProtoBuf.ProtoWriter.EndSubItem(__key, dest);
+    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }}
     // Zero is skipped, so a zero value costs no bytes and a reader must treat a missing field 3 as
     // 0. Nonzero values are unsigned varints; for example, 300 goes out with its tag as 0x18 0xAC

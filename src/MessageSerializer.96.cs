@@ -94,8 +94,8 @@ public sealed partial class MessageSerializer : TypeModel {
     {
         // The type check is exact, so a subclass of CraftReq is rejected rather than written as
         // its base.
-        if((value as object).GetType() != typeof(global::obritia.Game.CraftReq))
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.CraftReq), (value as object).GetType());
+        if(value.GetType() != typeof(global::obritia.Game.CraftReq))
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.CraftReq), value.GetType());
         uint slotNo = value.slotNo;
         // All four fields are always written in order 1 to 4, even when zero. Their numbers must
         // match the ones CraftReq's Read expects.

@@ -7,8 +7,8 @@ public sealed partial class MessageSerializer : TypeModel {
     // Only the exact CraftAns type is accepted. This writer knows only CraftAns fields 1 to 5, so
     // any fields added by a subclass would be dropped without notice.
     if (obj.GetType() != typeof(obritia.Game.CraftAns)) ThrowUnexpectedSubtype(typeof(obritia.Game.CraftAns), obj.GetType());
-    obritia.Common.ErrorCode val;
-		val = obj.errorCode;
+    obritia.Common.ErrorCode errorCode;
+		errorCode = obj.errorCode;
 		// Field 1 is always written, even for Success, unlike cost and rest below. A Success reply
 		// therefore still carries the two bytes 0x08 0x00 (header (1<<3)|0, then value 0).
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -16,7 +16,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		// the wire are the contract with the reader and must stay fixed even if the enum's members
 		// are reordered or renumbered. Values above 127 take two varint bytes; 1111, for example,
 		// is written as 0xD7 0x08.
-		switch (val) {
+		switch (errorCode) {
 		case obritia.Common.ErrorCode.Success: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
 		case obritia.Common.ErrorCode.Error: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
 		case obritia.Common.ErrorCode.ServerError: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
@@ -194,7 +194,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		// Any value not listed above throws, including an int cast to ErrorCode. The field 1
 		// header has already gone into dest by then, so the writer holds a partial message and
 		// should not be used to finish this reply.
-		default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
+		default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode); break;
 		}
 		// A null itemInfo leaves field 2 out entirely, so the reader sees no crafted item, not an
 		// empty one.
@@ -215,7 +215,7 @@ public sealed partial class MessageSerializer : TypeModel {
 		// Each element becomes its own field 3 entry, in list order.
 		if (obj.changedItems != null)
 		{
-			foreach(var tmpitemInfo in obj.changedItems)
+			foreach(var changedItem in obj.changedItems)
 			{
 				// The header is repeated for every element, as an unpacked repeated field needs:
 				// 0x1A, that is (3<<3)|2, before each item. Three changed items give three
@@ -223,31 +223,31 @@ public sealed partial class MessageSerializer : TypeModel {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
 				// This uses a fresh token per element. Each StartSubItem must be closed by its own
 				// EndSubItem before the next element starts.
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmpitemInfo, dest);
-				Write(tmpitemInfo, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(changedItem, dest);
+				Write(changedItem, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
-		uint valuecost;
-		valuecost = obj.cost;
+		uint cost;
+		cost = obj.cost;
 		// A cost of zero is not written. Readers fall back to 0 for an absent field, so "free" and
 		// "not set" look the same on the wire.
-		if (valuecost != default(uint))
+		if (cost != default(uint))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			// cost 300 is written as 0x20 0xAC 0x02: header (4<<3)|0, then 300 as a two-byte
 			// varint. Values up to 127 take one byte, and the full uint range takes at most five.
-			ProtoBuf.ProtoWriter.WriteUInt32(valuecost, dest);
+			ProtoBuf.ProtoWriter.WriteUInt32(cost, dest);
 		}
-		uint valuerest;
-		valuerest = obj.rest;
+		uint rest;
+		rest = obj.rest;
 		// As with cost, a remaining balance of zero is left out, and the reader sees 0 by default.
-		if (valuerest != default(uint))
+		if (rest != default(uint))
 		{
 			// The field 5 header byte is (5<<3)|0 = 0x28. Fields are written in ascending number
 			// order, 1 through 5.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteUInt32(valuerest, dest);
+			ProtoBuf.ProtoWriter.WriteUInt32(rest, dest);
 		}
   }
 

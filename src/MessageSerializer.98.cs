@@ -20,7 +20,6 @@ public sealed partial class MessageSerializer : TypeModel {
 						instance = new obritia.Game.CraftAns();
 						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					obritia.Game.CraftAns message = instance;
 					int rawValue = source.ReadInt32();
 					// The mapping goes by numeric value, not by position, and the numbers are not
 					// contiguous: 0 to 99, 101 to 103, then blocks from 1000 upward. Each case
@@ -541,7 +540,7 @@ public sealed partial class MessageSerializer : TypeModel {
 						source.ThrowEnumException(typeof(obritia.Common.ErrorCode), rawValue);
 						break;
 					}
-					message.errorCode = errorCode;
+					instance.errorCode = errorCode;
 					continue;
 				}
 				case 2: {
@@ -549,7 +548,6 @@ public sealed partial class MessageSerializer : TypeModel {
 						instance = new obritia.Game.CraftAns();
 						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					obritia.Game.CraftAns message = instance;
 					// The current itemInfo is passed in, so a repeated field 2 merges into the
 					// same object instead of replacing it. This follows protobuf merge rules.
 					obritia.Common.ItemInfo existingItem = instance.itemInfo;
@@ -561,7 +559,7 @@ public sealed partial class MessageSerializer : TypeModel {
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					// A null result leaves any itemInfo already present untouched.
 					if (item != null) {
-						message.itemInfo = item;
+						instance.itemInfo = item;
 					}
 					continue;
 				}
@@ -580,14 +578,13 @@ public sealed partial class MessageSerializer : TypeModel {
 					// loop to dispatch.
 					field = source.FieldNumber;
 					do {
-						System.Collections.Generic.List<obritia.Common.ItemInfo> itemList = list;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
 						// Each entry is read with a null instance, so entries never merge into one
 						// another. They are appended in wire order after whatever the list already
 						// held.
 						obritia.Common.ItemInfo value = Read((obritia.Common.ItemInfo)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						itemList.Add(value);
+						list.Add(value);
 					} while (source.TryReadFieldHeader(field));
 					continue;
 				}

@@ -14,8 +14,8 @@ public sealed partial class MessageSerializer : TypeModel {
 	private static void Write(RouletteAns value, ProtoWriter writer) {
 		// Only the exact type is accepted. A subtype would lose any fields it adds, because only
 		// these eight are written.
-		if (((object) value).GetType() != typeof(RouletteAns)) {
-			ThrowUnexpectedSubtype(typeof(RouletteAns), ((object) value).GetType());
+		if (value.GetType() != typeof(RouletteAns)) {
+			ThrowUnexpectedSubtype(typeof(RouletteAns), value.GetType());
 		}
 		ErrorCode errorCode = value.errorCode;
 		// The error code is always written, even when zero, and its header goes out before the
@@ -74,7 +74,7 @@ public sealed partial class MessageSerializer : TypeModel {
 				ProtoWriter.WriteInt32((int) errorCode, writer);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(writer, (object) errorCode);
+				ProtoWriter.ThrowEnumException(writer, errorCode);
 				break;
 		}
 		uint posIndex = value.posIndex;
@@ -90,7 +90,7 @@ public sealed partial class MessageSerializer : TypeModel {
 			// The nested item is length-delimited. StartSubItem and EndSubItem must bracket the
 			// inner Write so the length prefix is filled in. An exception between them leaves the
 			// output unusable.
-			SubItemToken token = ProtoWriter.StartSubItem((object) itemInfo, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(itemInfo, writer);
 			Write(itemInfo, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}

@@ -13,10 +13,10 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 {
     private static void Write(global::obritia.Game.EquipJewelAns obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::obritia.Game.EquipJewelAns)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EquipJewelAns), ((object)obj).GetType()); }
-        global::obritia.Common.ErrorCode val = obj.errorCode;
+        if (obj.GetType() != typeof(global::obritia.Game.EquipJewelAns)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EquipJewelAns), obj.GetType()); }
+        global::obritia.Common.ErrorCode errorCode = obj.errorCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        switch(val)
+        switch(errorCode)
         {
             case global::obritia.Common.ErrorCode.NONE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
@@ -526,28 +526,28 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1111, writer);
                 break;
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
                 break;
         }
-        global::obritia.Common.ItemInfo val2 = obj.itemInfo;
-        if (val2 != null)
+        global::obritia.Common.ItemInfo itemInfo = obj.itemInfo;
+        if (itemInfo != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken val3 = global::ProtoBuf.ProtoWriter.StartSubItem(val2, writer);
-            Write(val2, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(val3, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(itemInfo, writer);
+            Write(itemInfo, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        uint val4 = obj.cost;
-        if (val4 != default(uint))
+        uint cost = obj.cost;
+        if (cost != default(uint))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(val4, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(cost, writer);
         }
-        uint val5 = obj.rest;
-        if (val5 != default(uint))
+        uint rest = obj.rest;
+        if (rest != default(uint))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(val5, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(rest, writer);
         }
     }
 }

@@ -216,12 +216,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		{
 			// The list is written unpacked, with its own header per element. For example, ids [1,
 			// 300] become 18 01 18 AC 02.
-			foreach(uint k in instance.objectIds)
+			foreach(uint objectId in instance.objectIds)
 			{
 				#region Write header byte(s)
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				#endregion
-				global::ProtoBuf.ProtoWriter.WriteUInt32(k, dest);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(objectId, dest);
 			}
 		}
 		#endregion
@@ -230,12 +230,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		{
 			// Unlike timer, false elements are written here, because dropping one would shift
 			// every later position. [true, false] becomes 20 01 20 00.
-			foreach(bool l in instance.isRedTeam)
+			foreach(bool isRed in instance.isRedTeam)
 			{
 				#region Write header byte(s)
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				#endregion
-				global::ProtoBuf.ProtoWriter.WriteBoolean(l, dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(isRed, dest);
 			}
 		}
 		#endregion
@@ -265,7 +265,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		// empty writes nothing. Nothing here checks the count against avatarGrades.
 		if (instance.avatars != null)
 		{
-			foreach(obritia.Game.CharacterTotalInfo m in instance.avatars)
+			foreach(obritia.Game.CharacterTotalInfo avatar in instance.avatars)
 			{
 				#region Write header byte(s)
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
@@ -275,11 +275,11 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 				// everything written in between. Every start must be closed by exactly one end
 				// before the next field is written. Otherwise the length prefix and all later
 				// fields come out misaligned.
-				global::ProtoBuf.SubItemToken token_m = global::ProtoBuf.ProtoWriter.StartSubItem(m, dest);
+				global::ProtoBuf.SubItemToken token_avatar = global::ProtoBuf.ProtoWriter.StartSubItem(avatar, dest);
 				// This calls the CharacterTotalInfo overload of Write. It must write only that
 				// item's own fields, since they end up inside this sub-item's length.
-				Write(m, dest);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token_m, dest);
+				Write(avatar, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token_avatar, dest);
 				#endregion
 			}
 		}
@@ -289,12 +289,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		{
 			// Grades go out unpacked under header 0x40, one per element, in list order. Null
 			// writes nothing.
-			foreach(uint n in instance.avatarGrades)
+			foreach(uint avatarGrade in instance.avatarGrades)
 			{
 				#region Write header byte(s)
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 				#endregion
-				global::ProtoBuf.ProtoWriter.WriteUInt32(n, dest);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(avatarGrade, dest);
 			}
 		}
 		#endregion
@@ -320,7 +320,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		{
 			// Each mob is its own sub-message under header 0x52 ((10 << 3) | 2). Null or empty
 			// writes nothing.
-			foreach(obritia.Common.MobInfo o in instance.mobInfos)
+			foreach(obritia.Common.MobInfo mobInfo in instance.mobInfos)
 			{
 				#region Write header byte(s)
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
@@ -328,9 +328,9 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 				#region Write sub-item
 				// This start/end pair brackets exactly one MobInfo. Nesting it with another open
 				// token would put the wrong length on both.
-				global::ProtoBuf.SubItemToken token_o = global::ProtoBuf.ProtoWriter.StartSubItem(o, dest);
-				Write(o, dest);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token_o, dest);
+				global::ProtoBuf.SubItemToken token_mobInfo = global::ProtoBuf.ProtoWriter.StartSubItem(mobInfo, dest);
+				Write(mobInfo, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token_mobInfo, dest);
 				#endregion
 			}
 		}

@@ -222,18 +222,17 @@ public sealed partial class MessageSerializer : TypeModel
         {
             // The list is enumerated directly, so changing it while this loop runs makes the
             // List<T> enumerator throw InvalidOperationException partway through the message.
-            List<obritia.Game.LevelupBlessRewardInfo> __rewards = obj.rewards;
             // Each reward becomes its own field 3 record, in list order, rather than one packed
             // block. A reader rebuilds the list by appending entries as they arrive, which keeps
             // the order.
-            foreach (var __item in __rewards)
+            foreach (var reward in obj.rewards)
             {
                 // Field 3 uses the length-delimited wire type, header 0x1A, which is (3 << 3) | 2.
                 // StartSubItem and EndSubItem must stay paired around the nested Write so the
                 // sub-message's byte length ends up ahead of its bytes. EndSubItem must get the
                 // token returned by the matching StartSubItem. The nested Write is the overload
                 // for LevelupBlessRewardInfo.
-                ProtoWriter.WriteFieldHeader(3, WireType.String, writer); SubItemToken __token = ProtoWriter.StartSubItem(__item, writer); Write(__item, writer); ProtoWriter.EndSubItem(__token, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer); SubItemToken token = ProtoWriter.StartSubItem(reward, writer); Write(reward, writer); ProtoWriter.EndSubItem(token, writer);
             }
         }
     }

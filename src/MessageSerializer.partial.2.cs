@@ -29,13 +29,13 @@ public sealed partial class MessageSerializer : TypeModel
 			if (value == null) { var __newValue = new GetGuildMemberListAns(); ProtoReader.NoteObject(__newValue, source); value = __newValue; }
 			global::System.Collections.Generic.List<obritia.Common.FriendInfo> members = value.members;
 			if (members == null) { members = new global::System.Collections.Generic.List<obritia.Common.FriendInfo>(); value.members = members; }
-			var __key = source.FieldNumber;
-			do { var __tmpItem = ProtoReader.StartSubItem(source);
+			var membersFieldNumber = source.FieldNumber;
+			do { var memberToken = ProtoReader.StartSubItem(source);
 			var member = Read(default(FriendInfo), source);
-			ProtoReader.EndSubItem(__tmpItem, source);
+			ProtoReader.EndSubItem(memberToken, source);
 			// Reads every consecutive entry with the same field number before returning to the
 			// outer loop.
-			members.Add(member); } while (source.TryReadFieldHeader(__key));
+			members.Add(member); } while (source.TryReadFieldHeader(membersFieldNumber));
 			break;
 			case 3:
 			if (value == null) { var __newValue = new GetGuildMemberListAns(); ProtoReader.NoteObject(__newValue, source); value = __newValue; }
@@ -51,14 +51,13 @@ public sealed partial class MessageSerializer : TypeModel
 			break;
 			case 7:
 			if (value == null) { var __newValue = new GetGuildMemberListAns(); ProtoReader.NoteObject(__newValue, source); value = __newValue; }
-			var guildTarget = value;
 			var existingGuildInfo = value.guildInfo;
 			var guildInfoToken = ProtoReader.StartSubItem(source);
 			// Reads into the existing guildInfo if there is one, and replaces it only when the
 			// read returns a non-null result.
 			var readGuildInfo = Read(existingGuildInfo, source);
 			ProtoReader.EndSubItem(guildInfoToken, source);
-			if (readGuildInfo != null) { guildTarget.guildInfo = readGuildInfo; }
+			if (readGuildInfo != null) { value.guildInfo = readGuildInfo; }
 			break;
 			default:
 			if (value == null) { var __newValue = new GetGuildMemberListAns(); ProtoReader.NoteObject(__newValue, source); value = __newValue; }
@@ -93,9 +92,8 @@ public sealed partial class MessageSerializer : TypeModel
 		{
 			case 1:
 			if (value == null) { var __newValue = new InviteGuildMemberReq(); ProtoReader.NoteObject(__newValue, source); value = __newValue; }
-			var inviteTarget = value;
 			var charName = source.ReadString();
-			if (charName != null) { inviteTarget.charName = charName; }
+			if (charName != null) { value.charName = charName; }
 			break;
 			default:
 			if (value == null) { var __newValue = new InviteGuildMemberReq(); ProtoReader.NoteObject(__newValue, source); value = __newValue; }

@@ -138,13 +138,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                             else
                             {
                                 if (value == null) ProtoReader.NoteObject(value = new obritia.Game.DeathMatchRecord(), reader);
-                                obritia.Game.DeathMatchRecord record = value;
                                 // Field 5 is written as a zigzag varint, so the reader has to be
                                 // told before ReadInt32 to decode it that way. Without the hint, a
                                 // streak of -1, stored as the single byte 1, would read back as 1,
                                 // and a streak of 1, stored as 2, would read back as 2.
                                 reader.Hint(WireType.SignedVariant);
-                                record.ladderStreak = reader.ReadInt32();
+                                value.ladderStreak = reader.ReadInt32();
                             }
                         }
                         else

@@ -560,7 +560,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
         }
         { // pos
             obritia.Game.Vector val = value.pos;
-            if ((object)val != null) {
+            if (val != null) {
                 // A non-null pos is always written, even if the nested content is empty; the bytes
                 // are then 2A 00. Only null leaves the field out, so the presence of pos survives
                 // where zero scalars do not.
@@ -606,7 +606,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
         }
         { // skillCoolTimeInfo
             obritia.Game.SkillCoolTimeInfo val = value.skillCoolTimeInfo;
-            if ((object)val != null) {
+            if (val != null) {
                 // This follows the same pattern as pos: header 0x4A, then a length-prefixed nested
                 // message. A null value is omitted, and any non-null value is written even if it
                 // is empty.

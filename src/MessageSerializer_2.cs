@@ -7,18 +7,18 @@ public sealed partial class MessageSerializer : TypeModel
 {
     /// <summary>
     /// Writes a UseObjectAns as three varint fields in the order 1, 2, 3: objectId, targetObjectId,
-    /// errorCode. The argument must not be null, because a.GetType() is called before anything is
+    /// errorCode. The argument must not be null, because value.GetType() is called before anything is
     /// written. Readers match values to fields by these numbers, so changing a number here breaks
     /// every reader that has not changed with it.
     /// </summary>
-    private static void Write(UseObjectAns a, ProtoWriter b)
+    private static void Write(UseObjectAns value, ProtoWriter b)
     {
         // Only the exact type is accepted. A subclass goes to ThrowUnexpectedSubtype because this
         // method writes only the three base fields, and anything a subtype added would otherwise
         // be dropped without notice.
-        if (!object.ReferenceEquals(a.GetType(), typeof(UseObjectAns)))
+        if (!object.ReferenceEquals(value.GetType(), typeof(UseObjectAns)))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(UseObjectAns), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(UseObjectAns), value.GetType());
         }
         // Each value is preceded by its own field header with wire type Varint. A value written
         // without the header, or under another wire type, could not be matched to field 1 by a
@@ -26,17 +26,17 @@ public sealed partial class MessageSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // The field is written even when the value is zero, so a zero id still appears on the wire
         // as a header plus one byte.
-        ProtoWriter.WriteUInt32(a.objectId, b);
+        ProtoWriter.WriteUInt32(value.objectId, b);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteUInt32(a.targetObjectId, b);
+        ProtoWriter.WriteUInt32(value.targetObjectId, b);
         // The header for field 3 is written before the code is checked. If the switch throws, this
         // header is already in the writer's output with no value after it.
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         // Each enum member is mapped to a fixed wire number rather than cast. The number sent
         // depends only on this table, not on the enum's underlying values or the order of its
         // members.
-        ErrorCode val2 = a.errorCode;
-        switch (val2)
+        ErrorCode errorCode = value.errorCode;
+        switch (errorCode)
         {
             // Each member maps to exactly one wire number and no number is used twice. Two members
             // sharing a number would look the same to a reader.
@@ -561,7 +561,7 @@ public sealed partial class MessageSerializer : TypeModel
                 // includes a member newly added to ErrorCode and an arbitrary integer cast to the
                 // enum. Every new code therefore needs a case with its wire number before it can
                 // be sent.
-                ProtoWriter.ThrowEnumException(b, val2);
+                ProtoWriter.ThrowEnumException(b, errorCode);
                 break;
         }
     }

@@ -224,11 +224,10 @@
             // the header and one for the value.
             if (servers != null)
             {
-                var list = servers;
                 // The enumerator is disposed even if writing an item throws partway through. Items
                 // already written stay in the writer, so a failure here also leaves partial
                 // output.
-                using (var enumerator = list.GetEnumerator())
+                using (var enumerator = servers.GetEnumerator())
                 {
                     // Items are written in enumeration order. Readers receive the servers in the
                     // same order the list yields them.

@@ -38,7 +38,6 @@ using ProtoBuf.Meta;
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    obritia.Comm.CommChangeCharAns target = message;
                     int value = reader.ReadInt32();
                     // An out-of-range code throws rather than being cast into an undefined enum
                     // value.
@@ -46,7 +45,7 @@ using ProtoBuf.Meta;
                     {
                         reader.ThrowEnumException(typeof(obritia.Common.ErrorCode), value);
                     }
-                    target.errorCode = (obritia.Common.ErrorCode)value;
+                    message.errorCode = (obritia.Common.ErrorCode)value;
                     continue;
                 }
                 if(field == 2)
@@ -58,7 +57,6 @@ using ProtoBuf.Meta;
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    obritia.Comm.CommChangeCharAns target = message;
                     // Passing the existing guildInfo makes the nested fields merge into it rather
                     // than replace it.
                     obritia.Common.GuildInfo existing = message.guildInfo;
@@ -70,7 +68,7 @@ using ProtoBuf.Meta;
                     // A null result leaves the previous guildInfo in place.
                     if(guildInfo != null)
                     {
-                        target.guildInfo = guildInfo;
+                        message.guildInfo = guildInfo;
                     }
                     continue;
                 }
@@ -83,14 +81,13 @@ using ProtoBuf.Meta;
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    obritia.Comm.CommChangeCharAns target = message;
                     obritia.Common.GuildMemberInfo existing = message.guildMemberInfo;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     obritia.Common.GuildMemberInfo memberInfo = Read(existing, reader);
                     ProtoReader.EndSubItem(token, reader);
                     if(memberInfo != null)
                     {
-                        target.guildMemberInfo = memberInfo;
+                        message.guildMemberInfo = memberInfo;
                     }
                     continue;
                 }
@@ -132,9 +129,9 @@ using ProtoBuf.Meta;
         {
             // Only the exact type is accepted; a derived type throws instead of being written as
             // its base.
-            if(((object)message).GetType() != typeof(obritia.Comm.SetOnlineStateReq))
+            if(message.GetType() != typeof(obritia.Comm.SetOnlineStateReq))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.SetOnlineStateReq), ((object)message).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.SetOnlineStateReq), message.GetType());
             }
             uint serverNo;
             serverNo = message.serverNo;

@@ -10,10 +10,7 @@
       // than written with the base fields only, because this method writes only field 1 and a
       // subclass's extra state would be dropped silently. instance must not be null: calling
       // GetType on null throws NullReferenceException before anything reaches dest.
-      if (global::System.Object.ReferenceEquals(instance.GetType(), typeof(obritia.Comm.DeleteFriendAns)))
-      {
-      }
-      else
+      if (!global::System.Object.ReferenceEquals(instance.GetType(), typeof(obritia.Comm.DeleteFriendAns)))
       {
         // Throws, so control never reaches the header write with a subtype instance.
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.DeleteFriendAns), instance.GetType());

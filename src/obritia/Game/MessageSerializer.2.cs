@@ -4,10 +4,8 @@
     /// Writes a BuyItemReq as field 1 (item type) and field 2 (stack count), both as unsigned
     /// varints.
     /// </summary>
-    private static void Write(obritia.Game.BuyItemReq x, ProtoBuf.ProtoWriter writer)
+    private static void Write(obritia.Game.BuyItemReq instance, ProtoBuf.ProtoWriter writer)
     {
-      obritia.Game.BuyItemReq instance = x;
-
       #region Abstract Type Handling
 
       // Only the exact type is written. A subclass instance throws rather than being reduced to
@@ -30,9 +28,6 @@
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(__pbn__stackCount, writer);
-      }
-      else
-      {
       }
     }
     /// <summary>
@@ -62,7 +57,6 @@
               instance = new obritia.Game.MissionRewardAns();
               ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            obritia.Game.MissionRewardAns obj = instance;
 
             // The code arrives as a signed varint, so a negative value can appear on the wire. No
             // negative value is listed below, so one would throw.
@@ -248,7 +242,7 @@
 
             // The field is set only after the value passed the check above. An unknown code throws
             // before the instance changes.
-            obj.errorCode = __pbn__errorCode;
+            instance.errorCode = __pbn__errorCode;
             continue;
           }
           case 2:
@@ -258,8 +252,7 @@
               instance = new obritia.Game.MissionRewardAns();
               ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            obritia.Game.MissionRewardAns obj0 = instance;
-            global::obritia.Common.ItemInfo __pbn__rewardItemInfo = obj0.rewardItemInfo;
+            global::obritia.Common.ItemInfo __pbn__rewardItemInfo = instance.rewardItemInfo;
 
             global::obritia.Common.ItemInfo __pbn__rewardItemInfo_1 = null;
             // StartSubItem limits reading to the nested message's length. EndSubItem must follow,
@@ -271,10 +264,7 @@
             ProtoBuf.ProtoReader.EndSubItem(__pbn__subtoken, source);
             if (__pbn__rewardItemInfo_1 != null)
             {
-              obj0.rewardItemInfo = __pbn__rewardItemInfo_1;
-            }
-            else
-            {
+              instance.rewardItemInfo = __pbn__rewardItemInfo_1;
             }
             continue;
           }
@@ -285,13 +275,12 @@
               instance = new obritia.Game.MissionRewardAns();
               ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            obritia.Game.MissionRewardAns obj1 = instance;
-            global::System.Collections.Generic.List<global::obritia.Common.AchivInfo> __pbn__changedAchivs = obj1.changedAchivs;
+            global::System.Collections.Generic.List<global::obritia.Common.AchivInfo> __pbn__changedAchivs = instance.changedAchivs;
 
             if (__pbn__changedAchivs == null)
             {
               __pbn__changedAchivs = new global::System.Collections.Generic.List<global::obritia.Common.AchivInfo>();
-              obj1.changedAchivs = __pbn__changedAchivs;
+              instance.changedAchivs = __pbn__changedAchivs;
             }
             // Entries that share this field number and arrive back to back are read in one pass.
             // TryReadFieldHeader takes the next header only when it matches and otherwise leaves
@@ -300,7 +289,7 @@
             int __pbn__fieldNumber = source.FieldNumber;
             do
             {
-              global::System.Collections.Generic.List<global::obritia.Common.AchivInfo> __pbn__changedAchivs_1 = __pbn__changedAchivs; global::obritia.Common.AchivInfo __pbn__changedAchivs_1_value = null;
+              global::obritia.Common.AchivInfo __pbn__changedAchivs_1_value = null;
               ProtoBuf.SubItemToken __pbn__subtoken = ProtoBuf.ProtoReader.StartSubItem(source);
               // Each entry is read from null, so every element is a new object and is never merged
               // into an earlier one.
@@ -308,7 +297,7 @@
               ProtoBuf.ProtoReader.EndSubItem(__pbn__subtoken, source);
               // Entries already in the list are kept, so reading into an instance that already has
               // entries adds to them.
-              __pbn__changedAchivs_1.Add(__pbn__changedAchivs_1_value);
+              __pbn__changedAchivs.Add(__pbn__changedAchivs_1_value);
             } while (source.TryReadFieldHeader(__pbn__fieldNumber));
             continue;
           }
@@ -319,25 +308,24 @@
               instance = new obritia.Game.MissionRewardAns();
               ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            obritia.Game.MissionRewardAns obj2 = instance;
-            global::System.Collections.Generic.List<global::obritia.Common.MissionInfo> __pbn__changedMissions = obj2.changedMissions;
+            global::System.Collections.Generic.List<global::obritia.Common.MissionInfo> __pbn__changedMissions = instance.changedMissions;
 
             if (__pbn__changedMissions == null)
             {
               __pbn__changedMissions = new global::System.Collections.Generic.List<global::obritia.Common.MissionInfo>();
-              obj2.changedMissions = __pbn__changedMissions;
+              instance.changedMissions = __pbn__changedMissions;
             }
             // Works like the achievements case: adjacent entries with the same field number are
             // read here, and later runs of the field come back through this case.
             int __pbn__fieldNumber0 = source.FieldNumber;
             do
             {
-              global::System.Collections.Generic.List<global::obritia.Common.MissionInfo> __pbn__changedMissions_1 = __pbn__changedMissions; global::obritia.Common.MissionInfo __pbn__changedMissions_1_value = null;
+              global::obritia.Common.MissionInfo __pbn__changedMissions_1_value = null;
               ProtoBuf.SubItemToken __pbn__subtoken = ProtoBuf.ProtoReader.StartSubItem(source);
               // Each mission entry starts from null, so no two entries share an object.
               __pbn__changedMissions_1_value = Read((global::obritia.Common.MissionInfo)null, source);
               ProtoBuf.ProtoReader.EndSubItem(__pbn__subtoken, source);
-              __pbn__changedMissions_1.Add(__pbn__changedMissions_1_value);
+              __pbn__changedMissions.Add(__pbn__changedMissions_1_value);
             } while (source.TryReadFieldHeader(__pbn__fieldNumber0));
             continue;
           }

@@ -213,11 +213,11 @@
                         if (dynachivs == null) obj.achivs = dynachivs = new global::System.Collections.Generic.List<global::obritia.Common.AchivInfo>();
                         {
                             // Repeated sub-messages arrive as separate entries that share one
-                            // field number. The token keeps that number, so TryReadFieldHeader
+                            // field number. fieldNumber keeps that number, so TryReadFieldHeader
                             // only consumes the next header when it repeats it. Any other header
                             // is left for the outer loop, which also handles entries of this field
                             // that are not adjacent.
-                            var token = reader.FieldNumber;
+                            var fieldNumber = reader.FieldNumber;
                             do
                             {
                                 // StartSubItem reads the length prefix and limits the nested read
@@ -230,7 +230,7 @@
                                 var achiv = Read((global::obritia.Common.AchivInfo)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
                                 dynachivs.Add(achiv);
-                            } while (reader.TryReadFieldHeader(token));
+                            } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         break;
                     case 3:
@@ -240,14 +240,14 @@
                         {
                             // Same repeated sub-message pattern as field 2, with MissionInfo
                             // entries.
-                            var token = reader.FieldNumber;
+                            var fieldNumber = reader.FieldNumber;
                             do
                             {
                                 var subToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 var mission = Read((global::obritia.Common.MissionInfo)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
                                 dynmissions.Add(mission);
-                            } while (reader.TryReadFieldHeader(token));
+                            } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         break;
                     case 4:
@@ -260,11 +260,11 @@
                         // and both may appear in one message.
                         if (reader.WireType != global::ProtoBuf.WireType.String)
                         {
-                            var token = reader.FieldNumber;
+                            var fieldNumber = reader.FieldNumber;
                             do
                             {
                                 dyncategoryCounters.Add(reader.ReadUInt32());
-                            } while (reader.TryReadFieldHeader(token));
+                            } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         else
                         {
@@ -368,16 +368,16 @@
                         // 1.
                         if (dynachivs == null) obj.achivs = dynachivs = new global::System.Collections.Generic.List<global::obritia.Common.AchivInfo>();
                         {
-                            // The token keeps field number 1, so only directly repeated entries
+                            // fieldNumber keeps field number 1, so only directly repeated entries
                             // are read in this pass. Any other header goes back to the outer loop.
-                            var token = reader.FieldNumber;
+                            var fieldNumber = reader.FieldNumber;
                             do
                             {
                                 var subToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 var achiv = Read((global::obritia.Common.AchivInfo)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
                                 dynachivs.Add(achiv);
-                            } while (reader.TryReadFieldHeader(token));
+                            } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         break;
                     case 2:
@@ -385,14 +385,14 @@
                         var dynmissions = obj.missions;
                         if (dynmissions == null) obj.missions = dynmissions = new global::System.Collections.Generic.List<global::obritia.Common.MissionInfo>();
                         {
-                            var token = reader.FieldNumber;
+                            var fieldNumber = reader.FieldNumber;
                             do
                             {
                                 var subToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 var mission = Read((global::obritia.Common.MissionInfo)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
                                 dynmissions.Add(mission);
-                            } while (reader.TryReadFieldHeader(token));
+                            } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         break;
                     case 3:

@@ -17,9 +17,8 @@
                     case 1:
                         {
                             if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.UnequipJewelAns(), reader);
-                            global::obritia.Game.UnequipJewelAns local = obj;
-                            int sev = reader.ReadInt32();
-                            switch (sev)
+                            int rawErrorCode = reader.ReadInt32();
+                            switch (rawErrorCode)
                             {
                                 case 0:
                                     val = global::obritia.Common.ErrorCode.ErrorNone;
@@ -529,32 +528,30 @@
                                     val = global::obritia.Common.ErrorCode.ErrorUseItemProps;
                                     break;
                                 default:
-                                    reader.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), sev);
+                                    reader.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), rawErrorCode);
                                     break;
                             }
-                            local.errorCode = val;
+                            obj.errorCode = val;
                             break;
                         }
                     case 2:
                         {
                             if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.UnequipJewelAns(), reader);
-                            global::obritia.Game.UnequipJewelAns local0 = obj;
-                            global::obritia.Common.ItemInfo value = obj.itemInfo;
+                            global::obritia.Common.ItemInfo itemInfo = obj.itemInfo;
                             token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            value = Read(value, reader);
+                            itemInfo = Read(itemInfo, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            if (value != null) local0.itemInfo = value;
+                            if (itemInfo != null) obj.itemInfo = itemInfo;
                             break;
                         }
                     case 3:
                         {
                             if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.UnequipJewelAns(), reader);
-                            global::obritia.Game.UnequipJewelAns local1 = obj;
-                            global::obritia.Common.ItemInfo value0 = obj.jewelItemInfo;
+                            global::obritia.Common.ItemInfo jewelItemInfo = obj.jewelItemInfo;
                             token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            value0 = Read(value0, reader);
+                            jewelItemInfo = Read(jewelItemInfo, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            if (value0 != null) local1.jewelItemInfo = value0;
+                            if (jewelItemInfo != null) obj.jewelItemInfo = jewelItemInfo;
                             break;
                         }
                     case 4:
@@ -580,7 +577,7 @@
         }
         private static void Write(global::obritia.Game.RankRewardListReq obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if ((object)obj.GetType() != typeof(global::obritia.Game.RankRewardListReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.RankRewardListReq), obj.GetType());
+            if (obj.GetType() != typeof(global::obritia.Game.RankRewardListReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.RankRewardListReq), obj.GetType());
             uint value = obj.rankType;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(value, dest);

@@ -6,7 +6,7 @@ using System.Collections.Generic;
     private static global::obritia.Game.RankRangeAns Read(global::obritia.Game.RankRangeAns value, global::ProtoBuf.ProtoReader reader) {
       // Holds the checked code between validation and assignment. The default is never stored,
       // because the else branch throws.
-      obritia.Common.ErrorCode _myDummy_errorCode = default(obritia.Common.ErrorCode);
+      obritia.Common.ErrorCode errorCode = default(obritia.Common.ErrorCode);
       int tag;
       while ((tag = reader.ReadFieldHeader()) > 0) {
         switch (tag)
@@ -15,46 +15,44 @@ using System.Collections.Generic;
             // The target is created lazily on the first field and registered with NoteObject
             // before its members are filled.
             if (value == null) { value = new global::obritia.Game.RankRangeAns(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
-            global::obritia.Game.RankRangeAns _myDummyRead = value;
-            int _myDummy_errorValue = reader.ReadInt32();
+            int rawErrorCode = reader.ReadInt32();
             // Only these error code ranges and single values are accepted. Any other value,
             // including a negative one, goes to ThrowEnumException, so a message carrying an
             // unknown code fails the whole read rather than storing an unchecked enum.
-            if ((_myDummy_errorValue >= 0 && _myDummy_errorValue <= 99)
-              || (_myDummy_errorValue >= 101 && _myDummy_errorValue <= 103)
-              || (_myDummy_errorValue >= 1000 && _myDummy_errorValue <= 1049)
-              || (_myDummy_errorValue >= 1060 && _myDummy_errorValue <= 1072)
-              || _myDummy_errorValue == 1100
-              || _myDummy_errorValue == 1110
-              || _myDummy_errorValue == 1111)
+            if ((rawErrorCode >= 0 && rawErrorCode <= 99)
+              || (rawErrorCode >= 101 && rawErrorCode <= 103)
+              || (rawErrorCode >= 1000 && rawErrorCode <= 1049)
+              || (rawErrorCode >= 1060 && rawErrorCode <= 1072)
+              || rawErrorCode == 1100
+              || rawErrorCode == 1110
+              || rawErrorCode == 1111)
             {
-              _myDummy_errorCode = (obritia.Common.ErrorCode)_myDummy_errorValue;
+              errorCode = (obritia.Common.ErrorCode)rawErrorCode;
             }
             else
             {
-              reader.ThrowEnumException(typeof(obritia.Common.ErrorCode), _myDummy_errorValue);
+              reader.ThrowEnumException(typeof(obritia.Common.ErrorCode), rawErrorCode);
             }
-            _myDummyRead.errorCode = _myDummy_errorCode;
+            value.errorCode = errorCode;
             break;
           case 2:
             if (value == null) { value = new global::obritia.Game.RankRangeAns(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
-            var __key1 = value.infos;
-            if ((__key1 == null)) {
-              __key1 = new global::System.Collections.Generic.List<global::obritia.Game.RankInfo>();
-              value.infos = __key1;
+            var infos = value.infos;
+            if ((infos == null)) {
+              infos = new global::System.Collections.Generic.List<global::obritia.Game.RankInfo>();
+              value.infos = infos;
             }
             // The field number is captured before the loop because TryReadFieldHeader only
             // consumes the next header when it matches this number. A run of consecutive entries
             // is therefore read in one pass.
             var __pk_field_number = reader.FieldNumber;
             do {
-              var __key1_added = __key1;
               var __token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               // Each entry is its own length-delimited sub-message, always read into a fresh
               // RankInfo.
               global::obritia.Game.RankInfo __item1 = Read((global::obritia.Game.RankInfo)null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(__token, reader);
-              __key1_added.Add(__item1);
+              infos.Add(__item1);
             } while (reader.TryReadFieldHeader(__pk_field_number));
             break;
           case 3:
@@ -105,16 +103,16 @@ using System.Collections.Generic;
     {
       // Only the exact type is accepted. A subclass would lose its extra members, so it is
       // rejected instead.
-      if(((object)obj).GetType() != typeof(global::obritia.Game.RankListReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.RankListReq), ((object)obj).GetType());
+      if(obj.GetType() != typeof(global::obritia.Game.RankListReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.RankListReq), obj.GetType());
       #pragma warning disable 0612
       // A null list writes nothing. An empty list writes nothing either.
       if(obj.items != null)
-      foreach(var __key1 in obj.items) {
+      foreach(var item in obj.items) {
         // Each element gets its own field-1 header as a length-delimited sub-message, matching the
         // repeated-header loop in Read.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoWriter.StartSubItem(((object)__key1), dest);
-        Write(__key1, dest);
+        global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+        Write(item, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(__token, dest);
       }
       #pragma warning restore 0612
@@ -126,18 +124,17 @@ using System.Collections.Generic;
         {
           case 1:
             if (value == null) { value = new global::obritia.Game.RankListReq(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
-            var __key1 = value.items;
-            if ((__key1 == null)) {
-              __key1 = new global::System.Collections.Generic.List<global::obritia.Game.RankListReq.Item>();
-              value.items = __key1;
+            var items = value.items;
+            if ((items == null)) {
+              items = new global::System.Collections.Generic.List<global::obritia.Game.RankListReq.Item>();
+              value.items = items;
             }
             var __pk_field_number = reader.FieldNumber;
             do {
-              var __key1_added = __key1;
               var __token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               global::obritia.Game.RankListReq.Item __item1 = Read((global::obritia.Game.RankListReq.Item)null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(__token, reader);
-              __key1_added.Add(__item1);
+              items.Add(__item1);
             } while (reader.TryReadFieldHeader(__pk_field_number));
             break;
           default:
@@ -152,23 +149,23 @@ using System.Collections.Generic;
 
     private static void Write(global::obritia.Game.RankListAns obj, ProtoBuf.ProtoWriter dest)
     {
-      if(((object)obj).GetType() != typeof(global::obritia.Game.RankListAns)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.RankListAns), ((object)obj).GetType());
+      if(obj.GetType() != typeof(global::obritia.Game.RankListAns)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.RankListAns), obj.GetType());
       #pragma warning disable 0612
       if(obj.infos != null)
-      foreach(var __key1 in obj.infos) {
+      foreach(var info in obj.infos) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoWriter.StartSubItem(((object)__key1), dest);
-        Write(__key1, dest);
+        global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoWriter.StartSubItem(info, dest);
+        Write(info, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(__token, dest);
       }
       {
-        var __key1 = obj.modifier;
+        var modifier = obj.modifier;
         // Null and empty modifiers are both omitted. After a round trip the reader cannot tell
         // them apart, and modifier keeps whatever the target already held.
-        if (__key1 != null && __key1 != "")
+        if (modifier != null && modifier != "")
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-          global::ProtoBuf.ProtoWriter.WriteString(__key1, dest);
+          global::ProtoBuf.ProtoWriter.WriteString(modifier, dest);
         }
       }
       #pragma warning restore 0612
@@ -180,29 +177,27 @@ using System.Collections.Generic;
         {
           case 1:
             if (value == null) { value = new global::obritia.Game.RankListAns(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
-            var __key1 = value.infos;
-            if ((__key1 == null)) {
-              __key1 = new global::System.Collections.Generic.List<global::obritia.Game.RankInfo>();
-              value.infos = __key1;
+            var infos = value.infos;
+            if ((infos == null)) {
+              infos = new global::System.Collections.Generic.List<global::obritia.Game.RankInfo>();
+              value.infos = infos;
             }
             var __pk_field_number = reader.FieldNumber;
             do {
-              var __key1_added = __key1;
               var __token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               global::obritia.Game.RankInfo __item1 = Read((global::obritia.Game.RankInfo)null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(__token, reader);
-              __key1_added.Add(__item1);
+              infos.Add(__item1);
             } while (reader.TryReadFieldHeader(__pk_field_number));
             break;
           case 2:
             if (value == null) { value = new global::obritia.Game.RankListAns(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
-            global::obritia.Game.RankListAns _myDummyRead = value;
-            string __key1_value1;
-            __key1_value1 = reader.ReadString();
+            string modifier;
+            modifier = reader.ReadString();
             // The null check keeps an existing modifier if ReadString yields null.
-            if (__key1_value1 != null)
+            if (modifier != null)
             {
-              _myDummyRead.modifier = __key1_value1;
+              value.modifier = modifier;
             }
             break;
           default:
@@ -217,26 +212,26 @@ using System.Collections.Generic;
 
     private static void Write(global::obritia.Game.BossRaidPhaseNoti obj, ProtoBuf.ProtoWriter dest)
     {
-      if(((object)obj).GetType() != typeof(global::obritia.Game.BossRaidPhaseNoti)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.BossRaidPhaseNoti), ((object)obj).GetType());
+      if(obj.GetType() != typeof(global::obritia.Game.BossRaidPhaseNoti)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.BossRaidPhaseNoti), obj.GetType());
       #pragma warning disable 0612
       {
-        var __key1 = obj.phaseIndex;
+        var phaseIndex = obj.phaseIndex;
         // phaseIndex and objectId are written even when zero. Unlike the modifier, their presence
         // on the wire does not mark a set value.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(__key1, dest);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(phaseIndex, dest);
       }
       {
-        var __key1 = obj.objectId;
+        var objectId = obj.objectId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(__key1, dest);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(objectId, dest);
       }
       if(obj.positions != null)
-      foreach(var __key1 in obj.positions) {
+      foreach(var position in obj.positions) {
         // Positions use field 3, one length-delimited sub-message per element, in list order.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoWriter.StartSubItem(((object)__key1), dest);
-        Write(__key1, dest);
+        global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoWriter.StartSubItem(position, dest);
+        Write(position, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(__token, dest);
       }
       #pragma warning restore 0612

@@ -212,7 +212,7 @@ using System.Collections.Generic;
                         {
                             // Elements are appended to the existing list. Earlier contents are
                             // never cleared.
-                            var tmp = value.reqItemInfos ?? (value.reqItemInfos = new System.Collections.Generic.List<global::obritia.Common.ItemInfo>());
+                            var reqItemInfos = value.reqItemInfos ?? (value.reqItemInfos = new System.Collections.Generic.List<global::obritia.Common.ItemInfo>());
                             // The outer loop has already consumed the header for the first
                             // element, hence do/while. The number is captured so that only headers
                             // for this same field continue the loop.
@@ -227,7 +227,7 @@ using System.Collections.Generic;
                                 // entry and never merges into an existing element.
                                 global::obritia.Common.ItemInfo __val = Read((global::obritia.Common.ItemInfo)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(__st_val, source);
-                                tmp.Add(__val);
+                                reqItemInfos.Add(__val);
                             }
                             while (source.TryReadFieldHeader(fieldNumber));
                         }
@@ -335,14 +335,14 @@ using System.Collections.Generic;
                         {
                             // Same run-reading pattern as field 3, with ProductInfo elements under
                             // field 13.
-                            var tmp = value.matPrices ?? (value.matPrices = new System.Collections.Generic.List<global::obritia.Shop.ProductInfo>());
+                            var matPrices = value.matPrices ?? (value.matPrices = new System.Collections.Generic.List<global::obritia.Shop.ProductInfo>());
                             int fieldNumber = source.FieldNumber;
                             do
                             {
                                 global::ProtoBuf.SubItemToken __st_val = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 global::obritia.Shop.ProductInfo __val = Read((global::obritia.Shop.ProductInfo)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(__st_val, source);
-                                tmp.Add(__val);
+                                matPrices.Add(__val);
                             }
                             while (source.TryReadFieldHeader(fieldNumber));
                         }
@@ -669,14 +669,14 @@ using System.Collections.Generic;
                         {
                             // restItemInfos entries are appended. Any elements already present are
                             // kept ahead of the new ones.
-                            var tmp = value.restItemInfos ?? (value.restItemInfos = new System.Collections.Generic.List<global::obritia.Common.ItemInfo>());
+                            var restItemInfos = value.restItemInfos ?? (value.restItemInfos = new System.Collections.Generic.List<global::obritia.Common.ItemInfo>());
                             int fieldNumber = source.FieldNumber;
                             do
                             {
                                 global::ProtoBuf.SubItemToken __st_val = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 global::obritia.Common.ItemInfo __val = Read((global::obritia.Common.ItemInfo)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(__st_val, source);
-                                tmp.Add(__val);
+                                restItemInfos.Add(__val);
                             }
                             while (source.TryReadFieldHeader(fieldNumber));
                         }
