@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
 
-using Message = obritia.Game;
+using Game = obritia.Game;
 using Common = obritia.Common;
 using ProtoBuf;
 
@@ -14,14 +14,14 @@ public sealed partial class MessageSerializer : TypeModel
 	/// is given. Fields may arrive in any order and may repeat. Scalars keep the last value read,
 	/// while lists gain the entries that follow. The method never returns null.
 	/// </summary>
-	private static Message.EnterRoomAns Read(Message.EnterRoomAns instance, global::ProtoBuf.ProtoReader source)
+	private static Game.EnterRoomAns Read(Game.EnterRoomAns instance, global::ProtoBuf.ProtoReader source)
 	{
 		// These enum locals are declared outside the loop and start at the enum's zero value. Each
 		// holds only the most recently validated value for its field. A repeated field therefore
 		// ends with its last occurrence.
 		Common.ErrorCode errorCode = default(Common.ErrorCode);
-		Message.RoomState roomState = default(Message.RoomState);
-		Message.RoomType roomType = default(Message.RoomType);
+		Game.RoomState roomState = default(Game.RoomState);
+		Game.RoomType roomType = default(Game.RoomType);
 		int fieldHeader;
 		// ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
 		// ends the loop.
@@ -38,7 +38,7 @@ public sealed partial class MessageSerializer : TypeModel
 				// repeated in every case because any field may be the first one.
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -68,7 +68,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 2:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -78,16 +78,16 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
 				// When the instance already holds a list, new entries are appended after the
 				// existing ones rather than replacing them.
-				List<Message.CharacterTotalInfo> players = instance.players;
+				List<Game.CharacterTotalInfo> players = instance.players;
 				if (players == null)
 				{
-					players = new List<Message.CharacterTotalInfo>();
+					players = new List<Game.CharacterTotalInfo>();
 					instance.players = players;
 				}
 				// Consecutive entries of a repeated message field are read in one pass.
@@ -99,7 +99,7 @@ public sealed partial class MessageSerializer : TypeModel
 					SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// Passing null makes every element a fresh object rather than merging into an
 					// earlier one.
-					Message.CharacterTotalInfo item = Read((Message.CharacterTotalInfo)null, source);
+					Game.CharacterTotalInfo item = Read((Game.CharacterTotalInfo)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					players.Add(item);
 				}
@@ -109,7 +109,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 4:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -118,7 +118,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 5:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -128,7 +128,7 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -136,11 +136,11 @@ public sealed partial class MessageSerializer : TypeModel
 				// RoomState accepts 0 through 2 only. A 3 or a negative value is rejected.
 				if (value >= 0 && value <= 2)
 				{
-					roomState = (Message.RoomState)value;
+					roomState = (Game.RoomState)value;
 				}
 				else
 				{
-					source.ThrowEnumException(typeof(Message.RoomState), value);
+					source.ThrowEnumException(typeof(Game.RoomState), value);
 				}
 				instance.roomState = roomState;
 				continue;
@@ -149,7 +149,7 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -177,10 +177,10 @@ public sealed partial class MessageSerializer : TypeModel
 				case 62:
 				case 63:
 				case 99:
-					roomType = (Message.RoomType)value;
+					roomType = (Game.RoomType)value;
 					break;
 				default:
-					source.ThrowEnumException(typeof(Message.RoomType), value);
+					source.ThrowEnumException(typeof(Game.RoomType), value);
 					break;
 				}
 				instance.type = roomType;
@@ -189,7 +189,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 8:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -200,21 +200,21 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				List<Message.DeathMatchRecord> deathMatchRecs = instance.deathMatchRecs;
+				List<Game.DeathMatchRecord> deathMatchRecs = instance.deathMatchRecs;
 				if (deathMatchRecs == null)
 				{
-					deathMatchRecs = new List<Message.DeathMatchRecord>();
+					deathMatchRecs = new List<Game.DeathMatchRecord>();
 					instance.deathMatchRecs = deathMatchRecs;
 				}
 				int fieldNumber = source.FieldNumber;
 				do
 				{
 					SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					Message.DeathMatchRecord item = Read((Message.DeathMatchRecord)null, source);
+					Game.DeathMatchRecord item = Read((Game.DeathMatchRecord)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					deathMatchRecs.Add(item);
 				}
@@ -224,7 +224,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 10:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -234,17 +234,17 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
 				// The existing sub-message is passed in, so its fields are merged with the
 				// incoming ones rather than discarded.
-				Message.BossRaidInfo bossRaidInfo = instance.bossRaidInfo;
+				Game.BossRaidInfo bossRaidInfo = instance.bossRaidInfo;
 				// The token limits the nested Read to this field's length prefix. EndSubItem must
 				// be paired with it before the outer loop resumes.
 				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Message.BossRaidInfo bossRaidInfo2 = Read(bossRaidInfo, source);
+				Game.BossRaidInfo bossRaidInfo2 = Read(bossRaidInfo, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				// The assignment is skipped on a null result, so a missing nested value never
 				// clears one already set.
@@ -258,7 +258,7 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -282,7 +282,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 13:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -291,7 +291,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 14:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -300,7 +300,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 15:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -309,7 +309,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 16:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -318,7 +318,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 17:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -327,7 +327,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 18:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -337,13 +337,13 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				Message.RankReward seasonRankReward = instance.seasonRankReward;
+				Game.RankReward seasonRankReward = instance.seasonRankReward;
 				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Message.RankReward rankReward = Read(seasonRankReward, source);
+				Game.RankReward rankReward = Read(seasonRankReward, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				if (rankReward != null)
 				{
@@ -355,13 +355,13 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				Message.RankReward userRankReward = instance.userRankReward;
+				Game.RankReward userRankReward = instance.userRankReward;
 				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Message.RankReward rankReward = Read(userRankReward, source);
+				Game.RankReward rankReward = Read(userRankReward, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				if (rankReward != null)
 				{
@@ -373,13 +373,13 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				Message.RankReward guildRankReward = instance.guildRankReward;
+				Game.RankReward guildRankReward = instance.guildRankReward;
 				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Message.RankReward rankReward = Read(guildRankReward, source);
+				Game.RankReward rankReward = Read(guildRankReward, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				if (rankReward != null)
 				{
@@ -390,7 +390,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 22:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -400,7 +400,7 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -439,7 +439,7 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -475,16 +475,16 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
 				// StageContext, DailyContext, PriceContext, VillageContext and DeathMatchContext
 				// are nested in EnterRoomAns, but they are merged in the same way as the other
 				// sub-messages.
-				Message.EnterRoomAns.StageContext stageContext = instance.stageContext;
+				Game.EnterRoomAns.StageContext stageContext = instance.stageContext;
 				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Message.EnterRoomAns.StageContext stageContext2 = Read(stageContext, source);
+				Game.EnterRoomAns.StageContext stageContext2 = Read(stageContext, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				if (stageContext2 != null)
 				{
@@ -496,13 +496,13 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				Message.EnterRoomAns.DailyContext dailyContext = instance.dailyContext;
+				Game.EnterRoomAns.DailyContext dailyContext = instance.dailyContext;
 				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Message.EnterRoomAns.DailyContext dailyContext2 = Read(dailyContext, source);
+				Game.EnterRoomAns.DailyContext dailyContext2 = Read(dailyContext, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				if (dailyContext2 != null)
 				{
@@ -514,13 +514,13 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				Message.EnterRoomAns.PriceContext priceContext = instance.priceContext;
+				Game.EnterRoomAns.PriceContext priceContext = instance.priceContext;
 				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Message.EnterRoomAns.PriceContext priceContext2 = Read(priceContext, source);
+				Game.EnterRoomAns.PriceContext priceContext2 = Read(priceContext, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				if (priceContext2 != null)
 				{
@@ -531,7 +531,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 28:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -541,13 +541,13 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				Message.EnterRoomAns.VillageContext villageContext = instance.villageContext;
+				Game.EnterRoomAns.VillageContext villageContext = instance.villageContext;
 				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Message.EnterRoomAns.VillageContext villageContext2 = Read(villageContext, source);
+				Game.EnterRoomAns.VillageContext villageContext2 = Read(villageContext, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				if (villageContext2 != null)
 				{
@@ -559,13 +559,13 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				Message.DeathMatchSeasonInfo deathMatchSeasonInfo = instance.deathMatchSeasonInfo;
+				Game.DeathMatchSeasonInfo deathMatchSeasonInfo = instance.deathMatchSeasonInfo;
 				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Message.DeathMatchSeasonInfo deathMatchSeasonInfo2 = Read(deathMatchSeasonInfo, source);
+				Game.DeathMatchSeasonInfo deathMatchSeasonInfo2 = Read(deathMatchSeasonInfo, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				if (deathMatchSeasonInfo2 != null)
 				{
@@ -577,13 +577,13 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				Message.DeathMatchLadderRecord deathMatchLadderRec = instance.deathMatchLadderRec;
+				Game.DeathMatchLadderRecord deathMatchLadderRec = instance.deathMatchLadderRec;
 				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Message.DeathMatchLadderRecord deathMatchLadderRec2 = Read(deathMatchLadderRec, source);
+				Game.DeathMatchLadderRecord deathMatchLadderRec2 = Read(deathMatchLadderRec, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				if (deathMatchLadderRec2 != null)
 				{
@@ -594,7 +594,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 32:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -603,7 +603,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 33:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -613,14 +613,14 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				List<Message.ChangeOptionReq.OptionInfo> options = instance.options;
+				List<Game.ChangeOptionReq.OptionInfo> options = instance.options;
 				if (options == null)
 				{
-					options = new List<Message.ChangeOptionReq.OptionInfo>();
+					options = new List<Game.ChangeOptionReq.OptionInfo>();
 					instance.options = options;
 				}
 				int fieldNumber = source.FieldNumber;
@@ -629,7 +629,7 @@ public sealed partial class MessageSerializer : TypeModel
 					// Option entries use the OptionInfo type nested in ChangeOptionReq. Any change
 					// to that type's reader also changes how this field decodes.
 					SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					Message.ChangeOptionReq.OptionInfo item = Read((Message.ChangeOptionReq.OptionInfo)null, source);
+					Game.ChangeOptionReq.OptionInfo item = Read((Game.ChangeOptionReq.OptionInfo)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					options.Add(item);
 				}
@@ -640,13 +640,13 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				Message.EnterRoomAns.DeathMatchContext deathMatchContext = instance.deathMatchContext;
+				Game.EnterRoomAns.DeathMatchContext deathMatchContext = instance.deathMatchContext;
 				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Message.EnterRoomAns.DeathMatchContext deathMatchContext2 = Read(deathMatchContext, source);
+				Game.EnterRoomAns.DeathMatchContext deathMatchContext2 = Read(deathMatchContext, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				if (deathMatchContext2 != null)
 				{
@@ -657,7 +657,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 36:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -666,7 +666,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 37:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -675,7 +675,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 38:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -684,7 +684,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 39:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -694,15 +694,15 @@ public sealed partial class MessageSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
 				// Field 40 is decoded with the same DailyContext reader as field 26. It is stored
 				// separately in returnContext.
-				Message.EnterRoomAns.DailyContext returnContext = instance.returnContext;
+				Game.EnterRoomAns.DailyContext returnContext = instance.returnContext;
 				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Message.EnterRoomAns.DailyContext dailyContext = Read(returnContext, source);
+				Game.EnterRoomAns.DailyContext dailyContext = Read(returnContext, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				if (dailyContext != null)
 				{
@@ -713,7 +713,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 41:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -722,7 +722,7 @@ public sealed partial class MessageSerializer : TypeModel
 			case 42:
 				if (instance == null)
 				{
-					Message.EnterRoomAns created = new Message.EnterRoomAns();
+					Game.EnterRoomAns created = new Game.EnterRoomAns();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
@@ -733,7 +733,7 @@ public sealed partial class MessageSerializer : TypeModel
 			// made up only of unrecognised fields yields an object, not null.
 			if (instance == null)
 			{
-				Message.EnterRoomAns created = new Message.EnterRoomAns();
+				Game.EnterRoomAns created = new Game.EnterRoomAns();
 				ProtoBuf.ProtoReader.NoteObject(created, source);
 				instance = created;
 			}
@@ -745,7 +745,7 @@ public sealed partial class MessageSerializer : TypeModel
 		// caller.
 		if (instance == null)
 		{
-			Message.EnterRoomAns created = new Message.EnterRoomAns();
+			Game.EnterRoomAns created = new Game.EnterRoomAns();
 			ProtoBuf.ProtoReader.NoteObject(created, source);
 			instance = created;
 		}

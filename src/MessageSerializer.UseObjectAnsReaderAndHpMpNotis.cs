@@ -10,7 +10,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Declared outside the field loop. If field 3 appears more than once, each occurrence is
         // stored on obj in turn, so the last one wins.
-        global::obritia.Common.ErrorCode encoded = ((global::obritia.Common.ErrorCode)0);
+        global::obritia.Common.ErrorCode errorCode = ((global::obritia.Common.ErrorCode)0);
         int num;
         // ReadFieldHeader returns 0 at the end of the message or enclosing sub-message, which ends
         // the loop. Fields may arrive in any order, and each one is handled independently.
@@ -66,847 +66,847 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         case 0:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)0);
+                            errorCode = ((global::obritia.Common.ErrorCode)0);
                             break;
                         }
                         case 1:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1);
+                            errorCode = ((global::obritia.Common.ErrorCode)1);
                             break;
                         }
                         case 2:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)2);
+                            errorCode = ((global::obritia.Common.ErrorCode)2);
                             break;
                         }
                         case 3:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)3);
+                            errorCode = ((global::obritia.Common.ErrorCode)3);
                             break;
                         }
                         case 4:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)4);
+                            errorCode = ((global::obritia.Common.ErrorCode)4);
                             break;
                         }
                         case 5:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)5);
+                            errorCode = ((global::obritia.Common.ErrorCode)5);
                             break;
                         }
                         case 6:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)6);
+                            errorCode = ((global::obritia.Common.ErrorCode)6);
                             break;
                         }
                         case 7:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)7);
+                            errorCode = ((global::obritia.Common.ErrorCode)7);
                             break;
                         }
                         case 8:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)8);
+                            errorCode = ((global::obritia.Common.ErrorCode)8);
                             break;
                         }
                         case 9:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)9);
+                            errorCode = ((global::obritia.Common.ErrorCode)9);
                             break;
                         }
                         case 10:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)10);
+                            errorCode = ((global::obritia.Common.ErrorCode)10);
                             break;
                         }
                         case 11:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)11);
+                            errorCode = ((global::obritia.Common.ErrorCode)11);
                             break;
                         }
                         case 12:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)12);
+                            errorCode = ((global::obritia.Common.ErrorCode)12);
                             break;
                         }
                         case 13:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)13);
+                            errorCode = ((global::obritia.Common.ErrorCode)13);
                             break;
                         }
                         case 14:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)14);
+                            errorCode = ((global::obritia.Common.ErrorCode)14);
                             break;
                         }
                         case 15:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)15);
+                            errorCode = ((global::obritia.Common.ErrorCode)15);
                             break;
                         }
                         case 16:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)16);
+                            errorCode = ((global::obritia.Common.ErrorCode)16);
                             break;
                         }
                         case 17:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)17);
+                            errorCode = ((global::obritia.Common.ErrorCode)17);
                             break;
                         }
                         case 18:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)18);
+                            errorCode = ((global::obritia.Common.ErrorCode)18);
                             break;
                         }
                         case 19:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)19);
+                            errorCode = ((global::obritia.Common.ErrorCode)19);
                             break;
                         }
                         case 20:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)20);
+                            errorCode = ((global::obritia.Common.ErrorCode)20);
                             break;
                         }
                         case 21:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)21);
+                            errorCode = ((global::obritia.Common.ErrorCode)21);
                             break;
                         }
                         case 22:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)22);
+                            errorCode = ((global::obritia.Common.ErrorCode)22);
                             break;
                         }
                         case 23:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)23);
+                            errorCode = ((global::obritia.Common.ErrorCode)23);
                             break;
                         }
                         case 24:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)24);
+                            errorCode = ((global::obritia.Common.ErrorCode)24);
                             break;
                         }
                         case 25:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)25);
+                            errorCode = ((global::obritia.Common.ErrorCode)25);
                             break;
                         }
                         case 26:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)26);
+                            errorCode = ((global::obritia.Common.ErrorCode)26);
                             break;
                         }
                         case 27:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)27);
+                            errorCode = ((global::obritia.Common.ErrorCode)27);
                             break;
                         }
                         case 28:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)28);
+                            errorCode = ((global::obritia.Common.ErrorCode)28);
                             break;
                         }
                         case 29:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)29);
+                            errorCode = ((global::obritia.Common.ErrorCode)29);
                             break;
                         }
                         case 30:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)30);
+                            errorCode = ((global::obritia.Common.ErrorCode)30);
                             break;
                         }
                         case 31:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)31);
+                            errorCode = ((global::obritia.Common.ErrorCode)31);
                             break;
                         }
                         case 32:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)32);
+                            errorCode = ((global::obritia.Common.ErrorCode)32);
                             break;
                         }
                         case 33:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)33);
+                            errorCode = ((global::obritia.Common.ErrorCode)33);
                             break;
                         }
                         case 34:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)34);
+                            errorCode = ((global::obritia.Common.ErrorCode)34);
                             break;
                         }
                         case 35:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)35);
+                            errorCode = ((global::obritia.Common.ErrorCode)35);
                             break;
                         }
                         case 36:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)36);
+                            errorCode = ((global::obritia.Common.ErrorCode)36);
                             break;
                         }
                         case 37:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)37);
+                            errorCode = ((global::obritia.Common.ErrorCode)37);
                             break;
                         }
                         case 38:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)38);
+                            errorCode = ((global::obritia.Common.ErrorCode)38);
                             break;
                         }
                         case 39:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)39);
+                            errorCode = ((global::obritia.Common.ErrorCode)39);
                             break;
                         }
                         case 40:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)40);
+                            errorCode = ((global::obritia.Common.ErrorCode)40);
                             break;
                         }
                         case 41:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)41);
+                            errorCode = ((global::obritia.Common.ErrorCode)41);
                             break;
                         }
                         case 42:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)42);
+                            errorCode = ((global::obritia.Common.ErrorCode)42);
                             break;
                         }
                         case 43:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)43);
+                            errorCode = ((global::obritia.Common.ErrorCode)43);
                             break;
                         }
                         case 44:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)44);
+                            errorCode = ((global::obritia.Common.ErrorCode)44);
                             break;
                         }
                         case 45:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)45);
+                            errorCode = ((global::obritia.Common.ErrorCode)45);
                             break;
                         }
                         case 46:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)46);
+                            errorCode = ((global::obritia.Common.ErrorCode)46);
                             break;
                         }
                         case 47:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)47);
+                            errorCode = ((global::obritia.Common.ErrorCode)47);
                             break;
                         }
                         case 48:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)48);
+                            errorCode = ((global::obritia.Common.ErrorCode)48);
                             break;
                         }
                         case 49:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)49);
+                            errorCode = ((global::obritia.Common.ErrorCode)49);
                             break;
                         }
                         case 50:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)50);
+                            errorCode = ((global::obritia.Common.ErrorCode)50);
                             break;
                         }
                         case 51:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)51);
+                            errorCode = ((global::obritia.Common.ErrorCode)51);
                             break;
                         }
                         case 52:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)52);
+                            errorCode = ((global::obritia.Common.ErrorCode)52);
                             break;
                         }
                         case 53:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)53);
+                            errorCode = ((global::obritia.Common.ErrorCode)53);
                             break;
                         }
                         case 54:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)54);
+                            errorCode = ((global::obritia.Common.ErrorCode)54);
                             break;
                         }
                         case 55:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)55);
+                            errorCode = ((global::obritia.Common.ErrorCode)55);
                             break;
                         }
                         case 56:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)56);
+                            errorCode = ((global::obritia.Common.ErrorCode)56);
                             break;
                         }
                         case 57:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)57);
+                            errorCode = ((global::obritia.Common.ErrorCode)57);
                             break;
                         }
                         case 58:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)58);
+                            errorCode = ((global::obritia.Common.ErrorCode)58);
                             break;
                         }
                         case 59:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)59);
+                            errorCode = ((global::obritia.Common.ErrorCode)59);
                             break;
                         }
                         case 60:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)60);
+                            errorCode = ((global::obritia.Common.ErrorCode)60);
                             break;
                         }
                         case 61:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)61);
+                            errorCode = ((global::obritia.Common.ErrorCode)61);
                             break;
                         }
                         case 62:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)62);
+                            errorCode = ((global::obritia.Common.ErrorCode)62);
                             break;
                         }
                         case 63:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)63);
+                            errorCode = ((global::obritia.Common.ErrorCode)63);
                             break;
                         }
                         case 64:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)64);
+                            errorCode = ((global::obritia.Common.ErrorCode)64);
                             break;
                         }
                         case 65:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)65);
+                            errorCode = ((global::obritia.Common.ErrorCode)65);
                             break;
                         }
                         case 66:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)66);
+                            errorCode = ((global::obritia.Common.ErrorCode)66);
                             break;
                         }
                         case 67:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)67);
+                            errorCode = ((global::obritia.Common.ErrorCode)67);
                             break;
                         }
                         case 68:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)68);
+                            errorCode = ((global::obritia.Common.ErrorCode)68);
                             break;
                         }
                         case 69:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)69);
+                            errorCode = ((global::obritia.Common.ErrorCode)69);
                             break;
                         }
                         case 70:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)70);
+                            errorCode = ((global::obritia.Common.ErrorCode)70);
                             break;
                         }
                         case 71:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)71);
+                            errorCode = ((global::obritia.Common.ErrorCode)71);
                             break;
                         }
                         case 72:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)72);
+                            errorCode = ((global::obritia.Common.ErrorCode)72);
                             break;
                         }
                         case 73:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)73);
+                            errorCode = ((global::obritia.Common.ErrorCode)73);
                             break;
                         }
                         case 74:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)74);
+                            errorCode = ((global::obritia.Common.ErrorCode)74);
                             break;
                         }
                         case 75:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)75);
+                            errorCode = ((global::obritia.Common.ErrorCode)75);
                             break;
                         }
                         case 76:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)76);
+                            errorCode = ((global::obritia.Common.ErrorCode)76);
                             break;
                         }
                         case 77:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)77);
+                            errorCode = ((global::obritia.Common.ErrorCode)77);
                             break;
                         }
                         case 78:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)78);
+                            errorCode = ((global::obritia.Common.ErrorCode)78);
                             break;
                         }
                         case 79:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)79);
+                            errorCode = ((global::obritia.Common.ErrorCode)79);
                             break;
                         }
                         case 80:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)80);
+                            errorCode = ((global::obritia.Common.ErrorCode)80);
                             break;
                         }
                         case 81:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)81);
+                            errorCode = ((global::obritia.Common.ErrorCode)81);
                             break;
                         }
                         case 82:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)82);
+                            errorCode = ((global::obritia.Common.ErrorCode)82);
                             break;
                         }
                         case 83:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)83);
+                            errorCode = ((global::obritia.Common.ErrorCode)83);
                             break;
                         }
                         case 84:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)84);
+                            errorCode = ((global::obritia.Common.ErrorCode)84);
                             break;
                         }
                         case 85:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)85);
+                            errorCode = ((global::obritia.Common.ErrorCode)85);
                             break;
                         }
                         case 86:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)86);
+                            errorCode = ((global::obritia.Common.ErrorCode)86);
                             break;
                         }
                         case 87:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)87);
+                            errorCode = ((global::obritia.Common.ErrorCode)87);
                             break;
                         }
                         case 88:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)88);
+                            errorCode = ((global::obritia.Common.ErrorCode)88);
                             break;
                         }
                         case 89:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)89);
+                            errorCode = ((global::obritia.Common.ErrorCode)89);
                             break;
                         }
                         case 90:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)90);
+                            errorCode = ((global::obritia.Common.ErrorCode)90);
                             break;
                         }
                         case 91:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)91);
+                            errorCode = ((global::obritia.Common.ErrorCode)91);
                             break;
                         }
                         case 92:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)92);
+                            errorCode = ((global::obritia.Common.ErrorCode)92);
                             break;
                         }
                         case 93:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)93);
+                            errorCode = ((global::obritia.Common.ErrorCode)93);
                             break;
                         }
                         case 94:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)94);
+                            errorCode = ((global::obritia.Common.ErrorCode)94);
                             break;
                         }
                         case 95:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)95);
+                            errorCode = ((global::obritia.Common.ErrorCode)95);
                             break;
                         }
                         case 96:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)96);
+                            errorCode = ((global::obritia.Common.ErrorCode)96);
                             break;
                         }
                         case 97:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)97);
+                            errorCode = ((global::obritia.Common.ErrorCode)97);
                             break;
                         }
                         case 98:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)98);
+                            errorCode = ((global::obritia.Common.ErrorCode)98);
                             break;
                         }
                         case 99:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)99);
+                            errorCode = ((global::obritia.Common.ErrorCode)99);
                             break;
                         }
                         case 101:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)101);
+                            errorCode = ((global::obritia.Common.ErrorCode)101);
                             break;
                         }
                         case 102:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)102);
+                            errorCode = ((global::obritia.Common.ErrorCode)102);
                             break;
                         }
                         case 103:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)103);
+                            errorCode = ((global::obritia.Common.ErrorCode)103);
                             break;
                         }
                         case 1000:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1000);
+                            errorCode = ((global::obritia.Common.ErrorCode)1000);
                             break;
                         }
                         case 1001:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1001);
+                            errorCode = ((global::obritia.Common.ErrorCode)1001);
                             break;
                         }
                         case 1002:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1002);
+                            errorCode = ((global::obritia.Common.ErrorCode)1002);
                             break;
                         }
                         case 1003:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1003);
+                            errorCode = ((global::obritia.Common.ErrorCode)1003);
                             break;
                         }
                         case 1004:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1004);
+                            errorCode = ((global::obritia.Common.ErrorCode)1004);
                             break;
                         }
                         case 1005:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1005);
+                            errorCode = ((global::obritia.Common.ErrorCode)1005);
                             break;
                         }
                         case 1006:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1006);
+                            errorCode = ((global::obritia.Common.ErrorCode)1006);
                             break;
                         }
                         case 1007:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1007);
+                            errorCode = ((global::obritia.Common.ErrorCode)1007);
                             break;
                         }
                         case 1008:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1008);
+                            errorCode = ((global::obritia.Common.ErrorCode)1008);
                             break;
                         }
                         case 1009:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1009);
+                            errorCode = ((global::obritia.Common.ErrorCode)1009);
                             break;
                         }
                         case 1010:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1010);
+                            errorCode = ((global::obritia.Common.ErrorCode)1010);
                             break;
                         }
                         case 1011:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1011);
+                            errorCode = ((global::obritia.Common.ErrorCode)1011);
                             break;
                         }
                         case 1012:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1012);
+                            errorCode = ((global::obritia.Common.ErrorCode)1012);
                             break;
                         }
                         case 1013:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1013);
+                            errorCode = ((global::obritia.Common.ErrorCode)1013);
                             break;
                         }
                         case 1014:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1014);
+                            errorCode = ((global::obritia.Common.ErrorCode)1014);
                             break;
                         }
                         case 1015:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1015);
+                            errorCode = ((global::obritia.Common.ErrorCode)1015);
                             break;
                         }
                         case 1016:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1016);
+                            errorCode = ((global::obritia.Common.ErrorCode)1016);
                             break;
                         }
                         case 1017:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1017);
+                            errorCode = ((global::obritia.Common.ErrorCode)1017);
                             break;
                         }
                         case 1018:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1018);
+                            errorCode = ((global::obritia.Common.ErrorCode)1018);
                             break;
                         }
                         case 1019:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1019);
+                            errorCode = ((global::obritia.Common.ErrorCode)1019);
                             break;
                         }
                         case 1020:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1020);
+                            errorCode = ((global::obritia.Common.ErrorCode)1020);
                             break;
                         }
                         case 1021:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1021);
+                            errorCode = ((global::obritia.Common.ErrorCode)1021);
                             break;
                         }
                         case 1022:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1022);
+                            errorCode = ((global::obritia.Common.ErrorCode)1022);
                             break;
                         }
                         case 1023:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1023);
+                            errorCode = ((global::obritia.Common.ErrorCode)1023);
                             break;
                         }
                         case 1024:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1024);
+                            errorCode = ((global::obritia.Common.ErrorCode)1024);
                             break;
                         }
                         case 1025:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1025);
+                            errorCode = ((global::obritia.Common.ErrorCode)1025);
                             break;
                         }
                         case 1026:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1026);
+                            errorCode = ((global::obritia.Common.ErrorCode)1026);
                             break;
                         }
                         case 1027:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1027);
+                            errorCode = ((global::obritia.Common.ErrorCode)1027);
                             break;
                         }
                         case 1028:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1028);
+                            errorCode = ((global::obritia.Common.ErrorCode)1028);
                             break;
                         }
                         case 1029:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1029);
+                            errorCode = ((global::obritia.Common.ErrorCode)1029);
                             break;
                         }
                         case 1030:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1030);
+                            errorCode = ((global::obritia.Common.ErrorCode)1030);
                             break;
                         }
                         case 1031:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1031);
+                            errorCode = ((global::obritia.Common.ErrorCode)1031);
                             break;
                         }
                         case 1032:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1032);
+                            errorCode = ((global::obritia.Common.ErrorCode)1032);
                             break;
                         }
                         case 1033:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1033);
+                            errorCode = ((global::obritia.Common.ErrorCode)1033);
                             break;
                         }
                         case 1034:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1034);
+                            errorCode = ((global::obritia.Common.ErrorCode)1034);
                             break;
                         }
                         case 1035:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1035);
+                            errorCode = ((global::obritia.Common.ErrorCode)1035);
                             break;
                         }
                         case 1036:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1036);
+                            errorCode = ((global::obritia.Common.ErrorCode)1036);
                             break;
                         }
                         case 1037:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1037);
+                            errorCode = ((global::obritia.Common.ErrorCode)1037);
                             break;
                         }
                         case 1038:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1038);
+                            errorCode = ((global::obritia.Common.ErrorCode)1038);
                             break;
                         }
                         case 1039:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1039);
+                            errorCode = ((global::obritia.Common.ErrorCode)1039);
                             break;
                         }
                         case 1040:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1040);
+                            errorCode = ((global::obritia.Common.ErrorCode)1040);
                             break;
                         }
                         case 1041:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1041);
+                            errorCode = ((global::obritia.Common.ErrorCode)1041);
                             break;
                         }
                         case 1042:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1042);
+                            errorCode = ((global::obritia.Common.ErrorCode)1042);
                             break;
                         }
                         case 1043:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1043);
+                            errorCode = ((global::obritia.Common.ErrorCode)1043);
                             break;
                         }
                         case 1044:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1044);
+                            errorCode = ((global::obritia.Common.ErrorCode)1044);
                             break;
                         }
                         case 1045:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1045);
+                            errorCode = ((global::obritia.Common.ErrorCode)1045);
                             break;
                         }
                         case 1046:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1046);
+                            errorCode = ((global::obritia.Common.ErrorCode)1046);
                             break;
                         }
                         case 1047:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1047);
+                            errorCode = ((global::obritia.Common.ErrorCode)1047);
                             break;
                         }
                         case 1048:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1048);
+                            errorCode = ((global::obritia.Common.ErrorCode)1048);
                             break;
                         }
                         case 1049:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1049);
+                            errorCode = ((global::obritia.Common.ErrorCode)1049);
                             break;
                         }
                         case 1060:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1060);
+                            errorCode = ((global::obritia.Common.ErrorCode)1060);
                             break;
                         }
                         case 1061:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1061);
+                            errorCode = ((global::obritia.Common.ErrorCode)1061);
                             break;
                         }
                         case 1062:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1062);
+                            errorCode = ((global::obritia.Common.ErrorCode)1062);
                             break;
                         }
                         case 1063:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1063);
+                            errorCode = ((global::obritia.Common.ErrorCode)1063);
                             break;
                         }
                         case 1064:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1064);
+                            errorCode = ((global::obritia.Common.ErrorCode)1064);
                             break;
                         }
                         case 1065:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1065);
+                            errorCode = ((global::obritia.Common.ErrorCode)1065);
                             break;
                         }
                         case 1066:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1066);
+                            errorCode = ((global::obritia.Common.ErrorCode)1066);
                             break;
                         }
                         case 1067:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1067);
+                            errorCode = ((global::obritia.Common.ErrorCode)1067);
                             break;
                         }
                         case 1068:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1068);
+                            errorCode = ((global::obritia.Common.ErrorCode)1068);
                             break;
                         }
                         case 1069:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1069);
+                            errorCode = ((global::obritia.Common.ErrorCode)1069);
                             break;
                         }
                         case 1070:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1070);
+                            errorCode = ((global::obritia.Common.ErrorCode)1070);
                             break;
                         }
                         case 1071:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1071);
+                            errorCode = ((global::obritia.Common.ErrorCode)1071);
                             break;
                         }
                         case 1072:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1072);
+                            errorCode = ((global::obritia.Common.ErrorCode)1072);
                             break;
                         }
                         case 1100:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1100);
+                            errorCode = ((global::obritia.Common.ErrorCode)1100);
                             break;
                         }
                         case 1110:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1110);
+                            errorCode = ((global::obritia.Common.ErrorCode)1110);
                             break;
                         }
                         case 1111:
                         {
-                            encoded = ((global::obritia.Common.ErrorCode)1111);
+                            errorCode = ((global::obritia.Common.ErrorCode)1111);
                             break;
                         }
                         default:
@@ -919,7 +919,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     // target is the same instance as obj, so this sets the field on the object
                     // being returned.
-                    target.errorCode = encoded;
+                    target.errorCode = errorCode;
                     break;
                 }
                 // Unknown field numbers are skipped according to their wire type. A message
