@@ -5,11 +5,11 @@ using ProtoBuf.Meta;
 public sealed partial class MessageSerializer:ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
-	/// Reads an AcceptFriendAns from the stream. If __instance is non-null, fields are merged into
+	/// Reads an AcceptFriendAns from the stream. If instance is non-null, fields are merged into
 	/// that object. Otherwise an object is created on the first field, or at the end if no field
 	/// arrives. Field 1 is the only known field and holds the error code.
 	/// </summary>
-	private static obritia.Comm.AcceptFriendAns Read(obritia.Comm.AcceptFriendAns __instance, ProtoBuf.ProtoReader source)
+	private static obritia.Comm.AcceptFriendAns Read(obritia.Comm.AcceptFriendAns instance, ProtoBuf.ProtoReader source)
 	{
 		int num;
 		// Declared outside the loop, so each occurrence of field 1 overwrites the value. If field
@@ -24,13 +24,13 @@ public sealed partial class MessageSerializer:ProtoBuf.Meta.TypeModel
 				case 1:
 				{
 					// The object is created only when the first field arrives. Every branch that
-					// can touch __instance repeats this check.
-					if (__instance == null)
+					// can touch instance repeats this check.
+					if (instance == null)
 					{
-						__instance = new obritia.Comm.AcceptFriendAns();
+						instance = new obritia.Comm.AcceptFriendAns();
 						// Registers the new object with the reader before any field is stored on
 						// it, so reference tracking can resolve it.
-						ProtoBuf.ProtoReader.NoteObject(__instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					// The error code travels as a plain int32. It is translated to the enum
 					// through the table below, not by a cast.
@@ -563,16 +563,16 @@ public sealed partial class MessageSerializer:ProtoBuf.Meta.TypeModel
 					}
 					// This runs only after a successful mapping, so an unknown code never reaches
 					// the object.
-					__instance.errorCode = errorCode;
+					instance.errorCode = errorCode;
 					continue;
 				}
 			}
 			// Fields other than 1 still force the object to exist. A message with only unknown
 			// fields therefore yields an instance, not null.
-			if (__instance == null)
+			if (instance == null)
 			{
-				__instance = new obritia.Comm.AcceptFriendAns();
-				ProtoBuf.ProtoReader.NoteObject(__instance, source);
+				instance = new obritia.Comm.AcceptFriendAns();
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			// Unknown fields are skipped according to their wire type. Newer senders can add
 			// fields without breaking this reader.
@@ -580,23 +580,23 @@ public sealed partial class MessageSerializer:ProtoBuf.Meta.TypeModel
 		}
 		// An empty message, or one that only carried unknown fields without creating the object,
 		// still returns an instance. Its errorCode is whatever the constructor set.
-		if (__instance == null)
+		if (instance == null)
 		{
-			__instance = new obritia.Comm.AcceptFriendAns();
-			ProtoBuf.ProtoReader.NoteObject(__instance, source);
+			instance = new obritia.Comm.AcceptFriendAns();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
-		return __instance;
+		return instance;
 	}
 	/// <summary>
 	/// Writes a GetFriendsListReq as a single field 1 carrying friendPoint.
 	/// </summary>
-	private static void Write(obritia.Comm.GetFriendsListReq __value, ProtoBuf.ProtoWriter dest)
+	private static void Write(obritia.Comm.GetFriendsListReq instance, ProtoBuf.ProtoWriter dest)
 	{
 		// Only the exact type is accepted. A subclass would have fields this writer does not know,
 		// so it throws instead of silently dropping them.
-		if (__value.GetType()!=typeof(obritia.Comm.GetFriendsListReq))
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.GetFriendsListReq),__value.GetType());
-		uint value=__value.friendPoint;
+		if (instance.GetType()!=typeof(obritia.Comm.GetFriendsListReq))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Comm.GetFriendsListReq),instance.GetType());
+		uint value=instance.friendPoint;
 		// Field 1 is always written, including when friendPoint is 0. A reader therefore always
 		// sees the field.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -605,10 +605,10 @@ public sealed partial class MessageSerializer:ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
 	}
 	/// <summary>
-	/// Reads a GetFriendsListReq. If __instance is non-null, values are merged into it. Otherwise
+	/// Reads a GetFriendsListReq. If instance is non-null, values are merged into it. Otherwise
 	/// the object is created lazily, as in the AcceptFriendAns reader.
 	/// </summary>
-	private static obritia.Comm.GetFriendsListReq Read(obritia.Comm.GetFriendsListReq __instance, ProtoBuf.ProtoReader source)
+	private static obritia.Comm.GetFriendsListReq Read(obritia.Comm.GetFriendsListReq instance, ProtoBuf.ProtoReader source)
 	{
 		int num;
 		while ((num=source.ReadFieldHeader())>0)
@@ -617,34 +617,34 @@ public sealed partial class MessageSerializer:ProtoBuf.Meta.TypeModel
 			{
 				case 1:
 				{
-					if (__instance == null)
+					if (instance == null)
 					{
-						__instance = new obritia.Comm.GetFriendsListReq();
-						ProtoBuf.ProtoReader.NoteObject(__instance, source);
+						instance = new obritia.Comm.GetFriendsListReq();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					// The value is read as an unsigned varint, matching the writer. A value sent
 					// as a negative int32 would not keep its meaning here.
 					uint num2=source.ReadUInt32();
 					// When field 1 is repeated, the last value wins.
-					__instance.friendPoint=num2;
+					instance.friendPoint=num2;
 					continue;
 				}
 			}
-			if (__instance == null)
+			if (instance == null)
 			{
-				__instance = new obritia.Comm.GetFriendsListReq();
-				ProtoBuf.ProtoReader.NoteObject(__instance, source);
+				instance = new obritia.Comm.GetFriendsListReq();
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			// Unknown fields are skipped, not rejected.
 			source.SkipField();
 		}
 		// An empty message yields a new instance. Its friendPoint is left at the constructor's
 		// value.
-		if (__instance == null)
+		if (instance == null)
 		{
-			__instance = new obritia.Comm.GetFriendsListReq();
-			ProtoBuf.ProtoReader.NoteObject(__instance, source);
+			instance = new obritia.Comm.GetFriendsListReq();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
-		return __instance;
+		return instance;
 	}
 } 

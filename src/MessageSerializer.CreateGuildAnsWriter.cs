@@ -14,7 +14,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
         {
             // Only named ErrorCode members have a case. Any other value, such as a cast integer
             // with no member, falls through to the default branch.
-            obritia.Common.ErrorCode val = instance.errorCode;
+            obritia.Common.ErrorCode errorCode = instance.errorCode;
             // The result code has no default check, unlike the other fields. Its header, byte (1
             // << 3) | 0 = 0x08, is written for every value before the switch runs.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -24,7 +24,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             // every reader receives. The numbers are not contiguous: 100 is never produced, and
             // the sequence jumps from 103 to 1000, from 1049 to 1060, from 1072 to 1100 and from
             // 1100 to 1110.
-            switch (val)
+            switch (errorCode)
             {
                 // AnyErrorError maps to 0, the varint default. It is still sent, as the two bytes
                 // 0x08 0x00, because field 1 is never skipped.
@@ -548,7 +548,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                 // ErrorCode member needs its own case. When the exception is raised, the field 1
                 // header is already in dest.
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
                     break;
             }
         }
@@ -581,47 +581,47 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // simple field
         {
-            var val = instance.useGem;
+            var useGem = instance.useGem;
             // False is the bool default and is not written, so a reader treats an absent field 4
             // as false. True is sent as 0x20 0x01.
-            if (val)
+            if (useGem)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(useGem, dest);
             }
         }
         // simple field
         {
-            var val = instance.cost;
+            var cost = instance.cost;
             // A zero cost is omitted, and a reader gets 0 back either way. A non-zero cost is a
             // plain unsigned varint: 300 is sent as 0x28 0xAC 0x02, and uint.MaxValue takes five
             // payload bytes.
-            if (val != default(uint))
+            if (cost != default(uint))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteUInt32(cost, dest);
             }
         }
         // simple field
         {
-            var val = instance.rest;
+            var rest = instance.rest;
             // Field 6, header byte 0x30. A remaining balance of 0 is omitted and reads back the
             // same as an unset value.
-            if (val != default(uint))
+            if (rest != default(uint))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteUInt32(rest, dest);
             }
         }
         // simple field
         {
-            var val = instance.rejoinRestTime;
+            var rejoinRestTime = instance.rejoinRestTime;
             // Field 7, header byte 0x38. A wait of 0 is omitted, so an absent field 7 and a zero
             // wait look the same to a reader.
-            if (val != default(uint))
+            if (rejoinRestTime != default(uint))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteUInt32(rejoinRestTime, dest);
             }
         }
     }

@@ -19,7 +19,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Comm.GetFriendsListAns), obj.GetType());
         // The result code is read once into a local so that the switch and the if-chain below test
         // the same value.
-        global::obritia.Common.ErrorCode enum_errorCode = obj.errorCode;
+        global::obritia.Common.ErrorCode errorCode = obj.errorCode;
         // The field-1 header is emitted before the value is resolved. If the code is unmapped and
         // the throw at the end of the chain fires, the buffer already holds this header with no
         // value after it. Tag byte: (1 << 3) | 0 = 0x08.
@@ -28,7 +28,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // position. Adding or renumbering an ErrorCode member does not change the output until a
         // matching branch is added here. A member with no branch reaches the throw, so the whole
         // reply fails to encode.
-        switch (enum_errorCode)
+        switch (errorCode)
         {
             // This branch is still written when the code is None. Unlike fields 5 and 6, a zero
             // here is not skipped, so a None reply always starts with the bytes 0x08 0x00.
@@ -149,276 +149,276 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 // 79 and 87 are matched through a cast rather than a named member, and they are
                 // accepted like any other. The largest value, 1111, encodes as two varint bytes:
                 // 1111 = 8 * 128 + 87, giving 0xD7 0x08.
-                if (enum_errorCode == global::obritia.Common.ErrorCode.ユーザ検索  )
+                if (errorCode == global::obritia.Common.ErrorCode.ユーザ検索  )
                   ProtoWriter.WriteInt32((int) 35, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.ユーザー名以外同盟略称重複  )
+                else if (errorCode == global::obritia.Common.ErrorCode.ユーザー名以外同盟略称重複  )
                   ProtoWriter.WriteInt32((int) 36, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.同盟情報エラー   )
+                else if (errorCode == global::obritia.Common.ErrorCode.同盟情報エラー   )
                   ProtoWriter.WriteInt32((int) 37, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.引退権限エラー   )
+                else if (errorCode == global::obritia.Common.ErrorCode.引退権限エラー   )
                   ProtoWriter.WriteInt32((int) 38, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.謹慎処分   )
+                else if (errorCode == global::obritia.Common.ErrorCode.謹慎処分   )
                   ProtoWriter.WriteInt32((int) 39, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.同盟申請済   )
+                else if (errorCode == global::obritia.Common.ErrorCode.同盟申請済   )
                   ProtoWriter.WriteInt32((int) 40, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.同盟入力改造エラー   )
+                else if (errorCode == global::obritia.Common.ErrorCode.同盟入力改造エラー   )
                   ProtoWriter.WriteInt32((int) 41, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.同盟グレード権限エラー   )
+                else if (errorCode == global::obritia.Common.ErrorCode.同盟グレード権限エラー   )
                   ProtoWriter.WriteInt32((int) 42, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.武器種類不適合                 )
+                else if (errorCode == global::obritia.Common.ErrorCode.武器種類不適合                 )
                   ProtoWriter.WriteInt32((int) 43, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.職業不適合      )
+                else if (errorCode == global::obritia.Common.ErrorCode.職業不適合      )
                   ProtoWriter.WriteInt32((int) 44, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.レベル制限超過    )
+                else if (errorCode == global::obritia.Common.ErrorCode.レベル制限超過    )
                   ProtoWriter.WriteInt32((int) 45, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.修練率エラー     )
+                else if (errorCode == global::obritia.Common.ErrorCode.修練率エラー     )
                   ProtoWriter.WriteInt32((int) 46, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.Register_Rename      )
+                else if (errorCode == global::obritia.Common.ErrorCode.Register_Rename      )
                   ProtoWriter.WriteInt32((int) 47, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.Public_NPC_kill_time  )
+                else if (errorCode == global::obritia.Common.ErrorCode.Public_NPC_kill_time  )
                   ProtoWriter.WriteInt32((int) 48, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.傭兵キャンセル       )
+                else if (errorCode == global::obritia.Common.ErrorCode.傭兵キャンセル       )
                   ProtoWriter.WriteInt32((int) 49, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.傭兵入手不可       )
+                else if (errorCode == global::obritia.Common.ErrorCode.傭兵入手不可       )
                   ProtoWriter.WriteInt32((int) 50, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.オープン中不可      )
+                else if (errorCode == global::obritia.Common.ErrorCode.オープン中不可      )
                   ProtoWriter.WriteInt32((int) 51, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.オープン準備不可      )
+                else if (errorCode == global::obritia.Common.ErrorCode.オープン準備不可      )
                   ProtoWriter.WriteInt32((int) 52, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.オープン済み       )
+                else if (errorCode == global::obritia.Common.ErrorCode.オープン済み       )
                   ProtoWriter.WriteInt32((int) 53, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.Card_履歴エラー         )
+                else if (errorCode == global::obritia.Common.ErrorCode.Card_履歴エラー         )
                   ProtoWriter.WriteInt32((int) 54, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.Domain_NULL_敵なし        )
+                else if (errorCode == global::obritia.Common.ErrorCode.Domain_NULL_敵なし        )
                   ProtoWriter.WriteInt32((int) 55, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.Domain中クエスト        )
+                else if (errorCode == global::obritia.Common.ErrorCode.Domain中クエスト        )
                   ProtoWriter.WriteInt32((int) 56, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.Domain中エラー        )
+                else if (errorCode == global::obritia.Common.ErrorCode.Domain中エラー        )
                   ProtoWriter.WriteInt32((int) 57, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.クエスト中エラー  )
+                else if (errorCode == global::obritia.Common.ErrorCode.クエスト中エラー  )
                   ProtoWriter.WriteInt32((int) 58, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.クエストptが足りないのです   )
+                else if (errorCode == global::obritia.Common.ErrorCode.クエストptが足りないのです   )
                   ProtoWriter.WriteInt32((int) 59, writer);
-                else if (enum_errorCode == (global::obritia.Common.ErrorCode) 60      )
+                else if (errorCode == (global::obritia.Common.ErrorCode) 60      )
                   ProtoWriter.WriteInt32((int) 60, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.コピー中          )
+                else if (errorCode == global::obritia.Common.ErrorCode.コピー中          )
                   ProtoWriter.WriteInt32((int) 61, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.装置不可    )
+                else if (errorCode == global::obritia.Common.ErrorCode.装置不可    )
                   ProtoWriter.WriteInt32((int) 62, writer);
-                else if (enum_errorCode == (global::obritia.Common.ErrorCode) 63  )
+                else if (errorCode == (global::obritia.Common.ErrorCode) 63  )
                   ProtoWriter.WriteInt32((int) 63, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.登録カードだけ傭兵不可      )
+                else if (errorCode == global::obritia.Common.ErrorCode.登録カードだけ傭兵不可      )
                   ProtoWriter.WriteInt32((int) 64, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.デッキに入ってるカード入手不可     )
+                else if (errorCode == global::obritia.Common.ErrorCode.デッキに入ってるカード入手不可     )
                   ProtoWriter.WriteInt32((int) 65, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.ドロップアイテムなし       )
+                else if (errorCode == global::obritia.Common.ErrorCode.ドロップアイテムなし       )
                   ProtoWriter.WriteInt32((int) 66, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.ドロップ結界があるのです     )
+                else if (errorCode == global::obritia.Common.ErrorCode.ドロップ結界があるのです     )
                   ProtoWriter.WriteInt32((int) 67, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.レシピ不足)
+                else if (errorCode == global::obritia.Common.ErrorCode.レシピ不足)
                   ProtoWriter.WriteInt32((int) 68, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.カード不足)
+                else if (errorCode == global::obritia.Common.ErrorCode.カード不足)
                   ProtoWriter.WriteInt32((int) 69, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.米粒不足)
+                else if (errorCode == global::obritia.Common.ErrorCode.米粒不足)
                   ProtoWriter.WriteInt32((int) 70, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.御魂不足 )
+                else if (errorCode == global::obritia.Common.ErrorCode.御魂不足 )
                   ProtoWriter.WriteInt32((int) 71, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.シャイニング進行中      )
+                else if (errorCode == global::obritia.Common.ErrorCode.シャイニング進行中      )
                   ProtoWriter.WriteInt32((int) 72, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.Dungeon_pprogress      )
+                else if (errorCode == global::obritia.Common.ErrorCode.Dungeon_pprogress      )
                   ProtoWriter.WriteInt32((int) 73, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.ドキノコ景品発生    )
+                else if (errorCode == global::obritia.Common.ErrorCode.ドキノコ景品発生    )
                   ProtoWriter.WriteInt32((int) 74, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.Mushaヒット結界壊れている )
+                else if (errorCode == global::obritia.Common.ErrorCode.Mushaヒット結界壊れている )
                   ProtoWriter.WriteInt32((int) 75, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.周囲に敵がいない     )
+                else if (errorCode == global::obritia.Common.ErrorCode.周囲に敵がいない     )
                   ProtoWriter.WriteInt32((int) 76, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.HP満タンぞ)
+                else if (errorCode == global::obritia.Common.ErrorCode.HP満タンぞ)
                   ProtoWriter.WriteInt32((int) 77, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.シャイニング進行中2)
+                else if (errorCode == global::obritia.Common.ErrorCode.シャイニング進行中2)
                   ProtoWriter.WriteInt32((int) 78, writer);
-                else if (enum_errorCode == (global::obritia.Common.ErrorCode) 79)
+                else if (errorCode == (global::obritia.Common.ErrorCode) 79)
                   ProtoWriter.WriteInt32((int) 79, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.強くて勝てないマチガエタ)
+                else if (errorCode == global::obritia.Common.ErrorCode.強くて勝てないマチガエタ)
                   ProtoWriter.WriteInt32((int) 80, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.クエスト不整合)
+                else if (errorCode == global::obritia.Common.ErrorCode.クエスト不整合)
                   ProtoWriter.WriteInt32((int) 81, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.かまいたち敗北)
+                else if (errorCode == global::obritia.Common.ErrorCode.かまいたち敗北)
                   ProtoWriter.WriteInt32((int) 82, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.クエスト終了)
+                else if (errorCode == global::obritia.Common.ErrorCode.クエスト終了)
                   ProtoWriter.WriteInt32((int) 83, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.クエスト不整合2)
+                else if (errorCode == global::obritia.Common.ErrorCode.クエスト不整合2)
                   ProtoWriter.WriteInt32((int) 84, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.Register_Rave)
+                else if (errorCode == global::obritia.Common.ErrorCode.Register_Rave)
                   ProtoWriter.WriteInt32((int) 85, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.Register_Rave付属品)
+                else if (errorCode == global::obritia.Common.ErrorCode.Register_Rave付属品)
                   ProtoWriter.WriteInt32((int) 86, writer);
-                else if (enum_errorCode == (global::obritia.Common.ErrorCode) 87)
+                else if (errorCode == (global::obritia.Common.ErrorCode) 87)
                   ProtoWriter.WriteInt32((int) 87, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.ドキノコ景品発生して景品取得失敗)
+                else if (errorCode == global::obritia.Common.ErrorCode.ドキノコ景品発生して景品取得失敗)
                   ProtoWriter.WriteInt32((int) 88, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.Domain_NPC_DIE)
+                else if (errorCode == global::obritia.Common.ErrorCode.Domain_NPC_DIE)
                   ProtoWriter.WriteInt32((int) 89, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.引継ぎ失敗)
+                else if (errorCode == global::obritia.Common.ErrorCode.引継ぎ失敗)
                   ProtoWriter.WriteInt32((int) 90, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.追加のブック空きなし)
+                else if (errorCode == global::obritia.Common.ErrorCode.追加のブック空きなし)
                   ProtoWriter.WriteInt32((int) 91, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.鍛冶場報酬追加不可)
+                else if (errorCode == global::obritia.Common.ErrorCode.鍛冶場報酬追加不可)
                   ProtoWriter.WriteInt32((int) 92, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.申請済)
+                else if (errorCode == global::obritia.Common.ErrorCode.申請済)
                   ProtoWriter.WriteInt32((int) 93, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.侍力消費不足 )
+                else if (errorCode == global::obritia.Common.ErrorCode.侍力消費不足 )
                   ProtoWriter.WriteInt32((int) 94, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.開門値足りずに開門値不足お知らせACK)
+                else if (errorCode == global::obritia.Common.ErrorCode.開門値足りずに開門値不足お知らせACK)
                   ProtoWriter.WriteInt32((int) 95, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.Domain到着中リトライ )
+                else if (errorCode == global::obritia.Common.ErrorCode.Domain到着中リトライ )
                   ProtoWriter.WriteInt32((int) 96, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.クエストが未選択自動削除)
+                else if (errorCode == global::obritia.Common.ErrorCode.クエストが未選択自動削除)
                   ProtoWriter.WriteInt32((int) 97, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.開門中にクエスト開始)
+                else if (errorCode == global::obritia.Common.ErrorCode.開門中にクエスト開始)
                   ProtoWriter.WriteInt32((int) 98, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.強制連弾拍動中にイベントバトルを開始した)
+                else if (errorCode == global::obritia.Common.ErrorCode.強制連弾拍動中にイベントバトルを開始した)
                   ProtoWriter.WriteInt32((int) 99, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.鍛冶場制作モードが不正)
+                else if (errorCode == global::obritia.Common.ErrorCode.鍛冶場制作モードが不正)
                   ProtoWriter.WriteInt32((int) 101, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.鑑定に非対応アイテム)
+                else if (errorCode == global::obritia.Common.ErrorCode.鑑定に非対応アイテム)
                   ProtoWriter.WriteInt32((int) 102, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.同盟加入条件未達成)
+                else if (errorCode == global::obritia.Common.ErrorCode.同盟加入条件未達成)
                   ProtoWriter.WriteInt32((int) 103, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ1_エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ1_エラー)
                   ProtoWriter.WriteInt32((int) 1000, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ2_ログエラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ2_ログエラー)
                   ProtoWriter.WriteInt32((int) 1001, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ3_デンプシー不可だったので通常戦闘)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ3_デンプシー不可だったので通常戦闘)
                   ProtoWriter.WriteInt32((int) 1002, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ4_PT分配エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ4_PT分配エラー)
                   ProtoWriter.WriteInt32((int) 1003, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ5_フレームワーク翻訳エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ5_フレームワーク翻訳エラー)
                   ProtoWriter.WriteInt32((int) 1004, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ6_配列外エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ6_配列外エラー)
                   ProtoWriter.WriteInt32((int) 1005, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ7_配列外エラー2)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ7_配列外エラー2)
                   ProtoWriter.WriteInt32((int) 1006, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ8_配列外エラー3)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ8_配列外エラー3)
                   ProtoWriter.WriteInt32((int) 1007, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ9_OHコール数不正エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ9_OHコール数不正エラー)
                   ProtoWriter.WriteInt32((int) 1008, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ10_入手報酬チェックエラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ10_入手報酬チェックエラー)
                   ProtoWriter.WriteInt32((int) 1009, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ11_進行イベント不整合)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ11_進行イベント不整合)
                   ProtoWriter.WriteInt32((int) 1010, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ12_オープンイベント不整合)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ12_オープンイベント不整合)
                   ProtoWriter.WriteInt32((int) 1011, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ13_連合戦エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ13_連合戦エラー)
                   ProtoWriter.WriteInt32((int) 1012, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ14_時間超過ミッション)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ14_時間超過ミッション)
                   ProtoWriter.WriteInt32((int) 1013, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ15_計算結果不整合エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ15_計算結果不整合エラー)
                   ProtoWriter.WriteInt32((int) 1014, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ16_時限通信障害エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ16_時限通信障害エラー)
                   ProtoWriter.WriteInt32((int) 1015, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ17_ミッション開始失敗エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ17_ミッション開始失敗エラー)
                   ProtoWriter.WriteInt32((int) 1016, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ18_ミッション終了失敗)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ18_ミッション終了失敗)
                   ProtoWriter.WriteInt32((int) 1017, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ19_計算条件不整合エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ19_計算条件不整合エラー)
                   ProtoWriter.WriteInt32((int) 1018, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ20_中断エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ20_中断エラー)
                   ProtoWriter.WriteInt32((int) 1019, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ21_帰宅エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ21_帰宅エラー)
                   ProtoWriter.WriteInt32((int) 1020, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ22_ミッション重複エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ22_ミッション重複エラー)
                   ProtoWriter.WriteInt32((int) 1021, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ23_愛実行ミッション進行不可エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ23_愛実行ミッション進行不可エラー)
                   ProtoWriter.WriteInt32((int) 1022, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ24_加盟者以外の連合参加エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ24_加盟者以外の連合参加エラー)
                   ProtoWriter.WriteInt32((int) 1023, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ25_異常終了エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ25_異常終了エラー)
                   ProtoWriter.WriteInt32((int) 1024, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ26_購入可能値エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ26_購入可能値エラー)
                   ProtoWriter.WriteInt32((int) 1025, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ27_バザール販売数エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ27_バザール販売数エラー)
                   ProtoWriter.WriteInt32((int) 1026, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ28_バザール価格エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ28_バザール価格エラー)
                   ProtoWriter.WriteInt32((int) 1027, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ29_報酬追加不可エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ29_報酬追加不可エラー)
                   ProtoWriter.WriteInt32((int) 1028, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ30_神殿進行チェックエラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ30_神殿進行チェックエラー)
                   ProtoWriter.WriteInt32((int) 1029, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ31_報酬内容不整合エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ31_報酬内容不整合エラー)
                   ProtoWriter.WriteInt32((int) 1030, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ32_シャイニング不整合エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ32_シャイニング不整合エラー)
                   ProtoWriter.WriteInt32((int) 1031, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ33_対応確立ミス報告ACKエラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ33_対応確立ミス報告ACKエラー)
                   ProtoWriter.WriteInt32((int) 1032, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ34_カード画像DBエラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ34_カード画像DBエラー)
                   ProtoWriter.WriteInt32((int) 1033, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ35_入手報酬エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ35_入手報酬エラー)
                   ProtoWriter.WriteInt32((int) 1034, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ36_外部テストエラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ36_外部テストエラー)
                   ProtoWriter.WriteInt32((int) 1035, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ37_外部テスト依頼エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ37_外部テスト依頼エラー)
                   ProtoWriter.WriteInt32((int) 1036, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ38_外部処理エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ38_外部処理エラー)
                   ProtoWriter.WriteInt32((int) 1037, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ39_外部事前処理エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ39_外部事前処理エラー)
                   ProtoWriter.WriteInt32((int) 1038, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ40_外部事後処理エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ40_外部事後処理エラー)
                   ProtoWriter.WriteInt32((int) 1039, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ41_外部テストチェックエラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ41_外部テストチェックエラー)
                   ProtoWriter.WriteInt32((int) 1040, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ42_外部イベントチェックエラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ42_外部イベントチェックエラー)
                   ProtoWriter.WriteInt32((int) 1041, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ43_外部変更エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ43_外部変更エラー)
                   ProtoWriter.WriteInt32((int) 1042, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ44_外部前処理エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ44_外部前処理エラー)
                   ProtoWriter.WriteInt32((int) 1043, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ45_ミッション生成エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ45_ミッション生成エラー)
                   ProtoWriter.WriteInt32((int) 1044, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ46_入手報酬チェックチェックエラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ46_入手報酬チェックチェックエラー)
                   ProtoWriter.WriteInt32((int) 1045, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ47_連合機能シャットダウン)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ47_連合機能シャットダウン)
                   ProtoWriter.WriteInt32((int) 1046, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ48_外部チェック無しエラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ48_外部チェック無しエラー)
                   ProtoWriter.WriteInt32((int) 1047, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ49_乱数不定エラー)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ49_乱数不定エラー)
                   ProtoWriter.WriteInt32((int) 1048, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ50_審判役ステータスで戦闘用ステータスを更新する)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラーはCS内で分かりやすく作ろうよ50_審判役ステータスで戦闘用ステータスを更新する)
                   ProtoWriter.WriteInt32((int) 1049, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.不整合発生_必殺技増減_任意の値で変動したです )
+                else if (errorCode == global::obritia.Common.ErrorCode.不整合発生_必殺技増減_任意の値で変動したです )
                   ProtoWriter.WriteInt32((int) 1060, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.不整合発生_必殺技増減_必殺技の効果がなかった )
+                else if (errorCode == global::obritia.Common.ErrorCode.不整合発生_必殺技増減_必殺技の効果がなかった )
                   ProtoWriter.WriteInt32((int) 1061, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.不整合発生_バフ増減_任意の値で変動したです )
+                else if (errorCode == global::obritia.Common.ErrorCode.不整合発生_バフ増減_任意の値で変動したです )
                   ProtoWriter.WriteInt32((int) 1062, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.不整合発生_デバフ増減_任意の値で変動したです )
+                else if (errorCode == global::obritia.Common.ErrorCode.不整合発生_デバフ増減_任意の値で変動したです )
                   ProtoWriter.WriteInt32((int) 1063, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.不整合発生_バフ発動_任意の値で変動したです )
+                else if (errorCode == global::obritia.Common.ErrorCode.不整合発生_バフ発動_任意の値で変動したです )
                   ProtoWriter.WriteInt32((int) 1064, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.不整合発生_釣銭_任意の値で変動したです )
+                else if (errorCode == global::obritia.Common.ErrorCode.不整合発生_釣銭_任意の値で変動したです )
                   ProtoWriter.WriteInt32((int) 1065, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.不整合発生_任意の固有回復_任意の値で変動したです )
+                else if (errorCode == global::obritia.Common.ErrorCode.不整合発生_任意の固有回復_任意の値で変動したです )
                   ProtoWriter.WriteInt32((int) 1066, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.不整合発生_任意の固有全快_任意の値で変動したです   )
+                else if (errorCode == global::obritia.Common.ErrorCode.不整合発生_任意の固有全快_任意の値で変動したです   )
                   ProtoWriter.WriteInt32((int) 1067, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.不整合発生_夫減り_任意の値で変動したです   )
+                else if (errorCode == global::obritia.Common.ErrorCode.不整合発生_夫減り_任意の値で変動したです   )
                   ProtoWriter.WriteInt32((int) 1068, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.不整合発生_任意の固有継続回復_任意の値で変動したです   )
+                else if (errorCode == global::obritia.Common.ErrorCode.不整合発生_任意の固有継続回復_任意の値で変動したです   )
                   ProtoWriter.WriteInt32((int) 1069, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.不整合発生_任意の洗脳継続回復_任意の値で変動したです)
+                else if (errorCode == global::obritia.Common.ErrorCode.不整合発生_任意の洗脳継続回復_任意の値で変動したです)
                   ProtoWriter.WriteInt32((int) 1070, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.不整合発生_選択効果音報_任意の値で変動したです    )
+                else if (errorCode == global::obritia.Common.ErrorCode.不整合発生_選択効果音報_任意の値で変動したです    )
                   ProtoWriter.WriteInt32((int) 1071, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.不整合発生_HP汎用_任意の値で変動したです)
+                else if (errorCode == global::obritia.Common.ErrorCode.不整合発生_HP汎用_任意の値で変動したです)
                   ProtoWriter.WriteInt32((int) 1072, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラー1100_ダンジニップルBGM停止中)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラー1100_ダンジニップルBGM停止中)
                   ProtoWriter.WriteInt32((int) 1100, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラー1110_周回出直し)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラー1110_周回出直し)
                   ProtoWriter.WriteInt32((int) 1110, writer);
-                else if (enum_errorCode == global::obritia.Common.ErrorCode.エラー1111_CRC種不整合)
+                else if (errorCode == global::obritia.Common.ErrorCode.エラー1111_CRC種不整合)
                     ProtoWriter.WriteInt32((int) 1111, writer);
                 else
-                  ProtoWriter.ThrowEnumException(writer, enum_errorCode);
+                  ProtoWriter.ThrowEnumException(writer, errorCode);
                 // This break is reached after any branch of the chain has written a value. The
                 // throw branch does not return normally.
                 break;

@@ -8,7 +8,7 @@ public sealed partial class MessageSerializer : TypeModel
     /// Decodes a GuildTowerInfoAns from the reader's current message. When instance is non-null it
     /// is filled in place and returned. Fields not present in the stream keep their current values.
     /// </summary>
-    private static obritia.Game.GuildTowerInfoAns Read(obritia.Game.GuildTowerInfoAns instance, ProtoReader __pb_reader)
+    private static obritia.Game.GuildTowerInfoAns Read(obritia.Game.GuildTowerInfoAns instance, ProtoReader reader)
     {
         int num;
         // This local starts at 0 and is shared by every pass of the loop. It only carries the last
@@ -16,7 +16,7 @@ public sealed partial class MessageSerializer : TypeModel
         obritia.Common.ErrorCode errorCode = 0;
         // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
         // A field number of 0 is never dispatched.
-        while ((num = __pb_reader.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
@@ -29,14 +29,14 @@ public sealed partial class MessageSerializer : TypeModel
                         // The new object is registered with the reader right after construction,
                         // before any field is stored into it. Every creation site in both readers
                         // follows this order.
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     {
                         // The value is read as a plain Int32 varint before being checked against
                         // the accepted codes. A negative number on the wire reaches the switch and
                         // is rejected there.
-                        int value = __pb_reader.ReadInt32();
+                        int value = reader.ReadInt32();
                         // Each case casts the same number back to ErrorCode. The switch only acts
                         // as a whitelist of the wire values this reader accepts.
                         switch (value)
@@ -558,7 +558,7 @@ public sealed partial class MessageSerializer : TypeModel
                             // therefore also needs a case here, or replies carrying it will fail
                             // to parse.
                             default:
-                                __pb_reader.ThrowEnumException(typeof(obritia.Common.ErrorCode), value);
+                                reader.ThrowEnumException(typeof(obritia.Common.ErrorCode), value);
                                 break;
                         }
                         // The decoded code reaches the object only here, inside the field 1 case.
@@ -572,7 +572,7 @@ public sealed partial class MessageSerializer : TypeModel
                     if (instance == null)
                     {
                         obritia.Game.GuildTowerInfoAns created = new obritia.Game.GuildTowerInfoAns();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     {
@@ -589,26 +589,26 @@ public sealed partial class MessageSerializer : TypeModel
                         // consecutive field 2 entries in one go. TryReadFieldHeader only advances
                         // when the next header has this same number. Field 2 entries separated by
                         // other fields are handled by re-entering this case.
-                        int fieldNumber = __pb_reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
                             // Each tower is its own length-delimited sub-message. Start and End
                             // must pair around each element, not around the whole run.
-                            SubItemToken token = ProtoReader.StartSubItem(__pb_reader);
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
                             // Passing null makes every element a fresh GuildTowerInfo. Elements
                             // are never merged into one another, even when the same tower appears
                             // twice.
-                            obritia.Common.GuildTowerInfo towerInfo = Read((obritia.Common.GuildTowerInfo)null, __pb_reader);
-                            ProtoReader.EndSubItem(token, __pb_reader);
+                            obritia.Common.GuildTowerInfo towerInfo = Read((obritia.Common.GuildTowerInfo)null, reader);
+                            ProtoReader.EndSubItem(token, reader);
                             towerInfos.Add(towerInfo);
-                        } while (__pb_reader.TryReadFieldHeader(fieldNumber));
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                     }
                     break;
                 case 3:
                     if (instance == null)
                     {
                         obritia.Game.GuildTowerInfoAns created = new obritia.Game.GuildTowerInfoAns();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     {
@@ -620,9 +620,9 @@ public sealed partial class MessageSerializer : TypeModel
                         // StartSubItem confines the nested read to the length-prefixed bytes of
                         // field 3. The matching EndSubItem must follow every nested Read, or the
                         // outer loop would resume at the wrong position.
-                        SubItemToken token = ProtoReader.StartSubItem(__pb_reader);
-                        var readReward = Read(reward, __pb_reader);
-                        ProtoReader.EndSubItem(token, __pb_reader);
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        var readReward = Read(reward, reader);
+                        ProtoReader.EndSubItem(token, reader);
                         // The existing reward is replaced only when the nested read returns an
                         // object. A null result leaves guildRankReward as it was.
                         if (readReward != null)
@@ -635,88 +635,88 @@ public sealed partial class MessageSerializer : TypeModel
                     if (instance == null)
                     {
                         obritia.Game.GuildTowerInfoAns created = new obritia.Game.GuildTowerInfoAns();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     // This and the following uint fields are varints, and a repeated field number
                     // overwrites the earlier value. Fields 4 through 11 are independent, and none
                     // is checked against another here.
-                    instance.seasonId = __pb_reader.ReadUInt32();
+                    instance.seasonId = reader.ReadUInt32();
                     break;
                 case 5:
                     if (instance == null)
                     {
                         obritia.Game.GuildTowerInfoAns created = new obritia.Game.GuildTowerInfoAns();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    instance.seasonRemainSec = __pb_reader.ReadUInt32();
+                    instance.seasonRemainSec = reader.ReadUInt32();
                     break;
                 case 6:
                     if (instance == null)
                     {
                         obritia.Game.GuildTowerInfoAns created = new obritia.Game.GuildTowerInfoAns();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    instance.rankBatchRestTime = __pb_reader.ReadUInt32();
+                    instance.rankBatchRestTime = reader.ReadUInt32();
                     break;
                 case 7:
                     if (instance == null)
                     {
                         obritia.Game.GuildTowerInfoAns created = new obritia.Game.GuildTowerInfoAns();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    instance.nextSeasonRestTime = __pb_reader.ReadUInt32();
+                    instance.nextSeasonRestTime = reader.ReadUInt32();
                     break;
                 case 8:
                     if (instance == null)
                     {
                         obritia.Game.GuildTowerInfoAns created = new obritia.Game.GuildTowerInfoAns();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    instance.towerPlayCount = __pb_reader.ReadUInt32();
+                    instance.towerPlayCount = reader.ReadUInt32();
                     break;
                 case 9:
                     if (instance == null)
                     {
                         obritia.Game.GuildTowerInfoAns created = new obritia.Game.GuildTowerInfoAns();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    instance.towerRecoverCount = __pb_reader.ReadUInt32();
+                    instance.towerRecoverCount = reader.ReadUInt32();
                     break;
                 case 10:
                     if (instance == null)
                     {
                         obritia.Game.GuildTowerInfoAns created = new obritia.Game.GuildTowerInfoAns();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    instance.towerRestPlayCount = __pb_reader.ReadUInt32();
+                    instance.towerRestPlayCount = reader.ReadUInt32();
                     break;
                 case 11:
                     if (instance == null)
                     {
                         obritia.Game.GuildTowerInfoAns created = new obritia.Game.GuildTowerInfoAns();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    instance.towerPlayGemCost = __pb_reader.ReadUInt32();
+                    instance.towerPlayGemCost = reader.ReadUInt32();
                     break;
                 default:
                     if (instance == null)
                     {
                         obritia.Game.GuildTowerInfoAns created = new obritia.Game.GuildTowerInfoAns();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     // Unknown field numbers are skipped rather than rejected, so a sender that
                     // adds fields does not break this reader. Skipping still creates the instance,
                     // so the result is non-null even when every field was unknown.
-                    __pb_reader.SkipField();
+                    reader.SkipField();
                     break;
             }
         }
@@ -725,7 +725,7 @@ public sealed partial class MessageSerializer : TypeModel
         if (instance == null)
         {
             obritia.Game.GuildTowerInfoAns created = new obritia.Game.GuildTowerInfoAns();
-            ProtoReader.NoteObject(created, __pb_reader);
+            ProtoReader.NoteObject(created, reader);
             instance = created;
         }
         return instance;
@@ -734,7 +734,7 @@ public sealed partial class MessageSerializer : TypeModel
     /// Encodes an UpgradeGuildTowerReq as eight varint fields in field-number order 1 through 8.
     /// instance must be non-null, since the GetType call below dereferences it.
     /// </summary>
-    private static void Write(obritia.Game.UpgradeGuildTowerReq instance, ProtoWriter __pb_writer) 
+    private static void Write(obritia.Game.UpgradeGuildTowerReq instance, ProtoWriter writer) 
     {
         // Only the exact type is accepted. A subclass throws rather than being written with its
         // extra members silently dropped, because this writer knows only the eight fields below.
@@ -749,45 +749,45 @@ public sealed partial class MessageSerializer : TypeModel
         // The header byte is (field << 3) | 0 for a varint. Field 1 gives 0x08 and field 8 gives
         // 0x40, so all eight headers fit in one byte each. A floor of 300 is written as 0x08 0xAC
         // 0x02.
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, __pb_writer);
-        ProtoWriter.WriteUInt32(floor, __pb_writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteUInt32(floor, writer);
         // The material slots are written as id and count pairs: mat1/mat1Count on 2/3,
         // mat2/mat2Count on 4/5, and mat3/mat3Count on 6/7. These numbers must stay identical to
         // the cases in the Read below.
         uint mat1 = instance.mat1;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, __pb_writer);
-        ProtoWriter.WriteUInt32(mat1, __pb_writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteUInt32(mat1, writer);
         uint mat1Count = instance.mat1Count;
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, __pb_writer);
-        ProtoWriter.WriteUInt32(mat1Count, __pb_writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        ProtoWriter.WriteUInt32(mat1Count, writer);
         uint mat2 = instance.mat2;
-        ProtoWriter.WriteFieldHeader(4, WireType.Variant, __pb_writer);
-        ProtoWriter.WriteUInt32(mat2, __pb_writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+        ProtoWriter.WriteUInt32(mat2, writer);
         uint mat2Count = instance.mat2Count;
-        ProtoWriter.WriteFieldHeader(5, WireType.Variant, __pb_writer);
-        ProtoWriter.WriteUInt32(mat2Count, __pb_writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+        ProtoWriter.WriteUInt32(mat2Count, writer);
         uint mat3 = instance.mat3;
-        ProtoWriter.WriteFieldHeader(6, WireType.Variant, __pb_writer);
-        ProtoWriter.WriteUInt32(mat3, __pb_writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+        ProtoWriter.WriteUInt32(mat3, writer);
         uint mat3Count = instance.mat3Count;
-        ProtoWriter.WriteFieldHeader(7, WireType.Variant, __pb_writer);
-        ProtoWriter.WriteUInt32(mat3Count, __pb_writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+        ProtoWriter.WriteUInt32(mat3Count, writer);
         // level is carried on field 8, after the material pairs, even though it sits apart from
         // floor. Renumbering it would break readers that expect it there.
         uint level = instance.level;
-        ProtoWriter.WriteFieldHeader(8, WireType.Variant, __pb_writer);
-        ProtoWriter.WriteUInt32(level, __pb_writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+        ProtoWriter.WriteUInt32(level, writer);
     }
     /// <summary>
     /// Mirror of the Write above for UpgradeGuildTowerReq. Fields may arrive in any order, absent
     /// fields keep their current values, and a repeated field keeps its last value.
     /// </summary>
-    private static obritia.Game.UpgradeGuildTowerReq Read(obritia.Game.UpgradeGuildTowerReq instance, ProtoReader __pb_reader)
+    private static obritia.Game.UpgradeGuildTowerReq Read(obritia.Game.UpgradeGuildTowerReq instance, ProtoReader reader)
     {
         int num;
         // Reading ends when ReadFieldHeader returns 0. A stream holding only some of the eight
         // fields is accepted without complaint.
-        while ((num = __pb_reader.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
@@ -795,75 +795,75 @@ public sealed partial class MessageSerializer : TypeModel
                     if (instance == null)
                     {
                         obritia.Game.UpgradeGuildTowerReq created = new obritia.Game.UpgradeGuildTowerReq();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
                     // Case numbers 1 to 8 map to the same members as the field headers written by
                     // Write. Swapping two of them would silently exchange values rather than fail.
-                    instance.floor = __pb_reader.ReadUInt32();
+                    instance.floor = reader.ReadUInt32();
                     break;
                 case 2:
                     if (instance == null)
                     {
                         obritia.Game.UpgradeGuildTowerReq created = new obritia.Game.UpgradeGuildTowerReq();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    instance.mat1 = __pb_reader.ReadUInt32();
+                    instance.mat1 = reader.ReadUInt32();
                     break;
                 case 3:
                     if (instance == null)
                     {
                         obritia.Game.UpgradeGuildTowerReq created = new obritia.Game.UpgradeGuildTowerReq();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    instance.mat1Count = __pb_reader.ReadUInt32();
+                    instance.mat1Count = reader.ReadUInt32();
                     break;
                 case 4:
                     if (instance == null)
                     {
                         obritia.Game.UpgradeGuildTowerReq created = new obritia.Game.UpgradeGuildTowerReq();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    instance.mat2 = __pb_reader.ReadUInt32();
+                    instance.mat2 = reader.ReadUInt32();
                     break;
                 case 5:
                     if (instance == null)
                     {
                         obritia.Game.UpgradeGuildTowerReq created = new obritia.Game.UpgradeGuildTowerReq();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    instance.mat2Count = __pb_reader.ReadUInt32();
+                    instance.mat2Count = reader.ReadUInt32();
                     break;
                 case 6:
                     if (instance == null)
                     {
                         obritia.Game.UpgradeGuildTowerReq created = new obritia.Game.UpgradeGuildTowerReq();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    instance.mat3 = __pb_reader.ReadUInt32();
+                    instance.mat3 = reader.ReadUInt32();
                     break;
                 case 7:
                     if (instance == null)
                     {
                         obritia.Game.UpgradeGuildTowerReq created = new obritia.Game.UpgradeGuildTowerReq();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    instance.mat3Count = __pb_reader.ReadUInt32();
+                    instance.mat3Count = reader.ReadUInt32();
                     break;
                 case 8:
                     if (instance == null)
                     {
                         obritia.Game.UpgradeGuildTowerReq created = new obritia.Game.UpgradeGuildTowerReq();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    instance.level = __pb_reader.ReadUInt32();
+                    instance.level = reader.ReadUInt32();
                     break;
                 // Unknown fields are consumed and discarded, so extra fields from a newer sender
                 // do not stop the known ones from being read.
@@ -871,10 +871,10 @@ public sealed partial class MessageSerializer : TypeModel
                     if (instance == null)
                     {
                         obritia.Game.UpgradeGuildTowerReq created = new obritia.Game.UpgradeGuildTowerReq();
-                        ProtoReader.NoteObject(created, __pb_reader);
+                        ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    __pb_reader.SkipField();
+                    reader.SkipField();
                     break;
             }
         }
@@ -883,7 +883,7 @@ public sealed partial class MessageSerializer : TypeModel
         if (instance == null)
         {
             obritia.Game.UpgradeGuildTowerReq created = new obritia.Game.UpgradeGuildTowerReq();
-            ProtoReader.NoteObject(created, __pb_reader);
+            ProtoReader.NoteObject(created, reader);
             instance = created;
         }
         return instance;

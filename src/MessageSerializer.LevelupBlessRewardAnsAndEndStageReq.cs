@@ -49,7 +49,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
         while ((num = reader.ReadFieldHeader()) > 0)
         {
             // Reset for every field so a value decoded for one field never leaks into the next.
-            int num1 = 0;
+            int value = 0;
             switch (num)
             {
                 case 1:
@@ -65,12 +65,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     // The result code is a plain varint. For example, bytes 08 E8 07 are field 1
                     // with value 1000, which maps to FailNotMasterExpReward below.
-                    num1 = reader.ReadInt32();
+                    value = reader.ReadInt32();
                     // The number is turned into a named member by an explicit switch rather than a
                     // cast, so only the listed numbers are accepted. Values are contiguous from 0
                     // to 99, then 101 to 103, 1000 to 1049, 1060 to 1072, and 1100, 1110 and 1111.
                     // Anything in a gap throws.
-                    switch (num1)
+                    switch (value)
                     {
                         // Zero is the protobuf default for an int32. A reply whose code equals 0
                         // may leave field 1 off the wire entirely, in which case this case is
@@ -931,7 +931,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                             // An unknown code aborts the whole read instead of being kept as a raw
                             // number. A new server-side code needs a case here before clients can
                             // decode it.
-                            reader.ThrowEnumException(typeof(obritia.Common.ErrorCode), num1);
+                            reader.ThrowEnumException(typeof(obritia.Common.ErrorCode), value);
                             break;
                         }
                     }
@@ -972,7 +972,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                     // The field number is kept so TryReadFieldHeader can keep consuming a run of
                     // consecutive field-3 entries in one pass. It stops at the first header with a
                     // different number and leaves that header for the outer loop.
-                    num1 = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     // Each entry is a separate length-delimited sub-message with its own header,
                     // wire type 2 (header byte 1A). A run of N entries therefore repeats the
                     // header N times.
@@ -990,7 +990,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                         // elements.
                         levelupBlessRewardInfos.Add(levelupBlessRewardInfo);
                     }
-                    while (reader.TryReadFieldHeader(num1));
+                    while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
                 }
                 // Unknown field numbers are skipped, so a newer sender can add fields without
@@ -1173,7 +1173,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
-            int num1 = 0;
+            int value = 0;
             switch (num)
             {
                 case 1:
@@ -1186,10 +1186,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     // Read as a signed int32 varint, then checked against the fixed list of room
                     // numbers below.
-                    num1 = reader.ReadInt32();
+                    value = reader.ReadInt32();
                     // The accepted numbers are 0, 1, 6, 9, 10, 11, 20 to 24, 30, 40, 50, 60 to 63
                     // and 99. Everything else, including the gaps between them, throws.
-                    switch (num1)
+                    switch (value)
                     {
                         case 0:
                         {
@@ -1290,7 +1290,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                         {
                             // An unlisted room number aborts decoding of the whole request rather
                             // than producing an unnamed enum value.
-                            reader.ThrowEnumException(typeof(obritia.Game.RoomType), num1);
+                            reader.ThrowEnumException(typeof(obritia.Game.RoomType), value);
                             break;
                         }
                     }

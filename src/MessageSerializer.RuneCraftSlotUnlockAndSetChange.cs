@@ -42,18 +42,17 @@ using obritia.Common;
 						global::ProtoBuf.ProtoReader.NoteObject(instance2, source);
 						instance = instance2;
 					}
-					obritia.Game.FusionRuneInfoAns instance3 = (obritia.Game.FusionRuneInfoAns)(instance);
-					obritia.Common.ItemInfo existing = (obritia.Common.ItemInfo)(instance).itemInfo;
+					obritia.Common.ItemInfo existing = instance.itemInfo;
 					// StartSubItem limits reading to the nested message's length prefix, and
 					// EndSubItem returns to the outer message. The two must stay paired or the
 					// outer loop would read nested bytes as its own fields.
 					tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// Passing the current itemInfo lets a second field-2 entry merge into the
 					// first instead of replacing it.
-					obritia.Common.ItemInfo recv2 = Read(existing, source);
+					obritia.Common.ItemInfo itemInfo = Read(existing, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
 					// A null result leaves the value already held in place.
-					if (recv2 != null) instance3.itemInfo= recv2;	
+					if (itemInfo != null) instance.itemInfo= itemInfo;	
 					break;
 				}
 				case 3: {
@@ -76,13 +75,12 @@ using obritia.Common;
 					// fields re-enter this case.
 					int fieldNumber = source.FieldNumber;
 					do {
-					List<obritia.Common.ItemInfo> list = lst;
 					tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// Each entry starts from null, so every element is a fresh ItemInfo rather
 					// than a merge into an earlier one.
 					obritia.Common.ItemInfo value = Read((obritia.Common.ItemInfo)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-					list.Add(value);
+					lst.Add(value);
 					} while (source.TryReadFieldHeader(fieldNumber));
 					}
 					break;
@@ -115,14 +113,13 @@ using obritia.Common;
 						global::ProtoBuf.ProtoReader.NoteObject(instance2, source);
 						instance = instance2;
 					}
-					obritia.Game.FusionRuneInfoAns instance3 = (obritia.Game.FusionRuneInfoAns)(instance);
 					// Same merge rule as itemInfo: a repeated field 6 folds into the setItemInfo
 					// already present.
-					obritia.Common.SetItemInfo existing = (obritia.Common.SetItemInfo)(instance).setItemInfo;
+					obritia.Common.SetItemInfo existing = instance.setItemInfo;
 					tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					obritia.Common.SetItemInfo recv2 = Read(existing, source);
+					obritia.Common.SetItemInfo setItemInfo = Read(existing, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-					if (recv2 != null) instance3.setItemInfo= recv2;	
+					if (setItemInfo != null) instance.setItemInfo= setItemInfo;	
 					break;
 				}
 				// Unknown field numbers are skipped, not rejected, so input carrying extra fields
@@ -155,18 +152,18 @@ using obritia.Common;
 	private static void Write(obritia.Game.RuneCraftReq instance, ProtoBuf.ProtoWriter dest) {
 		// Only the exact type is accepted. A subclass throws instead of being written as its base
 		// type.
-		if(((object)instance).GetType() != typeof(obritia.Game.RuneCraftReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.RuneCraftReq), ((object)instance).GetType());
+		if(instance.GetType() != typeof(obritia.Game.RuneCraftReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.RuneCraftReq), instance.GetType());
 			// Each scalar goes out as a varint header plus value. For example, slotNo 300 encodes
 			// as header byte 8 followed by 0xAC 0x02.
-			uint val1 = (uint)(instance).slotNo;
+			uint slotNo = instance.slotNo;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
-			uint val2 = (uint)(instance).itemType;
+			global::ProtoBuf.ProtoWriter.WriteUInt32(slotNo, dest);
+			uint itemType = instance.itemType;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
-			uint val3 = (uint)(instance).openTime;
+			global::ProtoBuf.ProtoWriter.WriteUInt32(itemType, dest);
+			uint openTime = instance.openTime;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(openTime, dest);
 	}
 
 	/// <summary>
@@ -232,31 +229,31 @@ using obritia.Common;
 	/// is null or empty.
 	/// </summary>
 	private static void Write(obritia.Game.RuneCraftAns instance, ProtoBuf.ProtoWriter dest) {
-		if(((object)instance).GetType() != typeof(obritia.Game.RuneCraftAns)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.RuneCraftAns), ((object)instance).GetType());
-			uint val1 = (uint)(instance).errorCode;
+		if(instance.GetType() != typeof(obritia.Game.RuneCraftAns)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.RuneCraftAns), instance.GetType());
+			uint errorCode = instance.errorCode;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(errorCode, dest);
 			// The nested message uses WireType.String because it is length-delimited. StartSubItem
 			// and EndSubItem frame its body with that length, so they must wrap exactly one Write
 			// call.
 			if((object)(instance).itemInfo != null) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)(instance).itemInfo, dest);
-				Write((obritia.Common.ItemInfo)(instance).itemInfo, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.itemInfo, dest);
+				Write(instance.itemInfo, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-			}List<obritia.Common.ItemInfo> values1 = (instance).changedItems;
-			if(values1 != null) {
+			}List<obritia.Common.ItemInfo> changedItems = instance.changedItems;
+			if(changedItems != null) {
 			// List order is kept on the wire, and the reader appends entries in the same order.
-			foreach(obritia.Common.ItemInfo val2 in values1) {
+			foreach(obritia.Common.ItemInfo item in changedItems) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)val2, dest);
-				Write((obritia.Common.ItemInfo)val2, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			}if((object)(instance).setItemInfo != null) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)(instance).setItemInfo, dest);
-				Write((obritia.Common.SetItemInfo)(instance).setItemInfo, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.setItemInfo, dest);
+				Write(instance.setItemInfo, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 	}
@@ -287,12 +284,11 @@ using obritia.Common;
 						global::ProtoBuf.ProtoReader.NoteObject(instance2, source);
 						instance = instance2;
 					}
-					obritia.Game.RuneCraftAns instance3 = (obritia.Game.RuneCraftAns)(instance);
-					obritia.Common.ItemInfo existing = (obritia.Common.ItemInfo)(instance).itemInfo;
+					obritia.Common.ItemInfo existing = instance.itemInfo;
 					tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					obritia.Common.ItemInfo recv2 = Read(existing, source);
+					obritia.Common.ItemInfo itemInfo = Read(existing, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-					if (recv2 != null) instance3.itemInfo= recv2;	
+					if (itemInfo != null) instance.itemInfo= itemInfo;	
 					break;
 				}
 				case 3: {
@@ -311,11 +307,10 @@ using obritia.Common;
 					  	global::ProtoBuf.SubItemToken tok;
 					int fieldNumber = source.FieldNumber;
 					do {
-					List<obritia.Common.ItemInfo> list = lst;
 					tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					obritia.Common.ItemInfo value = Read((obritia.Common.ItemInfo)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-					list.Add(value);
+					lst.Add(value);
 					} while (source.TryReadFieldHeader(fieldNumber));
 					}
 					break;
@@ -328,12 +323,11 @@ using obritia.Common;
 						global::ProtoBuf.ProtoReader.NoteObject(instance2, source);
 						instance = instance2;
 					}
-					obritia.Game.RuneCraftAns instance3 = (obritia.Game.RuneCraftAns)(instance);
-					obritia.Common.SetItemInfo existing = (obritia.Common.SetItemInfo)(instance).setItemInfo;
+					obritia.Common.SetItemInfo existing = instance.setItemInfo;
 					tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					obritia.Common.SetItemInfo recv2 = Read(existing, source);
+					obritia.Common.SetItemInfo setItemInfo = Read(existing, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-					if (recv2 != null) instance3.setItemInfo= recv2;	
+					if (setItemInfo != null) instance.setItemInfo= setItemInfo;	
 					break;
 				}
 				default: {
@@ -359,19 +353,19 @@ using obritia.Common;
 	/// setNo and slotNo are always written. useGem is written only when true.
 	/// </summary>
 	private static void Write(obritia.Game.UnlockRuneSlotReq instance, ProtoBuf.ProtoWriter dest) {
-		if(((object)instance).GetType() != typeof(obritia.Game.UnlockRuneSlotReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.UnlockRuneSlotReq), ((object)instance).GetType());
-			uint val1 = (uint)(instance).setNo;
+		if(instance.GetType() != typeof(obritia.Game.UnlockRuneSlotReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.UnlockRuneSlotReq), instance.GetType());
+			uint setNo = instance.setNo;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
-			uint val2 = (uint)(instance).slotNo;
+			global::ProtoBuf.ProtoWriter.WriteUInt32(setNo, dest);
+			uint slotNo = instance.slotNo;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(slotNo, dest);
 			// When useGem is false, no field 3 is written. A fresh reader instance then keeps its
 			// default of false, so false costs no bytes.
-			bool val3 = (bool)(instance).useGem;
-			if(val3) {
+			bool useGem = instance.useGem;
+			if(useGem) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteBoolean(val3, dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(useGem, dest);
 			}
 	}
 
@@ -438,26 +432,26 @@ using obritia.Common;
 	/// so an older nonzero value survives.
 	/// </summary>
 	private static void Write(obritia.Game.UnlockRuneSlotAns instance, ProtoBuf.ProtoWriter dest) {
-		if(((object)instance).GetType() != typeof(obritia.Game.UnlockRuneSlotAns)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.UnlockRuneSlotAns), ((object)instance).GetType());
-			uint val1 = (uint)(instance).errorCode;
+		if(instance.GetType() != typeof(obritia.Game.UnlockRuneSlotAns)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.UnlockRuneSlotAns), instance.GetType());
+			uint errorCode = instance.errorCode;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
-			uint val2 = (uint)(instance).restGold;
-			if(val2 != default(uint)) {
+			global::ProtoBuf.ProtoWriter.WriteUInt32(errorCode, dest);
+			uint restGold = instance.restGold;
+			if(restGold != default(uint)) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
-			}uint val3 = (uint)(instance).restGem;
-			if(val3 != default(uint)) {
+				global::ProtoBuf.ProtoWriter.WriteUInt32(restGold, dest);
+			}uint restGem = instance.restGem;
+			if(restGem != default(uint)) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
-			}bool val4 = (bool)(instance).useGem;
-			if(val4) {
+				global::ProtoBuf.ProtoWriter.WriteUInt32(restGem, dest);
+			}bool useGem = instance.useGem;
+			if(useGem) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteBoolean(val4, dest);
-			}uint val5 = (uint)(instance).cost;
-			if(val5 != default(uint)) {
+				global::ProtoBuf.ProtoWriter.WriteBoolean(useGem, dest);
+			}uint cost = instance.cost;
+			if(cost != default(uint)) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteUInt32(val5, dest);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(cost, dest);
 			}
 	}
 
@@ -542,10 +536,10 @@ using obritia.Common;
 	/// The single field setNo is written even when 0.
 	/// </summary>
 	private static void Write(obritia.Game.ChangeRuneSetReq instance, ProtoBuf.ProtoWriter dest) {
-		if(((object)instance).GetType() != typeof(obritia.Game.ChangeRuneSetReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.ChangeRuneSetReq), ((object)instance).GetType());
-			uint val1 = (uint)(instance).setNo;
+		if(instance.GetType() != typeof(obritia.Game.ChangeRuneSetReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.ChangeRuneSetReq), instance.GetType());
+			uint setNo = instance.setNo;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(setNo, dest);
 	}
 
 	private static obritia.Game.ChangeRuneSetReq Read(obritia.Game.ChangeRuneSetReq instance, global::ProtoBuf.ProtoReader source) {
@@ -586,16 +580,16 @@ using obritia.Common;
 	/// order.
 	/// </summary>
 	private static void Write(obritia.Game.ChangeRuneSetAns instance, ProtoBuf.ProtoWriter dest) {
-		if(((object)instance).GetType() != typeof(obritia.Game.ChangeRuneSetAns)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.ChangeRuneSetAns), ((object)instance).GetType());
-			uint val1 = (uint)(instance).errorCode;
+		if(instance.GetType() != typeof(obritia.Game.ChangeRuneSetAns)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.ChangeRuneSetAns), instance.GetType());
+			uint errorCode = instance.errorCode;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
-			List<obritia.Common.SetItemInfo> values1 = (instance).setItemInfos;
-			if(values1 != null) {
-			foreach(obritia.Common.SetItemInfo val2 in values1) {
+			global::ProtoBuf.ProtoWriter.WriteUInt32(errorCode, dest);
+			List<obritia.Common.SetItemInfo> setItemInfos = instance.setItemInfos;
+			if(setItemInfos != null) {
+			foreach(obritia.Common.SetItemInfo setItemInfo in setItemInfos) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)val2, dest);
-				Write((obritia.Common.SetItemInfo)val2, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(setItemInfo, dest);
+				Write(setItemInfo, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			}
@@ -635,11 +629,10 @@ using obritia.Common;
 					  	global::ProtoBuf.SubItemToken tok;
 					int fieldNumber = source.FieldNumber;
 					do {
-					List<obritia.Common.SetItemInfo> list = lst;
 					tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					obritia.Common.SetItemInfo value = Read((obritia.Common.SetItemInfo)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-					list.Add(value);
+					lst.Add(value);
 					} while (source.TryReadFieldHeader(fieldNumber));
 					}
 					break;
@@ -668,10 +661,10 @@ using obritia.Common;
 	/// Both forms read back to false on a fresh instance.
 	/// </summary>
 	private static void Write(obritia.Game.RuneInvenExpandReq instance, ProtoBuf.ProtoWriter dest) {
-		if(((object)instance).GetType() != typeof(obritia.Game.RuneInvenExpandReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.RuneInvenExpandReq), ((object)instance).GetType());
-			bool val1 = (bool)(instance).useGem;
+		if(instance.GetType() != typeof(obritia.Game.RuneInvenExpandReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.RuneInvenExpandReq), instance.GetType());
+			bool useGem = instance.useGem;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteBoolean(val1, dest);
+			global::ProtoBuf.ProtoWriter.WriteBoolean(useGem, dest);
 	}
 
 	/// <summary>

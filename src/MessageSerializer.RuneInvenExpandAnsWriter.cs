@@ -19,7 +19,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 		if (((object)obj.GetType()) != typeof(obritia.Game.RuneInvenExpandAns)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.RuneInvenExpandAns), obj.GetType());
 		// The enum is read once into a local, so the switch and the exception path both see the
 		// same value.
-		global::obritia.Common.ErrorCode val0 = obj.@errorCode;
+		global::obritia.Common.ErrorCode errorCode = obj.@errorCode;
 		// This header is written before the value is checked. If errorCode is 0, the output still
 		// carries the bytes 0x08 0x00, because field 1, unlike the others, is never omitted.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -28,7 +28,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 		// contiguous: 100, 1050 to 1059, 1073 to 1099 and 1101 to 1109 are absent. A new ErrorCode
 		// member needs its own case here, or writing it throws. Values 0 to 127 encode in one
 		// byte. From 1000 up they take two: 1000 becomes 0xE8 0x07.
-		switch((int)val0)
+		switch((int)errorCode)
 		{
 			case 0: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
 			case 1: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
@@ -201,40 +201,40 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 			case 1111: global::ProtoBuf.ProtoWriter.WriteInt32(1111, writer); break;
 			// This throws for any value not listed above. At that point the field 1 header has
 			// already gone to the writer.
-			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val0); break;
+			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode); break;
 		}
 		// The bool is written only when true, as 0x10 0x01. False is omitted entirely and comes
 		// back as false on read.
-		bool val1 = obj.@useGem;
-		if(val1)
+		bool useGem = obj.@useGem;
+		if(useGem)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteBoolean(val1, writer);
+			global::ProtoBuf.ProtoWriter.WriteBoolean(useGem, writer);
 		}
-		uint val2 = obj.@cost;
+		uint cost = obj.@cost;
 		// A cost of 0 is omitted and reads back as 0. A nonzero cost uses a tag byte of 0x18
 		// (field 3 shifted left by three bits, with wire type 0) followed by an unsigned varint.
 		// For example, 300 is written as 0x18 0xAC 0x02.
-		if(val2 != default(uint))
+		if(cost != default(uint))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(val2, writer);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(cost, writer);
 		}
-		uint val3 = obj.@rest;
+		uint rest = obj.@rest;
 		// A remaining balance of exactly 0 is omitted. On read it is therefore indistinguishable
 		// from an absent field, and both produce 0.
-		if(val3 != default(uint))
+		if(rest != default(uint))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(val3, writer);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(rest, writer);
 		}
-		uint val4 = obj.@expandSize;
+		uint expandSize = obj.@expandSize;
 		// expandSize follows the same rule: it is omitted when 0. When present, the tag byte is
 		// 0x28 (field 5, varint), followed by the size as an unsigned varint.
-		if(val4 != default(uint))
+		if(expandSize != default(uint))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(val4, writer);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(expandSize, writer);
 		}
     }
 }

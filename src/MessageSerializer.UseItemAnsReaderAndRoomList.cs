@@ -26,12 +26,12 @@ public sealed partial class MessageSerializer : TypeModel
                 case 1:
                     if (message is null)
                     {
-                        object created = new UseItemAns();
+                        UseItemAns created = new UseItemAns();
                         // NoteObject hands the new instance to the reader before any field is
                         // stored on it, so the reader tracks the same object that is returned.
                         // Every creation point in this method repeats this pair of calls.
                         ProtoReader.NoteObject(created, reader);
-                        message = (UseItemAns)created;
+                        message = created;
                     }
                     // The wire value is a signed varint mapped case by case rather than cast, so
                     // only listed numbers are accepted. The numbers have gaps: 100, 104 to 999,
@@ -561,9 +561,9 @@ public sealed partial class MessageSerializer : TypeModel
                 case 2:
                     if (message is null)
                     {
-                        object created = new UseItemAns();
+                        UseItemAns created = new UseItemAns();
                         ProtoReader.NoteObject(created, reader);
-                        message = (UseItemAns)created;
+                        message = created;
                     }
                     // Fields 2 to 5 are unsigned varints stored exactly as read. Nothing here
                     // relates useCount to restCount.
@@ -572,27 +572,27 @@ public sealed partial class MessageSerializer : TypeModel
                 case 3:
                     if (message is null)
                     {
-                        object created = new UseItemAns();
+                        UseItemAns created = new UseItemAns();
                         ProtoReader.NoteObject(created, reader);
-                        message = (UseItemAns)created;
+                        message = created;
                     }
                     message.itemType = reader.ReadUInt32();
                     continue;
                 case 4:
                     if (message is null)
                     {
-                        object created = new UseItemAns();
+                        UseItemAns created = new UseItemAns();
                         ProtoReader.NoteObject(created, reader);
-                        message = (UseItemAns)created;
+                        message = created;
                     }
                     message.useCount = reader.ReadUInt32();
                     continue;
                 case 5:
                     if (message is null)
                     {
-                        object created = new UseItemAns();
+                        UseItemAns created = new UseItemAns();
                         ProtoReader.NoteObject(created, reader);
-                        message = (UseItemAns)created;
+                        message = created;
                     }
                     message.restCount = reader.ReadUInt32();
                     continue;
@@ -602,9 +602,9 @@ public sealed partial class MessageSerializer : TypeModel
                 default:
                     if (message is null)
                     {
-                        object created = new UseItemAns();
+                        UseItemAns created = new UseItemAns();
                         ProtoReader.NoteObject(created, reader);
-                        message = (UseItemAns)created;
+                        message = created;
                     }
                     reader.SkipField();
                     continue;
@@ -612,9 +612,9 @@ public sealed partial class MessageSerializer : TypeModel
         // Message can still be null here only when the input had no fields at all.
         if (message is null)
         {
-            object created = new UseItemAns();
+            UseItemAns created = new UseItemAns();
             ProtoReader.NoteObject(created, reader);
-            message = (UseItemAns)created;
+            message = created;
         }
         return message;
     }
@@ -713,9 +713,9 @@ public sealed partial class MessageSerializer : TypeModel
                 case 1:
                     if (message is null)
                     {
-                        object created = new RoomListReq();
+                        RoomListReq created = new RoomListReq();
                         ProtoReader.NoteObject(created, reader);
-                        message = (RoomListReq)created;
+                        message = created;
                     }
                     int rawValue = reader.ReadInt32();
                     // Accepted numbers are 0, 1, 6, 9 to 11, 20 to 24, 30, 40, 50, 60 to 63 and
@@ -791,18 +791,18 @@ public sealed partial class MessageSerializer : TypeModel
                 default:
                     if (message is null)
                     {
-                        object created = new RoomListReq();
+                        RoomListReq created = new RoomListReq();
                         ProtoReader.NoteObject(created, reader);
-                        message = (RoomListReq)created;
+                        message = created;
                     }
                     reader.SkipField();
                     continue;
             }
         if (message is null)
         {
-            object created = new RoomListReq();
+            RoomListReq created = new RoomListReq();
             ProtoReader.NoteObject(created, reader);
-            message = (RoomListReq)created;
+            message = created;
         }
         return message;
     }
