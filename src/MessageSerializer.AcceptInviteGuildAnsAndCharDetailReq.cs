@@ -15,14 +15,13 @@ public sealed partial class MessageSerializer : TypeModel
 			case 1:
 				if (instance == null)
 				{
-					global::obritia.Comm.AcceptInviteGuildAns acceptInviteGuildAns = new global::obritia.Comm.AcceptInviteGuildAns();
+					global::obritia.Comm.AcceptInviteGuildAns created = new global::obritia.Comm.AcceptInviteGuildAns();
 					// The instance is created only when the first field arrives. It is registered
 					// with the reader before any field data is applied.
-					ProtoReader.NoteObject(acceptInviteGuildAns, source);
-					instance = acceptInviteGuildAns;
+					ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				{
-					global::obritia.Comm.AcceptInviteGuildAns acceptInviteGuildAns2 = instance;
 					int num3 = source.ReadInt32();
 					// Only codes 0–99, 101–103, 1000–1049, 1060–1072, 1100, 1110 and 1111 are
 					// accepted. Any other value, such as 100 or 1050, throws instead of being
@@ -35,7 +34,7 @@ public sealed partial class MessageSerializer : TypeModel
 						|| num3 == 1110
 						|| num3 == 1111)
 					{
-						acceptInviteGuildAns2.errorCode = (global::obritia.Common.ErrorCode)num3;
+						instance.errorCode = (global::obritia.Common.ErrorCode)num3;
 					}
 					else
 					{
@@ -46,11 +45,10 @@ public sealed partial class MessageSerializer : TypeModel
 			case 2:
 				if (instance == null)
 				{
-					global::obritia.Comm.AcceptInviteGuildAns acceptInviteGuildAns3 = new global::obritia.Comm.AcceptInviteGuildAns();
-					ProtoReader.NoteObject(acceptInviteGuildAns3, source);
-					instance = acceptInviteGuildAns3;
+					global::obritia.Comm.AcceptInviteGuildAns created = new global::obritia.Comm.AcceptInviteGuildAns();
+					ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
-				global::obritia.Comm.AcceptInviteGuildAns acceptInviteGuildAns4 = instance;
 				global::obritia.Common.GuildInfo current = instance.guildInfo;
 				SubItemToken token = ProtoReader.StartSubItem(source);
 				// The current guildInfo is passed in so that a repeated field 2 merges into the
@@ -59,17 +57,16 @@ public sealed partial class MessageSerializer : TypeModel
 				ProtoReader.EndSubItem(token, source);
 				if (guildInfo != null)
 				{
-					acceptInviteGuildAns4.guildInfo = guildInfo;
+					instance.guildInfo = guildInfo;
 				}
 				break;
 			case 3:
 				if (instance == null)
 				{
-					global::obritia.Comm.AcceptInviteGuildAns acceptInviteGuildAns5 = new global::obritia.Comm.AcceptInviteGuildAns();
-					ProtoReader.NoteObject(acceptInviteGuildAns5, source);
-					instance = acceptInviteGuildAns5;
+					global::obritia.Comm.AcceptInviteGuildAns created = new global::obritia.Comm.AcceptInviteGuildAns();
+					ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
-				global::obritia.Comm.AcceptInviteGuildAns acceptInviteGuildAns6 = instance;
 				global::obritia.Common.GuildMemberInfo currentMember = instance.guildMemberInfo;
 				SubItemToken token2 = ProtoReader.StartSubItem(source);
 				// Same merge rule as field 2: later copies of field 3 update the existing member
@@ -78,24 +75,24 @@ public sealed partial class MessageSerializer : TypeModel
 				ProtoReader.EndSubItem(token2, source);
 				if (guildMemberInfo != null)
 				{
-					acceptInviteGuildAns6.guildMemberInfo = guildMemberInfo;
+					instance.guildMemberInfo = guildMemberInfo;
 				}
 				break;
 			case 4:
 				if (instance == null)
 				{
-					global::obritia.Comm.AcceptInviteGuildAns acceptInviteGuildAns7 = new global::obritia.Comm.AcceptInviteGuildAns();
-					ProtoReader.NoteObject(acceptInviteGuildAns7, source);
-					instance = acceptInviteGuildAns7;
+					global::obritia.Comm.AcceptInviteGuildAns created = new global::obritia.Comm.AcceptInviteGuildAns();
+					ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				instance.rejoinRestTime = source.ReadUInt32();
 				break;
 			default:
 				if (instance == null)
 				{
-					global::obritia.Comm.AcceptInviteGuildAns acceptInviteGuildAns8 = new global::obritia.Comm.AcceptInviteGuildAns();
-					ProtoReader.NoteObject(acceptInviteGuildAns8, source);
-					instance = acceptInviteGuildAns8;
+					global::obritia.Comm.AcceptInviteGuildAns created = new global::obritia.Comm.AcceptInviteGuildAns();
+					ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				// Unknown field numbers are skipped, so extra fields from a sender do not break
 				// reading.
@@ -106,9 +103,9 @@ public sealed partial class MessageSerializer : TypeModel
 		// An empty message still yields a non-null instance with default values.
 		if (instance == null)
 		{
-			global::obritia.Comm.AcceptInviteGuildAns acceptInviteGuildAns9 = new global::obritia.Comm.AcceptInviteGuildAns();
-			ProtoReader.NoteObject(acceptInviteGuildAns9, source);
-			instance = acceptInviteGuildAns9;
+			global::obritia.Comm.AcceptInviteGuildAns created = new global::obritia.Comm.AcceptInviteGuildAns();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}

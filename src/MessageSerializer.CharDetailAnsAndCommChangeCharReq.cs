@@ -20,8 +20,8 @@ case 1:
 // The object is created lazily and handed to NoteObject before any field is stored, so the reader
 // tracks it as the object being built. Every case repeats this because any field may come first.
 if (instance == null) {
-global::System.Object newObj = instance = new obritia.Comm.CharDetailAns();
-ProtoBuf.ProtoReader.NoteObject(newObj, source);
+instance = new obritia.Comm.CharDetailAns();
+ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 // Each accepted code maps to itself, so this switch only validates. The accepted ranges are 0–99,
 // 101–103, 1000–1049, 1060–1072, 1100, 1110 and 1111. Any other number reaches the default branch
@@ -210,8 +210,8 @@ instance.errorCode = value;
 break;
 case 2:
 if (instance == null) {
-global::System.Object newObj1 = instance = new obritia.Comm.CharDetailAns();
-ProtoBuf.ProtoReader.NoteObject(newObj1, source);
+instance = new obritia.Comm.CharDetailAns();
+ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 // The existing charInfo is passed in, so fields from this sub-message merge into it. A second
 // field 2 merges again rather than replacing it.
@@ -228,65 +228,65 @@ if (charInfo != null) { instance.charInfo = charInfo; }
 continue;
 case 3:
 if (instance == null) {
-global::System.Object newObj2 = instance = new obritia.Comm.CharDetailAns();
-ProtoBuf.ProtoReader.NoteObject(newObj2, source);
+instance = new obritia.Comm.CharDetailAns();
+ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 // A repeated scalar field overwrites the earlier value, so the last occurrence wins.
 instance.seasonLadderGrade = source.ReadUInt32();
 break;
 case 4:
 if (instance == null) {
-global::System.Object newObj3 = instance = new obritia.Comm.CharDetailAns();
-ProtoBuf.ProtoReader.NoteObject(newObj3, source);
+instance = new obritia.Comm.CharDetailAns();
+ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 instance.seasonKill = source.ReadUInt32();
 break;
 case 5:
 if (instance == null) {
-global::System.Object newObj4 = instance = new obritia.Comm.CharDetailAns();
-ProtoBuf.ProtoReader.NoteObject(newObj4, source);
+instance = new obritia.Comm.CharDetailAns();
+ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 instance.seasonDeath = source.ReadUInt32();
 break;
 case 6:
 if (instance == null) {
-global::System.Object newObj5 = instance = new obritia.Comm.CharDetailAns();
-ProtoBuf.ProtoReader.NoteObject(newObj5, source);
+instance = new obritia.Comm.CharDetailAns();
+ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 instance.maxLadderGrade = source.ReadUInt32();
 break;
 case 7:
 if (instance == null) {
-global::System.Object newObj6 = instance = new obritia.Comm.CharDetailAns();
-ProtoBuf.ProtoReader.NoteObject(newObj6, source);
+instance = new obritia.Comm.CharDetailAns();
+ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 instance.accumKill = source.ReadUInt32();
 break;
 case 8:
 if (instance == null) {
-global::System.Object newObj7 = instance = new obritia.Comm.CharDetailAns();
-ProtoBuf.ProtoReader.NoteObject(newObj7, source);
+instance = new obritia.Comm.CharDetailAns();
+ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 instance.accumDeath = source.ReadUInt32();
 break;
 case 9:
 if (instance == null) {
-global::System.Object newObj8 = instance = new obritia.Comm.CharDetailAns();
-ProtoBuf.ProtoReader.NoteObject(newObj8, source);
+instance = new obritia.Comm.CharDetailAns();
+ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 instance.accumWin = source.ReadUInt32();
 break;
 case 10:
 if (instance == null) {
-global::System.Object newObj9 = instance = new obritia.Comm.CharDetailAns();
-ProtoBuf.ProtoReader.NoteObject(newObj9, source);
+instance = new obritia.Comm.CharDetailAns();
+ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 instance.accumLose = source.ReadUInt32();
 break;
 case 11:
 if (instance == null) {
-global::System.Object newObj10 = instance = new obritia.Comm.CharDetailAns();
-ProtoBuf.ProtoReader.NoteObject(newObj10, source);
+instance = new obritia.Comm.CharDetailAns();
+ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 // The existing list is reused when present, so entries from several field-11 runs accumulate in
 // order.
@@ -307,8 +307,8 @@ if (instance.skills == null) { instance.skills = list; }
 break;
 case 12:
 if (instance == null) {
-global::System.Object newObj11 = instance = new obritia.Comm.CharDetailAns();
-ProtoBuf.ProtoReader.NoteObject(newObj11, source);
+instance = new obritia.Comm.CharDetailAns();
+ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 var list1 = instance.setItemInfos ?? new global::System.Collections.Generic.List<global::obritia.Common.SetItemInfo>();
 num = source.FieldNumber;
@@ -326,16 +326,16 @@ break;
 // still created, so a message holding only unknown fields yields an empty instance.
 default:
 if (instance == null) {
-global::System.Object newObj12 = instance = new obritia.Comm.CharDetailAns();
-ProtoBuf.ProtoReader.NoteObject(newObj12, source);
+instance = new obritia.Comm.CharDetailAns();
+ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 source.SkipField();
 break;
 }
 // An empty message with no fields at all still returns a new object rather than null.
 if (instance == null) {
-global::System.Object newObj13 = instance = new obritia.Comm.CharDetailAns();
-ProtoBuf.ProtoReader.NoteObject(newObj13, source);
+instance = new obritia.Comm.CharDetailAns();
+ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 return instance;
 }
@@ -383,39 +383,39 @@ while ((num = source.ReadFieldHeader()) > 0) switch (num)
 {
 case 1:
 if (instance == null) {
-global::System.Object newObj = instance = new obritia.Comm.CommChangeCharReq();
-ProtoBuf.ProtoReader.NoteObject(newObj, source);
+instance = new obritia.Comm.CommChangeCharReq();
+ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 // If csn appears more than once, the last value wins.
 instance.csn = source.ReadUInt32();
 break;
 case 2:
 if (instance == null) {
-global::System.Object newObj1 = instance = new obritia.Comm.CommChangeCharReq();
-ProtoBuf.ProtoReader.NoteObject(newObj1, source);
+instance = new obritia.Comm.CommChangeCharReq();
+ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 instance.channelNo = source.ReadUInt32();
 break;
 case 3:
 if (instance == null) {
-global::System.Object newObj2 = instance = new obritia.Comm.CommChangeCharReq();
-ProtoBuf.ProtoReader.NoteObject(newObj2, source);
+instance = new obritia.Comm.CommChangeCharReq();
+ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 instance.langId = source.ReadUInt32();
 break;
 // Unknown fields are skipped, so senders may add fields without breaking this reader.
 default:
 if (instance == null) {
-global::System.Object newObj3 = instance = new obritia.Comm.CommChangeCharReq();
-ProtoBuf.ProtoReader.NoteObject(newObj3, source);
+instance = new obritia.Comm.CommChangeCharReq();
+ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 source.SkipField();
 break;
 }
 // A message with no fields still produces an instance, never null.
 if (instance == null) {
-global::System.Object newObj4 = instance = new obritia.Comm.CommChangeCharReq();
-ProtoBuf.ProtoReader.NoteObject(newObj4, source);
+instance = new obritia.Comm.CommChangeCharReq();
+ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 return instance;
 }

@@ -26,11 +26,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     // before any field is read into it.
                     if (instance == null)
                     {
-                        obritia.Comm.CommLoginAns value2 = new obritia.Comm.CommLoginAns();
-                        ProtoBuf.ProtoReader.NoteObject(value2, source);
-                        instance = value2;
+                        obritia.Comm.CommLoginAns created = new obritia.Comm.CommLoginAns();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    obritia.Comm.CommLoginAns commLoginAns = instance;
                     // The value is read as a signed 32-bit varint. Negative numbers have no case
                     // and so throw in the default branch.
                     int num2 = source.ReadInt32();
@@ -562,16 +561,16 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                         source.ThrowEnumException(typeof(obritia.Common.ErrorCode), num2);
                         break;
                     }
-                    commLoginAns.errorCode = value;
+                    instance.errorCode = value;
                     break;
                 }
                 case 2:
                 {
                     if (instance == null)
                     {
-                        obritia.Comm.CommLoginAns value3 = new obritia.Comm.CommLoginAns();
-                        ProtoBuf.ProtoReader.NoteObject(value3, source);
-                        instance = value3;
+                        obritia.Comm.CommLoginAns created = new obritia.Comm.CommLoginAns();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // serverNo and channelNo are read as unsigned 32-bit values. A repeated field
                     // overwrites the earlier value.
@@ -582,9 +581,9 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        obritia.Comm.CommLoginAns value4 = new obritia.Comm.CommLoginAns();
-                        ProtoBuf.ProtoReader.NoteObject(value4, source);
-                        instance = value4;
+                        obritia.Comm.CommLoginAns created = new obritia.Comm.CommLoginAns();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.channelNo = source.ReadUInt32();
                     break;
@@ -593,25 +592,24 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        obritia.Comm.CommLoginAns value5 = new obritia.Comm.CommLoginAns();
-                        ProtoBuf.ProtoReader.NoteObject(value5, source);
-                        instance = value5;
+                        obritia.Comm.CommLoginAns created = new obritia.Comm.CommLoginAns();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    obritia.Comm.CommLoginAns commLoginAns2 = instance;
                     // The current guildInfo, possibly null, is handed to the nested Read as its
                     // target.
-                    obritia.Common.GuildInfo obj10 = instance.guildInfo;
+                    obritia.Common.GuildInfo current = instance.guildInfo;
                     // StartSubItem and EndSubItem bracket the length-prefixed nested message.
                     // EndSubItem must run after the nested Read so the reader resumes at the next
                     // outer field.
-                    ProtoBuf.SubItemToken token10 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    obritia.Common.GuildInfo guildInfo = Read(obj10, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token10, source);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    obritia.Common.GuildInfo guildInfo = Read(current, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // The field is assigned only when the nested read returned an object, so a
                     // null result leaves the previous value in place.
                     if (guildInfo != null)
                     {
-                        commLoginAns2.guildInfo = guildInfo;
+                        instance.guildInfo = guildInfo;
                     }
                     break;
                 }
@@ -619,20 +617,19 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        obritia.Comm.CommLoginAns value6 = new obritia.Comm.CommLoginAns();
-                        ProtoBuf.ProtoReader.NoteObject(value6, source);
-                        instance = value6;
+                        obritia.Comm.CommLoginAns created = new obritia.Comm.CommLoginAns();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    obritia.Comm.CommLoginAns commLoginAns3 = instance;
                     // This field follows the same pattern as field 4: the existing guildMemberInfo
                     // is the target, and the result is bracketed by a sub-item token.
-                    obritia.Common.GuildMemberInfo obj11 = instance.guildMemberInfo;
-                    ProtoBuf.SubItemToken token11 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    obritia.Common.GuildMemberInfo guildMemberInfo = Read(obj11, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token11, source);
+                    obritia.Common.GuildMemberInfo current = instance.guildMemberInfo;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    obritia.Common.GuildMemberInfo guildMemberInfo = Read(current, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (guildMemberInfo != null)
                     {
-                        commLoginAns3.guildMemberInfo = guildMemberInfo;
+                        instance.guildMemberInfo = guildMemberInfo;
                     }
                     break;
                 }
@@ -640,20 +637,19 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        obritia.Comm.CommLoginAns value7 = new obritia.Comm.CommLoginAns();
-                        ProtoBuf.ProtoReader.NoteObject(value7, source);
-                        instance = value7;
+                        obritia.Comm.CommLoginAns created = new obritia.Comm.CommLoginAns();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    obritia.Comm.CommLoginAns commLoginAns4 = instance;
                     // This field follows the same pattern as field 4, using the nested
                     // PriceContext type.
-                    obritia.Comm.CommLoginAns.PriceContext obj12 = instance.priceContext;
-                    ProtoBuf.SubItemToken token12 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    obritia.Comm.CommLoginAns.PriceContext priceContext = Read(obj12, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token12, source);
+                    obritia.Comm.CommLoginAns.PriceContext current = instance.priceContext;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    obritia.Comm.CommLoginAns.PriceContext priceContext = Read(current, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (priceContext != null)
                     {
-                        commLoginAns4.priceContext = priceContext;
+                        instance.priceContext = priceContext;
                     }
                     break;
                 }
@@ -664,9 +660,9 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        obritia.Comm.CommLoginAns value8 = new obritia.Comm.CommLoginAns();
-                        ProtoBuf.ProtoReader.NoteObject(value8, source);
-                        instance = value8;
+                        obritia.Comm.CommLoginAns created = new obritia.Comm.CommLoginAns();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.SkipField();
                     break;
@@ -677,9 +673,9 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         // instance rather than null.
         if (instance == null)
         {
-            obritia.Comm.CommLoginAns value9 = new obritia.Comm.CommLoginAns();
-            ProtoBuf.ProtoReader.NoteObject(value9, source);
-            instance = value9;
+            obritia.Comm.CommLoginAns created = new obritia.Comm.CommLoginAns();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }

@@ -564,15 +564,15 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
                     // Three members give three separate headers. The header has to come before
                     // StartSubItem, which expects a length-delimited field to be open.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                    obritia.Common.FriendInfo tmpmembers1 = en.Current;
+                    obritia.Common.FriendInfo member = en.Current;
                     // StartSubItem and EndSubItem wrap the nested message so that its length
                     // prefix can be filled in. The token has to go back to the matching
                     // EndSubItem, and pairs must close in the reverse order they were opened.
-                    ProtoBuf.SubItemToken token_tmpmembers = ProtoBuf.ProtoWriter.StartSubItem(tmpmembers1, dest);
+                    ProtoBuf.SubItemToken memberToken = ProtoBuf.ProtoWriter.StartSubItem(member, dest);
                     // This calls the FriendInfo overload of Write, which writes the member's
                     // fields into the sub-item that was just opened.
-                    Write(tmpmembers1, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(token_tmpmembers, dest);
+                    Write(member, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(memberToken, dest);
                 }
             } finally {
                 en.Dispose();

@@ -18,7 +18,7 @@ public sealed partial class MessageSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Shop.TestGetItemAns), value.GetType());
         }
         { // errorCode
-            obritia.Common.ErrorCode val = value.errorCode;
+            obritia.Common.ErrorCode errorCode = value.errorCode;
             // The field header is written unconditionally, before the value is known to be valid.
             // The header byte is (1 << 3) | 0 = 0x08. Because even SUCCESS (wire 0) is emitted, a
             // reader always finds field 1 in this message.
@@ -28,7 +28,7 @@ public sealed partial class MessageSerializer : TypeModel {
             // the bytes unchanged. A newly added member needs its own case here, or writing it
             // reaches the default branch and throws. Wire numbers must stay stable once clients
             // depend on them, because the reader on the other side decodes the same numbers.
-            switch(val) {
+            switch(errorCode) {
                 // SUCCESS is wire value 0 and is still written, giving the header and value bytes
                 // 0x08 0x00.
                 case obritia.Common.ErrorCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((0), dest); break;
@@ -218,14 +218,14 @@ public sealed partial class MessageSerializer : TypeModel {
                 // mapping. The field 1 header is already in dest at this point, so after the throw
                 // the destination holds an unfinished field. It should be discarded rather than
                 // sent.
-                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
+                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode); break;
             }
         }
         // When itemInfo is null, field 2 is left out entirely and a reader sees it as absent. An
         // ItemInfo with default contents is still written, as a present but possibly empty
         // submessage.
         if(value.itemInfo != null) { // itemInfo
-            obritia.Common.ItemInfo val = value.itemInfo;
+            obritia.Common.ItemInfo itemInfo = value.itemInfo;
             // The header byte is (2 << 3) | 2 = 0x12. Length-delimited is the wire type protobuf
             // uses for nested messages, so the bytes after the header are a length followed by the
             // ItemInfo fields.
@@ -234,13 +234,13 @@ public sealed partial class MessageSerializer : TypeModel {
             // length prefix. The token returned here must be passed to the matching EndSubItem,
             // with no other subitem left open in between. Dropping either call, or ending with a
             // different token, leaves the length and the enclosing message inconsistent.
-            global::ProtoBuf.SubItemToken t_val = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-            // This resolves to the Write overload for ItemInfo through the static type of val. Its
-            // output becomes the body counted by the length prefix of field 2.
-            Write(val, dest);
+            global::ProtoBuf.SubItemToken itemInfoToken = global::ProtoBuf.ProtoWriter.StartSubItem(itemInfo, dest);
+            // This resolves to the Write overload for ItemInfo through the static type of itemInfo.
+            // Its output becomes the body counted by the length prefix of field 2.
+            Write(itemInfo, dest);
             // This closes the field 2 submessage. An exception thrown inside the nested Write
             // skips this call, and the output is then incomplete.
-            global::ProtoBuf.ProtoWriter.EndSubItem(t_val, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(itemInfoToken, dest);
         }
     }
     private static obritia.Shop.TestGetItemAns Read(obritia.Shop.TestGetItemAns value, ProtoBuf.ProtoReader source) {

@@ -17,35 +17,35 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 			// encoded request holds at least this field. For itemType 300 the bytes are 08 AC 02:
 			// header 0x08 is field number 1 shifted left three bits with wire type 0, and 300
 			// takes two varint bytes.
-			uint val = obj.itemType;
+			uint itemType = obj.itemType;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(itemType, writer);
 		}
 		{
-			uint val = obj.stackCount;
+			uint stackCount = obj.stackCount;
 			// Zero is never written for stackCount, csn or section. The reader then leaves such a
 			// field as the new object holds it, so a zero survives the round trip only if that
 			// starting value is also zero.
-			if (val != 0u)
+			if (stackCount != 0u)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(stackCount, writer);
 			}
 		}
 		{
-			uint val = obj.csn;
-			if (val != 0u)
+			uint csn = obj.csn;
+			if (csn != 0u)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(csn, writer);
 			}
 		}
 		{
-			uint val = obj.section;
-			if (val != 0u)
+			uint section = obj.section;
+			if (section != 0u)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(section, writer);
 			}
 		}
 	}
@@ -110,12 +110,12 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 				{
 					// The value is read as a signed Int32 varint. A negative code matches no case
 					// and is rejected like any other unlisted value.
-					global::obritia.Common.ErrorCode nv = (global::obritia.Common.ErrorCode)reader.ReadInt32();
+					global::obritia.Common.ErrorCode wireValue = (global::obritia.Common.ErrorCode)reader.ReadInt32();
 					// Only the codes listed here are accepted: 0 to 99, 101 to 103, 1000 to 1049,
 					// 1060 to 1072, 1100, 1110 and 1111. Gaps such as 100, 1050 or 1099 fall to
 					// the default and fail the read. A code the server adds must also get a case
 					// here before the client can decode this answer.
-					switch ((int)nv)
+					switch ((int)wireValue)
 					{
 						case 0:
 							nv0 = 0;
@@ -627,7 +627,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 						// This throws, so an unknown code stops the whole message instead of
 						// storing an unchecked cast value in errorCode.
 						default:
-							reader.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), (int)nv);
+							reader.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), (int)wireValue);
 							break;
 					}
 				}
