@@ -9,15 +9,15 @@ public sealed partial class MessageSerializer : TypeModel {
     /// field 1, which carries it.
     /// </summary>
     private static obritia.Common.ErrorCode Read(obritia.Common.ErrorCode value, ProtoReader source) {
-				    int token = source.ReadInt32();
+				    int number = source.ReadInt32();
 				    // Only these code ranges are accepted. Any other value, such as 100 or 1050,
 				    // throws, so a new ErrorCode member stays unreadable until its number is added
 				    // here.
-				    if((token >= 0 && token <= 99) || (token >= 101 && token <= 103) || (token >= 1000 && token <= 1049)
-				        || (token >= 1060 && token <= 1072) || token == 1100 || token == 1110 || token == 1111)
-					    value = (obritia.Common.ErrorCode)token;
+				    if((number >= 0 && number <= 99) || (number >= 101 && number <= 103) || (number >= 1000 && number <= 1049)
+				        || (number >= 1060 && number <= 1072) || number == 1100 || number == 1110 || number == 1111)
+					    value = (obritia.Common.ErrorCode)number;
 				    else
-					    source.ThrowEnumException(typeof(obritia.Common.ErrorCode), token);
+					    source.ThrowEnumException(typeof(obritia.Common.ErrorCode), number);
 		return value;
 	}
 	
@@ -175,12 +175,12 @@ public sealed partial class MessageSerializer : TypeModel {
 				    if(obj == null) {		
 					    ProtoReader.NoteObject(obj = new ServerItem(), source);
 				    }	
-				    int token = source.ReadInt32();
-				    switch(token) {
+				    int number = source.ReadInt32();
+				    switch(number) {
 					    case 0: obj.state = ServerItem.State.Loading; break;
 					    case 1: obj.state = ServerItem.State.Normal; break;
 					    case 2: obj.state = ServerItem.State.Busy; break;
-					    default: source.ThrowEnumException(typeof(ServerItem.State), token); break;
+					    default: source.ThrowEnumException(typeof(ServerItem.State), number); break;
 					}
 					break;
 				}
@@ -188,14 +188,14 @@ public sealed partial class MessageSerializer : TypeModel {
 				    if(obj == null) {		
 					    ProtoReader.NoteObject(obj = new ServerItem(), source);
 				    }	
-				    int token = source.ReadInt32();
-				    switch(token) {
+				    int number = source.ReadInt32();
+				    switch(number) {
 					    case 0: obj.gameServerType = obritia.Common.GameServerType.None; break;
 					    case 1: obj.gameServerType = obritia.Common.GameServerType.Billiard; break;
 					    case 2: obj.gameServerType = obritia.Common.GameServerType.Baduk; break;
 					    case 3: obj.gameServerType = obritia.Common.GameServerType.Chess; break;
 					    case 4: obj.gameServerType = obritia.Common.GameServerType.Shogi; break;
-					    default: source.ThrowEnumException(typeof(obritia.Common.GameServerType), token); break;
+					    default: source.ThrowEnumException(typeof(obritia.Common.GameServerType), number); break;
 					}
 					break;
 				}

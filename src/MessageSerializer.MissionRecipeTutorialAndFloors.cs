@@ -10,259 +10,259 @@ using System.Collections.Generic;
 
 public sealed partial class MessageSerializer: TypeModel {
 /// <summary>
-/// Reads an AchivInfo and merges into __a when one is passed in. No instance is created until the
+/// Reads an AchivInfo and merges into value when one is passed in. No instance is created until the
 /// first field arrives.
 /// </summary>
-private static AchivInfo Read(AchivInfo __a, ProtoReader __r) {
+private static AchivInfo Read(AchivInfo value, ProtoReader reader) {
     int __fn;
     // ReadFieldHeader returns 0 at the end of the current message or sub-item, and that ends the
     // loop.
-    while ((__fn = __r.ReadFieldHeader()) > 0) {
+    while ((__fn = reader.ReadFieldHeader()) > 0) {
         switch (__fn) {
             case 1:
                 // Each case creates the target lazily. NoteObject registers the new instance with
                 // the reader before any member is assigned.
-                if (__a == null) {
+                if (value == null) {
                     AchivInfo __fooInst = new AchivInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.type = (uint)__r.ReadUInt32();
+                value.type = reader.ReadUInt32();
                 break;
             case 2:
-                if (__a == null) {
+                if (value == null) {
                     AchivInfo __fooInst = new AchivInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.level = (uint)__r.ReadUInt32();
+                value.level = reader.ReadUInt32();
                 break;
             case 3:
-                if (__a == null) {
+                if (value == null) {
                     AchivInfo __fooInst = new AchivInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.curPoint = (uint)__r.ReadUInt32();
+                value.curPoint = reader.ReadUInt32();
                 break;
             case 4:
-                if (__a == null) {
+                if (value == null) {
                     AchivInfo __fooInst = new AchivInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.goalPoint = (uint)__r.ReadUInt32();
+                value.goalPoint = reader.ReadUInt32();
                 break;
             case 5:
-                if (__a == null) {
+                if (value == null) {
                     AchivInfo __fooInst = new AchivInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.arg1 = (uint)__r.ReadUInt32();
+                value.arg1 = reader.ReadUInt32();
                 break;
             case 6:
-                if (__a == null) {
+                if (value == null) {
                     AchivInfo __fooInst = new AchivInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.arg2 = (uint)__r.ReadUInt32();
+                value.arg2 = reader.ReadUInt32();
                 break;
             case 7:
-                if (__a == null) {
+                if (value == null) {
                     AchivInfo __fooInst = new AchivInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.category = (uint)__r.ReadUInt32();
+                value.category = reader.ReadUInt32();
                 break;
             case 8:
-                if (__a == null) {
+                if (value == null) {
                     AchivInfo __fooInst = new AchivInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.rewarded = __r.ReadBoolean();
+                value.rewarded = reader.ReadBoolean();
                 break;
             case 9:
-                if (__a == null) {
+                if (value == null) {
                     AchivInfo __fooInst = new AchivInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
                 // Passing the current rewardItemInfo makes the nested read merge into it. A second
                 // field 9 therefore updates the same object instead of starting a fresh one.
-                ItemInfo __Item = __a.rewardItemInfo;
+                ItemInfo __Item = value.rewardItemInfo;
                 ItemInfo __Item2;
                 // StartSubItem consumes the length prefix. EndSubItem then requires the nested
                 // read to have stopped exactly at that length.
-                SubItemToken __t = ProtoReader.StartSubItem(__r);
-                __Item2 = MessageSerializer.Read(__Item, (ProtoReader)__r);
-                ProtoReader.EndSubItem(__t, __r);
+                SubItemToken __t = ProtoReader.StartSubItem(reader);
+                __Item2 = MessageSerializer.Read(__Item, reader);
+                ProtoReader.EndSubItem(__t, reader);
                 if (__Item2 != null) {
-                    __a.rewardItemInfo = __Item2;
+                    value.rewardItemInfo = __Item2;
                 }
                 break;
             default:
                 // An unknown field number still creates the instance. SkipField then discards the
                 // value, so extra fields in a message are tolerated instead of failing the read.
-                if (__a == null) {
+                if (value == null) {
                     AchivInfo __fooInst = new AchivInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __r.SkipField();
+                reader.SkipField();
                 break;
         }
     }
     // A payload with no fields still produces a new, registered instance. This method never
     // returns null.
-    if (__a == null) {
+    if (value == null) {
         AchivInfo __fooInst = new AchivInfo();
-        ProtoReader.NoteObject(__fooInst, __r);
-        __a = __fooInst;
+        ProtoReader.NoteObject(__fooInst, reader);
+        value = __fooInst;
     }
-    return __a;
+    return value;
 }
 /// <summary>
 /// Only an exact MissionInfo is accepted. A subclass instance is rejected through
 /// ThrowUnexpectedSubtype before anything is written.
 /// </summary>
-private static void Write(MissionInfo value, ProtoWriter __w) {
+private static void Write(MissionInfo value, ProtoWriter writer) {
     if (((object)(value)).GetType() != typeof(MissionInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof(MissionInfo), ((object)(value)).GetType());
     // Fields 1 to 4 and 7 are written even when zero or false. Fields 5, 6 and 8 are omitted at
     // their default, and the reader then leaves those members as the new instance holds them.
     uint __x0 = value.missionId;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x0, __w);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x0, writer);
     uint __x1 = value.achivType;
-    ProtoWriter.WriteFieldHeader(2, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x1, __w);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x1, writer);
     uint __x2 = value.curPoint;
-    ProtoWriter.WriteFieldHeader(3, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x2, __w);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x2, writer);
     uint __x3 = value.goalPoint;
-    ProtoWriter.WriteFieldHeader(4, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x3, __w);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x3, writer);
     uint __x4 = value.arg1;
     if (__x4 != 0) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Variant, __w);
-        ProtoWriter.WriteUInt32(__x4, __w);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+        ProtoWriter.WriteUInt32(__x4, writer);
     }
     uint __x5 = value.arg2;
     if (__x5 != 0) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Variant, __w);
-        ProtoWriter.WriteUInt32(__x5, __w);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+        ProtoWriter.WriteUInt32(__x5, writer);
     }
     bool __x6 = value.rewarded;
-    ProtoWriter.WriteFieldHeader(7, WireType.Variant, __w);
-    ProtoWriter.WriteBoolean(__x6, __w);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+    ProtoWriter.WriteBoolean(__x6, writer);
     MissionInfo.MissionType __x7 = value.missionType;
     // The default MissionType is never sent. The literals 0, 1 and 2 written below must equal the
     // underlying values the reader compares against in its case 8. Otherwise a written kind reads
     // back as a different kind or is rejected.
     if (__x7 != default(MissionInfo.MissionType)) {
-        ProtoWriter.WriteFieldHeader(8, WireType.Variant, __w);
-        var __knownValue = (MissionInfo.MissionType)__x7;
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+        var __knownValue = __x7;
         if (__knownValue == MissionInfo.MissionType.Time) {
-            ProtoWriter.WriteInt32((int)0, __w);
+            ProtoWriter.WriteInt32((int)0, writer);
         }
         else if (__knownValue == MissionInfo.MissionType.Count) {
-            ProtoWriter.WriteInt32((int)1, __w);
+            ProtoWriter.WriteInt32((int)1, writer);
         }
         else if (__knownValue == MissionInfo.MissionType.None0) {
-            ProtoWriter.WriteInt32((int)2, __w);
+            ProtoWriter.WriteInt32((int)2, writer);
         } else {
             // A value outside the three named members stops the write with an exception instead of
             // emitting a number the reader would refuse.
-            ProtoWriter.ThrowEnumException(__w, __x7);
+            ProtoWriter.ThrowEnumException(writer, __x7);
         }
     }
     ItemInfo __x8 = value.rewardItemInfo;
     // A null reward writes nothing. The reader then keeps whatever rewardItemInfo its target
     // already holds.
     if (__x8 != null) {
-        ProtoWriter.WriteFieldHeader(9, WireType.String, __w);
-        SubItemToken __t8 = ProtoWriter.StartSubItem(__x8, __w);
-        MessageSerializer.Write(__x8, (ProtoWriter)__w);
-        ProtoWriter.EndSubItem(__t8, __w);
+        ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+        SubItemToken __t8 = ProtoWriter.StartSubItem(__x8, writer);
+        MessageSerializer.Write(__x8, writer);
+        ProtoWriter.EndSubItem(__t8, writer);
     }
 }
 /// <summary>
 /// Field numbers and wire types here must stay in step with the MissionInfo writer above.
 /// </summary>
-private static MissionInfo Read(MissionInfo __a, ProtoReader __r) {
+private static MissionInfo Read(MissionInfo value, ProtoReader reader) {
     int __fn;
-    while ((__fn = __r.ReadFieldHeader()) > 0) {
+    while ((__fn = reader.ReadFieldHeader()) > 0) {
         switch (__fn) {
             case 1:
-                if (__a == null) {
+                if (value == null) {
                     MissionInfo __fooInst = new MissionInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.missionId = (uint)__r.ReadUInt32();
+                value.missionId = reader.ReadUInt32();
                 break;
             case 2:
-                if (__a == null) {
+                if (value == null) {
                     MissionInfo __fooInst = new MissionInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.achivType = (uint)__r.ReadUInt32();
+                value.achivType = reader.ReadUInt32();
                 break;
             case 3:
-                if (__a == null) {
+                if (value == null) {
                     MissionInfo __fooInst = new MissionInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.curPoint = (uint)__r.ReadUInt32();
+                value.curPoint = reader.ReadUInt32();
                 break;
             case 4:
-                if (__a == null) {
+                if (value == null) {
                     MissionInfo __fooInst = new MissionInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.goalPoint = (uint)__r.ReadUInt32();
+                value.goalPoint = reader.ReadUInt32();
                 break;
             case 5:
-                if (__a == null) {
+                if (value == null) {
                     MissionInfo __fooInst = new MissionInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.arg1 = (uint)__r.ReadUInt32();
+                value.arg1 = reader.ReadUInt32();
                 break;
             case 6:
-                if (__a == null) {
+                if (value == null) {
                     MissionInfo __fooInst = new MissionInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.arg2 = (uint)__r.ReadUInt32();
+                value.arg2 = reader.ReadUInt32();
                 break;
             case 7:
-                if (__a == null) {
+                if (value == null) {
                     MissionInfo __fooInst = new MissionInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.rewarded = __r.ReadBoolean();
+                value.rewarded = reader.ReadBoolean();
                 break;
             case 8:
-                if (__a == null) {
+                if (value == null) {
                     MissionInfo __fooInst = new MissionInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
                 MissionInfo.MissionType __Item;
                 // The wire number is matched against each member's underlying value, not against
                 // the order of the cases.
-                var __x = (int)__r.ReadInt32();
+                var __x = reader.ReadInt32();
                 switch (__x) {
                     case (int)MissionInfo.MissionType.Time: __Item = MissionInfo.MissionType.Time; break;
                     case (int)MissionInfo.MissionType.Count: __Item = MissionInfo.MissionType.Count; break;
@@ -270,55 +270,55 @@ private static MissionInfo Read(MissionInfo __a, ProtoReader __r) {
                     // An unknown number throws, so a single unrecognised mission kind rejects the
                     // whole message. The assignment after the throw only satisfies definite
                     // assignment.
-                    default: __r.ThrowEnumException(typeof(MissionInfo.MissionType), __x); __Item = default(MissionInfo.MissionType); break;
+                    default: reader.ThrowEnumException(typeof(MissionInfo.MissionType), __x); __Item = default(MissionInfo.MissionType); break;
                 }
-                __a.missionType = (MissionInfo.MissionType)__Item;
+                value.missionType = __Item;
                 break;
             case 9:
-                if (__a == null) {
+                if (value == null) {
                     MissionInfo __fooInst = new MissionInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                ItemInfo __Item2 = __a.rewardItemInfo;
+                ItemInfo __Item2 = value.rewardItemInfo;
                 ItemInfo __Item3;
-                SubItemToken __t3 = ProtoReader.StartSubItem(__r);
-                __Item3 = MessageSerializer.Read(__Item2, (ProtoReader)__r);
-                ProtoReader.EndSubItem(__t3, __r);
+                SubItemToken __t3 = ProtoReader.StartSubItem(reader);
+                __Item3 = MessageSerializer.Read(__Item2, reader);
+                ProtoReader.EndSubItem(__t3, reader);
                 if (__Item3 != null) {
-                    __a.rewardItemInfo = __Item3;
+                    value.rewardItemInfo = __Item3;
                 }
                 break;
             default:
-                if (__a == null) {
+                if (value == null) {
                     MissionInfo __fooInst = new MissionInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __r.SkipField();
+                reader.SkipField();
                 break;
         }
     }
-    if (__a == null) {
+    if (value == null) {
         MissionInfo __fooInst = new MissionInfo();
-        ProtoReader.NoteObject(__fooInst, __r);
-        __a = __fooInst;
+        ProtoReader.NoteObject(__fooInst, reader);
+        value = __fooInst;
     }
-    return __a;
+    return value;
 }
 /// <summary>
 /// Only an exact RecipeInfo is accepted. Fields are written in number order, so goldCost (4)
 /// precedes itemInfo (5) even though itemInfo is fetched into __x2.
 /// </summary>
-private static void Write(RecipeInfo value, ProtoWriter __w) {
+private static void Write(RecipeInfo value, ProtoWriter writer) {
     if (((object)(value)).GetType() != typeof(RecipeInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof(RecipeInfo), ((object)(value)).GetType());
     uint __x0 = value.recipeNo;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x0, __w);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x0, writer);
     uint __x1 = value.slotNo;
-    ProtoWriter.WriteFieldHeader(2, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x1, __w);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x1, writer);
     // Each material is its own length-prefixed field 3 entry, not a packed block. Example: a list
     // of three items writes three field 3 headers. A null list writes none.
     if (value.materials != null) {
@@ -326,221 +326,221 @@ private static void Write(RecipeInfo value, ProtoWriter __w) {
         
         using (var __i = __used.GetEnumerator()) while (__i.MoveNext()) {
             ItemInfo __x = __i.Current;
-            ProtoWriter.WriteFieldHeader(3, WireType.String, __w);
-            SubItemToken __t = ProtoWriter.StartSubItem(__x, __w);
-            MessageSerializer.Write(__x, (ProtoWriter)__w);
-            ProtoWriter.EndSubItem(__t, __w);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            SubItemToken __t = ProtoWriter.StartSubItem(__x, writer);
+            MessageSerializer.Write(__x, writer);
+            ProtoWriter.EndSubItem(__t, writer);
         }
     }
     // goldCost is always written, even at zero. maxOptionCount is written only when nonzero.
     uint __x3 = value.goldCost;
-    ProtoWriter.WriteFieldHeader(4, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x3, __w);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x3, writer);
     ItemInfo __x2 = value.itemInfo;
     if (__x2 != null) {
-        ProtoWriter.WriteFieldHeader(5, WireType.String, __w);
-        SubItemToken __t7 = ProtoWriter.StartSubItem(__x2, __w);
-        MessageSerializer.Write(__x2, (ProtoWriter)__w);
-        ProtoWriter.EndSubItem(__t7, __w);
+        ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+        SubItemToken __t7 = ProtoWriter.StartSubItem(__x2, writer);
+        MessageSerializer.Write(__x2, writer);
+        ProtoWriter.EndSubItem(__t7, writer);
     }
     uint __x4 = value.maxOptionCount;
     if (__x4 != 0) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Variant, __w);
-        ProtoWriter.WriteUInt32(__x4, __w);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+        ProtoWriter.WriteUInt32(__x4, writer);
     }
 }
-private static RecipeInfo Read(RecipeInfo __a, ProtoReader __r) {
+private static RecipeInfo Read(RecipeInfo value, ProtoReader reader) {
     int __fn;
-    while ((__fn = __r.ReadFieldHeader()) > 0) {
+    while ((__fn = reader.ReadFieldHeader()) > 0) {
         switch (__fn) {
             case 1:
-                if (__a == null) {
+                if (value == null) {
                     RecipeInfo __fooInst = new RecipeInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.recipeNo = (uint)__r.ReadUInt32();
+                value.recipeNo = reader.ReadUInt32();
                 break;
             case 2:
-                if (__a == null) {
+                if (value == null) {
                     RecipeInfo __fooInst = new RecipeInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.slotNo = (uint)__r.ReadUInt32();
+                value.slotNo = reader.ReadUInt32();
                 break;
             case 3:
-                if (__a == null) {
+                if (value == null) {
                     RecipeInfo __fooInst = new RecipeInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
                 // When materials already holds a list, decoded items are appended to it rather
                 // than replacing its contents.
-                List<ItemInfo> __used = __a.materials ?? (__a.materials = new List<ItemInfo>());
+                List<ItemInfo> __used = value.materials ?? (value.materials = new List<ItemInfo>());
                 // TryReadFieldHeader keeps the loop going while the next header carries the same
                 // field number. A run of consecutive field 3 entries is therefore read in one
                 // pass, and a later separate run re-enters this case and appends again.
-                int __fn0 = __r.FieldNumber;
+                int __fn0 = reader.FieldNumber;
                 do {
                     SubItemToken __st;
                     ItemInfo __s;
-                    __st = ProtoReader.StartSubItem(__r);
+                    __st = ProtoReader.StartSubItem(reader);
                     // Every element starts from null, so each material becomes a fresh ItemInfo.
                     // Field 5, by contrast, merges into the existing itemInfo.
-                    __s = MessageSerializer.Read((ItemInfo)null, (ProtoReader)__r);
-                    ProtoReader.EndSubItem(__st, __r);
+                    __s = MessageSerializer.Read((ItemInfo)null, reader);
+                    ProtoReader.EndSubItem(__st, reader);
                     __used.Add(__s);
-                } while (__r.TryReadFieldHeader(__fn0));
+                } while (reader.TryReadFieldHeader(__fn0));
                 break;
             case 4:
-                if (__a == null) {
+                if (value == null) {
                     RecipeInfo __fooInst = new RecipeInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.goldCost = (uint)__r.ReadUInt32();
+                value.goldCost = reader.ReadUInt32();
                 break;
             case 5:
-                if (__a == null) {
+                if (value == null) {
                     RecipeInfo __fooInst = new RecipeInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
                 // As with rewardItemInfo, the existing itemInfo is passed in so that repeated
                 // field 5 entries merge into one object.
-                ItemInfo __Item = __a.itemInfo;
+                ItemInfo __Item = value.itemInfo;
                 ItemInfo __Item2;
-                SubItemToken __t = ProtoReader.StartSubItem(__r);
-                __Item2 = MessageSerializer.Read(__Item, (ProtoReader)__r);
-                ProtoReader.EndSubItem(__t, __r);
+                SubItemToken __t = ProtoReader.StartSubItem(reader);
+                __Item2 = MessageSerializer.Read(__Item, reader);
+                ProtoReader.EndSubItem(__t, reader);
                 // The member is only replaced by a non-null result, so a failed or empty nested
                 // read never clears it.
                 if (__Item2 != null) {
-                    __a.itemInfo = __Item2;
+                    value.itemInfo = __Item2;
                 }
                 break;
             case 6:
-                if (__a == null) {
+                if (value == null) {
                     RecipeInfo __fooInst = new RecipeInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.maxOptionCount = (uint)__r.ReadUInt32();
+                value.maxOptionCount = reader.ReadUInt32();
                 break;
             default:
-                if (__a == null) {
+                if (value == null) {
                     RecipeInfo __fooInst = new RecipeInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __r.SkipField();
+                reader.SkipField();
                 break;
         }
     }
-    if (__a == null) {
+    if (value == null) {
         RecipeInfo __fooInst = new RecipeInfo();
-        ProtoReader.NoteObject(__fooInst, __r);
-        __a = __fooInst;
+        ProtoReader.NoteObject(__fooInst, reader);
+        value = __fooInst;
     }
-    return __a;
+    return value;
 }
 /// <summary>
 /// All five TutorialInfo fields are always written, zeros included. A round trip therefore
 /// overwrites every member on the reading side.
 /// </summary>
-private static void Write(TutorialInfo value, ProtoWriter __w) {
+private static void Write(TutorialInfo value, ProtoWriter writer) {
     if (((object)(value)).GetType() != typeof(TutorialInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof(TutorialInfo), ((object)(value)).GetType());
     uint __x0 = value.csn;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x0, __w);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x0, writer);
     uint __x1 = value.type;
-    ProtoWriter.WriteFieldHeader(2, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x1, __w);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x1, writer);
     uint __x2 = value.seq;
-    ProtoWriter.WriteFieldHeader(3, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x2, __w);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x2, writer);
     uint __x3 = value.trigger_num;
-    ProtoWriter.WriteFieldHeader(4, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x3, __w);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x3, writer);
     uint __x4 = value.drop_box;
-    ProtoWriter.WriteFieldHeader(5, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x4, __w);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x4, writer);
 }
-private static TutorialInfo Read(TutorialInfo __a, ProtoReader __r) {
+private static TutorialInfo Read(TutorialInfo value, ProtoReader reader) {
     int __fn;
     // Fields may arrive in any order. Each one overwrites its member, so a duplicated field keeps
     // its last value.
-    while ((__fn = __r.ReadFieldHeader()) > 0) {
+    while ((__fn = reader.ReadFieldHeader()) > 0) {
         switch (__fn) {
             case 1:
-                if (__a == null) {
+                if (value == null) {
                     TutorialInfo __fooInst = new TutorialInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.csn = (uint)__r.ReadUInt32();
+                value.csn = reader.ReadUInt32();
                 break;
             case 2:
-                if (__a == null) {
+                if (value == null) {
                     TutorialInfo __fooInst = new TutorialInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.type = (uint)__r.ReadUInt32();
+                value.type = reader.ReadUInt32();
                 break;
             case 3:
-                if (__a == null) {
+                if (value == null) {
                     TutorialInfo __fooInst = new TutorialInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.seq = (uint)__r.ReadUInt32();
+                value.seq = reader.ReadUInt32();
                 break;
             case 4:
-                if (__a == null) {
+                if (value == null) {
                     TutorialInfo __fooInst = new TutorialInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.trigger_num = (uint)__r.ReadUInt32();
+                value.trigger_num = reader.ReadUInt32();
                 break;
             case 5:
-                if (__a == null) {
+                if (value == null) {
                     TutorialInfo __fooInst = new TutorialInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.drop_box = (uint)__r.ReadUInt32();
+                value.drop_box = reader.ReadUInt32();
                 break;
             default:
-                if (__a == null) {
+                if (value == null) {
                     TutorialInfo __fooInst = new TutorialInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __r.SkipField();
+                reader.SkipField();
                 break;
         }
     }
-    if (__a == null) {
+    if (value == null) {
         TutorialInfo __fooInst = new TutorialInfo();
-        ProtoReader.NoteObject(__fooInst, __r);
-        __a = __fooInst;
+        ProtoReader.NoteObject(__fooInst, reader);
+        value = __fooInst;
     }
-    return __a;
+    return value;
 }
 /// <summary>
 /// Rewards are written unpacked, as one varint field 2 per entry. Example: infoRewards [5, 7]
 /// produces two field 2 headers, each followed by its own varint.
 /// </summary>
-private static void Write(DailyDungeonInfoAns.FloorInfo value, ProtoWriter __w) {
+private static void Write(DailyDungeonInfoAns.FloorInfo value, ProtoWriter writer) {
     if (((object)(value)).GetType() != typeof(DailyDungeonInfoAns.FloorInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof(DailyDungeonInfoAns.FloorInfo), ((object)(value)).GetType());
     uint __x0 = value.stageIndex;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x0, __w);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x0, writer);
     // A null reward list writes nothing, and an empty list writes no entries either. On the wire
     // the two cases are indistinguishable.
     if (value.infoRewards != null) {
@@ -548,193 +548,193 @@ private static void Write(DailyDungeonInfoAns.FloorInfo value, ProtoWriter __w) 
         
         using (var __i = __used.GetEnumerator()) while (__i.MoveNext()) {
             uint __x = __i.Current;
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, __w);
-            ProtoWriter.WriteUInt32(__x, __w);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteUInt32(__x, writer);
         }
     }
 }
-private static DailyDungeonInfoAns.FloorInfo Read(DailyDungeonInfoAns.FloorInfo __a, ProtoReader __r) {
+private static DailyDungeonInfoAns.FloorInfo Read(DailyDungeonInfoAns.FloorInfo value, ProtoReader reader) {
     int __fn;
-    while ((__fn = __r.ReadFieldHeader()) > 0) {
+    while ((__fn = reader.ReadFieldHeader()) > 0) {
         switch (__fn) {
             case 1:
-                if (__a == null) {
+                if (value == null) {
                     DailyDungeonInfoAns.FloorInfo __fooInst = new DailyDungeonInfoAns.FloorInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.stageIndex = (uint)__r.ReadUInt32();
+                value.stageIndex = reader.ReadUInt32();
                 break;
             case 2:
-                if (__a == null) {
+                if (value == null) {
                     DailyDungeonInfoAns.FloorInfo __fooInst = new DailyDungeonInfoAns.FloorInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
                 // When infoRewards already holds a list, decoded values are appended to it.
-                List<uint> __used = __a.infoRewards ?? (__a.infoRewards = new List<uint>());
+                List<uint> __used = value.infoRewards ?? (value.infoRewards = new List<uint>());
                 // Both encodings are accepted: repeated varint field 2 entries, or a single
                 // length-delimited packed block (WireType.String) holding consecutive varints.
                 // This writer only produces the first form.
-                if (__r.WireType != (WireType.String)) {
+                if (reader.WireType != (WireType.String)) {
                     // For the unpacked form, consecutive field 2 headers are consumed in one pass,
                     // the same way as for materials.
-                    int __fn0 = __r.FieldNumber;
+                    int __fn0 = reader.FieldNumber;
                     do {
                         uint __s;
-                        __s = (uint)__r.ReadUInt32();
+                        __s = reader.ReadUInt32();
                         __used.Add(__s);
-                    } while (__r.TryReadFieldHeader(__fn0));
+                    } while (reader.TryReadFieldHeader(__fn0));
                 } else {
-                    global::ProtoBuf.SubItemToken  __token_15 = ProtoReader.StartSubItem(__r);
+                    global::ProtoBuf.SubItemToken  __token_15 = ProtoReader.StartSubItem(reader);
                     // HasSubValue returns false once the packed block's declared length is used
                     // up, which ends the loop.
-                    while (ProtoReader.HasSubValue(WireType.Variant, __r)) {
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
                         uint __s;
-                        __s = (uint)__r.ReadUInt32();
+                        __s = reader.ReadUInt32();
                         __used.Add(__s);
                     }
                     // EndSubItem checks that the packed block was consumed exactly to its declared
                     // length.
-                    ProtoReader.EndSubItem(__token_15, __r);
+                    ProtoReader.EndSubItem(__token_15, reader);
                 }
                 break;
             default:
-                if (__a == null) {
+                if (value == null) {
                     DailyDungeonInfoAns.FloorInfo __fooInst = new DailyDungeonInfoAns.FloorInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __r.SkipField();
+                reader.SkipField();
                 break;
         }
     }
-    if (__a == null) {
+    if (value == null) {
         DailyDungeonInfoAns.FloorInfo __fooInst = new DailyDungeonInfoAns.FloorInfo();
-        ProtoReader.NoteObject(__fooInst, __r);
-        __a = __fooInst;
+        ProtoReader.NoteObject(__fooInst, reader);
+        value = __fooInst;
     }
-    return __a;
+    return value;
 }
 /// <summary>
 /// Only an exact LabyrinthInfoAns.FloorInfo is accepted. All eight fields are always written, so
 /// zero counts and a false isOccupyable are sent explicitly.
 /// </summary>
-private static void Write(LabyrinthInfoAns.FloorInfo value, ProtoWriter __w) {
+private static void Write(LabyrinthInfoAns.FloorInfo value, ProtoWriter writer) {
     if (((object)(value)).GetType() != typeof(LabyrinthInfoAns.FloorInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof(LabyrinthInfoAns.FloorInfo), ((object)(value)).GetType());
     uint __x0 = value.floor;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x0, __w);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x0, writer);
     uint __x1 = value.stageIndex;
-    ProtoWriter.WriteFieldHeader(2, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x1, __w);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x1, writer);
     uint __x2 = value.firstClearRewardType;
-    ProtoWriter.WriteFieldHeader(3, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x2, __w);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x2, writer);
     uint __x3 = value.firstClearRewardCount;
-    ProtoWriter.WriteFieldHeader(4, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x3, __w);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x3, writer);
     uint __x4 = value.secondClearRewardType;
-    ProtoWriter.WriteFieldHeader(5, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x4, __w);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x4, writer);
     uint __x5 = value.secondClearRewardCount;
-    ProtoWriter.WriteFieldHeader(6, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x5, __w);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x5, writer);
     uint __x6 = value.fairyDustGenRate;
-    ProtoWriter.WriteFieldHeader(7, WireType.Variant, __w);
-    ProtoWriter.WriteUInt32(__x6, __w);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+    ProtoWriter.WriteUInt32(__x6, writer);
     bool __x7 = value.isOccupyable;
-    ProtoWriter.WriteFieldHeader(8, WireType.Variant, __w);
-    ProtoWriter.WriteBoolean(__x7, __w);
+    ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+    ProtoWriter.WriteBoolean(__x7, writer);
 }
 /// <summary>
 /// Reads a labyrinth floor. Any field number other than 1 to 8 is skipped, and an empty payload
 /// still returns a new, registered instance.
 /// </summary>
-private static LabyrinthInfoAns.FloorInfo Read(LabyrinthInfoAns.FloorInfo __a, ProtoReader __r) {
+private static LabyrinthInfoAns.FloorInfo Read(LabyrinthInfoAns.FloorInfo value, ProtoReader reader) {
     int __fn;
-    while ((__fn = __r.ReadFieldHeader()) > 0) {
+    while ((__fn = reader.ReadFieldHeader()) > 0) {
         switch (__fn) {
             case 1:
-                if (__a == null) {
+                if (value == null) {
                     LabyrinthInfoAns.FloorInfo __fooInst = new LabyrinthInfoAns.FloorInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.floor = (uint)__r.ReadUInt32();
+                value.floor = reader.ReadUInt32();
                 break;
             case 2:
-                if (__a == null) {
+                if (value == null) {
                     LabyrinthInfoAns.FloorInfo __fooInst = new LabyrinthInfoAns.FloorInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.stageIndex = (uint)__r.ReadUInt32();
+                value.stageIndex = reader.ReadUInt32();
                 break;
             case 3:
-                if (__a == null) {
+                if (value == null) {
                     LabyrinthInfoAns.FloorInfo __fooInst = new LabyrinthInfoAns.FloorInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.firstClearRewardType = (uint)__r.ReadUInt32();
+                value.firstClearRewardType = reader.ReadUInt32();
                 break;
             case 4:
-                if (__a == null) {
+                if (value == null) {
                     LabyrinthInfoAns.FloorInfo __fooInst = new LabyrinthInfoAns.FloorInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.firstClearRewardCount = (uint)__r.ReadUInt32();
+                value.firstClearRewardCount = reader.ReadUInt32();
                 break;
             case 5:
-                if (__a == null) {
+                if (value == null) {
                     LabyrinthInfoAns.FloorInfo __fooInst = new LabyrinthInfoAns.FloorInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.secondClearRewardType = (uint)__r.ReadUInt32();
+                value.secondClearRewardType = reader.ReadUInt32();
                 break;
             case 6:
-                if (__a == null) {
+                if (value == null) {
                     LabyrinthInfoAns.FloorInfo __fooInst = new LabyrinthInfoAns.FloorInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.secondClearRewardCount = (uint)__r.ReadUInt32();
+                value.secondClearRewardCount = reader.ReadUInt32();
                 break;
             case 7:
-                if (__a == null) {
+                if (value == null) {
                     LabyrinthInfoAns.FloorInfo __fooInst = new LabyrinthInfoAns.FloorInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.fairyDustGenRate = (uint)__r.ReadUInt32();
+                value.fairyDustGenRate = reader.ReadUInt32();
                 break;
             case 8:
-                if (__a == null) {
+                if (value == null) {
                     LabyrinthInfoAns.FloorInfo __fooInst = new LabyrinthInfoAns.FloorInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __a.isOccupyable = __r.ReadBoolean();
+                value.isOccupyable = reader.ReadBoolean();
                 break;
             default:
-                if (__a == null) {
+                if (value == null) {
                     LabyrinthInfoAns.FloorInfo __fooInst = new LabyrinthInfoAns.FloorInfo();
-                    ProtoReader.NoteObject(__fooInst, __r);
-                    __a = __fooInst;
+                    ProtoReader.NoteObject(__fooInst, reader);
+                    value = __fooInst;
                 }
-                __r.SkipField();
+                reader.SkipField();
                 break;
         }
     }
-    if (__a == null) {
+    if (value == null) {
         LabyrinthInfoAns.FloorInfo __fooInst = new LabyrinthInfoAns.FloorInfo();
-        ProtoReader.NoteObject(__fooInst, __r);
-        __a = __fooInst;
+        ProtoReader.NoteObject(__fooInst, reader);
+        value = __fooInst;
     }
-    return __a;
+    return value;
 }
 }

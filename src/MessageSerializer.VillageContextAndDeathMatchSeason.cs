@@ -15,145 +15,145 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 // type is accepted. A subclass could carry members this method never writes, so it throws rather
 // than emit a partial message. The same check is repeated before every field.
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                bool val9 = obj.newRuneCraft;
-                if (val9)
+                bool newRuneCraft = obj.newRuneCraft;
+                if (newRuneCraft)
                 {
                     // The tag is (field << 3) | wire type, so field 1 as Varint is 0x08. A true
                     // value adds 0x01, giving the two bytes 08 01.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteBoolean(val9, dest);
+                    global::ProtoBuf.ProtoWriter.WriteBoolean(newRuneCraft, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                bool val12 = obj.dmGuildLadderOpen;
-                if (val12)
+                bool dmGuildLadderOpen = obj.dmGuildLadderOpen;
+                if (dmGuildLadderOpen)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteBoolean(val12, dest);
+                    global::ProtoBuf.ProtoWriter.WriteBoolean(dmGuildLadderOpen, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                uint val11 = obj.dmGuildLadderRestTime;
+                uint dmGuildLadderRestTime = obj.dmGuildLadderRestTime;
                 // A rest time of 0 is not sent, so the peer cannot tell it from a missing field.
-                if (val11 != default(uint))
+                if (dmGuildLadderRestTime != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val11, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(dmGuildLadderRestTime, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                float val10 = obj.dmGuildLadderPointMultiplier;
-                if (val10 != default(float))
+                float dmGuildLadderPointMultiplier = obj.dmGuildLadderPointMultiplier;
+                if (dmGuildLadderPointMultiplier != default(float))
                 {
                     // Fixed32 always takes four little-endian bytes after the tag 0x25, which is
                     // (4 << 3) | 5. Because -0f compares equal to 0f it is skipped, while NaN is
                     // not equal to zero and is written.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, dest);
-                    global::ProtoBuf.ProtoWriter.WriteSingle(val10, dest);
+                    global::ProtoBuf.ProtoWriter.WriteSingle(dmGuildLadderPointMultiplier, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                bool val6 = obj.newCraft;
-                if (val6)
+                bool newCraft = obj.newCraft;
+                if (newCraft)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteBoolean(val6, dest);
+                    global::ProtoBuf.ProtoWriter.WriteBoolean(newCraft, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                uint val15 = obj.mailCount;
-                if (val15 != default(uint))
+                uint mailCount = obj.mailCount;
+                if (mailCount != default(uint))
                 {
                     // Values are unsigned varints of 7 bits per byte. For example, 300 becomes AC
                     // 02: the low 7 bits 0x2C with the continuation bit set, then 0x02.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val15, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(mailCount, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                uint val17 = obj.achivRewardCount;
-                if (val17 != default(uint))
+                uint achivRewardCount = obj.achivRewardCount;
+                if (achivRewardCount != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val17, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(achivRewardCount, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                uint val16 = obj.missionRewardCount;
-                if (val16 != default(uint))
+                uint missionRewardCount = obj.missionRewardCount;
+                if (missionRewardCount != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val16, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(missionRewardCount, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                uint val4 = obj.craftOpenLevel;
-                if (val4 != default(uint))
+                uint craftOpenLevel = obj.craftOpenLevel;
+                if (craftOpenLevel != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(craftOpenLevel, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                uint val3 = obj.bossRaidOpenLevel;
-                if (val3 != default(uint))
+                uint bossRaidOpenLevel = obj.bossRaidOpenLevel;
+                if (bossRaidOpenLevel != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(bossRaidOpenLevel, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                uint val14 = obj.guildCreateLevel;
-                if (val14 != default(uint))
+                uint guildCreateLevel = obj.guildCreateLevel;
+                if (guildCreateLevel != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val14, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(guildCreateLevel, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                uint val1 = obj.dmAiOpenLevel;
-                if (val1 != default(uint))
+                uint dmAiOpenLevel = obj.dmAiOpenLevel;
+                if (dmAiOpenLevel != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(dmAiOpenLevel, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                uint val13 = obj.dmPersonalOpenLevel;
-                if (val13 != default(uint))
+                uint dmPersonalOpenLevel = obj.dmPersonalOpenLevel;
+                if (dmPersonalOpenLevel != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val13, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(dmPersonalOpenLevel, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                uint val7 = obj.dmGuildOpenLevel;
-                if (val7 != default(uint))
+                uint dmGuildOpenLevel = obj.dmGuildOpenLevel;
+                if (dmGuildOpenLevel != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val7, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(dmGuildOpenLevel, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                uint val2 = obj.dailyDungeonOpenLevel;
-                if (val2 != default(uint))
+                uint dailyDungeonOpenLevel = obj.dailyDungeonOpenLevel;
+                if (dailyDungeonOpenLevel != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(dailyDungeonOpenLevel, dest);
                 }
         }
         {
@@ -165,23 +165,23 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 {
                     // Elements go out in list order and Read appends them in arrival order, so the
                     // order survives a round trip.
-                    foreach (var val1 in newProductCodes)
+                    foreach (var productCode in newProductCodes)
                     {
                         // Each string gets its own tag, followed by a length and its UTF-8 bytes.
                         // Field 16 is the first with a two-byte tag: (16 << 3) | 2 = 130, encoded
                         // as 82 01. Fields 1 to 15 fit in one byte.
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, dest);
-                        global::ProtoBuf.ProtoWriter.WriteString(val1, dest);
+                        global::ProtoBuf.ProtoWriter.WriteString(productCode, dest);
                     }
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                bool val8 = obj.shopEvent;
-                if (val8)
+                bool shopEvent = obj.shopEvent;
+                if (shopEvent)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteBoolean(val8, dest);
+                    global::ProtoBuf.ProtoWriter.WriteBoolean(shopEvent, dest);
                 }
         }
         {
@@ -189,7 +189,7 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 System.Collections.Generic.List<global::obritia.Common.OpEvent> opEvents = obj.opEvents;
                 if (opEvents != null)
                 {
-                    foreach (var val5 in opEvents)
+                    foreach (var opEvent in opEvents)
                     {
                         // Each OpEvent is a separate length-delimited nested message under tag 18,
                         // one per list element.
@@ -197,10 +197,10 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                         // StartSubItem reserves the length prefix and EndSubItem fills it in once
                         // the nested fields are written. Each token must be ended exactly once, in
                         // the order the tokens were started.
-                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val5, dest);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(opEvent, dest);
                         // The nested fields are written between the two calls so that their bytes
                         // count toward the length prefix.
-                        Write(val5, dest);
+                        Write(opEvent, dest);
                         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                     }
                 }
@@ -210,29 +210,29 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 System.Collections.Generic.List<string> newAvatarCodes = obj.newAvatarCodes;
                 if (newAvatarCodes != null)
                 {
-                    foreach (var val2 in newAvatarCodes)
+                    foreach (var avatarCode in newAvatarCodes)
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.String, dest);
-                        global::ProtoBuf.ProtoWriter.WriteString(val2, dest);
+                        global::ProtoBuf.ProtoWriter.WriteString(avatarCode, dest);
                     }
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                uint val6 = obj.heroSkillOpenLevel;
-                if (val6 != default(uint))
+                uint heroSkillOpenLevel = obj.heroSkillOpenLevel;
+                if (heroSkillOpenLevel != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val6, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(heroSkillOpenLevel, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                uint val7 = obj.labyrinthOpenLevel;
-                if (val7 != default(uint))
+                uint labyrinthOpenLevel = obj.labyrinthOpenLevel;
+                if (labyrinthOpenLevel != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val7, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(labyrinthOpenLevel, dest);
                 }
         }
         {
@@ -240,13 +240,13 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 System.Collections.Generic.List<uint> runeBreakMatCounts = obj.runeBreakMatCounts;
                 if (runeBreakMatCounts != null)
                 {
-                    foreach (var val13 in runeBreakMatCounts)
+                    foreach (var matCount in runeBreakMatCounts)
                     {
                         // Written unpacked, with one tag per element. For example, [5, 7] becomes
                         // B0 01 05 B0 01 07, since (22 << 3) | 0 = 176 is the varint B0 01. Read
                         // accepts both this and the packed form.
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
-                        global::ProtoBuf.ProtoWriter.WriteUInt32(val13, dest);
+                        global::ProtoBuf.ProtoWriter.WriteUInt32(matCount, dest);
                     }
                 }
         }
@@ -255,57 +255,57 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 System.Collections.Generic.List<uint> runeUnequipGold = obj.runeUnequipGold;
                 if (runeUnequipGold != null)
                 {
-                    foreach (var val3 in runeUnequipGold)
+                    foreach (var gold in runeUnequipGold)
                     {
                         // Same unpacked layout as field 22, under tag 23.
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
-                        global::ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
+                        global::ProtoBuf.ProtoWriter.WriteUInt32(gold, dest);
                     }
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                bool val10 = obj.levelupBless;
-                if (val10)
+                bool levelupBless = obj.levelupBless;
+                if (levelupBless)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteBoolean(val10, dest);
+                    global::ProtoBuf.ProtoWriter.WriteBoolean(levelupBless, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                uint val11 = obj.dmSoloPersonalOpenLevel;
-                if (val11 != default(uint))
+                uint dmSoloPersonalOpenLevel = obj.dmSoloPersonalOpenLevel;
+                if (dmSoloPersonalOpenLevel != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val11, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(dmSoloPersonalOpenLevel, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                uint val8 = obj.guildTowerFreePlayCount;
-                if (val8 != default(uint))
+                uint guildTowerFreePlayCount = obj.guildTowerFreePlayCount;
+                if (guildTowerFreePlayCount != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val8, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(guildTowerFreePlayCount, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                uint val9 = obj.guildTowerFreeRecoveryCount;
-                if (val9 != default(uint))
+                uint guildTowerFreeRecoveryCount = obj.guildTowerFreeRecoveryCount;
+                if (guildTowerFreeRecoveryCount != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val9, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(guildTowerFreeRecoveryCount, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.EnterRoomAns.VillageContext), obj.GetType()); }
-                uint val12 = obj.wmSoloPersonalOpenLevel;
-                if (val12 != default(uint))
+                uint wmSoloPersonalOpenLevel = obj.wmSoloPersonalOpenLevel;
+                if (wmSoloPersonalOpenLevel != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val12, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(wmSoloPersonalOpenLevel, dest);
                 }
         }
     }
@@ -329,8 +329,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
                 // because any field may arrive first.
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val11 = source.ReadBoolean();
-                    obj.newRuneCraft = val11;
+                    var newRuneCraft = source.ReadBoolean();
+                    obj.newRuneCraft = newRuneCraft;
                 }
                 continue;
             }
@@ -338,8 +338,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val13 = source.ReadBoolean();
-                    obj.dmGuildLadderOpen = val13;
+                    var dmGuildLadderOpen = source.ReadBoolean();
+                    obj.dmGuildLadderOpen = dmGuildLadderOpen;
                 }
                 continue;
             }
@@ -347,8 +347,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val14 = source.ReadUInt32();
-                    obj.dmGuildLadderRestTime = val14;
+                    var dmGuildLadderRestTime = source.ReadUInt32();
+                    obj.dmGuildLadderRestTime = dmGuildLadderRestTime;
                 }
                 continue;
             }
@@ -357,8 +357,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val12 = source.ReadSingle();
-                    obj.dmGuildLadderPointMultiplier = val12;
+                    var dmGuildLadderPointMultiplier = source.ReadSingle();
+                    obj.dmGuildLadderPointMultiplier = dmGuildLadderPointMultiplier;
                 }
                 continue;
             }
@@ -366,8 +366,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val15 = source.ReadBoolean();
-                    obj.newCraft = val15;
+                    var newCraft = source.ReadBoolean();
+                    obj.newCraft = newCraft;
                 }
                 continue;
             }
@@ -375,8 +375,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val13 = source.ReadUInt32();
-                    obj.mailCount = val13;
+                    var mailCount = source.ReadUInt32();
+                    obj.mailCount = mailCount;
                 }
                 continue;
             }
@@ -384,8 +384,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val8 = source.ReadUInt32();
-                    obj.achivRewardCount = val8;
+                    var achivRewardCount = source.ReadUInt32();
+                    obj.achivRewardCount = achivRewardCount;
                 }
                 continue;
             }
@@ -393,8 +393,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val9 = source.ReadUInt32();
-                    obj.missionRewardCount = val9;
+                    var missionRewardCount = source.ReadUInt32();
+                    obj.missionRewardCount = missionRewardCount;
                 }
                 continue;
             }
@@ -402,8 +402,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val2 = source.ReadUInt32();
-                    obj.craftOpenLevel = val2;
+                    var craftOpenLevel = source.ReadUInt32();
+                    obj.craftOpenLevel = craftOpenLevel;
                 }
                 continue;
             }
@@ -411,8 +411,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val1 = source.ReadUInt32();
-                    obj.bossRaidOpenLevel = val1;
+                    var bossRaidOpenLevel = source.ReadUInt32();
+                    obj.bossRaidOpenLevel = bossRaidOpenLevel;
                 }
                 continue;
             }
@@ -420,8 +420,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val3 = source.ReadUInt32();
-                    obj.guildCreateLevel = val3;
+                    var guildCreateLevel = source.ReadUInt32();
+                    obj.guildCreateLevel = guildCreateLevel;
                 }
                 continue;
             }
@@ -429,8 +429,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val6 = source.ReadUInt32();
-                    obj.dmAiOpenLevel = val6;
+                    var dmAiOpenLevel = source.ReadUInt32();
+                    obj.dmAiOpenLevel = dmAiOpenLevel;
                 }
                 continue;
             }
@@ -438,8 +438,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val11 = source.ReadUInt32();
-                    obj.dmPersonalOpenLevel = val11;
+                    var dmPersonalOpenLevel = source.ReadUInt32();
+                    obj.dmPersonalOpenLevel = dmPersonalOpenLevel;
                 }
                 continue;
             }
@@ -447,8 +447,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val12 = source.ReadUInt32();
-                    obj.dmGuildOpenLevel = val12;
+                    var dmGuildOpenLevel = source.ReadUInt32();
+                    obj.dmGuildOpenLevel = dmGuildOpenLevel;
                 }
                 continue;
             }
@@ -456,8 +456,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val1 = source.ReadUInt32();
-                    obj.dailyDungeonOpenLevel = val1;
+                    var dailyDungeonOpenLevel = source.ReadUInt32();
+                    obj.dailyDungeonOpenLevel = dailyDungeonOpenLevel;
                 }
                 continue;
             }
@@ -475,8 +475,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val14 = source.ReadBoolean();
-                    obj.shopEvent = val14;
+                    var shopEvent = source.ReadBoolean();
+                    obj.shopEvent = shopEvent;
                 }
                 continue;
             }
@@ -511,8 +511,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val5 = source.ReadUInt32();
-                    obj.heroSkillOpenLevel = val5;
+                    var heroSkillOpenLevel = source.ReadUInt32();
+                    obj.heroSkillOpenLevel = heroSkillOpenLevel;
                 }
                 continue;
             }
@@ -520,8 +520,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val4 = source.ReadUInt32();
-                    obj.labyrinthOpenLevel = val4;
+                    var labyrinthOpenLevel = source.ReadUInt32();
+                    obj.labyrinthOpenLevel = labyrinthOpenLevel;
                 }
                 continue;
             }
@@ -609,8 +609,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val14 = source.ReadBoolean();
-                    obj.levelupBless = val14;
+                    var levelupBless = source.ReadBoolean();
+                    obj.levelupBless = levelupBless;
                 }
                 continue;
             }
@@ -618,8 +618,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val9 = source.ReadUInt32();
-                    obj.dmSoloPersonalOpenLevel = val9;
+                    var dmSoloPersonalOpenLevel = source.ReadUInt32();
+                    obj.dmSoloPersonalOpenLevel = dmSoloPersonalOpenLevel;
                 }
                 continue;
             }
@@ -627,8 +627,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val12 = source.ReadUInt32();
-                    obj.guildTowerFreePlayCount = val12;
+                    var guildTowerFreePlayCount = source.ReadUInt32();
+                    obj.guildTowerFreePlayCount = guildTowerFreePlayCount;
                 }
                 continue;
             }
@@ -636,8 +636,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val15 = source.ReadUInt32();
-                    obj.guildTowerFreeRecoveryCount = val15;
+                    var guildTowerFreeRecoveryCount = source.ReadUInt32();
+                    obj.guildTowerFreeRecoveryCount = guildTowerFreeRecoveryCount;
                 }
                 continue;
             }
@@ -645,8 +645,8 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
             {
                 if (obj == default(global::obritia.Game.EnterRoomAns.VillageContext)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.EnterRoomAns.VillageContext(), source);
                 {
-                    var val8 = source.ReadUInt32();
-                    obj.wmSoloPersonalOpenLevel = val8;
+                    var wmSoloPersonalOpenLevel = source.ReadUInt32();
+                    obj.wmSoloPersonalOpenLevel = wmSoloPersonalOpenLevel;
                 }
                 continue;
             }
@@ -672,40 +672,40 @@ if (obj.GetType() != typeof(global::obritia.Game.EnterRoomAns.VillageContext)) {
         {
 // Rejects subclasses for the same reason as the VillageContext writer. A null obj throws here.
 if (obj.GetType() != typeof(global::obritia.Game.DeathMatchSeasonInfo)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchSeasonInfo), obj.GetType()); }
-                uint val6 = obj.seasonNo;
-                if (val6 != default(uint))
+                uint seasonNo = obj.seasonNo;
+                if (seasonNo != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val6, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(seasonNo, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.DeathMatchSeasonInfo)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchSeasonInfo), obj.GetType()); }
-                float val1 = obj.restTime;
+                float restTime = obj.restTime;
                 // Unlike every other scalar in this file, restTime is written even when it is 0. A
                 // zero rest time is therefore always sent explicitly, as tag 0x15 ((2 << 3) | 5)
                 // followed by four zero bytes.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, dest);
-                global::ProtoBuf.ProtoWriter.WriteSingle(val1, dest);
+                global::ProtoBuf.ProtoWriter.WriteSingle(restTime, dest);
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.DeathMatchSeasonInfo)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchSeasonInfo), obj.GetType()); }
-                bool val5 = obj.closed;
+                bool closed = obj.closed;
                 // A closed flag of false is omitted, and the reader's fresh object then keeps its
                 // starting value.
-                if (val5)
+                if (closed)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteBoolean(val5, dest);
+                    global::ProtoBuf.ProtoWriter.WriteBoolean(closed, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.DeathMatchSeasonInfo)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchSeasonInfo), obj.GetType()); }
-                uint val2 = obj.week;
-                if (val2 != default(uint))
+                uint week = obj.week;
+                if (week != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(week, dest);
                 }
         }
     }
@@ -722,8 +722,8 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchSeasonInfo)) { global
             {
                 if (obj == default(global::obritia.Game.DeathMatchSeasonInfo)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.DeathMatchSeasonInfo(), source);
                 {
-                    var val5 = source.ReadUInt32();
-                    obj.seasonNo = val5;
+                    var seasonNo = source.ReadUInt32();
+                    obj.seasonNo = seasonNo;
                 }
                 continue;
             }
@@ -733,8 +733,8 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchSeasonInfo)) { global
                 {
                     // The float is read as Fixed32, matching the four-byte form Write always emits
                     // for field 2.
-                    var val1 = source.ReadSingle();
-                    obj.restTime = val1;
+                    var restTime = source.ReadSingle();
+                    obj.restTime = restTime;
                 }
                 continue;
             }
@@ -742,8 +742,8 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchSeasonInfo)) { global
             {
                 if (obj == default(global::obritia.Game.DeathMatchSeasonInfo)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.DeathMatchSeasonInfo(), source);
                 {
-                    var val3 = source.ReadBoolean();
-                    obj.closed = val3;
+                    var closed = source.ReadBoolean();
+                    obj.closed = closed;
                 }
                 continue;
             }
@@ -751,8 +751,8 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchSeasonInfo)) { global
             {
                 if (obj == default(global::obritia.Game.DeathMatchSeasonInfo)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.DeathMatchSeasonInfo(), source);
                 {
-                    var val2 = source.ReadUInt32();
-                    obj.week = val2;
+                    var week = source.ReadUInt32();
+                    obj.week = week;
                 }
                 continue;
             }
@@ -778,120 +778,120 @@ if (obj.GetType() != typeof(global::obritia.Game.DeathMatchSeasonInfo)) { global
         {
 // Only the exact type is written. A null obj throws on GetType.
 if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
-                uint val3 = obj.weekPoint;
-                if (val3 != default(uint))
+                uint weekPoint = obj.weekPoint;
+                if (weekPoint != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(weekPoint, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
-                uint val11 = obj.weekKill;
-                if (val11 != default(uint))
+                uint weekKill = obj.weekKill;
+                if (weekKill != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val11, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(weekKill, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
-                uint val4 = obj.seasonGrade;
-                if (val4 != default(uint))
+                uint seasonGrade = obj.seasonGrade;
+                if (seasonGrade != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(seasonGrade, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
-                uint val5 = obj.seasonPoint;
-                if (val5 != default(uint))
+                uint seasonPoint = obj.seasonPoint;
+                if (seasonPoint != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val5, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(seasonPoint, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
-                uint val2 = obj.seasonKill;
-                if (val2 != default(uint))
+                uint seasonKill = obj.seasonKill;
+                if (seasonKill != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(seasonKill, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
-                uint val1 = obj.seasonDeath;
-                if (val1 != default(uint))
+                uint seasonDeath = obj.seasonDeath;
+                if (seasonDeath != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(seasonDeath, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
-                uint val17 = obj.accumMaxGrade;
-                if (val17 != default(uint))
+                uint accumMaxGrade = obj.accumMaxGrade;
+                if (accumMaxGrade != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val17, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(accumMaxGrade, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
-                ulong val7 = obj.accumPoint;
-                if (val7 != default(ulong))
+                ulong accumPoint = obj.accumPoint;
+                if (accumPoint != default(ulong))
                 {
                     // accumPoint is an unsigned 64-bit varint under tag 0x40 ((8 << 3) | 0).
                     // Values below 128 take one byte, and the largest take ten.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt64(val7, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt64(accumPoint, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
-                uint val10 = obj.accumKill;
-                if (val10 != default(uint))
+                uint accumKill = obj.accumKill;
+                if (accumKill != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val10, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(accumKill, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
-                uint val12 = obj.accumDeath;
-                if (val12 != default(uint))
+                uint accumDeath = obj.accumDeath;
+                if (accumDeath != default(uint))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val12, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(accumDeath, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
-                int val8 = obj.ladderStreak;
+                int ladderStreak = obj.ladderStreak;
                 // A streak of 0 is omitted like the other defaults, while negative streaks are
                 // written.
-                if (val8 != default(int))
+                if (ladderStreak != default(int))
                 {
                     // SignedVarint is zigzag encoding: 0 becomes 0, -1 becomes 1, 1 becomes 2 and
                     // -2 becomes 3. A small negative streak therefore takes one byte instead of
                     // the ten an ordinary negative varint needs. The peer must decode it as zigzag
                     // too, and switching to plain Varint would change every encoded value.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.SignedVariant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(ladderStreak, dest);
                 }
         }
         {
 if (obj.GetType() != typeof(global::obritia.Game.DeathMatchLadderRecord)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.DeathMatchLadderRecord), obj.GetType()); }
-                uint val16 = obj.seasonRank;
-                if (val16 != default(uint))
+                uint seasonRank = obj.seasonRank;
+                if (seasonRank != default(uint))
                 {
                     // seasonRank is an unsigned varint, so a rank of 0 is never sent and reads
                     // back as the reader's starting value.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(val16, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(seasonRank, dest);
                 }
         }
     }
