@@ -13,8 +13,8 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
         // ended.
         int num;
         // Initialised only so the compiler treats it as assigned. Every case of the inner switch
-        // that returns normally overwrites it before it reaches errorCode.
-        global::obritia.Common.ErrorCode ctor = default(global::obritia.Common.ErrorCode);
+        // that returns normally overwrites it before it reaches obj.errorCode.
+        global::obritia.Common.ErrorCode errorCode = default(global::obritia.Common.ErrorCode);
         // Fields may arrive in any order, so each pass handles one field and the switch picks it
         // by number.
         while ((num = source.ReadFieldHeader()) > 0) {
@@ -43,684 +43,684 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
                             // Wire value 0 maps to NONE. A reply with no field 1 never reaches
                             // this switch, so errorCode then keeps its prior or constructor value
                             // and is not set to NONE here.
-                            ctor = (global::obritia.Common.ErrorCode.NONE);
+                            errorCode = (global::obritia.Common.ErrorCode.NONE);
                             break;
                         case 1: {
-                            ctor = (global::obritia.Common.ErrorCode.INTERNAL_SERVER_ERROR);
+                            errorCode = (global::obritia.Common.ErrorCode.INTERNAL_SERVER_ERROR);
                             break;
                         }
                         case 2: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_AUTH_COMMAND);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_AUTH_COMMAND);
                             break;
                         }
                         case 3: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_SCHEMA);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_SCHEMA);
                             break;
                         }
                         case 4: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_TRID);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_TRID);
                             break;
                         }
                         case 5: {
-                            ctor = (global::obritia.Common.ErrorCode.IS_SENT_LOGINFRONTD);
+                            errorCode = (global::obritia.Common.ErrorCode.IS_SENT_LOGINFRONTD);
                             break;
                         }
                         case 6: {
-                            ctor = (global::obritia.Common.ErrorCode.NETWORK_DISCONNECTED);
+                            errorCode = (global::obritia.Common.ErrorCode.NETWORK_DISCONNECTED);
                             break;
                         }
                         case 7: {
-                            ctor = (global::obritia.Common.ErrorCode.IS_BEING_PROCESSED);
+                            errorCode = (global::obritia.Common.ErrorCode.IS_BEING_PROCESSED);
                             break;
                         }
                         case 8: {
-                            ctor = (global::obritia.Common.ErrorCode.WAIT_AUTH_CMD_ACK_TIMEOUT);
+                            errorCode = (global::obritia.Common.ErrorCode.WAIT_AUTH_CMD_ACK_TIMEOUT);
                             break;
                         }
                         case 9: {
-                            ctor = (global::obritia.Common.ErrorCode.ACK_TIMEOUT);
+                            errorCode = (global::obritia.Common.ErrorCode.ACK_TIMEOUT);
                             break;
                         }
                         case 10: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_SERVER_NAME);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_SERVER_NAME);
                             break;
                         }
                         case 11: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_CHAT_MESSAGE);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_CHAT_MESSAGE);
                             break;
                         }
                         case 12: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_CHAT_OPTION);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_CHAT_OPTION);
                             break;
                         }
                         case 13: {
-                            ctor = (global::obritia.Common.ErrorCode.CHAT_NO_CLIENT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.CHAT_NO_CLIENT_FOUND);
                             break;
                         }
                         case 14: {
-                            ctor = (global::obritia.Common.ErrorCode.CHAT_OTHER_NODE);
+                            errorCode = (global::obritia.Common.ErrorCode.CHAT_OTHER_NODE);
                             break;
                         }
                         case 15: {
-                            ctor = (global::obritia.Common.ErrorCode.CHAT_CHANNEL);
+                            errorCode = (global::obritia.Common.ErrorCode.CHAT_CHANNEL);
                             break;
                         }
                         case 16: {
-                            ctor = (global::obritia.Common.ErrorCode.CHAT_PRIVATE);
+                            errorCode = (global::obritia.Common.ErrorCode.CHAT_PRIVATE);
                             break;
                         }
                         case 17: {
-                            ctor = (global::obritia.Common.ErrorCode.CHAT_INVALID_UID);
+                            errorCode = (global::obritia.Common.ErrorCode.CHAT_INVALID_UID);
                             break;
                         }
                         case 18: {
-                            ctor = (global::obritia.Common.ErrorCode.CHAT_RATE_LIMIT);
+                            errorCode = (global::obritia.Common.ErrorCode.CHAT_RATE_LIMIT);
                             break;
                         }
                         case 19: {
-                            ctor = (global::obritia.Common.ErrorCode.NOT_AUTHENTICATED);
+                            errorCode = (global::obritia.Common.ErrorCode.NOT_AUTHENTICATED);
                             break;
                         }
                         case 20: {
-                            ctor = (global::obritia.Common.ErrorCode.ALREADY_AUTHENTICATED);
+                            errorCode = (global::obritia.Common.ErrorCode.ALREADY_AUTHENTICATED);
                             break;
                         }
                         case 21: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_CLIENT_VERSION);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_CLIENT_VERSION);
                             break;
                         }
                         case 22: {
-                            ctor = (global::obritia.Common.ErrorCode.ERR_000022);
+                            errorCode = (global::obritia.Common.ErrorCode.ERR_000022);
                             break;
                         }
                         case 23: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_ID_PW);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_ID_PW);
                             break;
                         }
                         case 24: {
-                            ctor = (global::obritia.Common.ErrorCode.ERR_000024);
+                            errorCode = (global::obritia.Common.ErrorCode.ERR_000024);
                             break;
                         }
                         case 25: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_CHARACTER_NICKNAME);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_CHARACTER_NICKNAME);
                             break;
                         }
                         case 26: {
-                            ctor = (global::obritia.Common.ErrorCode.ALREADY_EXIST_ID);
+                            errorCode = (global::obritia.Common.ErrorCode.ALREADY_EXIST_ID);
                             break;
                         }
                         case 27: {
-                            ctor = (global::obritia.Common.ErrorCode.ALREADY_EXIST_NICKNAME);
+                            errorCode = (global::obritia.Common.ErrorCode.ALREADY_EXIST_NICKNAME);
                             break;
                         }
                         case 28: {
-                            ctor = (global::obritia.Common.ErrorCode.DOESNT_EXIST_ID);
+                            errorCode = (global::obritia.Common.ErrorCode.DOESNT_EXIST_ID);
                             break;
                         }
                         case 29: {
-                            ctor = (global::obritia.Common.ErrorCode.ALREADY_TEMP_REGIST);
+                            errorCode = (global::obritia.Common.ErrorCode.ALREADY_TEMP_REGIST);
                             break;
                         }
                         case 30: {
-                            ctor = (global::obritia.Common.ErrorCode.ALREADY_USED_AUTH_TOKEN);
+                            errorCode = (global::obritia.Common.ErrorCode.ALREADY_USED_AUTH_TOKEN);
                             break;
                         }
                         case 31: {
-                            ctor = (global::obritia.Common.ErrorCode.NICKNAME_DOESNT_EXIST);
+                            errorCode = (global::obritia.Common.ErrorCode.NICKNAME_DOESNT_EXIST);
                             break;
                         }
                         case 32: {
-                            ctor = (global::obritia.Common.ErrorCode.INCORRECT_CERT_CODE);
+                            errorCode = (global::obritia.Common.ErrorCode.INCORRECT_CERT_CODE);
                             break;
                         }
                         case 33: {
-                            ctor = (global::obritia.Common.ErrorCode.TIMEOUT_CERT_CODE);
+                            errorCode = (global::obritia.Common.ErrorCode.TIMEOUT_CERT_CODE);
                             break;
                         }
                         case 34: {
-                            ctor = (global::obritia.Common.ErrorCode.ERR_000034);
+                            errorCode = (global::obritia.Common.ErrorCode.ERR_000034);
                             break;
                         }
                         case 35: {
-                            ctor = (global::obritia.Common.ErrorCode.CHARACTER_IN_TRADE);
+                            errorCode = (global::obritia.Common.ErrorCode.CHARACTER_IN_TRADE);
                             break;
                         }
                         case 36: {
-                            ctor = (global::obritia.Common.ErrorCode.CHARACTER_ALREADY_IN_A_PARTY);
+                            errorCode = (global::obritia.Common.ErrorCode.CHARACTER_ALREADY_IN_A_PARTY);
                             break;
                         }
                         case 37: {
-                            ctor = (global::obritia.Common.ErrorCode.CHARACTER_ALREADY_A_PARTY_LEADER);
+                            errorCode = (global::obritia.Common.ErrorCode.CHARACTER_ALREADY_A_PARTY_LEADER);
                             break;
                         }
                         case 38: {
-                            ctor = (global::obritia.Common.ErrorCode.CHARACTER_NOT_IN_A_PARTY);
+                            errorCode = (global::obritia.Common.ErrorCode.CHARACTER_NOT_IN_A_PARTY);
                             break;
                         }
                         case 39: {
-                            ctor = (global::obritia.Common.ErrorCode.CHARACTERS_ALREADY_IN_A_PARTY);
+                            errorCode = (global::obritia.Common.ErrorCode.CHARACTERS_ALREADY_IN_A_PARTY);
                             break;
                         }
                         case 40: {
-                            ctor = (global::obritia.Common.ErrorCode.DOES_NOT_EXIST_PARTIES);
+                            errorCode = (global::obritia.Common.ErrorCode.DOES_NOT_EXIST_PARTIES);
                             break;
                         }
                         case 41: {
-                            ctor = (global::obritia.Common.ErrorCode.TOO_MANY_CHARACTERS_IN_A_PARTY);
+                            errorCode = (global::obritia.Common.ErrorCode.TOO_MANY_CHARACTERS_IN_A_PARTY);
                             break;
                         }
                         case 42: {
-                            ctor = (global::obritia.Common.ErrorCode.TOO_MANY_PARTIES);
+                            errorCode = (global::obritia.Common.ErrorCode.TOO_MANY_PARTIES);
                             break;
                         }
                         case 43: {
-                            ctor = (global::obritia.Common.ErrorCode.UNABLE_REMOVE_IF_CHARACTER_IS_SAME);
+                            errorCode = (global::obritia.Common.ErrorCode.UNABLE_REMOVE_IF_CHARACTER_IS_SAME);
                             break;
                         }
                         case 44: {
-                            ctor = (global::obritia.Common.ErrorCode.UNABLE_TO_REMOVE_MEMBER_IN_PARTY);
+                            errorCode = (global::obritia.Common.ErrorCode.UNABLE_TO_REMOVE_MEMBER_IN_PARTY);
                             break;
                         }
                         case 45: {
-                            ctor = (global::obritia.Common.ErrorCode.CHARACTER_IN_A_PARTY_BEING_A_BATTLE);
+                            errorCode = (global::obritia.Common.ErrorCode.CHARACTER_IN_A_PARTY_BEING_A_BATTLE);
                             break;
                         }
                         case 46: {
-                            ctor = (global::obritia.Common.ErrorCode.CHARACTER_IN_A_PARTY_BEING_A_MATCH);
+                            errorCode = (global::obritia.Common.ErrorCode.CHARACTER_IN_A_PARTY_BEING_A_MATCH);
                             break;
                         }
                         case 47: {
-                            ctor = (global::obritia.Common.ErrorCode.CHARACTER_IN_A_PARTY_BEING_A_TRADE);
+                            errorCode = (global::obritia.Common.ErrorCode.CHARACTER_IN_A_PARTY_BEING_A_TRADE);
                             break;
                         }
                         case 48: {
-                            ctor = (global::obritia.Common.ErrorCode.CHARACTER_IN_A_PARTY_BEING_DEAD);
+                            errorCode = (global::obritia.Common.ErrorCode.CHARACTER_IN_A_PARTY_BEING_DEAD);
                             break;
                         }
                         case 49: {
-                            ctor = (global::obritia.Common.ErrorCode.CHARACTER_IN_A_PARTY_BEING_CHANGE_A_LEADER);
+                            errorCode = (global::obritia.Common.ErrorCode.CHARACTER_IN_A_PARTY_BEING_CHANGE_A_LEADER);
                             break;
                         }
                         case 50: {
-                            ctor = (global::obritia.Common.ErrorCode.CHARACTER_IN_A_PARTY_BEING_KICKED);
+                            errorCode = (global::obritia.Common.ErrorCode.CHARACTER_IN_A_PARTY_BEING_KICKED);
                             break;
                         }
                         case 51: {
-                            ctor = (global::obritia.Common.ErrorCode.PARTY_CANT_BE_INVITED_BY_THE_TARGET_CHARACTER);
+                            errorCode = (global::obritia.Common.ErrorCode.PARTY_CANT_BE_INVITED_BY_THE_TARGET_CHARACTER);
                             break;
                         }
                         case 52: {
-                            ctor = (global::obritia.Common.ErrorCode.PARTY_CANT_INVITE_THE_TARGET_CHARACTER);
+                            errorCode = (global::obritia.Common.ErrorCode.PARTY_CANT_INVITE_THE_TARGET_CHARACTER);
                             break;
                         }
                         case 53: {
-                            ctor = (global::obritia.Common.ErrorCode.CHARACTER_DOESNT_HAVE_PARTY_INVITING);
+                            errorCode = (global::obritia.Common.ErrorCode.CHARACTER_DOESNT_HAVE_PARTY_INVITING);
                             break;
                         }
                         case 54: {
-                            ctor = (global::obritia.Common.ErrorCode.CHARACTER_HAS_ALREADY_PARTY_INVITING);
+                            errorCode = (global::obritia.Common.ErrorCode.CHARACTER_HAS_ALREADY_PARTY_INVITING);
                             break;
                         }
                         case 55: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_NODE_TYPE);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_NODE_TYPE);
                             break;
                         }
                         case 56: {
-                            ctor = (global::obritia.Common.ErrorCode.PING_TIMEOUT);
+                            errorCode = (global::obritia.Common.ErrorCode.PING_TIMEOUT);
                             break;
                         }
                         case 57: {
-                            ctor = (global::obritia.Common.ErrorCode.CONTENT_LENGTH_EXCEED);
+                            errorCode = (global::obritia.Common.ErrorCode.CONTENT_LENGTH_EXCEED);
                             break;
                         }
                         case 58: {
-                            ctor = (global::obritia.Common.ErrorCode.CHARACTER_JUST_DIED);
+                            errorCode = (global::obritia.Common.ErrorCode.CHARACTER_JUST_DIED);
                             break;
                         }
                         case 59: {
-                            ctor = (global::obritia.Common.ErrorCode.CHARACTER_IN_TRADE_ALREADY);
+                            errorCode = (global::obritia.Common.ErrorCode.CHARACTER_IN_TRADE_ALREADY);
                             break;
                         }
                         case 60: {
-                            ctor = (global::obritia.Common.ErrorCode.TRADE_IS_NOT_APPLICATE_IN_THIS_MODE);
+                            errorCode = (global::obritia.Common.ErrorCode.TRADE_IS_NOT_APPLICATE_IN_THIS_MODE);
                             break;
                         }
                         case 61: {
-                            ctor = (global::obritia.Common.ErrorCode.TRADE_IS_NOT_APPLICATE_IN_THOSE_STATE);
+                            errorCode = (global::obritia.Common.ErrorCode.TRADE_IS_NOT_APPLICATE_IN_THOSE_STATE);
                             break;
                         }
                         case 62: {
-                            ctor = (global::obritia.Common.ErrorCode.NO_DEFAULT_BROADCAST_CHANNEL);
+                            errorCode = (global::obritia.Common.ErrorCode.NO_DEFAULT_BROADCAST_CHANNEL);
                             break;
                         }
                         case 63: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_TRADE_RQACC_EXEC_AM);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_TRADE_RQACC_EXEC_AM);
                             break;
                         }
                         case 64: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_TRADE_RQACC_EXEC_COUNT);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_TRADE_RQACC_EXEC_COUNT);
                             break;
                         }
                         case 65: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_TRADE_OFFER_EXEC_AM);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_TRADE_OFFER_EXEC_AM);
                             break;
                         }
                         case 66: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_TRADE_OFFER_EXEC_COUNT);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_TRADE_OFFER_EXEC_COUNT);
                             break;
                         }
                         case 67: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_TRADE_PNDCNFRM_EXEC_AM);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_TRADE_PNDCNFRM_EXEC_AM);
                             break;
                         }
                         case 68: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_TRADE_PNDCNFRM_EXEC_COUNT);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_TRADE_PNDCNFRM_EXEC_COUNT);
                             break;
                         }
                         case 69: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_TRADE_CNFAPV_CAN_TRADE);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_TRADE_CNFAPV_CAN_TRADE);
                             break;
                         }
                         case 70: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_IN_TRADE_STATE);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_IN_TRADE_STATE);
                             break;
                         }
                         case 71: {
-                            ctor = (global::obritia.Common.ErrorCode.IGNORE_IN_TARGET_SESSION);
+                            errorCode = (global::obritia.Common.ErrorCode.IGNORE_IN_TARGET_SESSION);
                             break;
                         }
                         case 72: {
-                            ctor = (global::obritia.Common.ErrorCode.IGNORE_CHARACTER_IDX);
+                            errorCode = (global::obritia.Common.ErrorCode.IGNORE_CHARACTER_IDX);
                             break;
                         }
                         case 73: {
-                            ctor = (global::obritia.Common.ErrorCode.IGNORE_ACCOUNT_UID);
+                            errorCode = (global::obritia.Common.ErrorCode.IGNORE_ACCOUNT_UID);
                             break;
                         }
                         case 74: {
-                            ctor = (global::obritia.Common.ErrorCode.IGNORE_CHARACTER_NAME);
+                            errorCode = (global::obritia.Common.ErrorCode.IGNORE_CHARACTER_NAME);
                             break;
                         }
                         case 75: {
-                            ctor = (global::obritia.Common.ErrorCode.IGNORE_BAD_ACCOUNT_UID);
+                            errorCode = (global::obritia.Common.ErrorCode.IGNORE_BAD_ACCOUNT_UID);
                             break;
                         }
                         case 76: {
-                            ctor = (global::obritia.Common.ErrorCode.IGNORE_BAD_CHARACTER_IDX);
+                            errorCode = (global::obritia.Common.ErrorCode.IGNORE_BAD_CHARACTER_IDX);
                             break;
                         }
                         case 77: {
-                            ctor = (global::obritia.Common.ErrorCode.IGNORE_CHARACTER_NOT_EXSIST);
+                            errorCode = (global::obritia.Common.ErrorCode.IGNORE_CHARACTER_NOT_EXSIST);
                             break;
                         }
                         case 78: {
-                            ctor = (global::obritia.Common.ErrorCode.IGNORE_TARGET_USER_ALREADY_IGNORED);
+                            errorCode = (global::obritia.Common.ErrorCode.IGNORE_TARGET_USER_ALREADY_IGNORED);
                             break;
                         }
                         case 79: {
-                            ctor = (global::obritia.Common.ErrorCode.IGNORE_TARGET_LIST_ITERATOR_OVERFLOWED);
+                            errorCode = (global::obritia.Common.ErrorCode.IGNORE_TARGET_LIST_ITERATOR_OVERFLOWED);
                             break;
                         }
                         case 80: {
-                            ctor = (global::obritia.Common.ErrorCode.COMMUNICATION_SERVER_IS_NOT_READY);
+                            errorCode = (global::obritia.Common.ErrorCode.COMMUNICATION_SERVER_IS_NOT_READY);
                             break;
                         }
                         case 81: {
-                            ctor = (global::obritia.Common.ErrorCode.FILE_NOT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.FILE_NOT_FOUND);
                             break;
                         }
                         case 82: {
-                            ctor = (global::obritia.Common.ErrorCode.TARGET_CONNECTION_NOT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.TARGET_CONNECTION_NOT_FOUND);
                             break;
                         }
                         case 83: {
-                            ctor = (global::obritia.Common.ErrorCode.UNKNOWN_ISSUE);
+                            errorCode = (global::obritia.Common.ErrorCode.UNKNOWN_ISSUE);
                             break;
                         }
                         case 84: {
-                            ctor = (global::obritia.Common.ErrorCode.CHARACTER_INFO_NOT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.CHARACTER_INFO_NOT_FOUND);
                             break;
                         }
                         case 85: {
-                            ctor = (global::obritia.Common.ErrorCode.USERINFO_NAME_NOT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.USERINFO_NAME_NOT_FOUND);
                             break;
                         }
                         case 86: {
-                            ctor = (global::obritia.Common.ErrorCode.CASHITEM_RANDOM_BOX_INFO_NOT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.CASHITEM_RANDOM_BOX_INFO_NOT_FOUND);
                             break;
                         }
                         case 87: {
-                            ctor = (global::obritia.Common.ErrorCode.CASHITEM_PRODUCT_INFO_NOT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.CASHITEM_PRODUCT_INFO_NOT_FOUND);
                             break;
                         }
                         case 88: {
-                            ctor = (global::obritia.Common.ErrorCode.CONSUMABLEITEMSTORE_PRODUCT_INFO_NOT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.CONSUMABLEITEMSTORE_PRODUCT_INFO_NOT_FOUND);
                             break;
                         }
                         case 89: {
-                            ctor = (global::obritia.Common.ErrorCode.RANDOMOPTION_INFO_NOT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.RANDOMOPTION_INFO_NOT_FOUND);
                             break;
                         }
                         case 90: {
-                            ctor = (global::obritia.Common.ErrorCode.DATE_TIMER_INFO_NOT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.DATE_TIMER_INFO_NOT_FOUND);
                             break;
                         }
                         case 91: {
-                            ctor = (global::obritia.Common.ErrorCode.RANDOMITEM_INFO_NOT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.RANDOMITEM_INFO_NOT_FOUND);
                             break;
                         }
                         case 92: {
-                            ctor = (global::obritia.Common.ErrorCode.SKILL_TEMPLATE_INFO_NOT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.SKILL_TEMPLATE_INFO_NOT_FOUND);
                             break;
                         }
                         case 93: {
-                            ctor = (global::obritia.Common.ErrorCode.ITEM_INFO_NOT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.ITEM_INFO_NOT_FOUND);
                             break;
                         }
                         case 94: {
-                            ctor = (global::obritia.Common.ErrorCode.ACCUMULATE_PROMOTION_INFO_NOT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.ACCUMULATE_PROMOTION_INFO_NOT_FOUND);
                             break;
                         }
                         case 95: {
-                            ctor = (global::obritia.Common.ErrorCode.REPEAT_PROMOTION_INFO_NOT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.REPEAT_PROMOTION_INFO_NOT_FOUND);
                             break;
                         }
                         case 96: {
-                            ctor = (global::obritia.Common.ErrorCode.STRING_ID_INFO_NOT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.STRING_ID_INFO_NOT_FOUND);
                             break;
                         }
                         case 97: {
-                            ctor = (global::obritia.Common.ErrorCode.SCHEDULE_INFO_NOT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.SCHEDULE_INFO_NOT_FOUND);
                             break;
                         }
                         case 98: {
-                            ctor = (global::obritia.Common.ErrorCode.SCRIPTTRIGGER_INFO_NOT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.SCRIPTTRIGGER_INFO_NOT_FOUND);
                             break;
                         }
                         case 99: {
-                            ctor = (global::obritia.Common.ErrorCode.TRIGGER_INFO_NOT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.TRIGGER_INFO_NOT_FOUND);
                             break;
                         }
                         // Wire value 100 has no case and is rejected by the default branch.
                         case 101: {
-                            ctor = (global::obritia.Common.ErrorCode.DATE_TIMER_NOT_EXIST);
+                            errorCode = (global::obritia.Common.ErrorCode.DATE_TIMER_NOT_EXIST);
                             break;
                         }
                         case 102: {
-                            ctor = (global::obritia.Common.ErrorCode.NOT_EXIST_NICKNAME);
+                            errorCode = (global::obritia.Common.ErrorCode.NOT_EXIST_NICKNAME);
                             break;
                         }
                         case 103: {
-                            ctor = (global::obritia.Common.ErrorCode.IAP_VERIFICATION_ERROR);
+                            errorCode = (global::obritia.Common.ErrorCode.IAP_VERIFICATION_ERROR);
                             break;
                         }
                         // The numbering jumps from 103 to 1000, so any value in between is
                         // rejected.
                         case 1000: {
-                            ctor = (global::obritia.Common.ErrorCode.ALREADY_CONNECTED_TO_COMM_NODE);
+                            errorCode = (global::obritia.Common.ErrorCode.ALREADY_CONNECTED_TO_COMM_NODE);
                             break;
                         }
                         case 1001: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_COMMUNITY_ERROR_START);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_COMMUNITY_ERROR_START);
                             break;
                         }
                         case 1002: {
-                            ctor = (global::obritia.Common.ErrorCode.SELF_FRIEND_REQUEST_ERROR);
+                            errorCode = (global::obritia.Common.ErrorCode.SELF_FRIEND_REQUEST_ERROR);
                             break;
                         }
                         case 1003: {
-                            ctor = (global::obritia.Common.ErrorCode.ALREADY_FRIEND_ERROR);
+                            errorCode = (global::obritia.Common.ErrorCode.ALREADY_FRIEND_ERROR);
                             break;
                         }
                         case 1004: {
-                            ctor = (global::obritia.Common.ErrorCode.FRIENDLIST_FULL_ERROR);
+                            errorCode = (global::obritia.Common.ErrorCode.FRIENDLIST_FULL_ERROR);
                             break;
                         }
                         case 1005: {
-                            ctor = (global::obritia.Common.ErrorCode.NOT_FRIEND_ERROR);
+                            errorCode = (global::obritia.Common.ErrorCode.NOT_FRIEND_ERROR);
                             break;
                         }
                         case 1006: {
-                            ctor = (global::obritia.Common.ErrorCode.NOT_FOUND_FRIEND_ERROR);
+                            errorCode = (global::obritia.Common.ErrorCode.NOT_FOUND_FRIEND_ERROR);
                             break;
                         }
                         case 1007: {
-                            ctor = (global::obritia.Common.ErrorCode.ALREADY_REQUESTED_FRIEND_ERROR);
+                            errorCode = (global::obritia.Common.ErrorCode.ALREADY_REQUESTED_FRIEND_ERROR);
                             break;
                         }
                         case 1008: {
-                            ctor = (global::obritia.Common.ErrorCode.FRIEND_REQUESTLIST_FULL_ERROR);
+                            errorCode = (global::obritia.Common.ErrorCode.FRIEND_REQUESTLIST_FULL_ERROR);
                             break;
                         }
                         case 1009: {
-                            ctor = (global::obritia.Common.ErrorCode.NOT_FOUND_WAITINGFRIEND_ERROR);
+                            errorCode = (global::obritia.Common.ErrorCode.NOT_FOUND_WAITINGFRIEND_ERROR);
                             break;
                         }
                         case 1010: {
-                            ctor = (global::obritia.Common.ErrorCode.SELFCANCEL_ERROR);
+                            errorCode = (global::obritia.Common.ErrorCode.SELFCANCEL_ERROR);
                             break;
                         }
                         case 1011: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_TOKEN_TYPE);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_TOKEN_TYPE);
                             break;
                         }
                         case 1012: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_COMMAND_TYPE);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_COMMAND_TYPE);
                             break;
                         }
                         case 1013: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_PARTYMATCH_MAPCODE);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_PARTYMATCH_MAPCODE);
                             break;
                         }
                         case 1014: {
-                            ctor = (global::obritia.Common.ErrorCode.ERR_001014);
+                            errorCode = (global::obritia.Common.ErrorCode.ERR_001014);
                             break;
                         }
                         case 1015: {
-                            ctor = (global::obritia.Common.ErrorCode.CHARACTER_NULLREFERENCED);
+                            errorCode = (global::obritia.Common.ErrorCode.CHARACTER_NULLREFERENCED);
                             break;
                         }
                         case 1016: {
-                            ctor = (global::obritia.Common.ErrorCode.MORETHAN_INVENSIZE);
+                            errorCode = (global::obritia.Common.ErrorCode.MORETHAN_INVENSIZE);
                             break;
                         }
                         case 1017: {
-                            ctor = (global::obritia.Common.ErrorCode.INCORRECT_INVENTORY_IDX);
+                            errorCode = (global::obritia.Common.ErrorCode.INCORRECT_INVENTORY_IDX);
                             break;
                         }
                         case 1018: {
-                            ctor = (global::obritia.Common.ErrorCode.EMPTY_INVENTORY_ITEM_UID);
+                            errorCode = (global::obritia.Common.ErrorCode.EMPTY_INVENTORY_ITEM_UID);
                             break;
                         }
                         case 1019: {
-                            ctor = (global::obritia.Common.ErrorCode.INSUFFICIENT_QUANTITY);
+                            errorCode = (global::obritia.Common.ErrorCode.INSUFFICIENT_QUANTITY);
                             break;
                         }
                         case 1020: {
-                            ctor = (global::obritia.Common.ErrorCode.NO_EXIST_ITEM_FROM_INVENTORY);
+                            errorCode = (global::obritia.Common.ErrorCode.NO_EXIST_ITEM_FROM_INVENTORY);
                             break;
                         }
                         case 1021: {
-                            ctor = (global::obritia.Common.ErrorCode.CNT_EXCEED_MAX_STACKER);
+                            errorCode = (global::obritia.Common.ErrorCode.CNT_EXCEED_MAX_STACKER);
                             break;
                         }
                         case 1022: {
-                            ctor = (global::obritia.Common.ErrorCode.INVENTORY_CNT_EXCEED_MAX_STACKER);
+                            errorCode = (global::obritia.Common.ErrorCode.INVENTORY_CNT_EXCEED_MAX_STACKER);
                             break;
                         }
                         case 1023: {
-                            ctor = (global::obritia.Common.ErrorCode.ITEM_NOT_STACKABLE);
+                            errorCode = (global::obritia.Common.ErrorCode.ITEM_NOT_STACKABLE);
                             break;
                         }
                         case 1024: {
-                            ctor = (global::obritia.Common.ErrorCode.INSUFFICIENT_INVENTORY_SPACE);
+                            errorCode = (global::obritia.Common.ErrorCode.INSUFFICIENT_INVENTORY_SPACE);
                             break;
                         }
                         case 1025: {
-                            ctor = (global::obritia.Common.ErrorCode.ALREADY_EQUIP_NEW_WEAPON);
+                            errorCode = (global::obritia.Common.ErrorCode.ALREADY_EQUIP_NEW_WEAPON);
                             break;
                         }
                         case 1026: {
-                            ctor = (global::obritia.Common.ErrorCode.ALREADY_EQUIP_NEW_GEM);
+                            errorCode = (global::obritia.Common.ErrorCode.ALREADY_EQUIP_NEW_GEM);
                             break;
                         }
                         case 1027: {
-                            ctor = (global::obritia.Common.ErrorCode.ALREADY_EQUIP_NEW_CHIP);
+                            errorCode = (global::obritia.Common.ErrorCode.ALREADY_EQUIP_NEW_CHIP);
                             break;
                         }
                         case 1028: {
-                            ctor = (global::obritia.Common.ErrorCode.INCORRECT_EQUIP_TYPE);
+                            errorCode = (global::obritia.Common.ErrorCode.INCORRECT_EQUIP_TYPE);
                             break;
                         }
                         case 1029: {
-                            ctor = (global::obritia.Common.ErrorCode.INCORRECT_LEVEL);
+                            errorCode = (global::obritia.Common.ErrorCode.INCORRECT_LEVEL);
                             break;
                         }
                         case 1030: {
-                            ctor = (global::obritia.Common.ErrorCode.NOT_EQUIP_CHIP);
+                            errorCode = (global::obritia.Common.ErrorCode.NOT_EQUIP_CHIP);
                             break;
                         }
                         case 1031: {
-                            ctor = (global::obritia.Common.ErrorCode.EMPTY_CHANGE_EQUIP);
+                            errorCode = (global::obritia.Common.ErrorCode.EMPTY_CHANGE_EQUIP);
                             break;
                         }
                         case 1032: {
-                            ctor = (global::obritia.Common.ErrorCode.INCORRECT_USE_LICENSE_LEVEL);
+                            errorCode = (global::obritia.Common.ErrorCode.INCORRECT_USE_LICENSE_LEVEL);
                             break;
                         }
                         case 1033: {
-                            ctor = (global::obritia.Common.ErrorCode.INCORRECT_EQUIP_SLOT_IDX);
+                            errorCode = (global::obritia.Common.ErrorCode.INCORRECT_EQUIP_SLOT_IDX);
                             break;
                         }
                         case 1034: {
-                            ctor = (global::obritia.Common.ErrorCode.EMPTY_CHANGE_EQUIP_CHIP);
+                            errorCode = (global::obritia.Common.ErrorCode.EMPTY_CHANGE_EQUIP_CHIP);
                             break;
                         }
                         case 1035: {
-                            ctor = (global::obritia.Common.ErrorCode.INCORRECT_EQUIP_WEAPON_TYPE);
+                            errorCode = (global::obritia.Common.ErrorCode.INCORRECT_EQUIP_WEAPON_TYPE);
                             break;
                         }
                         case 1036: {
-                            ctor = (global::obritia.Common.ErrorCode.INCORRECT_EQUIP_GEM_TYPE);
+                            errorCode = (global::obritia.Common.ErrorCode.INCORRECT_EQUIP_GEM_TYPE);
                             break;
                         }
                         case 1037: {
-                            ctor = (global::obritia.Common.ErrorCode.INCORRECT_EQUIP_CHIP_WEAPON_TYPE);
+                            errorCode = (global::obritia.Common.ErrorCode.INCORRECT_EQUIP_CHIP_WEAPON_TYPE);
                             break;
                         }
                         case 1038: {
-                            ctor = (global::obritia.Common.ErrorCode.INVALID_ACTION);
+                            errorCode = (global::obritia.Common.ErrorCode.INVALID_ACTION);
                             break;
                         }
                         case 1039: {
-                            ctor = (global::obritia.Common.ErrorCode.RECEIVE_PROMOTION_AHEAD_OF_TIME);
+                            errorCode = (global::obritia.Common.ErrorCode.RECEIVE_PROMOTION_AHEAD_OF_TIME);
                             break;
                         }
                         case 1040: {
-                            ctor = (global::obritia.Common.ErrorCode.CASHITEM_INVENTORY_INDEX_INVALID);
+                            errorCode = (global::obritia.Common.ErrorCode.CASHITEM_INVENTORY_INDEX_INVALID);
                             break;
                         }
                         case 1041: {
-                            ctor = (global::obritia.Common.ErrorCode.CASHITEM_NOT_OPENABLE);
+                            errorCode = (global::obritia.Common.ErrorCode.CASHITEM_NOT_OPENABLE);
                             break;
                         }
                         case 1042: {
-                            ctor = (global::obritia.Common.ErrorCode.CASHITEM_NUMBER_OF_OPEN_ZERO);
+                            errorCode = (global::obritia.Common.ErrorCode.CASHITEM_NUMBER_OF_OPEN_ZERO);
                             break;
                         }
                         case 1043: {
-                            ctor = (global::obritia.Common.ErrorCode.CASHITEM_OTHERS_ARE_CURRENTLY_OPENING);
+                            errorCode = (global::obritia.Common.ErrorCode.CASHITEM_OTHERS_ARE_CURRENTLY_OPENING);
                             break;
                         }
                         case 1044: {
-                            ctor = (global::obritia.Common.ErrorCode.CASHITEM_OUT_OF_ENABLED_BUY_PERIOD);
+                            errorCode = (global::obritia.Common.ErrorCode.CASHITEM_OUT_OF_ENABLED_BUY_PERIOD);
                             break;
                         }
                         case 1045: {
-                            ctor = (global::obritia.Common.ErrorCode.CASHITEM_NO_ENABLE_BUY_COUNT);
+                            errorCode = (global::obritia.Common.ErrorCode.CASHITEM_NO_ENABLE_BUY_COUNT);
                             break;
                         }
                         case 1046: {
-                            ctor = (global::obritia.Common.ErrorCode.NOTENOUGH_GEM_FOR_BUY);
+                            errorCode = (global::obritia.Common.ErrorCode.NOTENOUGH_GEM_FOR_BUY);
                             break;
                         }
                         case 1047: {
-                            ctor = (global::obritia.Common.ErrorCode.CONSUMABLEITEMSTORE_SET_ALREADY_CLOSED);
+                            errorCode = (global::obritia.Common.ErrorCode.CONSUMABLEITEMSTORE_SET_ALREADY_CLOSED);
                             break;
                         }
                         case 1048: {
-                            ctor = (global::obritia.Common.ErrorCode.CONSUMABLEITEMSTORE_NOT_OPENED);
+                            errorCode = (global::obritia.Common.ErrorCode.CONSUMABLEITEMSTORE_NOT_OPENED);
                             break;
                         }
                         case 1049: {
-                            ctor = (global::obritia.Common.ErrorCode.CONSUMABLEITEMSTORE_CHARACTER_LEVEL_LIMIT);
+                            errorCode = (global::obritia.Common.ErrorCode.CONSUMABLEITEMSTORE_CHARACTER_LEVEL_LIMIT);
                             break;
                         }
                         // Values 1050 to 1059 have no case and are rejected.
                         case 1060: {
-                            ctor = (global::obritia.Common.ErrorCode.NOT_ENOUGH_SPACE_IN_MAIL_BOX);
+                            errorCode = (global::obritia.Common.ErrorCode.NOT_ENOUGH_SPACE_IN_MAIL_BOX);
                             break;
                         }
                         case 1061: {
-                            ctor = (global::obritia.Common.ErrorCode.CAN_T_SEND_ITEM_TO_YOURSELF);
+                            errorCode = (global::obritia.Common.ErrorCode.CAN_T_SEND_ITEM_TO_YOURSELF);
                             break;
                         }
                         case 1062: {
-                            ctor = (global::obritia.Common.ErrorCode.ERR_001062);
+                            errorCode = (global::obritia.Common.ErrorCode.ERR_001062);
                             break;
                         }
                         case 1063: {
-                            ctor = (global::obritia.Common.ErrorCode.FAIL_TO_ADD_MAILITEM);
+                            errorCode = (global::obritia.Common.ErrorCode.FAIL_TO_ADD_MAILITEM);
                             break;
                         }
                         case 1064: {
-                            ctor = (global::obritia.Common.ErrorCode.FAIL_TO_DECREASE_CURRENCY);
+                            errorCode = (global::obritia.Common.ErrorCode.FAIL_TO_DECREASE_CURRENCY);
                             break;
                         }
                         case 1065: {
-                            ctor = (global::obritia.Common.ErrorCode.NO_FILTER_FOR_SEARCH);
+                            errorCode = (global::obritia.Common.ErrorCode.NO_FILTER_FOR_SEARCH);
                             break;
                         }
                         case 1066: {
-                            ctor = (global::obritia.Common.ErrorCode.NO_EXIST_MAIL);
+                            errorCode = (global::obritia.Common.ErrorCode.NO_EXIST_MAIL);
                             break;
                         }
                         case 1067: {
-                            ctor = (global::obritia.Common.ErrorCode.NO_EXIST_ITEM_IN_MAIL);
+                            errorCode = (global::obritia.Common.ErrorCode.NO_EXIST_ITEM_IN_MAIL);
                             break;
                         }
                         case 1068: {
-                            ctor = (global::obritia.Common.ErrorCode.NOT_ENOUGH_SPACE_IN_INVENTORY);
+                            errorCode = (global::obritia.Common.ErrorCode.NOT_ENOUGH_SPACE_IN_INVENTORY);
                             break;
                         }
                         case 1069: {
-                            ctor = (global::obritia.Common.ErrorCode.NO_ITEM_IN_MAIL);
+                            errorCode = (global::obritia.Common.ErrorCode.NO_ITEM_IN_MAIL);
                             break;
                         }
                         case 1070: {
-                            ctor = (global::obritia.Common.ErrorCode.NOT_YOURS);
+                            errorCode = (global::obritia.Common.ErrorCode.NOT_YOURS);
                             break;
                         }
                         case 1071: {
-                            ctor = (global::obritia.Common.ErrorCode.RECV_GIFT_ITEM_ERROR_EMPTY_SLOT_NOT_EXIST);
+                            errorCode = (global::obritia.Common.ErrorCode.RECV_GIFT_ITEM_ERROR_EMPTY_SLOT_NOT_EXIST);
                             break;
                         }
                         case 1072: {
-                            ctor = (global::obritia.Common.ErrorCode.GIFT_ITEM_RECV_LIST_EMPTY);
+                            errorCode = (global::obritia.Common.ErrorCode.GIFT_ITEM_RECV_LIST_EMPTY);
                             break;
                         }
                         // 1100, 1110 and 1111 are single entries; the numbers around them, such as
                         // 1073 to 1099 and 1101 to 1109, are rejected.
                         case 1100: {
-                            ctor = (global::obritia.Common.ErrorCode.VALUETABLE_NOT_FOUND);
+                            errorCode = (global::obritia.Common.ErrorCode.VALUETABLE_NOT_FOUND);
                             break;
                         }
                         case 1110: {
-                            ctor = (global::obritia.Common.ErrorCode.CLIENT_VERSION_INVALID);
+                            errorCode = (global::obritia.Common.ErrorCode.CLIENT_VERSION_INVALID);
                             break;
                         }
                         case 1111: {
-                            ctor = (global::obritia.Common.ErrorCode.SERVER_MAINTENANCE_MODE);
+                            errorCode = (global::obritia.Common.ErrorCode.SERVER_MAINTENANCE_MODE);
                             break;
                         }
                         // Any wire number not listed here, such as 100, 1050 or a negative value,
@@ -731,10 +731,10 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
                             source.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), errorValue);
                             break;
                     }
-                    // Reached only after a successful mapping, so ctor holds the member chosen for
-                    // this occurrence of field 1. A second field 1 later in the stream overwrites
-                    // it again.
-                    obj.errorCode = ctor;
+                    // Reached only after a successful mapping, so errorCode holds the member chosen
+                    // for this occurrence of field 1. A second field 1 later in the stream
+                    // overwrites it again.
+                    obj.errorCode = errorCode;
                     // This continue and the break in the default branch both return to the header
                     // loop; neither one leaves it.
                     continue;

@@ -16,9 +16,9 @@ public sealed partial class MessageSerializer : TypeModel
 	/// </summary>
 	private static global::obritia.Shop.EnchantItemAns Read(global::obritia.Shop.EnchantItemAns value, ProtoReader source)
 	{
-		// Holds the mapped code only between the switch and the assignment to errorCode. The
+		// Holds the mapped code only between the switch and the assignment to value.errorCode. The
 		// default is never stored, because an unlisted number throws before that assignment.
-		global::obritia.Common.ErrorCode val2 = default(global::obritia.Common.ErrorCode);
+		global::obritia.Common.ErrorCode errorCode = default(global::obritia.Common.ErrorCode);
 		int num;
 		// ReadFieldHeader returns 0 at the end of the message, or at the end of the sub-item the
 		// caller opened, which ends the loop. Field numbers seen here are always positive.
@@ -47,511 +47,511 @@ public sealed partial class MessageSerializer : TypeModel
 				switch (errorValue)
 				{
 				case 0:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_OK;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_OK;
 					break;
 				case 1:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_BUSY;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_BUSY;
 					break;
 				case 2:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_PARAMETER;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_PARAMETER;
 					break;
 				case 3:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_NO_INITIALIZE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_NO_INITIALIZE;
 					break;
 				case 4:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_NO_SESSION;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_NO_SESSION;
 					break;
 				case 5:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_NO_PEER;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_NO_PEER;
 					break;
 				case 6:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_REQUEST;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_REQUEST;
 					break;
 				case 7:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_SESSIONID;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_SESSIONID;
 					break;
 				case 8:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_TIMEOUT;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_TIMEOUT;
 					break;
 				case 9:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_QUEUED;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_QUEUED;
 					break;
 				case 10:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_ERROR;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_ERROR;
 					break;
 				case 11:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_NO_DATA;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_NO_DATA;
 					break;
 				case 12:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_UNKNOWN;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_UNKNOWN;
 					break;
 				case 13:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_ALREADY_COMPLETED;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_ALREADY_COMPLETED;
 					break;
 				case 14:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_UNSUPPORT;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_UNSUPPORT;
 					break;
 				case 15:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_NOT_AUTHENTICATED;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_NOT_AUTHENTICATED;
 					break;
 				case 16:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_STATE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_STATE;
 					break;
 				case 17:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_ALREADY_INPROGRESS;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_ALREADY_INPROGRESS;
 					break;
 				case 18:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CERTIFICATION_FAIL;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CERTIFICATION_FAIL;
 					break;
 				case 19:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_ALREADY_INITIALIZED;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_ALREADY_INITIALIZED;
 					break;
 				case 20:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_SERVER_TYPE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_SERVER_TYPE;
 					break;
 				case 21:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_NO_LOGIN;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_NO_LOGIN;
 					break;
 				case 22:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_INTERFACE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_INTERFACE;
 					break;
 				case 23:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_STATISA;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_STATISA;
 					break;
 				case 24:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_NOT_FOUND_SERIALIZER;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_NOT_FOUND_SERIALIZER;
 					break;
 				case 25:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_NOT_FOUND_ANS_OBJ;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_NOT_FOUND_ANS_OBJ;
 					break;
 				case 26:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_NOT_FOUND_REQUEST_OBJ;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_NOT_FOUND_REQUEST_OBJ;
 					break;
 				case 27:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_DUPLICATE_CONTROL_OBJ;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_DUPLICATE_CONTROL_OBJ;
 					break;
 				case 28:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_NOT_FOUND_CONTROL_OBJ;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_NOT_FOUND_CONTROL_OBJ;
 					break;
 				case 29:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_ACCESS_DENIED;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_ACCESS_DENIED;
 					break;
 				case 30:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_PACKET_SIZE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_PACKET_SIZE;
 					break;
 				case 31:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_NO_INFORMATION;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_NO_INFORMATION;
 					break;
 				case 32:
-					val2 = global::obritia.Common.ErrorCode.ERR_000032;
+					errorCode = global::obritia.Common.ErrorCode.ERR_000032;
 					break;
 				case 33:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_PROTOCOL;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_PROTOCOL;
 					break;
 				case 34:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_IP;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_IP;
 					break;
 				case 35:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_EXPIRED_TOKEN;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_EXPIRED_TOKEN;
 					break;
 				case 36:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_BUFFER_SIZE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_BUFFER_SIZE;
 					break;
 				case 37:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_MAX_PARTICIPANT_COUNT;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_MAX_PARTICIPANT_COUNT;
 					break;
 				case 38:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SHUTDOWN_TOO_SHORT;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SHUTDOWN_TOO_SHORT;
 					break;
 				case 39:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SHUTTING_DOWN;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SHUTTING_DOWN;
 					break;
 				case 40:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_ALREADY_EXISTS;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_ALREADY_EXISTS;
 					break;
 				case 41:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CANNOT_SAVE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CANNOT_SAVE;
 					break;
 				case 42:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_NOT_FOUND;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_NOT_FOUND;
 					break;
 				case 43:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_RIGHTS;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_RIGHTS;
 					break;
 				case 44:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_FILE_TOO_LARGE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_FILE_TOO_LARGE;
 					break;
 				case 45:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_INVITATION_FAILED;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_INVITATION_FAILED;
 					break;
 				case 46:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_INVITATION_EXPIRED;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_INVITATION_EXPIRED;
 					break;
 				case 47:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_ALREADY_KICKED;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_ALREADY_KICKED;
 					break;
 				case 48:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_NOT_FOUND_PARTICIPANT;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_NOT_FOUND_PARTICIPANT;
 					break;
 				case 49:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CANNOT_ADDFRIEND_SELF;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CANNOT_ADDFRIEND_SELF;
 					break;
 				case 50:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_FRIENDLIST_FULL;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_FRIENDLIST_FULL;
 					break;
 				case 51:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_PASSWORD_NOT_MATCH;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_PASSWORD_NOT_MATCH;
 					break;
 				case 52:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_PASSWORD_ABUSE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_PASSWORD_ABUSE;
 					break;
 				case 53:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_EMAIL_NOT_MATCH;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_EMAIL_NOT_MATCH;
 					break;
 				case 54:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CHARACTER_INDEX_NOT_FOUND;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CHARACTER_INDEX_NOT_FOUND;
 					break;
 				case 55:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_ZETTA_CHANGE_NOT_ENOUGH_ZETTA;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_ZETTA_CHANGE_NOT_ENOUGH_ZETTA;
 					break;
 				case 56:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_ZETTA_CHANGE_NOT_FOUND_PRODUCT;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_ZETTA_CHANGE_NOT_FOUND_PRODUCT;
 					break;
 				case 57:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_ZETTA_CHANGE_HAS_EXPIRED;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_ZETTA_CHANGE_HAS_EXPIRED;
 					break;
 				case 58:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MAX_ZETTA;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MAX_ZETTA;
 					break;
 				case 59:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_ZETTA_CHANGE_INSUFFICIENT_ZETTA;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_ZETTA_CHANGE_INSUFFICIENT_ZETTA;
 					break;
 				case 60:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_ZETTA_NOT_ENOUGH;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_ZETTA_NOT_ENOUGH;
 					break;
 				case 61:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_PRODUCT_ID_NOT_MATCH;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_PRODUCT_ID_NOT_MATCH;
 					break;
 				case 62:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_PRODUCT_LEVEL_NOT_ENOUGH;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_PRODUCT_LEVEL_NOT_ENOUGH;
 					break;
 				case 63:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_PRODUCT_NO_COUNT;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_PRODUCT_NO_COUNT;
 					break;
 				case 64:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_ALREADY_PURCHASED_FOREVER;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_ALREADY_PURCHASED_FOREVER;
 					break;
 				case 65:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_PRODUCT_REQUIRE_INIT_DATA;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_PRODUCT_REQUIRE_INIT_DATA;
 					break;
 				case 66:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_SOCIALPOINT_NOT_ENOUGH;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_SOCIALPOINT_NOT_ENOUGH;
 					break;
 				case 67:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_ENERGY_NOT_ENOUGH;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_ENERGY_NOT_ENOUGH;
 					break;
 				case 68:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_ENERGY_ALREADY_FULL;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_ENERGY_ALREADY_FULL;
 					break;
 				case 69:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_ENERGY_NOT_CHARGING;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_ENERGY_NOT_CHARGING;
 					break;
 				case 70:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_ENERGY_ALREADY_CHARGED;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_ENERGY_ALREADY_CHARGED;
 					break;
 				case 71:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_ENERGY_ALREADY_CHARGING;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_ENERGY_ALREADY_CHARGING;
 					break;
 				case 72:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_ENERGY_CHARGE_NOT_TIME;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_ENERGY_CHARGE_NOT_TIME;
 					break;
 				case 73:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_EXCEPTION_SETPLAYERINFO;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_EXCEPTION_SETPLAYERINFO;
 					break;
 				case 74:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_CHARACTER_NUMBER;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_INVALID_CHARACTER_NUMBER;
 					break;
 				case 75:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CHARACTER_NUMBER_IS_ZERO;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CHARACTER_NUMBER_IS_ZERO;
 					break;
 				case 76:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SYSTEM_MESSAGE_SAVE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SYSTEM_MESSAGE_SAVE;
 					break;
 				case 77:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CHARACTER_ALREAY_EXISTS;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CHARACTER_ALREAY_EXISTS;
 					break;
 				case 78:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_CLIENT_SCORE_NOT_ENOUGH;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_CLIENT_SCORE_NOT_ENOUGH;
 					break;
 				case 79:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_NOT_FOUND_ACCOUNT;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_NOT_FOUND_ACCOUNT;
 					break;
 				case 80:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_NOT_ENOUGH_DIAMOND;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_NOT_ENOUGH_DIAMOND;
 					break;
 				case 81:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_NOT_ENOUGH_ENERGY;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_NOT_ENOUGH_ENERGY;
 					break;
 				case 82:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_SOCIALPOINT_OVERFLOW;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_SOCIALPOINT_OVERFLOW;
 					break;
 				case 83:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_NOT_FOUND_ENERGY;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_NOT_FOUND_ENERGY;
 					break;
 				case 84:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_ENERGY_REQUEST_LIMITED;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_ENERGY_REQUEST_LIMITED;
 					break;
 				case 85:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_NOT_ENOUGH_SOCIAL_POINT;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_NOT_ENOUGH_SOCIAL_POINT;
 					break;
 				case 86:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_NULL_POINTER;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_NULL_POINTER;
 					break;
 				case 87:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_ARGUMENTS_ERROR;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_ARGUMENTS_ERROR;
 					break;
 				case 88:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_TOO_BIG_PACKET_SIZE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_TOO_BIG_PACKET_SIZE;
 					break;
 				case 89:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_INVALID_PRICE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_INVALID_PRICE;
 					break;
 				case 90:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_NOT_FOUND;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_NOT_FOUND;
 					break;
 				case 91:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_ALREADY_EXIST;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_ALREADY_EXIST;
 					break;
 				case 92:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_INVALID_EXPIRE_SEC;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_INVALID_EXPIRE_SEC;
 					break;
 				case 93:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_INVALID_PUBLIC_KEY;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_INVALID_PUBLIC_KEY;
 					break;
 				case 94:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_INVALID_COMMON_KEY;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_INVALID_COMMON_KEY;
 					break;
 				case 95:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_INVALID_IV_VECTOR;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_INVALID_IV_VECTOR;
 					break;
 				case 96:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_INVALID_MD5_HASH;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_INVALID_MD5_HASH;
 					break;
 				case 97:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_INVALID_DATA_SIZE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_INVALID_DATA_SIZE;
 					break;
 				case 98:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_INVALID_RAW_DATA_SIZE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_INVALID_RAW_DATA_SIZE;
 					break;
 				case 99:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_UNKNOWN_DATA_TYPE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_UNKNOWN_DATA_TYPE;
 					break;
 				case 101:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_NOT_SUPPORT_LEGACY;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_NOT_SUPPORT_LEGACY;
 					break;
 				case 102:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_NOT_INITIALIZE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_NOT_INITIALIZE;
 					break;
 				case 103:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_PACKET_REPLAY_ATTACK;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_PACKET_REPLAY_ATTACK;
 					break;
 				case 1000:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_LOBBY_INVALID_USERID;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_LOBBY_INVALID_USERID;
 					break;
 				case 1001:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_LOBBY_INVALID_USERLEVEL;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_LOBBY_INVALID_USERLEVEL;
 					break;
 				case 1002:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_LOBBY_NOT_ENOUGH_MONEY;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_LOBBY_NOT_ENOUGH_MONEY;
 					break;
 				case 1003:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_LOBBY_INVALID_RICH_MAX_LEVEL;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_LOBBY_INVALID_RICH_MAX_LEVEL;
 					break;
 				case 1004:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_NOT_FOUND_SEQUENCE_NUMBER;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_NOT_FOUND_SEQUENCE_NUMBER;
 					break;
 				case 1005:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_INVALID_SEQUENCE_NUMBER;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CRYPTO_MESSAGE_INVALID_SEQUENCE_NUMBER;
 					break;
 				case 1006:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_EnchantItem_Max_Enchant;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_EnchantItem_Max_Enchant;
 					break;
 				case 1007:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_GetPartyList_REQ_Not_Correct_Page;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_GetPartyList_REQ_Not_Correct_Page;
 					break;
 				case 1008:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_ItemComposite_NotFound_Item_Index;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_ItemComposite_NotFound_Item_Index;
 					break;
 				case 1009:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_ItemComposite_Not_Composite_Item;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_ItemComposite_Not_Composite_Item;
 					break;
 				case 1010:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_ItemComposite_Not_Enough_Need_Item_Count;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_ItemComposite_Not_Enough_Need_Item_Count;
 					break;
 				case 1011:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_ItemComposite_Not_Found_Result_Item;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_ItemComposite_Not_Found_Result_Item;
 					break;
 				case 1012:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_ItemComposite_Not_Enough_Zetta;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_ItemComposite_Not_Enough_Zetta;
 					break;
 				case 1013:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_LOBBY_CHARGEING_TEST;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_LOBBY_CHARGEING_TEST;
 					break;
 				case 1014:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_COUPON_You_Dont_Have_The_Coupon_Item;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_COUPON_You_Dont_Have_The_Coupon_Item;
 					break;
 				case 1015:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_COUPON_Already_Received_Coupon_User;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_COUPON_Already_Received_Coupon_User;
 					break;
 				case 1016:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_COUPON_Coupon_Not_Exist;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_COUPON_Coupon_Not_Exist;
 					break;
 				case 1017:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_COUPON_Coupon_Group_Not_Exist;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_COUPON_Coupon_Group_Not_Exist;
 					break;
 				case 1018:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_COUPON_Coupon_Is_Expired;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_COUPON_Coupon_Is_Expired;
 					break;
 				case 1019:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_COUPON_Duplicated_Coupon_User_Id;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_COUPON_Duplicated_Coupon_User_Id;
 					break;
 				case 1020:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_COUPON_Coupon_Event_Not_Time_Yet;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_COUPON_Coupon_Event_Not_Time_Yet;
 					break;
 				case 1021:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_COUPON_Coupon_Event_Is_Ended;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_COUPON_Coupon_Event_Is_Ended;
 					break;
 				case 1022:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_COUPON_Coupon_Event_Is_Not_On_Air;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_COUPON_Coupon_Event_Is_Not_On_Air;
 					break;
 				case 1023:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_FORTUNE_WHEEL_Private_User_Leveling_Data_Not_Exist;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_FORTUNE_WHEEL_Private_User_Leveling_Data_Not_Exist;
 					break;
 				case 1024:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_FORTUNE_WHEEL_Not_Enough_Wheel_Ticket;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_FORTUNE_WHEEL_Not_Enough_Wheel_Ticket;
 					break;
 				case 1025:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_FORTUNE_WHEEL_Wrong_Rotate_Index;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_FORTUNE_WHEEL_Wrong_Rotate_Index;
 					break;
 				case 1026:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MAIL_Send_Already_Sent_Mail;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MAIL_Send_Already_Sent_Mail;
 					break;
 				case 1027:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MAIL_Take_Not_Found_Blob;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MAIL_Take_Not_Found_Blob;
 					break;
 				case 1028:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MAIL_Take_Already_Taken_Gift;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MAIL_Take_Already_Taken_Gift;
 					break;
 				case 1029:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MAIL_Not_Found_Receiver;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MAIL_Not_Found_Receiver;
 					break;
 				case 1030:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MAIL_Not_Enough_Gift_Item;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MAIL_Not_Enough_Gift_Item;
 					break;
 				case 1031:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MAIL_Not_Equip_Gift_Item;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MAIL_Not_Equip_Gift_Item;
 					break;
 				case 1032:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Auth_Is_Already_Finish;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Auth_Is_Already_Finish;
 					break;
 				case 1033:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Invalid_Coupon;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Invalid_Coupon;
 					break;
 				case 1034:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Not_Enough_Partial_Count;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Not_Enough_Partial_Count;
 					break;
 				case 1035:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Not_Enough_Partial_Time;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Not_Enough_Partial_Time;
 					break;
 				case 1036:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Issue_Exceed_Limit_Day;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Issue_Exceed_Limit_Day;
 					break;
 				case 1037:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_E1102;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_E1102;
 					break;
 				case 1038:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Index_Not_Found;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Index_Not_Found;
 					break;
 				case 1039:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_E1103;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_E1103;
 					break;
 				case 1040:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_E1104;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_E1104;
 					break;
 				case 1041:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_E1105;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_E1105;
 					break;
 				case 1042:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Invalid_Pin_Number;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Invalid_Pin_Number;
 					break;
 				case 1043:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_E1112;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_E1112;
 					break;
 				case 1044:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_E1107;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_E1107;
 					break;
 				case 1045:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_E1106;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_E1106;
 					break;
 				case 1046:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_E1113;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_E1113;
 					break;
 				case 1047:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Already_Auth_Coupon;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Already_Auth_Coupon;
 					break;
 				case 1048:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Not_Friend;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Not_Friend;
 					break;
 				case 1049:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Not_Found;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SERIAL_COUPON_Not_Found;
 					break;
 				case 1060:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_ACHIEVEMENT_NOT_EXIST;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_ACHIEVEMENT_NOT_EXIST;
 					break;
 				case 1061:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_ACHIEVEMENT_ALREADY_COMPLETE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_ACHIEVEMENT_ALREADY_COMPLETE;
 					break;
 				case 1062:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_BOSS_BATTLE_NOT_AVAILABLE_CHALLENGE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_BOSS_BATTLE_NOT_AVAILABLE_CHALLENGE;
 					break;
 				case 1063:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_BOSS_BATTLE_ERROR_WHEN_CREATE_TABLE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_BOSS_BATTLE_ERROR_WHEN_CREATE_TABLE;
 					break;
 				case 1064:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_DAILY_MISSION_DATA_NOT_EXIST;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_DAILY_MISSION_DATA_NOT_EXIST;
 					break;
 				case 1065:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_DAILY_MISSION_HAS_INCOMPLETE_MISSIONS;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_DAILY_MISSION_HAS_INCOMPLETE_MISSIONS;
 					break;
 				case 1066:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_DAILY_MISSION_INVALID_INDEX_WHEN_CHANGE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_DAILY_MISSION_INVALID_INDEX_WHEN_CHANGE;
 					break;
 				case 1067:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_DAILY_MISSION_NOT_ENOUGH_POINT_WHEN_CHANGE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_DAILY_MISSION_NOT_ENOUGH_POINT_WHEN_CHANGE;
 					break;
 				case 1068:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_ATTENDANCE_NOT_ENOUGH_ENERGY;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_ATTENDANCE_NOT_ENOUGH_ENERGY;
 					break;
 				case 1069:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_ATTENDANCE_NOT_ENOUGH_ZETTA;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_ATTENDANCE_NOT_ENOUGH_ZETTA;
 					break;
 				case 1070:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_ATTENDANCE_HAS_RECEIVED_ALL;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_ATTENDANCE_HAS_RECEIVED_ALL;
 					break;
 				case 1071:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_ATTENDANCE_HAS_RECEIVED_ALL_BONUS;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_ATTENDANCE_HAS_RECEIVED_ALL_BONUS;
 					break;
 				case 1072:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_ATTENDANCE_ALREADY_RECEIVED_TODAY;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_CONTENT_ATTENDANCE_ALREADY_RECEIVED_TODAY;
 					break;
 				case 1100:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_UPDATE_CHARACTER_TYPE;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_UPDATE_CHARACTER_TYPE;
 					break;
 				case 1110:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_DB;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_MESSAGE_DB;
 					break;
 				case 1111:
-					val2 = global::obritia.Common.ErrorCode.ERROR_CODE_SHARDING;
+					errorCode = global::obritia.Common.ErrorCode.ERROR_CODE_SHARDING;
 					break;
 				default:
 					// This throws, so an unlisted code aborts the whole read. Unknown fields are
@@ -562,7 +562,7 @@ public sealed partial class MessageSerializer : TypeModel
 				}
 				// If field 1 appears more than once, the last value wins. The same holds for every
 				// scalar field below.
-				value.errorCode = val2;
+				value.errorCode = errorCode;
 				break;
 			case 2:
 				if (value == null)

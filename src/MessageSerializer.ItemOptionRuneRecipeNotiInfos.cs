@@ -573,8 +573,7 @@ public sealed partial class MessageSerializer: TypeModel
 		// apart. Each element gets its own field-3 header, which is the unpacked repeated form.
 		if (list_3!=null)
 		{
-			List<obritia.Common.ItemInfo> l = list_3;
-			foreach (obritia.Common.ItemInfo item in l)
+			foreach (obritia.Common.ItemInfo item in list_3)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				// WireType.String marks a length-delimited field. StartSubItem and EndSubItem
@@ -824,8 +823,7 @@ public sealed partial class MessageSerializer: TypeModel
 		// carries its own field-3 header.
 		if (list_3!=null)
 		{
-			List<obritia.Common.ItemInfo> l = list_3;
-			foreach (obritia.Common.ItemInfo item in l)
+			foreach (obritia.Common.ItemInfo item in list_3)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(item, writer);

@@ -624,7 +624,7 @@ public sealed partial class MessageSerializer : TypeModel
                 // Any errorCode without a case, including a new enum member not yet added above,
                 // makes the whole reply fail to serialize. To send a new code, it needs a case
                 // here with an unused wire number.
-                ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                ProtoWriter.ThrowEnumException(writer, errorCode);
                 break;
         }
         // A null list writes nothing, and so does an empty one, so the two cannot be told apart on
@@ -632,7 +632,7 @@ public sealed partial class MessageSerializer : TypeModel
         IList<obritia.Shop.ProductInfo> products = obj.products;
         if (products != null)
         {
-            foreach (obritia.Shop.ProductInfo product in (IEnumerable<obritia.Shop.ProductInfo>)products)
+            foreach (obritia.Shop.ProductInfo product in products)
             {
                 // Each product is its own length-delimited field 2 entry, not one packed block.
                 // The field number is repeated once per item.
@@ -640,7 +640,7 @@ public sealed partial class MessageSerializer : TypeModel
                 // StartSubItem and EndSubItem must pair around exactly one item. The token carries
                 // the position needed to close the length-delimited item. An unmatched pair leaves
                 // the sub-item open.
-                SubItemToken token = ProtoWriter.StartSubItem((object)product, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(product, writer);
                 // Resolves to the ProductInfo overload of Write, which writes that item's fields
                 // inside the sub-item.
                 Write(product, writer);

@@ -29,12 +29,11 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(instanceTemp, source);
 						instance = instanceTemp;
 					}
-					global::obritia.Shop.PurchaseVerificationReq instanceValue = (global::obritia.Shop.PurchaseVerificationReq)instance;
 					string stringValue = source.ReadString();
 					// A null string leaves the previous value in place instead of clearing it.
 					if (stringValue != null)
 					{
-						instanceValue.iapId = stringValue;
+						instance.iapId = stringValue;
 					}
 					break;
 			  
@@ -45,11 +44,10 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(instanceTemp, source);
 						instance = instanceTemp;
 					}
-					global::obritia.Shop.PurchaseVerificationReq instanceValue1 = (global::obritia.Shop.PurchaseVerificationReq)instance;
 					string stringValue1 = source.ReadString();
 					if (stringValue1 != null)
 					{
-						instanceValue1.orderId = stringValue1;
+						instance.orderId = stringValue1;
 					}
 					break;
 			  
@@ -60,11 +58,10 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(instanceTemp, source);
 						instance = instanceTemp;
 					}
-					global::obritia.Shop.PurchaseVerificationReq instanceValue2 = (global::obritia.Shop.PurchaseVerificationReq)instance;
 					string stringValue2 = source.ReadString();
 					if (stringValue2 != null)
 					{
-						instanceValue2.trid = stringValue2;
+						instance.trid = stringValue2;
 					}
 					break;
 			  
@@ -75,11 +72,10 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(instanceTemp, source);
 						instance = instanceTemp;
 					}
-					global::obritia.Shop.PurchaseVerificationReq instanceValue3 = (global::obritia.Shop.PurchaseVerificationReq)instance;
 					string stringValue3 = source.ReadString();
 					if (stringValue3 != null)
 					{
-						instanceValue3.signature = stringValue3;
+						instance.signature = stringValue3;
 					}
 					break;
 			  
@@ -90,11 +86,10 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(instanceTemp, source);
 						instance = instanceTemp;
 					}
-					global::obritia.Shop.PurchaseVerificationReq instanceValue4 = (global::obritia.Shop.PurchaseVerificationReq)instance;
 					string stringValue4 = source.ReadString();
 					if (stringValue4 != null)
 					{
-						instanceValue4.originalData = stringValue4;
+						instance.originalData = stringValue4;
 					}
 					break;
 			  
@@ -105,7 +100,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(instanceTemp, source);
 						instance = instanceTemp;
 					}
-					((global::obritia.Shop.PurchaseVerificationReq)instance).sandbox = source.ReadBoolean();
+					instance.sandbox = source.ReadBoolean();
 					break;
 			  
 							case 7:
@@ -115,7 +110,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(instanceTemp, source);
 						instance = instanceTemp;
 					}
-					((global::obritia.Shop.PurchaseVerificationReq)instance).price = source.ReadUInt32();
+					instance.price = source.ReadUInt32();
 					break;
 			      			// Unknown field numbers are skipped, not rejected, which lets a sender
 			      			// add fields without breaking this reader. The instance is still
@@ -156,7 +151,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 
 		// The conversion goes through object to reach the ErrorCode enum, so the switch below
 		// compares enum members.
-		global::obritia.Common.ErrorCode instanceValue = (global::obritia.Common.ErrorCode)(object)((global::obritia.Common.ErrorCode)instance.errorCode);
+		global::obritia.Common.ErrorCode errorCode = (global::obritia.Common.ErrorCode)(object)((global::obritia.Common.ErrorCode)instance.errorCode);
 		// The field-1 header is written before the switch and without a default-value check, so
 		// errorCode is always on the wire, even for None (0). The other fields below are left out
 		// when they hold their defaults. The tag byte for field 1 as a varint is (1 << 3) | 0 =
@@ -166,7 +161,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 		// these numbers and not on member names or declaration order. Renaming a member keeps the
 		// wire format stable, but changing a number here changes what a peer decodes. A new
 		// ErrorCode member needs its own case, or writing it throws.
-		switch (instanceValue)
+		switch (errorCode)
 		  {
 		    
 		    case global::obritia.Common.ErrorCode.None: ProtoWriter.WriteInt32((int)0, dest); break;
@@ -516,7 +511,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 		    // An ErrorCode value with no case throws from ThrowEnumException. The field-1 header
 		    // is already in dest at that point, so the bytes written so far do not form a complete
 		    // message.
-		    default: ProtoWriter.ThrowEnumException(dest, instanceValue); break;
+		    default: ProtoWriter.ThrowEnumException(dest, errorCode); break;
 		  }
 
 		// Null and empty strings are both left off the wire, so the receiving side cannot tell

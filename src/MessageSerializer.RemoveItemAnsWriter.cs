@@ -48,7 +48,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 			}}
 		}
 		{ // errorCode
-			global::obritia.Common.ErrorCode val = obj.errorCode;
+			global::obritia.Common.ErrorCode errorCode = obj.errorCode;
 			// The result code is always written, even SUCCESS, unlike every other scalar here, so
 			// a reader always finds field 3. The header (field 3, varint, one byte 0x18) goes out
 			// before the switch. An unmapped value therefore throws after that byte is already in
@@ -57,7 +57,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 			// Each case writes the same number the enum member carries, so the wire value equals
 			// the enum value. For example, NOT_ENOUGH_GOLD becomes 0x18 0x0C. Renumbering a member
 			// breaks readers that map by number.
-			switch(val) {
+			switch(errorCode) {
 				case global::obritia.Common.ErrorCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
 				case global::obritia.Common.ErrorCode.DB_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
 				case global::obritia.Common.ErrorCode.INVALID_PARAMETER: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
@@ -233,7 +233,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 				// Any value without a case label throws here. This includes 100, 1050 to 1059,
 				// 1073 to 1099 and 1101 to 1109, which fall in gaps. A new ErrorCode member cannot
 				// be sent until a matching case is added above.
-				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
+				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode); break;
 			}
 		}
 		{ // type

@@ -187,11 +187,10 @@ public sealed partial class MessageSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
           obj = (global::obritia.Shop.ShopLoginReq)__newInstance;
         }
-        global::obritia.Shop.ShopLoginReq __obj1 = obj;
-        string __value2 = source.ReadString();
+        string udid = source.ReadString();
         // A null result leaves the previous udid in place rather than clearing it.
-        if(__value2 != null)
-        __obj1.udid = __value2;
+        if(udid != null)
+        obj.udid = udid;
         else
         {
         }
@@ -205,10 +204,9 @@ public sealed partial class MessageSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
           obj = (global::obritia.Shop.ShopLoginReq)__newInstance;
         }
-        global::obritia.Shop.ShopLoginReq __obj3 = obj;
-        string __value4 = source.ReadString();
-        if(__value4 != null)
-        __obj3.charName = __value4;
+        string charName = source.ReadString();
+        if(charName != null)
+        obj.charName = charName;
         else
         {
         }
@@ -258,10 +256,9 @@ public sealed partial class MessageSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
           obj = (global::obritia.Shop.ShopLoginReq)__newInstance;
         }
-        global::obritia.Shop.ShopLoginReq __obj5 = obj;
-        string __value6 = source.ReadString();
-        if(__value6 != null)
-        __obj5.id = __value6;
+        string id = source.ReadString();
+        if(id != null)
+        obj.id = id;
         else
         {
         }
@@ -275,7 +272,6 @@ public sealed partial class MessageSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
           obj = (global::obritia.Shop.ShopLoginReq)__newInstance;
         }
-        global::obritia.Shop.ShopLoginReq __obj7 = obj;
         global::obritia.Common.Lang __value8;
         int __rawValue = source.ReadInt32();
         // Wire numbers outside 0–17 are rejected instead of being cast into an undefined Lang
@@ -343,7 +339,7 @@ public sealed partial class MessageSerializer : TypeModel
             __value8 = default(global::obritia.Common.Lang);
             break;
         }
-        __obj7.lang = __value8;
+        obj.lang = __value8;
         break;
       }
       case 8:
@@ -365,10 +361,9 @@ public sealed partial class MessageSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
           obj = (global::obritia.Shop.ShopLoginReq)__newInstance;
         }
-        global::obritia.Shop.ShopLoginReq __obj9 = obj;
-        string __value10 = source.ReadString();
-        if(__value10 != null)
-        __obj9.phoneNumber = __value10;
+        string phoneNumber = source.ReadString();
+        if(phoneNumber != null)
+        obj.phoneNumber = phoneNumber;
         else
         {
         }
@@ -382,10 +377,9 @@ public sealed partial class MessageSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
           obj = (global::obritia.Shop.ShopLoginReq)__newInstance;
         }
-        global::obritia.Shop.ShopLoginReq __obj11 = obj;
-        string __value12 = source.ReadString();
-        if(__value12 != null)
-        __obj11.phoneModel = __value12;
+        string phoneModel = source.ReadString();
+        if(phoneModel != null)
+        obj.phoneModel = phoneModel;
         else
         {
         }
@@ -399,10 +393,9 @@ public sealed partial class MessageSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
           obj = (global::obritia.Shop.ShopLoginReq)__newInstance;
         }
-        global::obritia.Shop.ShopLoginReq __obj13 = obj;
-        string __value14 = source.ReadString();
-        if(__value14 != null)
-        __obj13.appVersion = __value14;
+        string appVersion = source.ReadString();
+        if(appVersion != null)
+        obj.appVersion = appVersion;
         else
         {
         }
@@ -416,10 +409,9 @@ public sealed partial class MessageSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
           obj = (global::obritia.Shop.ShopLoginReq)__newInstance;
         }
-        global::obritia.Shop.ShopLoginReq __obj15 = obj;
-        string __value16 = source.ReadString();
-        if(__value16 != null)
-        __obj15.deviceId = __value16;
+        string deviceId = source.ReadString();
+        if(deviceId != null)
+        obj.deviceId = deviceId;
         else
         {
         }
@@ -444,10 +436,9 @@ public sealed partial class MessageSerializer : TypeModel
           ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
           obj = (global::obritia.Shop.ShopLoginReq)__newInstance;
         }
-        global::obritia.Shop.ShopLoginReq __obj17 = obj;
-        string __value18 = source.ReadString();
-        if(__value18 != null)
-        __obj17.accessToken = __value18;
+        string accessToken = source.ReadString();
+        if(accessToken != null)
+        obj.accessToken = accessToken;
         else
         {
         }

@@ -171,8 +171,8 @@ public sealed partial class MessageSerializer : TypeModel
                     }
                     // When the record already holds a list, decoded values are appended to it
                     // rather than replacing it.
-                    List<uint> typedValue = _value.stageTypes;
-                    if(typedValue == null) _value.stageTypes = typedValue = new List<uint>();
+                    List<uint> stageTypes = _value.stageTypes;
+                    if(stageTypes == null) _value.stageTypes = stageTypes = new List<uint>();
                     // A length-delimited wire type here means the packed form, where all values
                     // sit in one block. Any other wire type means one value per tag.
                     if(source.WireType != WireType.String) {
@@ -182,13 +182,13 @@ public sealed partial class MessageSerializer : TypeModel
                         // other fields come back into this case.
                         int fieldNo = source.FieldNumber;
                         do {
-                            typedValue.Add(source.ReadUInt32());
+                            stageTypes.Add(source.ReadUInt32());
                         } while(source.TryReadFieldHeader(fieldNo));
                     } else {
                         SubItemToken sub = ProtoReader.StartSubItem(source);
                         // Values are read until the packed block's declared length is used up.
                         while(ProtoReader.HasSubValue(WireType.Variant, source)) {
-                            typedValue.Add(source.ReadUInt32());
+                            stageTypes.Add(source.ReadUInt32());
                         }
                         ProtoReader.EndSubItem(sub, source);
                     }
@@ -251,10 +251,10 @@ public sealed partial class MessageSerializer : TypeModel
                     // instead of replacing it.
                     obritia.Client.TableStageData.ChallengeInfo oldChalInfo = _value.chalInfo;
                     SubItemToken sub0 = ProtoReader.StartSubItem(source);
-                    obritia.Client.TableStageData.ChallengeInfo newObj8 = Read(oldChalInfo, source);
+                    obritia.Client.TableStageData.ChallengeInfo chalInfo = Read(oldChalInfo, source);
                     ProtoReader.EndSubItem(sub0, source);
                     // The old value is kept when the nested read returns null.
-                    if(newObj8 != null) _value.chalInfo = newObj8;
+                    if(chalInfo != null) _value.chalInfo = chalInfo;
                     continue;
                 }
                 case 10: {
@@ -263,17 +263,17 @@ public sealed partial class MessageSerializer : TypeModel
                         ProtoReader.NoteObject(newObj9, source);
                         _value = newObj9;
                     }
-                    List<uint> typedValue0 = _value.acquirableItems;
-                    if(typedValue0 == null) _value.acquirableItems = typedValue0 = new List<uint>();
+                    List<uint> acquirableItems = _value.acquirableItems;
+                    if(acquirableItems == null) _value.acquirableItems = acquirableItems = new List<uint>();
                     if(source.WireType != WireType.String) {
                         int fieldNo = source.FieldNumber;
                         do {
-                            typedValue0.Add(source.ReadUInt32());
+                            acquirableItems.Add(source.ReadUInt32());
                         } while(source.TryReadFieldHeader(fieldNo));
                     } else {
                         SubItemToken sub1 = ProtoReader.StartSubItem(source);
                         while(ProtoReader.HasSubValue(WireType.Variant, source)) {
-                            typedValue0.Add(source.ReadUInt32());
+                            acquirableItems.Add(source.ReadUInt32());
                         }
                         ProtoReader.EndSubItem(sub1, source);
                     }
@@ -640,13 +640,13 @@ public sealed partial class MessageSerializer : TypeModel
                         _value = newObj0;
                     }
                     // When the record already holds a list, names are appended to it.
-                    List<string> typedValue0 = _value.assetNames;
-                    if(typedValue0 == null) _value.assetNames = typedValue0 = new List<string>();
+                    List<string> assetNames = _value.assetNames;
+                    if(assetNames == null) _value.assetNames = assetNames = new List<string>();
                     // Only a directly following field 2 entry is taken in this loop. A field 2
                     // entry that appears later re-enters this case.
                     int fieldNo = source.FieldNumber;
                     do {
-                        typedValue0.Add(source.ReadString());
+                        assetNames.Add(source.ReadString());
                     } while(source.TryReadFieldHeader(fieldNo));
                     continue;
                 }
@@ -656,11 +656,11 @@ public sealed partial class MessageSerializer : TypeModel
                         ProtoReader.NoteObject(newObj1, source);
                         _value = newObj1;
                     }
-                    List<string> typedValue1 = _value.assetTypes;
-                    if(typedValue1 == null) _value.assetTypes = typedValue1 = new List<string>();
+                    List<string> assetTypes = _value.assetTypes;
+                    if(assetTypes == null) _value.assetTypes = assetTypes = new List<string>();
                     int fieldNo = source.FieldNumber;
                     do {
-                        typedValue1.Add(source.ReadString());
+                        assetTypes.Add(source.ReadString());
                     } while(source.TryReadFieldHeader(fieldNo));
                     continue;
                 }
@@ -697,11 +697,11 @@ public sealed partial class MessageSerializer : TypeModel
                         ProtoReader.NoteObject(newObj5, source);
                         _value = newObj5;
                     }
-                    List<string> typedValue2 = _value.localAssetPaths;
-                    if(typedValue2 == null) _value.localAssetPaths = typedValue2 = new List<string>();
+                    List<string> localAssetPaths = _value.localAssetPaths;
+                    if(localAssetPaths == null) _value.localAssetPaths = localAssetPaths = new List<string>();
                     int fieldNo = source.FieldNumber;
                     do {
-                        typedValue2.Add(source.ReadString());
+                        localAssetPaths.Add(source.ReadString());
                     } while(source.TryReadFieldHeader(fieldNo));
                     continue;
                 }
