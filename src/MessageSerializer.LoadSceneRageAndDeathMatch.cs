@@ -100,13 +100,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             instance = new global::obritia.Game.LoadSceneCompleteAns();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          global::obritia.Game.LoadSceneCompleteAns villagePosOwner = instance;
           global::obritia.Game.Vector villagePos = instance.villagePos;
           ProtoBuf.SubItemToken villagePosToken = ProtoBuf.ProtoReader.StartSubItem(source);
           global::obritia.Game.Vector readVillagePos = Read(villagePos, source); ProtoBuf.ProtoReader.EndSubItem(villagePosToken, source);
           // The nested Read may fill in the existing villagePos instead of making a new one. The
           // result is assigned only when non-null, so a set value is never cleared.
-          if(readVillagePos != null) villagePosOwner.villagePos = readVillagePos;
+          if(readVillagePos != null) instance.villagePos = readVillagePos;
           continue;
         case 7:
           if(instance == null)
@@ -202,13 +201,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             instance = new global::obritia.Game.LoadSceneCompleteNoti();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          global::obritia.Game.LoadSceneCompleteNoti infoOwner = instance;
           global::obritia.Game.CharacterInstanceInfo info = instance.info;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
           global::obritia.Game.CharacterInstanceInfo readInfo = Read(info, source); ProtoBuf.ProtoReader.EndSubItem(token, source);
           // Same merge rule as villagePos: an existing info is updated in place, and a null result
           // leaves the field unchanged.
-          if(readInfo != null) infoOwner.info = readInfo;
+          if(readInfo != null) instance.info = readInfo;
           continue;
         case 3:
           if(instance == null)
@@ -224,11 +222,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             instance = new global::obritia.Game.LoadSceneCompleteNoti();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          global::obritia.Game.LoadSceneCompleteNoti debugPcStatOwner = instance;
           global::obritia.Game.CalculatedPcStats debugPcStat = instance.debugPcStat;
           ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
           global::obritia.Game.CalculatedPcStats readDebugPcStat = Read(debugPcStat, source); ProtoBuf.ProtoReader.EndSubItem(token2, source);
-          if(readDebugPcStat != null) debugPcStatOwner.debugPcStat = readDebugPcStat;
+          if(readDebugPcStat != null) instance.debugPcStat = readDebugPcStat;
           continue;
         default:
           if(instance == null)
@@ -368,13 +365,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             instance = new global::obritia.Game.DeathMatchInfoNoti();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          global::obritia.Game.DeathMatchInfoNoti redTeamOwner = instance;
           global::obritia.Game.DeathMatchInfoNoti.PerTeamInfo redTeam = instance.redTeam;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
           global::obritia.Game.DeathMatchInfoNoti.PerTeamInfo readRedTeam = Read(redTeam, source); ProtoBuf.ProtoReader.EndSubItem(token, source);
           // Assigned only when non-null, so an existing red team entry is merged into rather than
           // cleared.
-          if(readRedTeam != null) redTeamOwner.redTeam = readRedTeam;
+          if(readRedTeam != null) instance.redTeam = readRedTeam;
           continue;
         case 3:
           if(instance == null)
@@ -382,11 +378,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             instance = new global::obritia.Game.DeathMatchInfoNoti();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          global::obritia.Game.DeathMatchInfoNoti blueTeamOwner = instance;
           global::obritia.Game.DeathMatchInfoNoti.PerTeamInfo blueTeam = instance.blueTeam;
           ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
           global::obritia.Game.DeathMatchInfoNoti.PerTeamInfo readBlueTeam = Read(blueTeam, source); ProtoBuf.ProtoReader.EndSubItem(token2, source);
-          if(readBlueTeam != null) blueTeamOwner.blueTeam = readBlueTeam;
+          if(readBlueTeam != null) instance.blueTeam = readBlueTeam;
           continue;
         case 4:
           if(instance == null)
@@ -410,11 +405,10 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
             instance = new global::obritia.Game.DeathMatchInfoNoti();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          global::obritia.Game.DeathMatchInfoNoti juggernautOwner = instance;
           global::obritia.Game.JuggernautChangeNoti juggernautInfo = instance.juggernautInfo;
           ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
           global::obritia.Game.JuggernautChangeNoti readJuggernautInfo = Read(juggernautInfo, source); ProtoBuf.ProtoReader.EndSubItem(token3, source);
-          if(readJuggernautInfo != null) juggernautOwner.juggernautInfo = readJuggernautInfo;
+          if(readJuggernautInfo != null) instance.juggernautInfo = readJuggernautInfo;
           continue;
         default:
           if(instance == null)

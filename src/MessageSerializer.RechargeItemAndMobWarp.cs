@@ -20,17 +20,16 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					global::obritia.Game.RechargeItemAns local = new global::obritia.Game.RechargeItemAns();
-					ProtoBuf.ProtoReader.NoteObject(local, source);
-					obj = local;
+					obj = new global::obritia.Game.RechargeItemAns();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int val = source.ReadInt32();
+				int code = source.ReadInt32();
 				obritia.Common.ErrorCode value;
 				// Only defined ErrorCode values are accepted: 0 to 99, 101 to 103, 1000 to 1049,
 				// 1060 to 1072, 1100, 1110 and 1111. Gaps such as 100 or 1050 fall to the default
 				// branch. A new enum member needs its own case here, or reading that code will
 				// throw.
-				switch (val)
+				switch (code)
 				{
 				case 0: value = (obritia.Common.ErrorCode)0; break;
 				case 1: value = (obritia.Common.ErrorCode)1; break;
@@ -204,7 +203,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 				// ThrowEnumException throws, so the default assignment after it never takes
 				// effect. It is there only because the compiler requires value to be definitely
 				// assigned.
-				default: source.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), val); value = default(obritia.Common.ErrorCode); break;
+				default: source.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), code); value = default(obritia.Common.ErrorCode); break;
 				}
 				// If field 1 appears more than once, the last value wins.
 				obj.errorCode = value;
@@ -214,9 +213,8 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 			// unknown fields returns an object rather than null.
 			if (obj == null)
 			{
-				global::obritia.Game.RechargeItemAns local = new global::obritia.Game.RechargeItemAns();
-				ProtoBuf.ProtoReader.NoteObject(local, source);
-				obj = local;
+				obj = new global::obritia.Game.RechargeItemAns();
+				ProtoBuf.ProtoReader.NoteObject(obj, source);
 			}
 			source.SkipField();
 		}
@@ -224,9 +222,8 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		// never receive null from this method.
 		if (obj == null)
 		{
-			global::obritia.Game.RechargeItemAns local = new global::obritia.Game.RechargeItemAns();
-			ProtoBuf.ProtoReader.NoteObject(local, source);
-			obj = local;
+			obj = new global::obritia.Game.RechargeItemAns();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -275,36 +272,32 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 				// fields can still be read.
 				if (obj == null)
 				{
-					global::obritia.Game.RechargeItemNoti local = new global::obritia.Game.RechargeItemNoti();
-					ProtoBuf.ProtoReader.NoteObject(local, source);
-					obj = local;
+					obj = new global::obritia.Game.RechargeItemNoti();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				source.SkipField();
 				break;
 			case 1:
 				if (obj == null)
 				{
-					global::obritia.Game.RechargeItemNoti local = new global::obritia.Game.RechargeItemNoti();
-					ProtoBuf.ProtoReader.NoteObject(local, source);
-					obj = local;
+					obj = new global::obritia.Game.RechargeItemNoti();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				obj.itemType = source.ReadUInt32();
 				break;
 			case 2:
 				if (obj == null)
 				{
-					global::obritia.Game.RechargeItemNoti local = new global::obritia.Game.RechargeItemNoti();
-					ProtoBuf.ProtoReader.NoteObject(local, source);
-					obj = local;
+					obj = new global::obritia.Game.RechargeItemNoti();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				obj.stackCount = source.ReadUInt32();
 				break;
 			case 3:
 				if (obj == null)
 				{
-					global::obritia.Game.RechargeItemNoti local = new global::obritia.Game.RechargeItemNoti();
-					ProtoBuf.ProtoReader.NoteObject(local, source);
-					obj = local;
+					obj = new global::obritia.Game.RechargeItemNoti();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				obj.restTime = source.ReadUInt32();
 				break;
@@ -312,9 +305,8 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			global::obritia.Game.RechargeItemNoti local = new global::obritia.Game.RechargeItemNoti();
-			ProtoBuf.ProtoReader.NoteObject(local, source);
-			obj = local;
+			obj = new global::obritia.Game.RechargeItemNoti();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -383,75 +375,69 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 			default:
 				if (obj == null)
 				{
-					global::obritia.Game.MobWarpNoti local = new global::obritia.Game.MobWarpNoti();
-					ProtoBuf.ProtoReader.NoteObject(local, source);
-					obj = local;
+					obj = new global::obritia.Game.MobWarpNoti();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				source.SkipField();
 				break;
 			case 1:
 				if (obj == null)
 				{
-					global::obritia.Game.MobWarpNoti local = new global::obritia.Game.MobWarpNoti();
-					ProtoBuf.ProtoReader.NoteObject(local, source);
-					obj = local;
+					obj = new global::obritia.Game.MobWarpNoti();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				obj.objectId = source.ReadUInt32();
 				break;
 			case 2:
 				if (obj == null)
 				{
-					global::obritia.Game.MobWarpNoti local = new global::obritia.Game.MobWarpNoti();
-					ProtoBuf.ProtoReader.NoteObject(local, source);
-					obj = local;
+					obj = new global::obritia.Game.MobWarpNoti();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				obj.warpSeq = source.ReadUInt32();
 				break;
 			case 3:
 				if (obj == null)
 				{
-					global::obritia.Game.MobWarpNoti local = new global::obritia.Game.MobWarpNoti();
-					ProtoBuf.ProtoReader.NoteObject(local, source);
-					obj = local;
+					obj = new global::obritia.Game.MobWarpNoti();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				// The existing startPos is passed in, so an incoming sub-message merges into that
 				// Vector. If field 3 appears more than once, the occurrences are combined rather
 				// than the last one winning.
-				object val = obj.startPos;
+				global::obritia.Game.Vector startPos = obj.startPos;
 				// StartSubItem reads the length prefix and limits the nested Read to those bytes.
 				// EndSubItem must be called with the same token, or the reader position for later
 				// fields is wrong.
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				val = Read((global::obritia.Game.Vector)val, source);
+				startPos = Read(startPos, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
 				// Read returns the merged or newly created Vector. The null check keeps a failed
 				// result from clearing an existing value.
-				if (val != null)
+				if (startPos != null)
 				{
-					obj.startPos = ((global::obritia.Game.Vector)val);
+					obj.startPos = startPos;
 				}
 				break;
 			case 4:
 				if (obj == null)
 				{
-					global::obritia.Game.MobWarpNoti local = new global::obritia.Game.MobWarpNoti();
-					ProtoBuf.ProtoReader.NoteObject(local, source);
-					obj = local;
+					obj = new global::obritia.Game.MobWarpNoti();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				obj.forwardRot = source.ReadSingle();
 				break;
 			case 5:
 				if (obj == null)
 				{
-					global::obritia.Game.MobWarpNoti local = new global::obritia.Game.MobWarpNoti();
-					ProtoBuf.ProtoReader.NoteObject(local, source);
-					obj = local;
+					obj = new global::obritia.Game.MobWarpNoti();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				global::System.Collections.Generic.List<global::obritia.Game.PolarVector> val2 = obj.candidates;
-				if (val2 == null)
+				global::System.Collections.Generic.List<global::obritia.Game.PolarVector> candidates = obj.candidates;
+				if (candidates == null)
 				{
-					val2 = new global::System.Collections.Generic.List<global::obritia.Game.PolarVector>();
-					obj.candidates = val2;
+					candidates = new global::System.Collections.Generic.List<global::obritia.Game.PolarVector>();
+					obj.candidates = candidates;
 				}
 				// This loop reads every consecutive field 5 entry in one pass. TryReadFieldHeader
 				// consumes the next header only when it has this same field number. Any other
@@ -462,12 +448,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 					// Each element starts from null, so Read builds a fresh PolarVector rather
 					// than merging into an earlier one. Entries are appended after any already in
 					// the list and never replace them.
-					object val3 = null;
+					global::obritia.Game.PolarVector candidate = null;
 					ProtoBuf.SubItemToken itemToken;
 					itemToken = ProtoBuf.ProtoReader.StartSubItem(source);
-					val3 = Read((global::obritia.Game.PolarVector)val3, source);
+					candidate = Read(candidate, source);
 					ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
-					val2.Add((global::obritia.Game.PolarVector)val3);
+					candidates.Add(candidate);
 				}
 				while (source.TryReadFieldHeader(num));
 				break;
@@ -475,9 +461,8 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			global::obritia.Game.MobWarpNoti local = new global::obritia.Game.MobWarpNoti();
-			ProtoBuf.ProtoReader.NoteObject(local, source);
-			obj = local;
+			obj = new global::obritia.Game.MobWarpNoti();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}

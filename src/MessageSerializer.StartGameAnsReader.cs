@@ -26,20 +26,20 @@ public sealed partial class MessageSerializer : TypeModel {
                         // registered with the reader as soon as it exists.
                         ProtoReader.NoteObject(instance, source);
                     }
-                    fieldNumber = source.ReadInt32();
+                    int code = source.ReadInt32();
                     // Only these ranges are accepted as ErrorCode values. Any other number throws
                     // below, so the assignment after the check only ever sees an accepted code.
-                    if ((((fieldNumber >= 0) && (fieldNumber <= 99))
-                                || ((fieldNumber >= 101) && (fieldNumber <= 103))
-                                || ((fieldNumber >= 1000) && (fieldNumber <= 1049))
-                                || ((fieldNumber >= 1060) && (fieldNumber <= 1072))
-                                || (fieldNumber == 1100)
-                                || (fieldNumber == 1110)
-                                || (fieldNumber == 1111))) {
-                        errorCode = ((global::obritia.Common.ErrorCode)(fieldNumber));
+                    if ((((code >= 0) && (code <= 99))
+                                || ((code >= 101) && (code <= 103))
+                                || ((code >= 1000) && (code <= 1049))
+                                || ((code >= 1060) && (code <= 1072))
+                                || (code == 1100)
+                                || (code == 1110)
+                                || (code == 1111))) {
+                        errorCode = ((global::obritia.Common.ErrorCode)(code));
                     }
                     else {
-                        source.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), fieldNumber);
+                        source.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), code);
                     }
                     // A later field 1 overwrites an earlier one, so the last result code on the
                     // wire wins.
