@@ -70,11 +70,11 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                List<global::obritia.Common.CharBriefInfo> list = obj.chars;
-                if (list == null)
+                List<global::obritia.Common.CharBriefInfo> chars = obj.chars;
+                if (chars == null)
                 {
-                    list = new List<global::obritia.Common.CharBriefInfo>();
-                    obj.chars = list;
+                    chars = new List<global::obritia.Common.CharBriefInfo>();
+                    obj.chars = chars;
                 }
                 // The header for this field has already been consumed, so the do-while reads one
                 // item before checking for more.
@@ -87,7 +87,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     // Passing null makes the item reader create a fresh instance for each element.
                     global::obritia.Common.CharBriefInfo item = MessageSerializer.Read((global::obritia.Common.CharBriefInfo)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    list.Add(item);
+                    chars.Add(item);
                 }
                 while (reader.TryReadFieldHeader(fieldNumber));
                 continue;
@@ -100,11 +100,11 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                List<global::obritia.Common.ItemInfo> list2 = obj.userItems;
-                if (list2 == null)
+                List<global::obritia.Common.ItemInfo> userItems = obj.userItems;
+                if (userItems == null)
                 {
-                    list2 = new List<global::obritia.Common.ItemInfo>();
-                    obj.userItems = list2;
+                    userItems = new List<global::obritia.Common.ItemInfo>();
+                    obj.userItems = userItems;
                 }
                 fieldNumber = reader.FieldNumber;
                 do
@@ -112,7 +112,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     token = ProtoReader.StartSubItem(reader);
                     global::obritia.Common.ItemInfo item = MessageSerializer.Read((global::obritia.Common.ItemInfo)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    list2.Add(item);
+                    userItems.Add(item);
                 }
                 while (reader.TryReadFieldHeader(fieldNumber));
                 continue;
@@ -125,11 +125,11 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                List<global::obritia.Game.CharListAns.ClassUnlockInfo> list3 = obj.unlockInfos;
-                if (list3 == null)
+                List<global::obritia.Game.CharListAns.ClassUnlockInfo> unlockInfos = obj.unlockInfos;
+                if (unlockInfos == null)
                 {
-                    list3 = new List<global::obritia.Game.CharListAns.ClassUnlockInfo>();
-                    obj.unlockInfos = list3;
+                    unlockInfos = new List<global::obritia.Game.CharListAns.ClassUnlockInfo>();
+                    obj.unlockInfos = unlockInfos;
                 }
                 fieldNumber = reader.FieldNumber;
                 do
@@ -137,7 +137,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     token = ProtoReader.StartSubItem(reader);
                     global::obritia.Game.CharListAns.ClassUnlockInfo item = MessageSerializer.Read((global::obritia.Game.CharListAns.ClassUnlockInfo)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    list3.Add(item);
+                    unlockInfos.Add(item);
                 }
                 while (reader.TryReadFieldHeader(fieldNumber));
                 continue;

@@ -45,20 +45,20 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(val2, source);
                         obj = val2;
                     }
-                    obritia.Game.CharacterTotalInfo obj3;
-                    obj3 = obj.charData;
+                    obritia.Game.CharacterTotalInfo currentCharData;
+                    currentCharData = obj.charData;
                     // The token from StartSubItem must go back to EndSubItem so the reader stops
                     // at the nested message's end and resumes with the next field of this one.
                     token1 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    obritia.Game.CharacterTotalInfo val3;
+                    obritia.Game.CharacterTotalInfo readCharData;
                     // The existing charData is passed in so a repeated field 2 merges into the
                     // same object instead of replacing it.
-                    val3 = MessageSerializer.Read(obj3, source);
+                    readCharData = MessageSerializer.Read(currentCharData, source);
                     ProtoBuf.ProtoReader.EndSubItem(token1, source);
                     // A null result leaves the current charData untouched.
-                    if ((val3 != null))
+                    if ((readCharData != null))
                     {
-                        obj.charData = val3;
+                        obj.charData = readCharData;
                         continue;
                     }
                     continue;
@@ -70,15 +70,15 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(val4, source);
                         obj = val4;
                     }
-                    obritia.Game.UserTotalInfo obj5;
-                    obj5 = obj.userData;
+                    obritia.Game.UserTotalInfo currentUserData;
+                    currentUserData = obj.userData;
                     token1 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    obritia.Game.UserTotalInfo val5;
-                    val5 = MessageSerializer.Read(obj5, source);
+                    obritia.Game.UserTotalInfo readUserData;
+                    readUserData = MessageSerializer.Read(currentUserData, source);
                     ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                    if ((val5 != null))
+                    if ((readUserData != null))
                     {
-                        obj.userData = val5;
+                        obj.userData = readUserData;
                         continue;
                     }
                     continue;

@@ -509,31 +509,31 @@ public sealed partial class MessageSerializer : TypeModel {
 	private static void Write(obritia.Game.MoveReq value, ProtoWriter dest)	{
 		if (value.GetType() != typeof(obritia.Game.MoveReq))
 			TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.MoveReq), value.GetType());
-		obritia.Game.Vector tmp1 = value.destPos;
-		SubItemToken tmp2;
-		if (tmp1 != null) {
+		obritia.Game.Vector destPos = value.destPos;
+		SubItemToken token;
+		if (destPos != null) {
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 			// StartSubItem and EndSubItem must pair around the nested Write so the length prefix
 			// matches its bytes. The token variable is reused for curPos only after this pair is
 			// closed.
-			tmp2 = ProtoWriter.StartSubItem(tmp1, dest);
-			Write(tmp1, dest);
-			ProtoWriter.EndSubItem(tmp2, dest);
+			token = ProtoWriter.StartSubItem(destPos, dest);
+			Write(destPos, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
-		uint tmp3 = value.objectId;
+		uint objectId = value.objectId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(tmp3, dest);
-		obritia.Game.Vector tmp4 = value.curPos;
-		if (tmp4 != null) {
+		ProtoWriter.WriteUInt32(objectId, dest);
+		obritia.Game.Vector curPos = value.curPos;
+		if (curPos != null) {
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			tmp2 = ProtoWriter.StartSubItem(tmp4, dest);
-			Write(tmp4, dest);
-			ProtoWriter.EndSubItem(tmp2, dest);
+			token = ProtoWriter.StartSubItem(curPos, dest);
+			Write(curPos, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
-		uint tmp5 = value.tick;
-		if (tmp5 != (uint)0) {
+		uint tick = value.tick;
+		if (tick != (uint)0) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteUInt32(tmp5, dest);
+			ProtoWriter.WriteUInt32(tick, dest);
 		}
 	}
 	/// <summary>
@@ -613,15 +613,15 @@ public sealed partial class MessageSerializer : TypeModel {
 	private static void Write(obritia.Game.MoveNoti value, ProtoWriter dest)	{
 		if (value.GetType() != typeof(obritia.Game.MoveNoti))
 			TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.MoveNoti), value.GetType());
-		uint tmp1 = value.objectId;
+		uint objectId = value.objectId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(tmp1, dest);
-		obritia.Game.Vector tmp2 = value.destPos;
-		if (tmp2 != null) {
+		ProtoWriter.WriteUInt32(objectId, dest);
+		obritia.Game.Vector destPos = value.destPos;
+		if (destPos != null) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			SubItemToken tmp3 = ProtoWriter.StartSubItem(tmp2, dest);
-			Write(tmp2, dest);
-			ProtoWriter.EndSubItem(tmp3, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(destPos, dest);
+			Write(destPos, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 	}
 	private static obritia.Game.MoveNoti Read(obritia.Game.MoveNoti value, ProtoReader source) {
@@ -630,39 +630,38 @@ public sealed partial class MessageSerializer : TypeModel {
 			switch (num) {
 				case 1:
 					if (value == null) {
-						obritia.Game.MoveNoti tmp1 = new obritia.Game.MoveNoti();
-						ProtoReader.NoteObject(tmp1, source);
-						value = tmp1;
+						obritia.Game.MoveNoti created = new obritia.Game.MoveNoti();
+						ProtoReader.NoteObject(created, source);
+						value = created;
 					}
 					value.objectId = source.ReadUInt32();
 					continue;
 				case 2:
 					if (value == null) {
-						obritia.Game.MoveNoti tmp2 = new obritia.Game.MoveNoti();
-						ProtoReader.NoteObject(tmp2, source);
-						value = tmp2;
+						obritia.Game.MoveNoti created = new obritia.Game.MoveNoti();
+						ProtoReader.NoteObject(created, source);
+						value = created;
 					}
-					obritia.Game.MoveNoti tmp3 = value;
-					obritia.Game.Vector tmp4 = value.destPos;
-					SubItemToken tmp5 = ProtoReader.StartSubItem(source);
-					obritia.Game.Vector tmp6 = Read(tmp4, source);
-					ProtoReader.EndSubItem(tmp5, source);
-					if (tmp6 != null)
-						tmp3.destPos = tmp6;
+					obritia.Game.Vector currentDestPos = value.destPos;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					obritia.Game.Vector readDestPos = Read(currentDestPos, source);
+					ProtoReader.EndSubItem(token, source);
+					if (readDestPos != null)
+						value.destPos = readDestPos;
 					continue;
 				default:
 					if (value == null) {
-						obritia.Game.MoveNoti tmp7 = new obritia.Game.MoveNoti();
-						ProtoReader.NoteObject(tmp7, source);
-						value = tmp7;
+						obritia.Game.MoveNoti created = new obritia.Game.MoveNoti();
+						ProtoReader.NoteObject(created, source);
+						value = created;
 					}
 					source.SkipField();
 					continue;
 			}
 		if (value == null) {
-			obritia.Game.MoveNoti tmp8 = new obritia.Game.MoveNoti();
-			ProtoReader.NoteObject(tmp8, source);
-      value = tmp8;
+			obritia.Game.MoveNoti created = new obritia.Game.MoveNoti();
+			ProtoReader.NoteObject(created, source);
+      value = created;
 		}
 		return value;
 	}
@@ -672,9 +671,9 @@ public sealed partial class MessageSerializer : TypeModel {
 	private static void Write(obritia.Game.LeaveRoomReq value, ProtoWriter dest)	{
 		if (value.GetType() != typeof(obritia.Game.LeaveRoomReq))
 			TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.LeaveRoomReq), value.GetType());
-		uint tmp1 = value.objectId;
+		uint objectId = value.objectId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(tmp1, dest);
+		ProtoWriter.WriteUInt32(objectId, dest);
 	}
 	private static obritia.Game.LeaveRoomReq Read(obritia.Game.LeaveRoomReq value, ProtoReader source) {
 		int num;
@@ -710,15 +709,15 @@ public sealed partial class MessageSerializer : TypeModel {
 	private static void Write(obritia.Game.LeaveRoomNoti value, ProtoWriter dest)	{
 		if (value.GetType() != typeof(obritia.Game.LeaveRoomNoti))
 			TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.LeaveRoomNoti), value.GetType());
-		uint tmp1 = value.usn;
+		uint usn = value.usn;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(tmp1, dest);
-		uint tmp2 = value.objectId;
+		ProtoWriter.WriteUInt32(usn, dest);
+		uint objectId = value.objectId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(tmp2, dest);
-		uint tmp3 = value.hostObjectId;
+		ProtoWriter.WriteUInt32(objectId, dest);
+		uint hostObjectId = value.hostObjectId;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(tmp3, dest);
+		ProtoWriter.WriteUInt32(hostObjectId, dest);
 	}
 	private static obritia.Game.LeaveRoomNoti Read(obritia.Game.LeaveRoomNoti value, ProtoReader source) {
 		int num;

@@ -479,7 +479,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         private static EnterRoomReq Read(EnterRoomReq message, ProtoReader reader)
         {
           // Assigned only in the field 4 branch and used only there.
-          RoomType roomType1;
+          RoomType roomType;
           int field;
           while ((field = reader.ReadFieldHeader()) > 0)
           {
@@ -678,16 +678,16 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                       case 62:
                       case 63:
                       case 99:
-                        roomType1 = (RoomType) value;
+                        roomType = (RoomType) value;
                         break;
                       default:
                         // Rejects unlisted room types. The assignment after it only satisfies C#'s
-                        // rule that roomType1 is definitely assigned before use.
+                        // rule that roomType is definitely assigned before use.
                         reader.ThrowEnumException(typeof (RoomType), value);
-                        roomType1 = default(RoomType);
+                        roomType = default(RoomType);
                         break;
                     }
-                    enterRoomReq.type = roomType1;
+                    enterRoomReq.type = roomType;
                   }
                 }
                 else

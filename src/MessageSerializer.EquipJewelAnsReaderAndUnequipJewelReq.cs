@@ -739,23 +739,20 @@ public sealed partial class MessageSerializer : TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new obritia.Game.EquipJewelAns(), source);
                     }
-                    // Holds the instance that gets the nested result, even if the reader hands
-                    // back a different ItemInfo object.
-                    obritia.Game.EquipJewelAns local = instance;
                     // The current itemInfo is passed in so the nested read merges into it instead
                     // of replacing it. This keeps protobuf merge rules when field 2 appears more
                     // than once.
-                    obritia.Common.ItemInfo defaultInstance = instance.itemInfo;
+                    obritia.Common.ItemInfo currentItemInfo = instance.itemInfo;
                     // StartSubItem limits the nested read to this field's length-prefixed bytes.
                     // EndSubItem must be called with the same token before any further field of
                     // EquipJewelAns is read.
                     SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    obritia.Common.ItemInfo itemInfo = Read(defaultInstance, source);
+                    obritia.Common.ItemInfo itemInfo = Read(currentItemInfo, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // A null result leaves the existing itemInfo untouched instead of clearing it.
                     if (itemInfo != null)
                     {
-                        local.itemInfo = itemInfo;
+                        instance.itemInfo = itemInfo;
                     }
                     continue;
                 }

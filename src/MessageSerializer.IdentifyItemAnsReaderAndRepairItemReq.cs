@@ -33,7 +33,6 @@ public sealed partial class MessageSerializer : TypeModel
                             // path must do the same.
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        obritia.Game.IdentifyItemAns obj = instance;
                         // The wire value is a varint read as Int32. A negative value reads as
                         // negative and matches no case below.
                         var val = source.ReadInt32();
@@ -558,7 +557,7 @@ public sealed partial class MessageSerializer : TypeModel
                         }
                         // A repeated field 1 overwrites the earlier code, so the last one on the
                         // wire wins.
-                        obj.errorCode = tmpenum;
+                        instance.errorCode = tmpenum;
                     }
                     break;
                 case 2:
@@ -568,7 +567,6 @@ public sealed partial class MessageSerializer : TypeModel
                             instance = new obritia.Game.IdentifyItemAns();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        obritia.Game.IdentifyItemAns obj = instance;
                         // The existing itemInfo, possibly null, is passed to the ItemInfo overload
                         // as its starting instance, the same way this method takes one. A second
                         // occurrence of field 2 therefore continues from what the first produced.
@@ -582,7 +580,7 @@ public sealed partial class MessageSerializer : TypeModel
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // A null result leaves any itemInfo already on the object untouched.
                         if (readItemInfo != null)
-                            obj.itemInfo = readItemInfo;
+                            instance.itemInfo = readItemInfo;
                     }
                     break;
                 case 3:
@@ -592,9 +590,8 @@ public sealed partial class MessageSerializer : TypeModel
                             instance = new obritia.Game.IdentifyItemAns();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        obritia.Game.IdentifyItemAns obj = instance;
                         // Boolean varint. A repeated field 3 overwrites the earlier value.
-                        obj.useGem = source.ReadBoolean();
+                        instance.useGem = source.ReadBoolean();
                     }
                     break;
                 case 4:
@@ -604,10 +601,9 @@ public sealed partial class MessageSerializer : TypeModel
                             instance = new obritia.Game.IdentifyItemAns();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        obritia.Game.IdentifyItemAns obj = instance;
                         // Read as unsigned, so the range is 0 to 4294967295. A later field 4
                         // overwrites an earlier one.
-                        obj.rest = source.ReadUInt32();
+                        instance.rest = source.ReadUInt32();
                     }
                     break;
                 case 5:
@@ -617,9 +613,8 @@ public sealed partial class MessageSerializer : TypeModel
                             instance = new obritia.Game.IdentifyItemAns();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        obritia.Game.IdentifyItemAns obj = instance;
                         // Same unsigned range as rest, and again the last occurrence wins.
-                        obj.cost = source.ReadUInt32();
+                        instance.cost = source.ReadUInt32();
                     }
                     break;
                 // Field numbers other than 1 to 5 are skipped rather than rejected, so a message
@@ -760,10 +755,9 @@ public sealed partial class MessageSerializer : TypeModel
                             instance = new obritia.Game.RepairItemReq();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        obritia.Game.RepairItemReq obj = instance;
                         // A repeated field 3 overwrites the earlier value. A missing field 3
                         // leaves repairAll as it was on the instance passed in.
-                        obj.repairAll = source.ReadBoolean();
+                        instance.repairAll = source.ReadBoolean();
                     }
                     break;
                 // Field 2 and any other unknown number end up here and are skipped, so extra

@@ -13,9 +13,9 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        obritia.Game.IdentifyItemReq _temp = new obritia.Game.IdentifyItemReq();
-                        ProtoBuf.ProtoReader.NoteObject(_temp, source);
-                        obj = _temp;
+                        obritia.Game.IdentifyItemReq created = new obritia.Game.IdentifyItemReq();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     obj.iid = (source.ReadUInt64());
                     continue;
@@ -24,9 +24,9 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        obritia.Game.IdentifyItemReq _temp = new obritia.Game.IdentifyItemReq();
-                        ProtoBuf.ProtoReader.NoteObject(_temp, source);
-                        obj = _temp;
+                        obritia.Game.IdentifyItemReq created = new obritia.Game.IdentifyItemReq();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     obj.useGem = (source.ReadBoolean());
                     continue;
@@ -34,18 +34,18 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                     // Unknown field numbers are skipped, but the object is still created first.
                     if (obj == null)
                     {
-                        obritia.Game.IdentifyItemReq _temp = new obritia.Game.IdentifyItemReq();
-                        ProtoBuf.ProtoReader.NoteObject(_temp, source);
-                        obj = _temp;
+                        obritia.Game.IdentifyItemReq created = new obritia.Game.IdentifyItemReq();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.SkipField();
         }
         // An empty message still yields a new object, so the result is never null.
         if (obj == null)
         {
-            obritia.Game.IdentifyItemReq _temp = new obritia.Game.IdentifyItemReq();
-            ProtoBuf.ProtoReader.NoteObject(_temp, source);
-            obj = _temp;
+            obritia.Game.IdentifyItemReq created = new obritia.Game.IdentifyItemReq();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -61,18 +61,18 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
         obritia.Common.ErrorCode errorCode = obj.errorCode;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,dest);
         
-        int _s = (int)errorCode;
+        int errorNumber = (int)errorCode;
         // Only these ErrorCode values may be sent; any other value throws instead of being
         // written, so a new ErrorCode member must also be added here.
-        if ((_s >= 0 && _s <= 99)
-            || (_s >= 101 && _s <= 103)
-            || (_s >= 1000 && _s <= 1049)
-            || (_s >= 1060 && _s <= 1072)
-            || _s == 1100
-            || _s == 1110
-            || _s == 1111)
+        if ((errorNumber >= 0 && errorNumber <= 99)
+            || (errorNumber >= 101 && errorNumber <= 103)
+            || (errorNumber >= 1000 && errorNumber <= 1049)
+            || (errorNumber >= 1060 && errorNumber <= 1072)
+            || errorNumber == 1100
+            || errorNumber == 1110
+            || errorNumber == 1111)
         {
-            ProtoBuf.ProtoWriter.WriteInt32(_s, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(errorNumber, dest);
         }
         else
         {
