@@ -12,8 +12,8 @@
         private static global::obritia.Game.AchivListAns Read(global::obritia.Game.AchivListAns obj, global::ProtoBuf.ProtoReader reader)
         {
             // Holds the decoded error code. Every mapped case assigns it, and an unmapped value
-            // throws before it is stored, so this initial default never reaches errorCode.
-            global::obritia.Common.ErrorCode did = default;
+            // throws before it is stored, so this initial default never reaches obj.errorCode.
+            global::obritia.Common.ErrorCode errorCode = default;
             int num;
             // ReadFieldHeader returns 0 at the end of the message, which ends the loop.
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -33,184 +33,184 @@
                         // adding its case here too, or messages carrying it will fail to parse.
                         switch (enumValue)
                         {
-                            case 0: did = global::obritia.Common.ErrorCode.Ok; break;
-                            case 1: did = global::obritia.Common.ErrorCode.Fail; break;
-                            case 2: did = global::obritia.Common.ErrorCode.NoExistPlayer; break;
-                            case 3: did = global::obritia.Common.ErrorCode.AlreadyExistPlayer; break;
-                            case 4: did = global::obritia.Common.ErrorCode.DuplicateBuy; break;
-                            case 5: did = global::obritia.Common.ErrorCode.WaitBilling; break;
-                            case 6: did = global::obritia.Common.ErrorCode.IncorrectPurchase; break;
-                            case 7: did = global::obritia.Common.ErrorCode.WaitLogout; break;
-                            case 8: did = global::obritia.Common.ErrorCode.MailMissingError; break;
-                            case 9: did = global::obritia.Common.ErrorCode.AttachedItemMissingError; break;
-                            case 10: did = global::obritia.Common.ErrorCode.IdentityValueError; break;
-                            case 11: did = global::obritia.Common.ErrorCode.ERR_000011; break;
-                            case 12: did = global::obritia.Common.ErrorCode.OutOfClientVersion; break;
-                            case 13: did = global::obritia.Common.ErrorCode.OutOfValidateTime; break;
-                            case 14: did = global::obritia.Common.ErrorCode.NoExistModel; break;
-                            case 15: did = global::obritia.Common.ErrorCode.AlreadyExistModel; break;
-                            case 16: did = global::obritia.Common.ErrorCode.LowLevel; break;
-                            case 17: did = global::obritia.Common.ErrorCode.LowScore; break;
-                            case 18: did = global::obritia.Common.ErrorCode.NoExistReward; break;
-                            case 19: did = global::obritia.Common.ErrorCode.WearPart; break;
-                            case 20: did = global::obritia.Common.ErrorCode.LowLiftCount; break;
-                            case 21: did = global::obritia.Common.ErrorCode.LowHealth; break;
-                            case 22: did = global::obritia.Common.ErrorCode.LowMuscular; break;
-                            case 23: did = global::obritia.Common.ErrorCode.ChasingAlready; break;
-                            case 24: did = global::obritia.Common.ErrorCode.NotEnough; break;
-                            case 25: did = global::obritia.Common.ErrorCode.NotAllowSign; break;
-                            case 26: did = global::obritia.Common.ErrorCode.InsufficientCost; break;
-                            case 27: did = global::obritia.Common.ErrorCode.NotMatchSetPoint; break;
-                            case 28: did = global::obritia.Common.ErrorCode.MaxGameCount; break;
-                            case 29: did = global::obritia.Common.ErrorCode.MiniGameStart; break;
-                            case 30: did = global::obritia.Common.ErrorCode.NotStart; break;
-                            case 31: did = global::obritia.Common.ErrorCode.NotJoin; break;
-                            case 32: did = global::obritia.Common.ErrorCode.AlreadyComplete; break;
-                            case 33: did = global::obritia.Common.ErrorCode.AlreadyAddDoping; break;
-                            case 34: did = global::obritia.Common.ErrorCode.TakeAlready; break;
-                            case 35: did = global::obritia.Common.ErrorCode.IsNotBossRaid; break;
-                            case 36: did = global::obritia.Common.ErrorCode.AlreadyBeginBossRaid; break;
-                            case 37: did = global::obritia.Common.ErrorCode.FailPossibleStart; break;
-                            case 38: did = global::obritia.Common.ErrorCode.AlreadyDon; break;
-                            case 39: did = global::obritia.Common.ErrorCode.AlreadyReward; break;
-                            case 40: did = global::obritia.Common.ErrorCode.AlreadyRaidPoint; break;
-                            case 41: did = global::obritia.Common.ErrorCode.NotPlaying; break;
-                            case 42: did = global::obritia.Common.ErrorCode.AlreadyPlaying; break;
-                            case 43: did = global::obritia.Common.ErrorCode.AlreadyRate; break;
-                            case 44: did = global::obritia.Common.ErrorCode.RatingReward; break;
-                            case 45: did = global::obritia.Common.ErrorCode.NoneDeck; break;
-                            case 46: did = global::obritia.Common.ErrorCode.LowEnchantLevel; break;
-                            case 47: did = global::obritia.Common.ErrorCode.No_Accumulate_point; break;
-                            case 48: did = global::obritia.Common.ErrorCode.Not_Available_Chest; break;
-                            case 49: did = global::obritia.Common.ErrorCode.ExpiredTime; break;
-                            case 50: did = global::obritia.Common.ErrorCode.InvalidMuscleValue; break;
-                            case 51: did = global::obritia.Common.ErrorCode.NoJoinRoom; break;
-                            case 52: did = global::obritia.Common.ErrorCode.RequestLogout; break;
-                            case 53: did = global::obritia.Common.ErrorCode.ExpireBlackList; break;
-                            case 54: did = global::obritia.Common.ErrorCode.BlackListPlayer; break;
-                            case 55: did = global::obritia.Common.ErrorCode.ERR_000055; break;
-                            case 56: did = global::obritia.Common.ErrorCode.ReplayLoadFail; break;
-                            case 57: did = global::obritia.Common.ErrorCode.ActionDelayError; break;
-                            case 58: did = global::obritia.Common.ErrorCode.NotFoundModelManager; break;
-                            case 59: did = global::obritia.Common.ErrorCode.NotFoundValueInMap; break;
-                            case 60: did = global::obritia.Common.ErrorCode.DoesNotHaveCost; break;
-                            case 61: did = global::obritia.Common.ErrorCode.DBStandardError; break;
-                            case 62: did = global::obritia.Common.ErrorCode.DBHasNoRowsError; break;
-                            case 63: did = global::obritia.Common.ErrorCode.DBExecSPError; break;
-                            case 64: did = global::obritia.Common.ErrorCode.DBExecUpdateQryError; break;
-                            case 65: did = global::obritia.Common.ErrorCode.DBMoveNextRowsError; break;
-                            case 66: did = global::obritia.Common.ErrorCode.DBSaveEntityError; break;
-                            case 67: did = global::obritia.Common.ErrorCode.DBSetNextResultError; break;
-                            case 68: did = global::obritia.Common.ErrorCode.DBUnExpectedValue; break;
-                            case 69: did = global::obritia.Common.ErrorCode.DBLoadEntityTableAdapterError; break;
-                            case 70: did = global::obritia.Common.ErrorCode.DBLoadAdapterRowsError; break;
-                            case 71: did = global::obritia.Common.ErrorCode.DBLoadAdapterNotEntityError; break;
-                            case 72: did = global::obritia.Common.ErrorCode.DBLoadProcessError; break;
-                            case 73: did = global::obritia.Common.ErrorCode.ReconnectPing; break;
-                            case 74: did = global::obritia.Common.ErrorCode.OnePlayMoreCharacter; break;
-                            case 75: did = global::obritia.Common.ErrorCode.ToolModify; break;
-                            case 76: did = global::obritia.Common.ErrorCode.NotInGameRoom; break;
-                            case 77: did = global::obritia.Common.ErrorCode.TargetPlayerBusy; break;
-                            case 78: did = global::obritia.Common.ErrorCode.DNSResolveError; break;
-                            case 79: did = global::obritia.Common.ErrorCode.RFCUrlParameterError; break;
-                            case 80: did = global::obritia.Common.ErrorCode.LobbyReTry; break;
-                            case 81: did = global::obritia.Common.ErrorCode.RelayReTry; break;
-                            case 82: did = global::obritia.Common.ErrorCode.AccountReTry; break;
-                            case 83: did = global::obritia.Common.ErrorCode.NoneItemList; break;
-                            case 84: did = global::obritia.Common.ErrorCode.InvalidateEquipPart; break;
-                            case 85: did = global::obritia.Common.ErrorCode.ProductCodeAliasError; break;
-                            case 86: did = global::obritia.Common.ErrorCode.NoneSkillList; break;
-                            case 87: did = global::obritia.Common.ErrorCode.LowCombatPower; break;
-                            case 88: did = global::obritia.Common.ErrorCode.NotYetOpened; break;
-                            case 89: did = global::obritia.Common.ErrorCode.NotEnoughTierPoint; break;
-                            case 90: did = global::obritia.Common.ErrorCode.TierAlreadyOpened; break;
-                            case 91: did = global::obritia.Common.ErrorCode.TierMaxLevel; break;
-                            case 92: did = global::obritia.Common.ErrorCode.NoAvaliableQuest; break;
-                            case 93: did = global::obritia.Common.ErrorCode.SkillListError; break;
-                            case 94: did = global::obritia.Common.ErrorCode.NoneBuyItemInDataSheet; break;
-                            case 95: did = global::obritia.Common.ErrorCode.InvalidCertificationCode; break;
-                            case 96: did = global::obritia.Common.ErrorCode.InvalidLicenseCode; break;
-                            case 97: did = global::obritia.Common.ErrorCode.CreateAccountFail; break;
-                            case 98: did = global::obritia.Common.ErrorCode.CreatePlayerFail; break;
-                            case 99: did = global::obritia.Common.ErrorCode.DeletePlayerFail; break;
-                            case 101: did = global::obritia.Common.ErrorCode.V1_RestoreNoPlayer; break;
-                            case 102: did = global::obritia.Common.ErrorCode.V1_RestoreFail; break;
-                            case 103: did = global::obritia.Common.ErrorCode.InvalidCID; break;
-                            case 1000: did = global::obritia.Common.ErrorCode.InValidProduct; break;
-                            case 1001: did = global::obritia.Common.ErrorCode.AlreadyBuy; break;
-                            case 1002: did = global::obritia.Common.ErrorCode.NotEnoughCash; break;
-                            case 1003: did = global::obritia.Common.ErrorCode.UpgradePremium; break;
-                            case 1004: did = global::obritia.Common.ErrorCode.ExistCharacter; break;
-                            case 1005: did = global::obritia.Common.ErrorCode.NoExistCharacter; break;
-                            case 1006: did = global::obritia.Common.ErrorCode.ExpiredProduct; break;
-                            case 1007: did = global::obritia.Common.ErrorCode.BeforeReceive; break;
-                            case 1008: did = global::obritia.Common.ErrorCode.AlreadyReceive; break;
-                            case 1009: did = global::obritia.Common.ErrorCode.NoneProducts; break;
-                            case 1010: did = global::obritia.Common.ErrorCode.NoneMailItem; break;
-                            case 1011: did = global::obritia.Common.ErrorCode.NoExistMail; break;
-                            case 1012: did = global::obritia.Common.ErrorCode.ExistPurchaseLog; break;
-                            case 1013: did = global::obritia.Common.ErrorCode.NoneItem; break;
-                            case 1014: did = global::obritia.Common.ErrorCode.ExistSkill; break;
-                            case 1015: did = global::obritia.Common.ErrorCode.NoneSkill; break;
-                            case 1016: did = global::obritia.Common.ErrorCode.ExpiredProduct2; break;
-                            case 1017: did = global::obritia.Common.ErrorCode.LowExpiredAddition; break;
-                            case 1018: did = global::obritia.Common.ErrorCode.NoneSubscribeProduct; break;
-                            case 1019: did = global::obritia.Common.ErrorCode.FloodItemDelKeyProduct; break;
-                            case 1020: did = global::obritia.Common.ErrorCode.IdenticalItem; break;
-                            case 1021: did = global::obritia.Common.ErrorCode.NotEnoughTiketSweep; break;
-                            case 1022: did = global::obritia.Common.ErrorCode.OverMaximumLimit; break;
-                            case 1023: did = global::obritia.Common.ErrorCode.NoExistAccessoryUniqueId; break;
-                            case 1024: did = global::obritia.Common.ErrorCode.AccessoryIsNotEmpty; break;
-                            case 1025: did = global::obritia.Common.ErrorCode.NoExistEnchantStone; break;
-                            case 1026: did = global::obritia.Common.ErrorCode.ExistItem; break;
-                            case 1027: did = global::obritia.Common.ErrorCode.NoSaleItem; break;
-                            case 1028: did = global::obritia.Common.ErrorCode.HasOwnCharacter; break;
-                            case 1029: did = global::obritia.Common.ErrorCode.InvalidInven; break;
-                            case 1030: did = global::obritia.Common.ErrorCode.OverDoping; break;
-                            case 1031: did = global::obritia.Common.ErrorCode.NotEnoughChip; break;
-                            case 1032: did = global::obritia.Common.ErrorCode.StampAlreadyCompleted; break;
-                            case 1033: did = global::obritia.Common.ErrorCode.UnowendCharacter; break;
-                            case 1034: did = global::obritia.Common.ErrorCode.NotEnoughCharacterChip; break;
-                            case 1035: did = global::obritia.Common.ErrorCode.DoNotPickTarget; break;
-                            case 1036: did = global::obritia.Common.ErrorCode.MaxKeepInbox; break;
-                            case 1037: did = global::obritia.Common.ErrorCode.ImpossibleSecretShopMode; break;
-                            case 1038: did = global::obritia.Common.ErrorCode.CannotSecretShopMode; break;
-                            case 1039: did = global::obritia.Common.ErrorCode.MissingSecretShop; break;
-                            case 1040: did = global::obritia.Common.ErrorCode.ExistSecretShopItem; break;
-                            case 1041: did = global::obritia.Common.ErrorCode.PassedTimeExtend; break;
-                            case 1042: did = global::obritia.Common.ErrorCode.OverMaximumExtendValue; break;
-                            case 1043: did = global::obritia.Common.ErrorCode.NotExistSecretShop; break;
-                            case 1044: did = global::obritia.Common.ErrorCode.OverMaximumCountAbilityScrollItem; break;
-                            case 1045: did = global::obritia.Common.ErrorCode.NotExistAbilityScroll; break;
-                            case 1046: did = global::obritia.Common.ErrorCode.ExistAbilityScroll; break;
-                            case 1047: did = global::obritia.Common.ErrorCode.AbilityScrollFullInven; break;
-                            case 1048: did = global::obritia.Common.ErrorCode.HeavyUser; break;
-                            case 1049: did = global::obritia.Common.ErrorCode.SectorNotInLocalRange; break;
-                            case 1060: did = global::obritia.Common.ErrorCode.NicknameCollectionError; break;
-                            case 1061: did = global::obritia.Common.ErrorCode.NoHaveNickName; break;
-                            case 1062: did = global::obritia.Common.ErrorCode.LowBadge_Level; break;
-                            case 1063: did = global::obritia.Common.ErrorCode.NoEquipBadge; break;
-                            case 1064: did = global::obritia.Common.ErrorCode.EquipBadge; break;
-                            case 1065: did = global::obritia.Common.ErrorCode.NotEnoughBadgelevelUpValue; break;
-                            case 1066: did = global::obritia.Common.ErrorCode.BadgeExpired; break;
-                            case 1067: did = global::obritia.Common.ErrorCode.NoExpInformation; break;
-                            case 1068: did = global::obritia.Common.ErrorCode.BadgeUsingHaveAlready; break;
-                            case 1069: did = global::obritia.Common.ErrorCode.MaxBadageLevel; break;
-                            case 1070: did = global::obritia.Common.ErrorCode.ExistBadge; break;
-                            case 1071: did = global::obritia.Common.ErrorCode.NoExistBadge; break;
-                            case 1072: did = global::obritia.Common.ErrorCode.NoSpace; break;
-                            case 1100: did = global::obritia.Common.ErrorCode.NotEnoughBabyDCount; break;
-                            case 1110: did = global::obritia.Common.ErrorCode.NotEnoughTimeAchivRewardReq; break;
-                            case 1111: did = global::obritia.Common.ErrorCode.NotExistAchivInfo; break;
+                            case 0: errorCode = global::obritia.Common.ErrorCode.Ok; break;
+                            case 1: errorCode = global::obritia.Common.ErrorCode.Fail; break;
+                            case 2: errorCode = global::obritia.Common.ErrorCode.NoExistPlayer; break;
+                            case 3: errorCode = global::obritia.Common.ErrorCode.AlreadyExistPlayer; break;
+                            case 4: errorCode = global::obritia.Common.ErrorCode.DuplicateBuy; break;
+                            case 5: errorCode = global::obritia.Common.ErrorCode.WaitBilling; break;
+                            case 6: errorCode = global::obritia.Common.ErrorCode.IncorrectPurchase; break;
+                            case 7: errorCode = global::obritia.Common.ErrorCode.WaitLogout; break;
+                            case 8: errorCode = global::obritia.Common.ErrorCode.MailMissingError; break;
+                            case 9: errorCode = global::obritia.Common.ErrorCode.AttachedItemMissingError; break;
+                            case 10: errorCode = global::obritia.Common.ErrorCode.IdentityValueError; break;
+                            case 11: errorCode = global::obritia.Common.ErrorCode.ERR_000011; break;
+                            case 12: errorCode = global::obritia.Common.ErrorCode.OutOfClientVersion; break;
+                            case 13: errorCode = global::obritia.Common.ErrorCode.OutOfValidateTime; break;
+                            case 14: errorCode = global::obritia.Common.ErrorCode.NoExistModel; break;
+                            case 15: errorCode = global::obritia.Common.ErrorCode.AlreadyExistModel; break;
+                            case 16: errorCode = global::obritia.Common.ErrorCode.LowLevel; break;
+                            case 17: errorCode = global::obritia.Common.ErrorCode.LowScore; break;
+                            case 18: errorCode = global::obritia.Common.ErrorCode.NoExistReward; break;
+                            case 19: errorCode = global::obritia.Common.ErrorCode.WearPart; break;
+                            case 20: errorCode = global::obritia.Common.ErrorCode.LowLiftCount; break;
+                            case 21: errorCode = global::obritia.Common.ErrorCode.LowHealth; break;
+                            case 22: errorCode = global::obritia.Common.ErrorCode.LowMuscular; break;
+                            case 23: errorCode = global::obritia.Common.ErrorCode.ChasingAlready; break;
+                            case 24: errorCode = global::obritia.Common.ErrorCode.NotEnough; break;
+                            case 25: errorCode = global::obritia.Common.ErrorCode.NotAllowSign; break;
+                            case 26: errorCode = global::obritia.Common.ErrorCode.InsufficientCost; break;
+                            case 27: errorCode = global::obritia.Common.ErrorCode.NotMatchSetPoint; break;
+                            case 28: errorCode = global::obritia.Common.ErrorCode.MaxGameCount; break;
+                            case 29: errorCode = global::obritia.Common.ErrorCode.MiniGameStart; break;
+                            case 30: errorCode = global::obritia.Common.ErrorCode.NotStart; break;
+                            case 31: errorCode = global::obritia.Common.ErrorCode.NotJoin; break;
+                            case 32: errorCode = global::obritia.Common.ErrorCode.AlreadyComplete; break;
+                            case 33: errorCode = global::obritia.Common.ErrorCode.AlreadyAddDoping; break;
+                            case 34: errorCode = global::obritia.Common.ErrorCode.TakeAlready; break;
+                            case 35: errorCode = global::obritia.Common.ErrorCode.IsNotBossRaid; break;
+                            case 36: errorCode = global::obritia.Common.ErrorCode.AlreadyBeginBossRaid; break;
+                            case 37: errorCode = global::obritia.Common.ErrorCode.FailPossibleStart; break;
+                            case 38: errorCode = global::obritia.Common.ErrorCode.AlreadyDon; break;
+                            case 39: errorCode = global::obritia.Common.ErrorCode.AlreadyReward; break;
+                            case 40: errorCode = global::obritia.Common.ErrorCode.AlreadyRaidPoint; break;
+                            case 41: errorCode = global::obritia.Common.ErrorCode.NotPlaying; break;
+                            case 42: errorCode = global::obritia.Common.ErrorCode.AlreadyPlaying; break;
+                            case 43: errorCode = global::obritia.Common.ErrorCode.AlreadyRate; break;
+                            case 44: errorCode = global::obritia.Common.ErrorCode.RatingReward; break;
+                            case 45: errorCode = global::obritia.Common.ErrorCode.NoneDeck; break;
+                            case 46: errorCode = global::obritia.Common.ErrorCode.LowEnchantLevel; break;
+                            case 47: errorCode = global::obritia.Common.ErrorCode.No_Accumulate_point; break;
+                            case 48: errorCode = global::obritia.Common.ErrorCode.Not_Available_Chest; break;
+                            case 49: errorCode = global::obritia.Common.ErrorCode.ExpiredTime; break;
+                            case 50: errorCode = global::obritia.Common.ErrorCode.InvalidMuscleValue; break;
+                            case 51: errorCode = global::obritia.Common.ErrorCode.NoJoinRoom; break;
+                            case 52: errorCode = global::obritia.Common.ErrorCode.RequestLogout; break;
+                            case 53: errorCode = global::obritia.Common.ErrorCode.ExpireBlackList; break;
+                            case 54: errorCode = global::obritia.Common.ErrorCode.BlackListPlayer; break;
+                            case 55: errorCode = global::obritia.Common.ErrorCode.ERR_000055; break;
+                            case 56: errorCode = global::obritia.Common.ErrorCode.ReplayLoadFail; break;
+                            case 57: errorCode = global::obritia.Common.ErrorCode.ActionDelayError; break;
+                            case 58: errorCode = global::obritia.Common.ErrorCode.NotFoundModelManager; break;
+                            case 59: errorCode = global::obritia.Common.ErrorCode.NotFoundValueInMap; break;
+                            case 60: errorCode = global::obritia.Common.ErrorCode.DoesNotHaveCost; break;
+                            case 61: errorCode = global::obritia.Common.ErrorCode.DBStandardError; break;
+                            case 62: errorCode = global::obritia.Common.ErrorCode.DBHasNoRowsError; break;
+                            case 63: errorCode = global::obritia.Common.ErrorCode.DBExecSPError; break;
+                            case 64: errorCode = global::obritia.Common.ErrorCode.DBExecUpdateQryError; break;
+                            case 65: errorCode = global::obritia.Common.ErrorCode.DBMoveNextRowsError; break;
+                            case 66: errorCode = global::obritia.Common.ErrorCode.DBSaveEntityError; break;
+                            case 67: errorCode = global::obritia.Common.ErrorCode.DBSetNextResultError; break;
+                            case 68: errorCode = global::obritia.Common.ErrorCode.DBUnExpectedValue; break;
+                            case 69: errorCode = global::obritia.Common.ErrorCode.DBLoadEntityTableAdapterError; break;
+                            case 70: errorCode = global::obritia.Common.ErrorCode.DBLoadAdapterRowsError; break;
+                            case 71: errorCode = global::obritia.Common.ErrorCode.DBLoadAdapterNotEntityError; break;
+                            case 72: errorCode = global::obritia.Common.ErrorCode.DBLoadProcessError; break;
+                            case 73: errorCode = global::obritia.Common.ErrorCode.ReconnectPing; break;
+                            case 74: errorCode = global::obritia.Common.ErrorCode.OnePlayMoreCharacter; break;
+                            case 75: errorCode = global::obritia.Common.ErrorCode.ToolModify; break;
+                            case 76: errorCode = global::obritia.Common.ErrorCode.NotInGameRoom; break;
+                            case 77: errorCode = global::obritia.Common.ErrorCode.TargetPlayerBusy; break;
+                            case 78: errorCode = global::obritia.Common.ErrorCode.DNSResolveError; break;
+                            case 79: errorCode = global::obritia.Common.ErrorCode.RFCUrlParameterError; break;
+                            case 80: errorCode = global::obritia.Common.ErrorCode.LobbyReTry; break;
+                            case 81: errorCode = global::obritia.Common.ErrorCode.RelayReTry; break;
+                            case 82: errorCode = global::obritia.Common.ErrorCode.AccountReTry; break;
+                            case 83: errorCode = global::obritia.Common.ErrorCode.NoneItemList; break;
+                            case 84: errorCode = global::obritia.Common.ErrorCode.InvalidateEquipPart; break;
+                            case 85: errorCode = global::obritia.Common.ErrorCode.ProductCodeAliasError; break;
+                            case 86: errorCode = global::obritia.Common.ErrorCode.NoneSkillList; break;
+                            case 87: errorCode = global::obritia.Common.ErrorCode.LowCombatPower; break;
+                            case 88: errorCode = global::obritia.Common.ErrorCode.NotYetOpened; break;
+                            case 89: errorCode = global::obritia.Common.ErrorCode.NotEnoughTierPoint; break;
+                            case 90: errorCode = global::obritia.Common.ErrorCode.TierAlreadyOpened; break;
+                            case 91: errorCode = global::obritia.Common.ErrorCode.TierMaxLevel; break;
+                            case 92: errorCode = global::obritia.Common.ErrorCode.NoAvaliableQuest; break;
+                            case 93: errorCode = global::obritia.Common.ErrorCode.SkillListError; break;
+                            case 94: errorCode = global::obritia.Common.ErrorCode.NoneBuyItemInDataSheet; break;
+                            case 95: errorCode = global::obritia.Common.ErrorCode.InvalidCertificationCode; break;
+                            case 96: errorCode = global::obritia.Common.ErrorCode.InvalidLicenseCode; break;
+                            case 97: errorCode = global::obritia.Common.ErrorCode.CreateAccountFail; break;
+                            case 98: errorCode = global::obritia.Common.ErrorCode.CreatePlayerFail; break;
+                            case 99: errorCode = global::obritia.Common.ErrorCode.DeletePlayerFail; break;
+                            case 101: errorCode = global::obritia.Common.ErrorCode.V1_RestoreNoPlayer; break;
+                            case 102: errorCode = global::obritia.Common.ErrorCode.V1_RestoreFail; break;
+                            case 103: errorCode = global::obritia.Common.ErrorCode.InvalidCID; break;
+                            case 1000: errorCode = global::obritia.Common.ErrorCode.InValidProduct; break;
+                            case 1001: errorCode = global::obritia.Common.ErrorCode.AlreadyBuy; break;
+                            case 1002: errorCode = global::obritia.Common.ErrorCode.NotEnoughCash; break;
+                            case 1003: errorCode = global::obritia.Common.ErrorCode.UpgradePremium; break;
+                            case 1004: errorCode = global::obritia.Common.ErrorCode.ExistCharacter; break;
+                            case 1005: errorCode = global::obritia.Common.ErrorCode.NoExistCharacter; break;
+                            case 1006: errorCode = global::obritia.Common.ErrorCode.ExpiredProduct; break;
+                            case 1007: errorCode = global::obritia.Common.ErrorCode.BeforeReceive; break;
+                            case 1008: errorCode = global::obritia.Common.ErrorCode.AlreadyReceive; break;
+                            case 1009: errorCode = global::obritia.Common.ErrorCode.NoneProducts; break;
+                            case 1010: errorCode = global::obritia.Common.ErrorCode.NoneMailItem; break;
+                            case 1011: errorCode = global::obritia.Common.ErrorCode.NoExistMail; break;
+                            case 1012: errorCode = global::obritia.Common.ErrorCode.ExistPurchaseLog; break;
+                            case 1013: errorCode = global::obritia.Common.ErrorCode.NoneItem; break;
+                            case 1014: errorCode = global::obritia.Common.ErrorCode.ExistSkill; break;
+                            case 1015: errorCode = global::obritia.Common.ErrorCode.NoneSkill; break;
+                            case 1016: errorCode = global::obritia.Common.ErrorCode.ExpiredProduct2; break;
+                            case 1017: errorCode = global::obritia.Common.ErrorCode.LowExpiredAddition; break;
+                            case 1018: errorCode = global::obritia.Common.ErrorCode.NoneSubscribeProduct; break;
+                            case 1019: errorCode = global::obritia.Common.ErrorCode.FloodItemDelKeyProduct; break;
+                            case 1020: errorCode = global::obritia.Common.ErrorCode.IdenticalItem; break;
+                            case 1021: errorCode = global::obritia.Common.ErrorCode.NotEnoughTiketSweep; break;
+                            case 1022: errorCode = global::obritia.Common.ErrorCode.OverMaximumLimit; break;
+                            case 1023: errorCode = global::obritia.Common.ErrorCode.NoExistAccessoryUniqueId; break;
+                            case 1024: errorCode = global::obritia.Common.ErrorCode.AccessoryIsNotEmpty; break;
+                            case 1025: errorCode = global::obritia.Common.ErrorCode.NoExistEnchantStone; break;
+                            case 1026: errorCode = global::obritia.Common.ErrorCode.ExistItem; break;
+                            case 1027: errorCode = global::obritia.Common.ErrorCode.NoSaleItem; break;
+                            case 1028: errorCode = global::obritia.Common.ErrorCode.HasOwnCharacter; break;
+                            case 1029: errorCode = global::obritia.Common.ErrorCode.InvalidInven; break;
+                            case 1030: errorCode = global::obritia.Common.ErrorCode.OverDoping; break;
+                            case 1031: errorCode = global::obritia.Common.ErrorCode.NotEnoughChip; break;
+                            case 1032: errorCode = global::obritia.Common.ErrorCode.StampAlreadyCompleted; break;
+                            case 1033: errorCode = global::obritia.Common.ErrorCode.UnowendCharacter; break;
+                            case 1034: errorCode = global::obritia.Common.ErrorCode.NotEnoughCharacterChip; break;
+                            case 1035: errorCode = global::obritia.Common.ErrorCode.DoNotPickTarget; break;
+                            case 1036: errorCode = global::obritia.Common.ErrorCode.MaxKeepInbox; break;
+                            case 1037: errorCode = global::obritia.Common.ErrorCode.ImpossibleSecretShopMode; break;
+                            case 1038: errorCode = global::obritia.Common.ErrorCode.CannotSecretShopMode; break;
+                            case 1039: errorCode = global::obritia.Common.ErrorCode.MissingSecretShop; break;
+                            case 1040: errorCode = global::obritia.Common.ErrorCode.ExistSecretShopItem; break;
+                            case 1041: errorCode = global::obritia.Common.ErrorCode.PassedTimeExtend; break;
+                            case 1042: errorCode = global::obritia.Common.ErrorCode.OverMaximumExtendValue; break;
+                            case 1043: errorCode = global::obritia.Common.ErrorCode.NotExistSecretShop; break;
+                            case 1044: errorCode = global::obritia.Common.ErrorCode.OverMaximumCountAbilityScrollItem; break;
+                            case 1045: errorCode = global::obritia.Common.ErrorCode.NotExistAbilityScroll; break;
+                            case 1046: errorCode = global::obritia.Common.ErrorCode.ExistAbilityScroll; break;
+                            case 1047: errorCode = global::obritia.Common.ErrorCode.AbilityScrollFullInven; break;
+                            case 1048: errorCode = global::obritia.Common.ErrorCode.HeavyUser; break;
+                            case 1049: errorCode = global::obritia.Common.ErrorCode.SectorNotInLocalRange; break;
+                            case 1060: errorCode = global::obritia.Common.ErrorCode.NicknameCollectionError; break;
+                            case 1061: errorCode = global::obritia.Common.ErrorCode.NoHaveNickName; break;
+                            case 1062: errorCode = global::obritia.Common.ErrorCode.LowBadge_Level; break;
+                            case 1063: errorCode = global::obritia.Common.ErrorCode.NoEquipBadge; break;
+                            case 1064: errorCode = global::obritia.Common.ErrorCode.EquipBadge; break;
+                            case 1065: errorCode = global::obritia.Common.ErrorCode.NotEnoughBadgelevelUpValue; break;
+                            case 1066: errorCode = global::obritia.Common.ErrorCode.BadgeExpired; break;
+                            case 1067: errorCode = global::obritia.Common.ErrorCode.NoExpInformation; break;
+                            case 1068: errorCode = global::obritia.Common.ErrorCode.BadgeUsingHaveAlready; break;
+                            case 1069: errorCode = global::obritia.Common.ErrorCode.MaxBadageLevel; break;
+                            case 1070: errorCode = global::obritia.Common.ErrorCode.ExistBadge; break;
+                            case 1071: errorCode = global::obritia.Common.ErrorCode.NoExistBadge; break;
+                            case 1072: errorCode = global::obritia.Common.ErrorCode.NoSpace; break;
+                            case 1100: errorCode = global::obritia.Common.ErrorCode.NotEnoughBabyDCount; break;
+                            case 1110: errorCode = global::obritia.Common.ErrorCode.NotEnoughTimeAchivRewardReq; break;
+                            case 1111: errorCode = global::obritia.Common.ErrorCode.NotExistAchivInfo; break;
                             default: reader.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), enumValue); break;
                         }
                         // If field 1 appears more than once, the last value wins.
-                        obj.errorCode = did;
+                        obj.errorCode = errorCode;
                         break;
                     case 2:
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.AchivListAns(), reader);
-                        var dynachivs = obj.achivs;
-                        if (dynachivs == null) obj.achivs = dynachivs = new global::System.Collections.Generic.List<global::obritia.Common.AchivInfo>();
+                        var achivs = obj.achivs;
+                        if (achivs == null) obj.achivs = achivs = new global::System.Collections.Generic.List<global::obritia.Common.AchivInfo>();
                         {
                             // Repeated sub-messages arrive as separate entries that share one
                             // field number. fieldNumber keeps that number, so TryReadFieldHeader
@@ -229,14 +229,14 @@
                                 // for each entry.
                                 var achiv = Read((global::obritia.Common.AchivInfo)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
-                                dynachivs.Add(achiv);
+                                achivs.Add(achiv);
                             } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         break;
                     case 3:
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.AchivListAns(), reader);
-                        var dynmissions = obj.missions;
-                        if (dynmissions == null) obj.missions = dynmissions = new global::System.Collections.Generic.List<global::obritia.Common.MissionInfo>();
+                        var missions = obj.missions;
+                        if (missions == null) obj.missions = missions = new global::System.Collections.Generic.List<global::obritia.Common.MissionInfo>();
                         {
                             // Same repeated sub-message pattern as field 2, with MissionInfo
                             // entries.
@@ -246,14 +246,14 @@
                                 var subToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 var mission = Read((global::obritia.Common.MissionInfo)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
-                                dynmissions.Add(mission);
+                                missions.Add(mission);
                             } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         break;
                     case 4:
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.AchivListAns(), reader);
-                        var dyncategoryCounters = obj.categoryCounters;
-                        if (dyncategoryCounters == null) obj.categoryCounters = dyncategoryCounters = new global::System.Collections.Generic.List<uint>();
+                        var categoryCounters = obj.categoryCounters;
+                        if (categoryCounters == null) obj.categoryCounters = categoryCounters = new global::System.Collections.Generic.List<uint>();
                         // Repeated scalars may arrive in two forms. Unpacked means one varint per
                         // field header; packed means a single length-delimited block
                         // (WireType.String) holding consecutive varints. Both forms are accepted,
@@ -263,7 +263,7 @@
                             var fieldNumber = reader.FieldNumber;
                             do
                             {
-                                dyncategoryCounters.Add(reader.ReadUInt32());
+                                categoryCounters.Add(reader.ReadUInt32());
                             } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         else
@@ -272,7 +272,7 @@
                             // HasSubValue returns false at the end of the packed block, so an
                             // empty block adds nothing.
                             while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
-                                dyncategoryCounters.Add(reader.ReadUInt32());
+                                categoryCounters.Add(reader.ReadUInt32());
                             global::ProtoBuf.ProtoReader.EndSubItem(packedToken, reader);
                         }
                         break;
@@ -300,12 +300,12 @@
             // with just the base fields.
             if (obj.GetType() != typeof(global::obritia.Game.AchivNoti))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::obritia.Game.AchivNoti), obj.GetType());
-            var dynachivs = obj.achivs;
+            var achivs = obj.achivs;
             // A null list writes nothing, and so does an empty one, so the reader cannot tell the
             // two apart.
-            if (dynachivs != null)
+            if (achivs != null)
             {
-                foreach (obritia.Common.AchivInfo achiv in dynachivs)
+                foreach (obritia.Common.AchivInfo achiv in achivs)
                 {
                     // Each element becomes its own field 1 entry. The header, StartSubItem, the
                     // nested Write and EndSubItem must come in this order, because EndSubItem
@@ -319,10 +319,10 @@
                 }
             }
 
-            var dynmissions = obj.missions;
-            if (dynmissions != null)
+            var missions = obj.missions;
+            if (missions != null)
             {
-                foreach (obritia.Common.MissionInfo mission in dynmissions)
+                foreach (obritia.Common.MissionInfo mission in missions)
                 {
                     // Same layout as field 1, using field number 2 for each MissionInfo entry.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
@@ -363,10 +363,10 @@
                 {
                     case 1:
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.AchivNoti(), reader);
-                        var dynachivs = obj.achivs;
+                        var achivs = obj.achivs;
                         // Same repeated sub-message pattern as in AchivListAns, here under field
                         // 1.
-                        if (dynachivs == null) obj.achivs = dynachivs = new global::System.Collections.Generic.List<global::obritia.Common.AchivInfo>();
+                        if (achivs == null) obj.achivs = achivs = new global::System.Collections.Generic.List<global::obritia.Common.AchivInfo>();
                         {
                             // fieldNumber keeps field number 1, so only directly repeated entries
                             // are read in this pass. Any other header goes back to the outer loop.
@@ -376,14 +376,14 @@
                                 var subToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 var achiv = Read((global::obritia.Common.AchivInfo)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
-                                dynachivs.Add(achiv);
+                                achivs.Add(achiv);
                             } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         break;
                     case 2:
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::obritia.Game.AchivNoti(), reader);
-                        var dynmissions = obj.missions;
-                        if (dynmissions == null) obj.missions = dynmissions = new global::System.Collections.Generic.List<global::obritia.Common.MissionInfo>();
+                        var missions = obj.missions;
+                        if (missions == null) obj.missions = missions = new global::System.Collections.Generic.List<global::obritia.Common.MissionInfo>();
                         {
                             var fieldNumber = reader.FieldNumber;
                             do
@@ -391,7 +391,7 @@
                                 var subToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 var mission = Read((global::obritia.Common.MissionInfo)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
-                                dynmissions.Add(mission);
+                                missions.Add(mission);
                             } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         break;

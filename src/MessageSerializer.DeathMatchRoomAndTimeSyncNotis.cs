@@ -64,7 +64,6 @@
                         ProtoReader.NoteObject(noti, reader);
                         obj = noti;
                     }
-                    DeathMatchKillNoti target = obj;
                     DeathMatchInfoNoti.PerUserInfo info = obj.attacker;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     // The current attacker is passed in, so a second field 5 in the same stream
@@ -73,7 +72,7 @@
                     DeathMatchInfoNoti.PerUserInfo attacker = Read(info, reader);
                     ProtoReader.EndSubItem(token, reader);
                     if ((attacker != null)) {
-                        target.attacker = attacker;
+                        obj.attacker = attacker;
                     }
                     continue;
                 }
@@ -83,7 +82,6 @@
                         ProtoReader.NoteObject(noti, reader);
                         obj = noti;
                     }
-                    DeathMatchKillNoti target = obj;
                     DeathMatchInfoNoti.PerUserInfo info = obj.victim;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     // Same merge rule as the attacker: fields of a repeated field 6 land in the
@@ -91,7 +89,7 @@
                     DeathMatchInfoNoti.PerUserInfo victim = Read(info, reader);
                     ProtoReader.EndSubItem(token, reader);
                     if ((victim != null)) {
-                        target.victim = victim;
+                        obj.victim = victim;
                     }
                     continue;
                 }
@@ -112,13 +110,12 @@
                     // being lost.
                     int fieldNumber = reader.FieldNumber;
                     do {
-                        List<DeathMatchInfoNoti.PerUserInfo> list = assisters;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Each assister is read from null, so every element is a fresh instance
                         // rather than a merge into an earlier one.
                         DeathMatchInfoNoti.PerUserInfo perUserInfo = Read((DeathMatchInfoNoti.PerUserInfo)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        list.Add(perUserInfo);
+                        assisters.Add(perUserInfo);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -141,7 +138,6 @@
                     if ((reader.WireType != WireType.String)) {
                         int fieldNumber = reader.FieldNumber;
                         do {
-                            List<ActionFeedback> list = feedbacks;
                             int value = reader.ReadInt32();
                             // The numbers 0 to 16 are the wire contract for ActionFeedback.
                             // Renumbering a case changes the meaning of every message already
@@ -207,7 +203,7 @@
                                     feedback = ActionFeedback.Killed;
                                     break;
                             }
-                            list.Add(feedback);
+                            feedbacks.Add(feedback);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         continue;
@@ -216,7 +212,6 @@
                     // Values are read until the bytes given by the packed length prefix are used
                     // up. A zero-length packed block adds nothing.
                     while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
-                        List<ActionFeedback> list = feedbacks;
                         int value = reader.ReadInt32();
                         switch (value) {
                             case 0:
@@ -275,7 +270,7 @@
                                 feedback = ActionFeedback.Killed;
                                 break;
                         }
-                        list.Add(feedback);
+                        feedbacks.Add(feedback);
                     }
                     ProtoReader.EndSubItem(token, reader);
                     continue;
@@ -525,7 +520,6 @@
                         ProtoReader.NoteObject(noti, reader);
                         obj = noti;
                     }
-                    DeathMatchEndNoti target = obj;
                     int value = reader.ReadInt32();
                     // Wire values 0 to 3 must match the switch in Write. TIMEOUT and TIME_OUT are
                     // distinct members with values 1 and 3.
@@ -549,7 +543,7 @@
                             endType = DeathMatchEndNoti.EndType.NORMAL_END;
                             break;
                     }
-                    target.endType = endType;
+                    obj.endType = endType;
                     continue;
                 }
                 if ((num == 2)) {
@@ -558,7 +552,6 @@
                         ProtoReader.NoteObject(noti, reader);
                         obj = noti;
                     }
-                    DeathMatchEndNoti target = obj;
                     int value = reader.ReadInt32();
                     // Winner values 0 to 3 mirror Write. A missing field 2 never reaches this
                     // switch, so None here comes only from an explicit 0 on the wire.
@@ -580,7 +573,7 @@
                             winner = DeathMatchEndNoti.Winner.None;
                             break;
                     }
-                    target.winner = winner;
+                    obj.winner = winner;
                     continue;
                 }
                 if ((num == 3)) {
@@ -598,11 +591,10 @@
                     // read from null.
                     int fieldNumber = reader.FieldNumber;
                     do {
-                        List<ItemInfo> list = winRewards;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         ItemInfo info = Read((ItemInfo)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        list.Add(info);
+                        winRewards.Add(info);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -620,11 +612,10 @@
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
-                        List<ItemInfo> list = loseRewards;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         ItemInfo info = Read((ItemInfo)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        list.Add(info);
+                        loseRewards.Add(info);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -642,13 +633,12 @@
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
-                        List<DeathMatchRecord> list = deathMatchRecs;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Records are read from null, so each list element is a separate
                         // DeathMatchRecord.
                         DeathMatchRecord record = Read((DeathMatchRecord)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        list.Add(record);
+                        deathMatchRecs.Add(record);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -666,11 +656,10 @@
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
-                        List<DeathMatchEndNoti.PointInfo> list = pointInfos;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         DeathMatchEndNoti.PointInfo info = Read((DeathMatchEndNoti.PointInfo)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        list.Add(info);
+                        pointInfos.Add(info);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -688,11 +677,10 @@
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
-                        List<ItemInfo> list = avatarItems;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         ItemInfo info = Read((ItemInfo)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        list.Add(info);
+                        avatarItems.Add(info);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -710,11 +698,10 @@
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
-                        List<ItemInfo> list = streakItems;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         ItemInfo info = Read((ItemInfo)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        list.Add(info);
+                        streakItems.Add(info);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -787,7 +774,6 @@
                         ProtoReader.NoteObject(noti, reader);
                         obj = noti;
                     }
-                    ResetRoomNoti target = obj;
                     int value = reader.ReadInt32();
                     switch (value) {
                         case 0:
@@ -806,7 +792,7 @@
                             state = RoomState.None;
                             break;
                     }
-                    target.state = state;
+                    obj.state = state;
                     continue;
                 }
                 if ((obj == null)) {

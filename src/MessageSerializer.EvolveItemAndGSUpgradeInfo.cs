@@ -45,11 +45,8 @@ using System.Collections.Generic;
             // empty list both produce no bytes, so the reader cannot tell them apart.
             if(value.reqItemInfos != null)
             {
-                global::System.Collections.Generic.List<global::obritia.Common.ItemInfo> __lst_val = value.reqItemInfos;
-                foreach(global::obritia.Common.ItemInfo __item_val in __lst_val)
+                foreach(global::obritia.Common.ItemInfo __val in value.reqItemInfos)
                 {
-                
-                    global::obritia.Common.ItemInfo __val = __item_val;
                 
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.SubItemToken __st_val = global::ProtoBuf.ProtoWriter.StartSubItem(__val, dest);
@@ -129,11 +126,8 @@ using System.Collections.Generic;
             // one-byte header, so every field of this message has a one-byte header.
             if(value.matPrices != null)
             {
-                global::System.Collections.Generic.List<global::obritia.Shop.ProductInfo> __lst_val = value.matPrices;
-                foreach(global::obritia.Shop.ProductInfo __item_val in __lst_val)
+                foreach(global::obritia.Shop.ProductInfo __val in value.matPrices)
                 {
-                
-                    global::obritia.Shop.ProductInfo __val = __item_val;
                 
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.SubItemToken __st_val = global::ProtoBuf.ProtoWriter.StartSubItem(__val, dest);
@@ -545,11 +539,8 @@ using System.Collections.Generic;
             // nothing.
             if(value.restItemInfos != null)
             {
-                global::System.Collections.Generic.List<global::obritia.Common.ItemInfo> __lst_val = value.restItemInfos;
-                foreach(global::obritia.Common.ItemInfo __item_val in __lst_val)
+                foreach(global::obritia.Common.ItemInfo __val in value.restItemInfos)
                 {
-                
-                    global::obritia.Common.ItemInfo __val = __item_val;
                 
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.SubItemToken __st_val = global::ProtoBuf.ProtoWriter.StartSubItem(__val, dest);

@@ -289,15 +289,15 @@
             int __pbn__fieldNumber = source.FieldNumber;
             do
             {
-              global::obritia.Common.AchivInfo __pbn__changedAchivs_1_value = null;
+              global::obritia.Common.AchivInfo __pbn__changedAchivs_value = null;
               ProtoBuf.SubItemToken __pbn__subtoken = ProtoBuf.ProtoReader.StartSubItem(source);
               // Each entry is read from null, so every element is a new object and is never merged
               // into an earlier one.
-              __pbn__changedAchivs_1_value = Read((global::obritia.Common.AchivInfo)null, source);
+              __pbn__changedAchivs_value = Read((global::obritia.Common.AchivInfo)null, source);
               ProtoBuf.ProtoReader.EndSubItem(__pbn__subtoken, source);
               // Entries already in the list are kept, so reading into an instance that already has
               // entries adds to them.
-              __pbn__changedAchivs.Add(__pbn__changedAchivs_1_value);
+              __pbn__changedAchivs.Add(__pbn__changedAchivs_value);
             } while (source.TryReadFieldHeader(__pbn__fieldNumber));
             continue;
           }
@@ -320,12 +320,12 @@
             int __pbn__fieldNumber0 = source.FieldNumber;
             do
             {
-              global::obritia.Common.MissionInfo __pbn__changedMissions_1_value = null;
+              global::obritia.Common.MissionInfo __pbn__changedMissions_value = null;
               ProtoBuf.SubItemToken __pbn__subtoken = ProtoBuf.ProtoReader.StartSubItem(source);
               // Each mission entry starts from null, so no two entries share an object.
-              __pbn__changedMissions_1_value = Read((global::obritia.Common.MissionInfo)null, source);
+              __pbn__changedMissions_value = Read((global::obritia.Common.MissionInfo)null, source);
               ProtoBuf.ProtoReader.EndSubItem(__pbn__subtoken, source);
-              __pbn__changedMissions.Add(__pbn__changedMissions_1_value);
+              __pbn__changedMissions.Add(__pbn__changedMissions_value);
             } while (source.TryReadFieldHeader(__pbn__fieldNumber0));
             continue;
           }
