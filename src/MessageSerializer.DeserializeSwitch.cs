@@ -25,10 +25,10 @@ public sealed partial class MessageSerializer : TypeModel
 		// whatever their order.
 		default:
 			return null;
-		// Key 0 is the first of the keys that go to a numbered helper with value uncast. The
+		// Key 0 is the first of the keys that go to a ReadBoxed helper with value uncast. The
 		// others are 365 to 368, 378, 380, 393 and further numbers in the same form below.
 		case 0:
-			return _0(value, source);
+			return ReadBoxedMessageId(value, source);
 		// The cast decides which Read overload runs, because C# resolves overloads at compile time
 		// from the static type. A non-null value of another type makes the cast throw
 		// InvalidCastException, and that happens before Read is called, so nothing is consumed
@@ -772,16 +772,16 @@ public sealed partial class MessageSerializer : TypeModel
 			return Read((obritia.Client.TableGuildTowerStats)value, source);
 		case 364:
 			return Read((obritia.Client.TableGuildTowerUpgradeCost)value, source);
-		// These keys go to numbered helpers, not to a Read overload, and value is passed uncast.
+		// These keys go to ReadBoxed helpers, not to a Read overload, and value is passed uncast.
 		// This switch does not decide what type each of them accepts.
 		case 365:
-			return _365(value, source);
+			return ReadBoxedPlatform(value, source);
 		case 366:
-			return _366(value, source);
+			return ReadBoxedLang(value, source);
 		case 367:
-			return _367(value, source);
+			return ReadBoxedGameServerType(value, source);
 		case 368:
-			return _368(value, source);
+			return ReadBoxedErrorCode(value, source);
 		case 369:
 			return Read((obritia.Common.ServerItem)value, source);
 		case 370:
@@ -808,11 +808,11 @@ public sealed partial class MessageSerializer : TypeModel
 		case 377:
 			return Read((obritia.Game.EnterRoomReq.StageContext)value, source);
 		case 378:
-			return _378(value, source);
+			return ReadBoxedRoomType(value, source);
 		case 379:
 			return Read((obritia.Game.CharacterTotalInfo)value, source);
 		case 380:
-			return _380(value, source);
+			return ReadBoxedRoomState(value, source);
 		case 381:
 			return Read((obritia.Game.DeathMatchRecord)value, source);
 		case 382:
@@ -838,7 +838,7 @@ public sealed partial class MessageSerializer : TypeModel
 		case 392:
 			return Read((obritia.Game.EnterRoomAns.DeathMatchContext)value, source);
 		case 393:
-			return _393(value, source);
+			return ReadBoxedAIState(value, source);
 		case 394:
 			return Read((obritia.Game.SpawnObjectInfo.DefenceModeContext)value, source);
 		// TargetInfo is nested in HpChangeNoti, MpChangeNoti, HitReq and DamageNoti (395 to 398),
@@ -872,15 +872,15 @@ public sealed partial class MessageSerializer : TypeModel
 		case 408:
 			return Read((obritia.Shop.EnchantItemAns.EnchantFactor)value, source);
 		case 409:
-			return _409(value, source);
+			return ReadBoxedRemoveItemReqType(value, source);
 		case 410:
-			return _410(value, source);
+			return ReadBoxedNoticeType(value, source);
 		case 411:
 			return Read((obritia.Game.BossRaidBossInfo)value, source);
 		case 412:
 			return Read((obritia.Game.StartGameNoti.RestItem)value, source);
 		case 413:
-			return _413(value, source);
+			return ReadBoxedEndGameNotiEndType(value, source);
 		case 414:
 			return Read((obritia.Game.EndGameNoti.DailyDungeonContext)value, source);
 		case 415:
@@ -892,11 +892,11 @@ public sealed partial class MessageSerializer : TypeModel
 		case 418:
 			return Read((obritia.Game.DeathMatchInfoNoti.PerUserInfo)value, source);
 		case 419:
-			return _419(value, source);
+			return ReadBoxedActionFeedback(value, source);
 		case 420:
-			return _420(value, source);
+			return ReadBoxedDeathMatchEndNotiEndType(value, source);
 		case 421:
-			return _421(value, source);
+			return ReadBoxedDeathMatchEndNotiWinner(value, source);
 		case 422:
 			return Read((obritia.Game.DeathMatchEndNoti.PointInfo)value, source);
 		case 423:
@@ -918,9 +918,9 @@ public sealed partial class MessageSerializer : TypeModel
 		case 431:
 			return Read((obritia.Common.CharBriefInfo)value, source);
 		case 432:
-			return _432(value, source);
+			return ReadBoxedBanNotiReason(value, source);
 		case 433:
-			return _433(value, source);
+			return ReadBoxedBanPlayerReason(value, source);
 		case 434:
 			return Read((obritia.Game.CharListAns.ClassUnlockInfo)value, source);
 		case 435:
@@ -928,7 +928,7 @@ public sealed partial class MessageSerializer : TypeModel
 		case 436:
 			return Read((obritia.Game.StageStartAns.DropInfo)value, source);
 		case 437:
-			return _437(value, source);
+			return ReadBoxedEndStageReqEndType(value, source);
 		case 438:
 			return Read((obritia.Game.EndStageReq.LootItem)value, source);
 		case 439:
@@ -955,7 +955,7 @@ public sealed partial class MessageSerializer : TypeModel
 		case 448:
 			return Read((obritia.Game.LabyrinthBattleLogAns.BattleLog)value, source);
 		case 449:
-			return _449(value, source);
+			return ReadBoxedBlockNotiReason(value, source);
 		case 450:
 			return Read((obritia.Common.ItemOption)value, source);
 		case 451:
@@ -971,11 +971,11 @@ public sealed partial class MessageSerializer : TypeModel
 		case 456:
 			return Read((obritia.Game.EndStageByPassTicketAns.EndStageContext)value, source);
 		case 457:
-			return _457(value, source);
+			return ReadBoxedGuildTowerInfoReqGuildTowerInfoType(value, source);
 		case 458:
 			return Read((obritia.Common.GuildTowerInfo)value, source);
 		case 459:
-			return _459(value, source);
+			return ReadBoxedGuildTowerEndNotiEndType(value, source);
 		case 460:
 			return Read((obritia.Common.GuildInfo)value, source);
 		case 461:
@@ -985,11 +985,11 @@ public sealed partial class MessageSerializer : TypeModel
 		case 463:
 			return Read((obritia.Comm.CommLoginAns.PriceContext)value, source);
 		case 464:
-			return _464(value, source);
+			return ReadBoxedChatType(value, source);
 		case 465:
-			return _465(value, source);
+			return ReadBoxedChatNewsNotiNewsType(value, source);
 		case 466:
-			return _466(value, source);
+			return ReadBoxedInviteCharReqInviteType(value, source);
 		case 467:
 			return Read((obritia.Comm.FBFriendListAns.RewardInfo)value, source);
 		case 468:
@@ -1054,45 +1054,45 @@ public sealed partial class MessageSerializer : TypeModel
 		case 496:
 			return Read((obritia.Client.TableGuildTowerUpgradeCost.Record)value, source);
 		case 497:
-			return _497(value, source);
+			return ReadBoxedServerItemState(value, source);
 		case 498:
-			return _498(value, source);
+			return ReadBoxedItemStatus(value, source);
 		case 499:
-			return _499(value, source);
+			return ReadBoxedMatchType(value, source);
 		case 500:
 			return Read((obritia.Common.RuneInfo)value, source);
 		case 501:
 			return Read((obritia.Game.StageDropData)value, source);
 		case 502:
-			return _502(value, source);
+			return ReadBoxedEnterRoomAnsDailyContextDailyType(value, source);
 		case 503:
 			return Read((obritia.Common.OpEvent)value, source);
 		case 504:
-			return _504(value, source);
+			return ReadBoxedTransactionState(value, source);
 		case 505:
 			return Read((obritia.Shop.ProductInfo.PriceInfo)value, source);
 		case 506:
 			return Read((obritia.Shop.ProductInfo.IAPPriceInfo)value, source);
 		case 507:
-			return _507(value, source);
+			return ReadBoxedSkillStatus(value, source);
 		case 508:
-			return _508(value, source);
+			return ReadBoxedEnchantItemAnsLuckyState(value, source);
 		case 509:
-			return _509(value, source);
+			return ReadBoxedBossRaidBossInfoBossType(value, source);
 		case 510:
 			return Read((obritia.Game.MoveCommand)value, source);
 		case 511:
-			return _511(value, source);
+			return ReadBoxedDeathMatchEndNotiStarPointType(value, source);
 		case 512:
-			return _512(value, source);
+			return ReadBoxedMailInfoMailType(value, source);
 		case 513:
-			return _513(value, source);
+			return ReadBoxedRankType(value, source);
 		case 514:
 			return Read((obritia.Game.RankRewardList.RewardPerRank)value, source);
 		case 515:
-			return _515(value, source);
+			return ReadBoxedMissionInfoMissionType(value, source);
 		case 516:
-			return _516(value, source);
+			return ReadBoxedLevelupBlessReceipt(value, source);
 		case 517:
 			return Read((obritia.Comm.GuildAttendanceRewardListAns.RewardInfo)value, source);
 		case 518:
@@ -1102,7 +1102,7 @@ public sealed partial class MessageSerializer : TypeModel
 		case 520:
 			return Read((obritia.Client.TableStageData.ChallengeInfo)value, source);
 		case 521:
-			return _521(value, source);
+			return ReadBoxedRuneInfoSlotStatus(value, source);
 		// 522 is the highest key. A type added to the model needs its own case here, or reads of
 		// it fall through to default and give null.
 		case 522:
