@@ -8,45 +8,45 @@ public sealed partial class MessageSerializer : TypeModel {
 		// notice, so it throws.
 		if (value.GetType() != typeof(obritia.Game.CharacterSimpleInfo))
 			TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.CharacterSimpleInfo), value.GetType());
-		uint tmp1 = value.usn;
+		uint usn = value.usn;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(tmp1, dest);
-		string tmp2 = value.name;
+		ProtoWriter.WriteUInt32(usn, dest);
+		string name = value.name;
 		// Only null is skipped here. An empty name is still sent as a zero-length field 2, unlike
 		// guildName.
-		if (tmp2 != null) {
+		if (name != null) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			ProtoWriter.WriteString(tmp2, dest);
+			ProtoWriter.WriteString(name, dest);
 		}
-		uint tmp3 = value.objectType;
+		uint objectType = value.objectType;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(tmp3, dest);
-		uint tmp4 = value.level;
+		ProtoWriter.WriteUInt32(objectType, dest);
+		uint level = value.level;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		// Varint layout: the header for field 4 is (4 << 3) | 0 = 0x20. A level of 300 then
 		// follows as 0xAC 0x02, and values of 2^28 or more take five bytes.
-		ProtoWriter.WriteUInt32(tmp4, dest);
-		uint tmp5 = value.exp;
+		ProtoWriter.WriteUInt32(level, dest);
+		uint exp = value.exp;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(tmp5, dest);
-		uint tmp6 = value.charNo;
+		ProtoWriter.WriteUInt32(exp, dest);
+		uint charNo = value.charNo;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(tmp6, dest);
-		uint tmp7 = value.gsn;
+		ProtoWriter.WriteUInt32(charNo, dest);
+		uint gsn = value.gsn;
 		// Zero is treated as the default and omitted, as for fields 12 to 16. Fields 1, 3 to 6 and
 		// 8 to 10 are always written, even as zero.
-		if (tmp7 != (uint)0) {
+		if (gsn != (uint)0) {
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-			ProtoWriter.WriteUInt32(tmp7, dest);
+			ProtoWriter.WriteUInt32(gsn, dest);
 		}
-		obritia.Common.Lang tmp8 = value.langId;
+		obritia.Common.Lang langId = value.langId;
 		// The header is emitted before the value is checked, so when the default branch throws,
 		// dest already holds a field-8 header with no value after it.
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		// Wire numbers come from this table, not from the enum's underlying values, so renumbering
 		// Lang members does not change the format. A new member must be added here, in the
 		// guild-language switch below and in both read switches, or writing it throws.
-		switch (tmp8) {
+		switch (langId) {
 			case obritia.Common.Lang.kr:
 				ProtoWriter.WriteInt32((int)0, dest);
 				break;
@@ -102,30 +102,30 @@ public sealed partial class MessageSerializer : TypeModel {
 				ProtoWriter.WriteInt32((int)17, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(dest, tmp8);
+				ProtoWriter.ThrowEnumException(dest, langId);
 				break;
 		}
-		uint tmp9 = value.slotNo;
+		uint slotNo = value.slotNo;
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(tmp9, dest);
-		uint tmp10 = value.invenSize;
+		ProtoWriter.WriteUInt32(slotNo, dest);
+		uint invenSize = value.invenSize;
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(tmp10, dest);
-		string tmp11 = value.guildName;
+		ProtoWriter.WriteUInt32(invenSize, dest);
+		string guildName = value.guildName;
 		// Null and empty guild names both send nothing, so a reader cannot tell them apart and
 		// keeps its current guildName.
-		if ((tmp11 != null) && (tmp11 != "")) {
+		if ((guildName != null) && (guildName != "")) {
 			ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-			ProtoWriter.WriteString(tmp11, dest);
+			ProtoWriter.WriteString(guildName, dest);
 		}
-		obritia.Common.Lang tmp12 = value.guildLangId;
+		obritia.Common.Lang guildLangId = value.guildLangId;
 		// The test is on the enum's numeric zero, not on wire number 0. Whichever Lang member has
 		// underlying value 0 is never sent as field 12, and a reader then keeps whatever
 		// guildLangId the target already held.
-		if (tmp12 != (obritia.Common.Lang)0) {
+		if (guildLangId != (obritia.Common.Lang)0) {
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			// Same wire table as field 8. Keep both in step with the read switches.
-			switch (tmp12) {
+			switch (guildLangId) {
 				case obritia.Common.Lang.kr:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
@@ -181,29 +181,29 @@ public sealed partial class MessageSerializer : TypeModel {
 					ProtoWriter.WriteInt32(17, dest);
 					break;
 				default:
-					ProtoWriter.ThrowEnumException(dest, tmp12);
+					ProtoWriter.ThrowEnumException(dest, guildLangId);
 					break;
 			}
 		}
-		uint tmp13 = value.guildTowerPlayCount;
-		if (tmp13 != (uint)0) {
+		uint guildTowerPlayCount = value.guildTowerPlayCount;
+		if (guildTowerPlayCount != (uint)0) {
 			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-			ProtoWriter.WriteUInt32(tmp13, dest);
+			ProtoWriter.WriteUInt32(guildTowerPlayCount, dest);
 		}
-		uint tmp14 = value.guildTowerRecoverCount;
-		if (tmp14 != (uint)0) {
+		uint guildTowerRecoverCount = value.guildTowerRecoverCount;
+		if (guildTowerRecoverCount != (uint)0) {
 			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-			ProtoWriter.WriteUInt32(tmp14, dest);
+			ProtoWriter.WriteUInt32(guildTowerRecoverCount, dest);
 		}
-		uint tmp15 = value.guildTowerAttackDonation;
-		if (tmp15 != (uint)0) {
+		uint guildTowerAttackDonation = value.guildTowerAttackDonation;
+		if (guildTowerAttackDonation != (uint)0) {
 			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
-			ProtoWriter.WriteUInt32(tmp15, dest);
+			ProtoWriter.WriteUInt32(guildTowerAttackDonation, dest);
 		}
-		uint tmp16 = value.guildTowerUpgradeDonation;
-		if (tmp16 != (uint)0) {
+		uint guildTowerUpgradeDonation = value.guildTowerUpgradeDonation;
+		if (guildTowerUpgradeDonation != (uint)0) {
 			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
-			ProtoWriter.WriteUInt32(tmp16, dest);
+			ProtoWriter.WriteUInt32(guildTowerUpgradeDonation, dest);
 		}
 	}
 	/// <summary>
@@ -232,11 +232,10 @@ public sealed partial class MessageSerializer : TypeModel {
 						ProtoReader.NoteObject(tmp2, source);
 						value = tmp2;
 					}
-					obritia.Game.CharacterSimpleInfo tmp3 = value;
-					string tmp4 = source.ReadString();
+					string name = source.ReadString();
 					// A null result leaves the existing name in place.
-					if (tmp4 != null)
-						tmp3.name = tmp4;
+					if (name != null)
+						value.name = name;
 					continue;
 				case 3:
 					if (value == null) {
@@ -284,72 +283,71 @@ public sealed partial class MessageSerializer : TypeModel {
 						ProtoReader.NoteObject(tmp10, source);
 						value = tmp10;
 					}
-					obritia.Game.CharacterSimpleInfo tmp11 = value;
 					// Language values 0 to 17 each take one byte on the wire.
-					int tmp12 = source.ReadInt32();
-					obritia.Common.Lang tmp13 = default(obritia.Common.Lang);
+					int rawLangId = source.ReadInt32();
+					obritia.Common.Lang langId = default(obritia.Common.Lang);
 					// An unknown wire number throws before langId is assigned, so the target keeps
 					// its previous language.
-					switch (tmp12) {
+					switch (rawLangId) {
 						case (int)0:
-							tmp13 = obritia.Common.Lang.kr;
+							langId = obritia.Common.Lang.kr;
 							break;
 						case (int)1:
-							tmp13 = obritia.Common.Lang.jp;
+							langId = obritia.Common.Lang.jp;
 							break;
 						case (int)2:
-							tmp13 = obritia.Common.Lang.us;
+							langId = obritia.Common.Lang.us;
 							break;
 						case (int)3:
-							tmp13 = obritia.Common.Lang.fr;
+							langId = obritia.Common.Lang.fr;
 							break;
 						case (int)4:
-							tmp13 = obritia.Common.Lang.de;
+							langId = obritia.Common.Lang.de;
 							break;
 						case (int)5:
-							tmp13 = obritia.Common.Lang.es;
+							langId = obritia.Common.Lang.es;
 							break;
 						case (int)6:
-							tmp13 = obritia.Common.Lang.pt;
+							langId = obritia.Common.Lang.pt;
 							break;
 						case (int)7:
-							tmp13 = obritia.Common.Lang.it;
+							langId = obritia.Common.Lang.it;
 							break;
 						case (int)8:
-							tmp13 = obritia.Common.Lang.sv;
+							langId = obritia.Common.Lang.sv;
 							break;
 						case (int)9:
-							tmp13 = obritia.Common.Lang.nl;
+							langId = obritia.Common.Lang.nl;
 							break;
 						case (int)10:
-							tmp13 = obritia.Common.Lang.zh;
+							langId = obritia.Common.Lang.zh;
 							break;
 						case (int)11:
-							tmp13 = obritia.Common.Lang.ru;
+							langId = obritia.Common.Lang.ru;
 							break;
 						case (int)12:
-							tmp13 = obritia.Common.Lang.tr;
+							langId = obritia.Common.Lang.tr;
 							break;
 						case (int)13:
-							tmp13 = obritia.Common.Lang.social;
+							langId = obritia.Common.Lang.social;
 							break;
 						case (int)14:
-							tmp13 = obritia.Common.Lang.fi;
+							langId = obritia.Common.Lang.fi;
 							break;
 						case (int)15:
-							tmp13 = obritia.Common.Lang.du;
+							langId = obritia.Common.Lang.du;
 							break;
 						case (int)16:
-							tmp13 = obritia.Common.Lang.br;
+							langId = obritia.Common.Lang.br;
 							break;
 						case (int)17:
-							tmp13 = obritia.Common.Lang.th;
+							langId = obritia.Common.Lang.th;
 							break;
 						default:
-							source.ThrowEnumException(typeof(obritia.Common.Lang), tmp12);
+							source.ThrowEnumException(typeof(obritia.Common.Lang), rawLangId);
 							break;
 					}
-					tmp11.langId = tmp13;
+					value.langId = langId;
 					continue;
 				case 9:
 					if (value == null) {
@@ -373,10 +371,9 @@ public sealed partial class MessageSerializer : TypeModel {
 						ProtoReader.NoteObject(tmp16, source);
 						value = tmp16;
 					}
-					obritia.Game.CharacterSimpleInfo tmp17 = value;
-					string tmp18 = source.ReadString();
-					if (tmp18 != null)
-						tmp17.guildName = tmp18;
+					string guildName = source.ReadString();
+					if (guildName != null)
+						value.guildName = guildName;
 					continue;
 				case 12:
 					if (value == null) {
@@ -384,69 +381,68 @@ public sealed partial class MessageSerializer : TypeModel {
 						ProtoReader.NoteObject(tmp19, source);
 						value = tmp19;
 					}
-					obritia.Game.CharacterSimpleInfo tmp20 = value;
-					int tmp21 = source.ReadInt32();
-					obritia.Common.Lang tmp22 = default(obritia.Common.Lang);
-					switch (tmp21) {
+					int rawGuildLangId = source.ReadInt32();
+					obritia.Common.Lang guildLangId = default(obritia.Common.Lang);
+					switch (rawGuildLangId) {
 						case (int)0:
-							tmp22 = obritia.Common.Lang.kr;
+							guildLangId = obritia.Common.Lang.kr;
 							break;
 						case (int)1:
-							tmp22 = obritia.Common.Lang.jp;
+							guildLangId = obritia.Common.Lang.jp;
 							break;
 						case (int)2:
-							tmp22 = obritia.Common.Lang.us;
+							guildLangId = obritia.Common.Lang.us;
 							break;
 						case (int)3:
-							tmp22 = obritia.Common.Lang.fr;
+							guildLangId = obritia.Common.Lang.fr;
 							break;
 						case (int)4:
-							tmp22 = obritia.Common.Lang.de;
+							guildLangId = obritia.Common.Lang.de;
 							break;
 						case (int)5:
-							tmp22 = obritia.Common.Lang.es;
+							guildLangId = obritia.Common.Lang.es;
 							break;
 						case (int)6:
-							tmp22 = obritia.Common.Lang.pt;
+							guildLangId = obritia.Common.Lang.pt;
 							break;
 						case (int)7:
-							tmp22 = obritia.Common.Lang.it;
+							guildLangId = obritia.Common.Lang.it;
 							break;
 						case (int)8:
-							tmp22 = obritia.Common.Lang.sv;
+							guildLangId = obritia.Common.Lang.sv;
 							break;
 						case (int)9:
-							tmp22 = obritia.Common.Lang.nl;
+							guildLangId = obritia.Common.Lang.nl;
 							break;
 						case (int)10:
-							tmp22 = obritia.Common.Lang.zh;
+							guildLangId = obritia.Common.Lang.zh;
 							break;
 						case (int)11:
-							tmp22 = obritia.Common.Lang.ru;
+							guildLangId = obritia.Common.Lang.ru;
 							break;
 						case (int)12:
-							tmp22 = obritia.Common.Lang.tr;
+							guildLangId = obritia.Common.Lang.tr;
 							break;
 						case (int)13:
-							tmp22 = obritia.Common.Lang.social;
+							guildLangId = obritia.Common.Lang.social;
 							break;
 						case (int)14:
-							tmp22 = obritia.Common.Lang.fi;
+							guildLangId = obritia.Common.Lang.fi;
 							break;
 						case (int)15:
-							tmp22 = obritia.Common.Lang.du;
+							guildLangId = obritia.Common.Lang.du;
 							break;
 						case (int)16:
-							tmp22 = obritia.Common.Lang.br;
+							guildLangId = obritia.Common.Lang.br;
 							break;
 						case (int)17:
-							tmp22 = obritia.Common.Lang.th;
+							guildLangId = obritia.Common.Lang.th;
 							break;
 						default:
-							source.ThrowEnumException(typeof(obritia.Common.Lang), tmp21);
+							source.ThrowEnumException(typeof(obritia.Common.Lang), rawGuildLangId);
 							break;
 					}
-					tmp20.guildLangId = tmp22;
+					value.guildLangId = guildLangId;
 					continue;
 				case 13:
 					if (value == null) {
@@ -550,15 +546,14 @@ public sealed partial class MessageSerializer : TypeModel {
 						ProtoReader.NoteObject(tmp1, source);
 						value = tmp1;
 					}
-					obritia.Game.MoveReq tmp2 = value;
-					obritia.Game.Vector tmp3 = value.destPos;
+					obritia.Game.Vector currentDestPos = value.destPos;
 					// StartSubItem confines the nested read to the sub-message's length. The
 					// current destPos is passed in, and only a non-null result replaces it.
-					SubItemToken tmp4 = ProtoReader.StartSubItem(source);
-					obritia.Game.Vector tmp5 = Read(tmp3, source);
-					ProtoReader.EndSubItem(tmp4, source);
-					if (tmp5 != null)
-						tmp2.destPos = tmp5;
+					SubItemToken destPosToken = ProtoReader.StartSubItem(source);
+					obritia.Game.Vector readDestPos = Read(currentDestPos, source);
+					ProtoReader.EndSubItem(destPosToken, source);
+					if (readDestPos != null)
+						value.destPos = readDestPos;
 					continue;
 				case 2:
 					if (value == null) {
@@ -574,13 +569,12 @@ public sealed partial class MessageSerializer : TypeModel {
 						ProtoReader.NoteObject(tmp7, source);
 						value = tmp7;
 					}
-					obritia.Game.MoveReq tmp8 = value;
-					obritia.Game.Vector tmp9 = value.curPos;
-					SubItemToken tmp10 = ProtoReader.StartSubItem(source);
-					obritia.Game.Vector tmp11 = Read(tmp9, source);
-					ProtoReader.EndSubItem(tmp10, source);
-					if (tmp11 != null)
-						tmp8.curPos = tmp11;
+					obritia.Game.Vector currentCurPos = value.curPos;
+					SubItemToken curPosToken = ProtoReader.StartSubItem(source);
+					obritia.Game.Vector readCurPos = Read(currentCurPos, source);
+					ProtoReader.EndSubItem(curPosToken, source);
+					if (readCurPos != null)
+						value.curPos = readCurPos;
 					continue;
 				case 4:
 					if (value == null) {

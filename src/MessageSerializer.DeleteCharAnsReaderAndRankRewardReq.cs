@@ -37,15 +37,15 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                     // The value is read as a signed varint, so a negative code arrives as a
                     // 10-byte varint. It then goes through the same range check as any other
                     // value.
-                    int num2 = source.ReadInt32();
-                    switch (num2)
+                    int rawErrorCode = source.ReadInt32();
+                    switch (rawErrorCode)
                     {
                         // Any wire value not listed here throws instead of being stored, so a code
                         // the enum gained after this serializer was built fails the whole message.
                         // The accepted set is 0–99, 101–103, 1000–1049, 1060–1072, 1100, 1110 and
                         // 1111. For example, 100 and 1050 both throw. A new ErrorCode member needs
                         // a matching case here before it can be read.
-                        default: source.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), num2); break;
+                        default: source.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), rawErrorCode); break;
                         case 0: __enum_errorCode = (global::obritia.Common.ErrorCode)0; break;
                         case 1: __enum_errorCode = (global::obritia.Common.ErrorCode)1; break;
                         case 2: __enum_errorCode = (global::obritia.Common.ErrorCode)2; break;

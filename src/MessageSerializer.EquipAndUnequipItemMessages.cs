@@ -7,14 +7,14 @@ public sealed partial class MessageSerializer : TypeModel {
 /// Reads an EquipItemAns and merges it into obj, or into a new instance when obj is null. Field 1
 /// is an error code that must be a known value. Field 2 is a repeated SetItemInfo.
 /// </summary>
-private static obritia.Game.EquipItemAns Read(obritia.Game.EquipItemAns obj, ProtoBuf.ProtoReader r) {
+private static obritia.Game.EquipItemAns Read(obritia.Game.EquipItemAns obj, ProtoBuf.ProtoReader reader) {
 obritia.Common.ErrorCode _errorCode = default(obritia.Common.ErrorCode);
 int num;
-while ((num = r.ReadFieldHeader()) > 0) {
+while ((num = reader.ReadFieldHeader()) > 0) {
 switch (num) {
 case 1: {
-if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemAns(), r);
-int enumRaw = r.ReadInt32();
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemAns(), reader);
+int enumRaw = reader.ReadInt32();
 switch (enumRaw) {
 // The accepted codes are 0–99, 101–103, 1000–1049, 1060–1072, 1100, 1110 and 1111. Any other
 // value, such as 100 or 1050, throws instead of being stored. Any value added to ErrorCode must
@@ -40,7 +40,7 @@ case 1070: case 1071: case 1072:
 case 1100: case 1110: case 1111:
 _errorCode = (obritia.Common.ErrorCode)enumRaw;
 break;
-default: r.ThrowEnumException(typeof (obritia.Common.ErrorCode), enumRaw); break;
+default: reader.ThrowEnumException(typeof (obritia.Common.ErrorCode), enumRaw); break;
 }
 // Assigned only after the check passes. If field 1 is absent, errorCode keeps the value the
 // constructor gave it.
@@ -48,184 +48,184 @@ obj.errorCode = _errorCode;
 break;
 }
 case 2: {
-if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemAns(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemAns(), reader);
 List<obritia.Common.SetItemInfo> _setItemInfos = obj.setItemInfos;
 if (_setItemInfos == null) obj.setItemInfos = _setItemInfos = new List<obritia.Common.SetItemInfo>();
-int fieldNumber = r.FieldNumber;
+int fieldNumber = reader.FieldNumber;
 // Repeated entries arrive as consecutive fields with the same number. TryReadFieldHeader consumes
 // the next header only when it matches, so the loop stops at the first different field.
 do {
-var token = ProtoBuf.ProtoReader.StartSubItem(r);
+var token = ProtoBuf.ProtoReader.StartSubItem(reader);
 // Each element is a length-delimited sub-message read into a fresh instance. Elements are
 // appended, so entries already in the list stay.
-obritia.Common.SetItemInfo newItem = Read((obritia.Common.SetItemInfo) null, r);
-ProtoBuf.ProtoReader.EndSubItem(token, r);
+obritia.Common.SetItemInfo newItem = Read((obritia.Common.SetItemInfo) null, reader);
+ProtoBuf.ProtoReader.EndSubItem(token, reader);
 _setItemInfos.Add(newItem);
-} while (r.TryReadFieldHeader(fieldNumber));
+} while (reader.TryReadFieldHeader(fieldNumber));
 break;
 }
 default: {
-if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemAns(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemAns(), reader);
 // Unknown field numbers are skipped rather than rejected, so a sender with extra fields can still
 // be read.
-r.SkipField();
+reader.SkipField();
 break;
 }
 }
 }
 // Input with no fields still returns a non-null instance with default values.
-if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemAns(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemAns(), reader);
 return obj;
 }
-private static void Write(obritia.Game.EquipItemNoti obj, ProtoBuf.ProtoWriter w) {
+private static void Write(obritia.Game.EquipItemNoti obj, ProtoBuf.ProtoWriter writer) {
 // Only the exact type is accepted. A subclass throws, since only this type's field layout is
 // written.
 if (obj.GetType() != typeof (obritia.Game.EquipItemNoti)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.EquipItemNoti), obj.GetType());
 uint _objectId = obj.objectId;
 // objectId is written even when zero. itemInfo is omitted entirely when null.
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
-ProtoBuf.ProtoWriter.WriteUInt32(_objectId, w);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+ProtoBuf.ProtoWriter.WriteUInt32(_objectId, writer);
 obritia.Common.ItemInfo _itemInfo = obj.itemInfo;
 if (_itemInfo != null) {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, w);
-    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(_itemInfo, w);
-Write(_itemInfo, w);
-    ProtoBuf.ProtoWriter.EndSubItem(token, w);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(_itemInfo, writer);
+Write(_itemInfo, writer);
+    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 }
-private static obritia.Game.EquipItemNoti Read(obritia.Game.EquipItemNoti obj, ProtoBuf.ProtoReader r) {
+private static obritia.Game.EquipItemNoti Read(obritia.Game.EquipItemNoti obj, ProtoBuf.ProtoReader reader) {
 int num;
-while ((num = r.ReadFieldHeader()) > 0) {
+while ((num = reader.ReadFieldHeader()) > 0) {
 switch (num) {
 case 1: {
-if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemNoti(), r);
-obj.objectId = r.ReadUInt32();
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemNoti(), reader);
+obj.objectId = reader.ReadUInt32();
 break;
 }
 case 2: {
-if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemNoti(), r);
-var token = ProtoBuf.ProtoReader.StartSubItem(r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemNoti(), reader);
+var token = ProtoBuf.ProtoReader.StartSubItem(reader);
 // The existing itemInfo is passed in, so incoming fields merge into it rather than replacing it.
-obritia.Common.ItemInfo itemInfo = Read(obj.itemInfo, r);
-ProtoBuf.ProtoReader.EndSubItem(token, r);
+obritia.Common.ItemInfo itemInfo = Read(obj.itemInfo, reader);
+ProtoBuf.ProtoReader.EndSubItem(token, reader);
 // A null result leaves the current itemInfo untouched.
 if (itemInfo != null) obj.itemInfo = itemInfo;
 break;
 }
 default: {
-if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemNoti(), r);
-r.SkipField();
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemNoti(), reader);
+reader.SkipField();
 break;
 }
 }
 }
-if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemNoti(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.EquipItemNoti(), reader);
 return obj;
 }
-private static void Write(obritia.Game.UnequipItemNoti obj, ProtoBuf.ProtoWriter w) {
+private static void Write(obritia.Game.UnequipItemNoti obj, ProtoBuf.ProtoWriter writer) {
 if (obj.GetType() != typeof (obritia.Game.UnequipItemNoti)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.UnequipItemNoti), obj.GetType());
 uint _objectId = obj.objectId;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
-ProtoBuf.ProtoWriter.WriteUInt32(_objectId, w);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+ProtoBuf.ProtoWriter.WriteUInt32(_objectId, writer);
 obritia.Common.ItemInfo _itemInfo = obj.itemInfo;
 if (_itemInfo != null) {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, w);
-    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(_itemInfo, w);
-Write(_itemInfo, w);
-    ProtoBuf.ProtoWriter.EndSubItem(token, w);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(_itemInfo, writer);
+Write(_itemInfo, writer);
+    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 }
-private static obritia.Game.UnequipItemNoti Read(obritia.Game.UnequipItemNoti obj, ProtoBuf.ProtoReader r) {
+private static obritia.Game.UnequipItemNoti Read(obritia.Game.UnequipItemNoti obj, ProtoBuf.ProtoReader reader) {
 int num;
-while ((num = r.ReadFieldHeader()) > 0) {
+while ((num = reader.ReadFieldHeader()) > 0) {
 switch (num) {
 case 1: {
-if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemNoti(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemNoti(), reader);
 // If field 1 repeats, the last value wins.
-obj.objectId = r.ReadUInt32();
+obj.objectId = reader.ReadUInt32();
 break;
 }
 case 2: {
-if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemNoti(), r);
-var token = ProtoBuf.ProtoReader.StartSubItem(r);
-obritia.Common.ItemInfo itemInfo = Read(obj.itemInfo, r);
-ProtoBuf.ProtoReader.EndSubItem(token, r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemNoti(), reader);
+var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+obritia.Common.ItemInfo itemInfo = Read(obj.itemInfo, reader);
+ProtoBuf.ProtoReader.EndSubItem(token, reader);
 if (itemInfo != null) obj.itemInfo = itemInfo;
 break;
 }
 default: {
-if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemNoti(), r);
-r.SkipField();
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemNoti(), reader);
+reader.SkipField();
 break;
 }
 }
 }
-if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemNoti(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemNoti(), reader);
 return obj;
 }
-private static void Write(obritia.Game.UnequipItemReq obj, ProtoBuf.ProtoWriter w) {
+private static void Write(obritia.Game.UnequipItemReq obj, ProtoBuf.ProtoWriter writer) {
 if (obj.GetType() != typeof (obritia.Game.UnequipItemReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.UnequipItemReq), obj.GetType());
 ulong _iid = obj.iid;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 // The unsigned varint uses 7 bits per byte, so 300 is written as the two bytes 0xAC 0x02, and the
 // largest ulong takes ten bytes.
-ProtoBuf.ProtoWriter.WriteUInt64(_iid, w);
+ProtoBuf.ProtoWriter.WriteUInt64(_iid, writer);
 }
-private static obritia.Game.UnequipItemReq Read(obritia.Game.UnequipItemReq obj, ProtoBuf.ProtoReader r) {
+private static obritia.Game.UnequipItemReq Read(obritia.Game.UnequipItemReq obj, ProtoBuf.ProtoReader reader) {
 int num;
-while ((num = r.ReadFieldHeader()) > 0) {
+while ((num = reader.ReadFieldHeader()) > 0) {
 switch (num) {
 case 1: {
-if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemReq(), r);
-obj.iid = r.ReadUInt64();
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemReq(), reader);
+obj.iid = reader.ReadUInt64();
 break;
 }
 default: {
-if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemReq(), r);
-r.SkipField();
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemReq(), reader);
+reader.SkipField();
 break;
 }
 }
 }
-if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemReq(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemReq(), reader);
 return obj;
 }
-private static void Write(obritia.Game.UnequipItemAns obj, ProtoBuf.ProtoWriter w) {
+private static void Write(obritia.Game.UnequipItemAns obj, ProtoBuf.ProtoWriter writer) {
 if (obj.GetType() != typeof (obritia.Game.UnequipItemAns)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.UnequipItemAns), obj.GetType());
 // Here the error code is a plain uint, so the reader accepts any value with no enum check.
 uint _errorCode = obj.errorCode;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
-ProtoBuf.ProtoWriter.WriteUInt32(_errorCode, w);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+ProtoBuf.ProtoWriter.WriteUInt32(_errorCode, writer);
 }
-private static obritia.Game.UnequipItemAns Read(obritia.Game.UnequipItemAns obj, ProtoBuf.ProtoReader r) {
+private static obritia.Game.UnequipItemAns Read(obritia.Game.UnequipItemAns obj, ProtoBuf.ProtoReader reader) {
 int num;
-while ((num = r.ReadFieldHeader()) > 0) {
+while ((num = reader.ReadFieldHeader()) > 0) {
 switch (num) {
 case 1: {
-if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemAns(), r);
-obj.errorCode = r.ReadUInt32();
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemAns(), reader);
+obj.errorCode = reader.ReadUInt32();
 break;
 }
 default: {
-if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemAns(), r);
-r.SkipField();
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemAns(), reader);
+reader.SkipField();
 break;
 }
 }
 }
-if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemAns(), r);
+if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new obritia.Game.UnequipItemAns(), reader);
 return obj;
 }
-private static void Write(obritia.Game.IdentifyItemReq obj, ProtoBuf.ProtoWriter w) {
+private static void Write(obritia.Game.IdentifyItemReq obj, ProtoBuf.ProtoWriter writer) {
 if (obj.GetType() != typeof (obritia.Game.IdentifyItemReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(obritia.Game.IdentifyItemReq), obj.GetType());
 ulong _iid = obj.iid;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
-ProtoBuf.ProtoWriter.WriteUInt64(_iid, w);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+ProtoBuf.ProtoWriter.WriteUInt64(_iid, writer);
 bool _useGem = obj.useGem;
 // false is never written, so an absent field 2 is read back as the protobuf default, false.
 if (_useGem) {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, w);
-    ProtoBuf.ProtoWriter.WriteBoolean(_useGem, w);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+    ProtoBuf.ProtoWriter.WriteBoolean(_useGem, writer);
 }
 }
 }

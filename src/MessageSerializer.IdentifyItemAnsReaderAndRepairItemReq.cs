@@ -11,9 +11,9 @@ public sealed partial class MessageSerializer : TypeModel
     /// </summary>
     private static obritia.Game.IdentifyItemAns Read(obritia.Game.IdentifyItemAns instance, global::ProtoBuf.ProtoReader source)
     {
-        // Every branch below that does not throw sets this before it is stored in errorCode, so
-        // the default value itself never reaches the object.
-        obritia.Common.ErrorCode tmpenum = default(obritia.Common.ErrorCode);
+        // Every branch below that does not throw sets this before it is stored in
+        // instance.errorCode, so the default value itself never reaches the object.
+        obritia.Common.ErrorCode errorCode = default(obritia.Common.ErrorCode);
         int tag;
         // ReadFieldHeader returns 0 at the end of the input or at the end of the current
         // length-limited sub-message, which is what ends this loop.
@@ -48,516 +48,516 @@ public sealed partial class MessageSerializer : TypeModel
                                 source.ThrowEnumException(typeof(obritia.Common.ErrorCode), val);
                                 break;
                             case 0:
-                                tmpenum = obritia.Common.ErrorCode.EC_SUCCEED;
+                                errorCode = obritia.Common.ErrorCode.EC_SUCCEED;
                                 break;
                             case 1:
-                                tmpenum = obritia.Common.ErrorCode.EC_NOT_FIND_PLAYER;
+                                errorCode = obritia.Common.ErrorCode.EC_NOT_FIND_PLAYER;
                                 break;
                             case 2:
-                                tmpenum = obritia.Common.ErrorCode.EC_PARAM_INVALD;
+                                errorCode = obritia.Common.ErrorCode.EC_PARAM_INVALD;
                                 break;
                             case 3:
-                                tmpenum = obritia.Common.ErrorCode.EC_SERVER_BUSY;
+                                errorCode = obritia.Common.ErrorCode.EC_SERVER_BUSY;
                                 break;
                             case 4:
-                                tmpenum = obritia.Common.ErrorCode.EC_COST_NOT_ENOUGH;
+                                errorCode = obritia.Common.ErrorCode.EC_COST_NOT_ENOUGH;
                                 break;
                             case 5:
-                                tmpenum = obritia.Common.ErrorCode.EC_GAME_STATUS_ERR;
+                                errorCode = obritia.Common.ErrorCode.EC_GAME_STATUS_ERR;
                                 break;
                             case 6:
-                                tmpenum = obritia.Common.ErrorCode.EC_DB;
+                                errorCode = obritia.Common.ErrorCode.EC_DB;
                                 break;
                             case 7:
-                                tmpenum = obritia.Common.ErrorCode.EC_DETERU_INFORM_VERSION;
+                                errorCode = obritia.Common.ErrorCode.EC_DETERU_INFORM_VERSION;
                                 break;
                             case 8:
-                                tmpenum = obritia.Common.ErrorCode.EC_FUNCTION_CLOSE;
+                                errorCode = obritia.Common.ErrorCode.EC_FUNCTION_CLOSE;
                                 break;
                             case 9:
-                                tmpenum = obritia.Common.ErrorCode.EC_UNSUPPORT_CONNECT_TYPE;
+                                errorCode = obritia.Common.ErrorCode.EC_UNSUPPORT_CONNECT_TYPE;
                                 break;
                             case 10:
-                                tmpenum = obritia.Common.ErrorCode.EC_PERMISSION_DENY;
+                                errorCode = obritia.Common.ErrorCode.EC_PERMISSION_DENY;
                                 break;
                             case 11:
-                                tmpenum = obritia.Common.ErrorCode.EC_RECHARGE_ORDER_ERROR;
+                                errorCode = obritia.Common.ErrorCode.EC_RECHARGE_ORDER_ERROR;
                                 break;
                             case 12:
-                                tmpenum = obritia.Common.ErrorCode.EC_TIMEOUT;
+                                errorCode = obritia.Common.ErrorCode.EC_TIMEOUT;
                                 break;
                             case 13:
-                                tmpenum = obritia.Common.ErrorCode.EC_CONNECT_FAIL;
+                                errorCode = obritia.Common.ErrorCode.EC_CONNECT_FAIL;
                                 break;
                             case 14:
-                                tmpenum = obritia.Common.ErrorCode.EC_CARD_EFFICIACY_ERROR;
+                                errorCode = obritia.Common.ErrorCode.EC_CARD_EFFICIACY_ERROR;
                                 break;
                             case 15:
-                                tmpenum = obritia.Common.ErrorCode.EC_CARD_CON_ERROR;
+                                errorCode = obritia.Common.ErrorCode.EC_CARD_CON_ERROR;
                                 break;
                             case 16:
-                                tmpenum = obritia.Common.ErrorCode.EC_ACTIVITY_CLOSE;
+                                errorCode = obritia.Common.ErrorCode.EC_ACTIVITY_CLOSE;
                                 break;
                             case 17:
-                                tmpenum = obritia.Common.ErrorCode.EC_PLAYER_LOGIN;
+                                errorCode = obritia.Common.ErrorCode.EC_PLAYER_LOGIN;
                                 break;
                             case 18:
-                                tmpenum = obritia.Common.ErrorCode.EC_VERIFY_FAIL;
+                                errorCode = obritia.Common.ErrorCode.EC_VERIFY_FAIL;
                                 break;
                             case 19:
-                                tmpenum = obritia.Common.ErrorCode.EC_SERVER_NOT_FIND;
+                                errorCode = obritia.Common.ErrorCode.EC_SERVER_NOT_FIND;
                                 break;
                             case 20:
-                                tmpenum = obritia.Common.ErrorCode.EC_ADD_SERVER_FAIL;
+                                errorCode = obritia.Common.ErrorCode.EC_ADD_SERVER_FAIL;
                                 break;
                             case 21:
-                                tmpenum = obritia.Common.ErrorCode.EC_DEL_SERVER_FAIL;
+                                errorCode = obritia.Common.ErrorCode.EC_DEL_SERVER_FAIL;
                                 break;
                             case 22:
-                                tmpenum = obritia.Common.ErrorCode.EC_RET_SERVER_LOGIN;
+                                errorCode = obritia.Common.ErrorCode.EC_RET_SERVER_LOGIN;
                                 break;
                             case 23:
-                                tmpenum = obritia.Common.ErrorCode.EC_SERVER_CLOSE;
+                                errorCode = obritia.Common.ErrorCode.EC_SERVER_CLOSE;
                                 break;
                             case 24:
-                                tmpenum = obritia.Common.ErrorCode.EC_PWD_REPETITIVE;
+                                errorCode = obritia.Common.ErrorCode.EC_PWD_REPETITIVE;
                                 break;
                             case 25:
-                                tmpenum = obritia.Common.ErrorCode.EC_BLACK_KEY;
+                                errorCode = obritia.Common.ErrorCode.EC_BLACK_KEY;
                                 break;
                             case 26:
-                                tmpenum = obritia.Common.ErrorCode.EC_USER_CLOSE;
+                                errorCode = obritia.Common.ErrorCode.EC_USER_CLOSE;
                                 break;
                             case 27:
-                                tmpenum = obritia.Common.ErrorCode.EC_SERVER_PUT;
+                                errorCode = obritia.Common.ErrorCode.EC_SERVER_PUT;
                                 break;
                             case 28:
-                                tmpenum = obritia.Common.ErrorCode.EC_AUTH_CODE_ERROR;
+                                errorCode = obritia.Common.ErrorCode.EC_AUTH_CODE_ERROR;
                                 break;
                             case 29:
-                                tmpenum = obritia.Common.ErrorCode.EC_ACCOUN_EXISTED;
+                                errorCode = obritia.Common.ErrorCode.EC_ACCOUN_EXISTED;
                                 break;
                             case 30:
-                                tmpenum = obritia.Common.ErrorCode.EC_REG_VERIFY_FAIL;
+                                errorCode = obritia.Common.ErrorCode.EC_REG_VERIFY_FAIL;
                                 break;
                             case 31:
-                                tmpenum = obritia.Common.ErrorCode.EC_REDIS_HEAD_NOT_FIND;
+                                errorCode = obritia.Common.ErrorCode.EC_REDIS_HEAD_NOT_FIND;
                                 break;
                             case 32:
-                                tmpenum = obritia.Common.ErrorCode.EC_REDIS_STUB_NOT_FIND;
+                                errorCode = obritia.Common.ErrorCode.EC_REDIS_STUB_NOT_FIND;
                                 break;
                             case 33:
-                                tmpenum = obritia.Common.ErrorCode.EC_TOKEN_ERROR;
+                                errorCode = obritia.Common.ErrorCode.EC_TOKEN_ERROR;
                                 break;
                             case 34:
-                                tmpenum = obritia.Common.ErrorCode.EC_NOT_FIND_SERV_SERVER;
+                                errorCode = obritia.Common.ErrorCode.EC_NOT_FIND_SERV_SERVER;
                                 break;
                             case 35:
-                                tmpenum = obritia.Common.ErrorCode.EC_ACCOUNT_DISABLED;
+                                errorCode = obritia.Common.ErrorCode.EC_ACCOUNT_DISABLED;
                                 break;
                             case 36:
-                                tmpenum = obritia.Common.ErrorCode.EC_ARRAY_INDEX_VIOLATION;
+                                errorCode = obritia.Common.ErrorCode.EC_ARRAY_INDEX_VIOLATION;
                                 break;
                             case 37:
-                                tmpenum = obritia.Common.ErrorCode.EC_BLESS_INDEX_VIOLATION;
+                                errorCode = obritia.Common.ErrorCode.EC_BLESS_INDEX_VIOLATION;
                                 break;
                             case 38:
-                                tmpenum = obritia.Common.ErrorCode.EC_BLESS_NUM_NOT_ENGOUH;
+                                errorCode = obritia.Common.ErrorCode.EC_BLESS_NUM_NOT_ENGOUH;
                                 break;
                             case 39:
-                                tmpenum = obritia.Common.ErrorCode.EC_BLESS_NOT_START;
+                                errorCode = obritia.Common.ErrorCode.EC_BLESS_NOT_START;
                                 break;
                             case 40:
-                                tmpenum = obritia.Common.ErrorCode.EC_BLESS_IS_START;
+                                errorCode = obritia.Common.ErrorCode.EC_BLESS_IS_START;
                                 break;
                             case 41:
-                                tmpenum = obritia.Common.ErrorCode.EC_BLESS_CANT_END;
+                                errorCode = obritia.Common.ErrorCode.EC_BLESS_CANT_END;
                                 break;
                             case 42:
-                                tmpenum = obritia.Common.ErrorCode.EC_BLESS_CANT_ADD;
+                                errorCode = obritia.Common.ErrorCode.EC_BLESS_CANT_ADD;
                                 break;
                             case 43:
-                                tmpenum = obritia.Common.ErrorCode.EC_BLESS_BOX_NO_ITEM;
+                                errorCode = obritia.Common.ErrorCode.EC_BLESS_BOX_NO_ITEM;
                                 break;
                             case 44:
-                                tmpenum = obritia.Common.ErrorCode.EC_BLESS_ITEM_INDEX_VIOLATION;
+                                errorCode = obritia.Common.ErrorCode.EC_BLESS_ITEM_INDEX_VIOLATION;
                                 break;
                             case 45:
-                                tmpenum = obritia.Common.ErrorCode.EC_RECHARGE_ERROR;
+                                errorCode = obritia.Common.ErrorCode.EC_RECHARGE_ERROR;
                                 break;
                             case 46:
-                                tmpenum = obritia.Common.ErrorCode.EC_BIND_ERROR;
+                                errorCode = obritia.Common.ErrorCode.EC_BIND_ERROR;
                                 break;
                             case 47:
-                                tmpenum = obritia.Common.ErrorCode.EC_NOT_MONTH_CARD;
+                                errorCode = obritia.Common.ErrorCode.EC_NOT_MONTH_CARD;
                                 break;
                             case 48:
-                                tmpenum = obritia.Common.ErrorCode.EC_ALREADY_GET_MONTH;
+                                errorCode = obritia.Common.ErrorCode.EC_ALREADY_GET_MONTH;
                                 break;
                             case 49:
-                                tmpenum = obritia.Common.ErrorCode.EC_NOT_MONTH;
+                                errorCode = obritia.Common.ErrorCode.EC_NOT_MONTH;
                                 break;
                             case 50:
-                                tmpenum = obritia.Common.ErrorCode.EC_ALREADY_GET_BASE_AWARD;
+                                errorCode = obritia.Common.ErrorCode.EC_ALREADY_GET_BASE_AWARD;
                                 break;
                             case 51:
-                                tmpenum = obritia.Common.ErrorCode.EC_ALREADY_GET_AWARD_ON_DAY;
+                                errorCode = obritia.Common.ErrorCode.EC_ALREADY_GET_AWARD_ON_DAY;
                                 break;
                             case 52:
-                                tmpenum = obritia.Common.ErrorCode.EC_YEAR_CARD_EFFICIACY_ERROR;
+                                errorCode = obritia.Common.ErrorCode.EC_YEAR_CARD_EFFICIACY_ERROR;
                                 break;
                             case 53:
-                                tmpenum = obritia.Common.ErrorCode.EC_NOT_CATCH_CARD;
+                                errorCode = obritia.Common.ErrorCode.EC_NOT_CATCH_CARD;
                                 break;
                             case 54:
-                                tmpenum = obritia.Common.ErrorCode.EC_REPEAT_NICK_NAME;
+                                errorCode = obritia.Common.ErrorCode.EC_REPEAT_NICK_NAME;
                                 break;
                             case 55:
-                                tmpenum = obritia.Common.ErrorCode.EC_NO_ACT_REWARD;
+                                errorCode = obritia.Common.ErrorCode.EC_NO_ACT_REWARD;
                                 break;
                             case 56:
-                                tmpenum = obritia.Common.ErrorCode.EC_NOT_ENOUGH_LEVEL;
+                                errorCode = obritia.Common.ErrorCode.EC_NOT_ENOUGH_LEVEL;
                                 break;
                             case 57:
-                                tmpenum = obritia.Common.ErrorCode.EC_NOT_CATCH_MEMBER;
+                                errorCode = obritia.Common.ErrorCode.EC_NOT_CATCH_MEMBER;
                                 break;
                             case 58:
-                                tmpenum = obritia.Common.ErrorCode.EC_ALREADY_GET_CATCH;
+                                errorCode = obritia.Common.ErrorCode.EC_ALREADY_GET_CATCH;
                                 break;
                             case 59:
-                                tmpenum = obritia.Common.ErrorCode.EC_GM_TIE;
+                                errorCode = obritia.Common.ErrorCode.EC_GM_TIE;
                                 break;
                             case 60:
-                                tmpenum = obritia.Common.ErrorCode.EC_NOT_HAVE_ZF_CZ;
+                                errorCode = obritia.Common.ErrorCode.EC_NOT_HAVE_ZF_CZ;
                                 break;
                             case 61:
-                                tmpenum = obritia.Common.ErrorCode.EC_NOT_SUP;
+                                errorCode = obritia.Common.ErrorCode.EC_NOT_SUP;
                                 break;
                             case 62:
-                                tmpenum = obritia.Common.ErrorCode.EC_NOT_TOKEN;
+                                errorCode = obritia.Common.ErrorCode.EC_NOT_TOKEN;
                                 break;
                             case 63:
-                                tmpenum = obritia.Common.ErrorCode.EC_OPENID_ERR;
+                                errorCode = obritia.Common.ErrorCode.EC_OPENID_ERR;
                                 break;
                             case 64:
-                                tmpenum = obritia.Common.ErrorCode.EC_PAY_ERR;
+                                errorCode = obritia.Common.ErrorCode.EC_PAY_ERR;
                                 break;
                             case 65:
-                                tmpenum = obritia.Common.ErrorCode.EC_PAY_REPEAT;
+                                errorCode = obritia.Common.ErrorCode.EC_PAY_REPEAT;
                                 break;
                             case 66:
-                                tmpenum = obritia.Common.ErrorCode.EC_PAY_NO_MONEY;
+                                errorCode = obritia.Common.ErrorCode.EC_PAY_NO_MONEY;
                                 break;
                             case 67:
-                                tmpenum = obritia.Common.ErrorCode.EC_REG_IS_LIMITED;
+                                errorCode = obritia.Common.ErrorCode.EC_REG_IS_LIMITED;
                                 break;
                             case 68:
-                                tmpenum = obritia.Common.ErrorCode.EC_CHECK_IDCARD_ERR;
+                                errorCode = obritia.Common.ErrorCode.EC_CHECK_IDCARD_ERR;
                                 break;
                             case 69:
-                                tmpenum = obritia.Common.ErrorCode.EC_LOGIN_IS_LIMITED;
+                                errorCode = obritia.Common.ErrorCode.EC_LOGIN_IS_LIMITED;
                                 break;
                             case 70:
-                                tmpenum = obritia.Common.ErrorCode.EC_NO_ALLOW_CHINESE;
+                                errorCode = obritia.Common.ErrorCode.EC_NO_ALLOW_CHINESE;
                                 break;
                             case 71:
-                                tmpenum = obritia.Common.ErrorCode.EC_NO_ALLOW_SPECIAL_CHAR;
+                                errorCode = obritia.Common.ErrorCode.EC_NO_ALLOW_SPECIAL_CHAR;
                                 break;
                             case 72:
-                                tmpenum = obritia.Common.ErrorCode.EC_ALREADY_FIRST_CZ;
+                                errorCode = obritia.Common.ErrorCode.EC_ALREADY_FIRST_CZ;
                                 break;
                             case 73:
-                                tmpenum = obritia.Common.ErrorCode.EC_NOT_FIRST_CZ;
+                                errorCode = obritia.Common.ErrorCode.EC_NOT_FIRST_CZ;
                                 break;
                             case 74:
-                                tmpenum = obritia.Common.ErrorCode.EC_URS_DISABLED;
+                                errorCode = obritia.Common.ErrorCode.EC_URS_DISABLED;
                                 break;
                             case 75:
-                                tmpenum = obritia.Common.ErrorCode.EC_URS_CLAN_CLOSE;
+                                errorCode = obritia.Common.ErrorCode.EC_URS_CLAN_CLOSE;
                                 break;
                             case 76:
-                                tmpenum = obritia.Common.ErrorCode.EC_URS_CLAN_EXTIME;
+                                errorCode = obritia.Common.ErrorCode.EC_URS_CLAN_EXTIME;
                                 break;
                             case 77:
-                                tmpenum = obritia.Common.ErrorCode.EC_DISALLOW_QUERY_STR;
+                                errorCode = obritia.Common.ErrorCode.EC_DISALLOW_QUERY_STR;
                                 break;
                             case 78:
-                                tmpenum = obritia.Common.ErrorCode.EC_NOT_NEW_SERVER;
+                                errorCode = obritia.Common.ErrorCode.EC_NOT_NEW_SERVER;
                                 break;
                             case 79:
-                                tmpenum = obritia.Common.ErrorCode.EC_FORBID_LOGIN;
+                                errorCode = obritia.Common.ErrorCode.EC_FORBID_LOGIN;
                                 break;
                             case 80:
-                                tmpenum = obritia.Common.ErrorCode.EC_NOT_INIT_SERVER;
+                                errorCode = obritia.Common.ErrorCode.EC_NOT_INIT_SERVER;
                                 break;
                             case 81:
-                                tmpenum = obritia.Common.ErrorCode.EC_FACEBOOK_LIMITED;
+                                errorCode = obritia.Common.ErrorCode.EC_FACEBOOK_LIMITED;
                                 break;
                             case 82:
-                                tmpenum = obritia.Common.ErrorCode.EC_PARAM_LIMIT;
+                                errorCode = obritia.Common.ErrorCode.EC_PARAM_LIMIT;
                                 break;
                             case 83:
-                                tmpenum = obritia.Common.ErrorCode.EC_NOT_LOGIN;
+                                errorCode = obritia.Common.ErrorCode.EC_NOT_LOGIN;
                                 break;
                             case 84:
-                                tmpenum = obritia.Common.ErrorCode.EC_NOT_VERIFY;
+                                errorCode = obritia.Common.ErrorCode.EC_NOT_VERIFY;
                                 break;
                             case 85:
-                                tmpenum = obritia.Common.ErrorCode.EC_NOT_UNIQUE;
+                                errorCode = obritia.Common.ErrorCode.EC_NOT_UNIQUE;
                                 break;
                             case 86:
-                                tmpenum = obritia.Common.ErrorCode.EC_DPI_NULL;
+                                errorCode = obritia.Common.ErrorCode.EC_DPI_NULL;
                                 break;
                             case 87:
-                                tmpenum = obritia.Common.ErrorCode.EC_NOT_FIND_TASK;
+                                errorCode = obritia.Common.ErrorCode.EC_NOT_FIND_TASK;
                                 break;
                             case 88:
-                                tmpenum = obritia.Common.ErrorCode.EC_IS_ACTED;
+                                errorCode = obritia.Common.ErrorCode.EC_IS_ACTED;
                                 break;
                             case 89:
-                                tmpenum = obritia.Common.ErrorCode.EC_MEMBER_ISFORBIDDEN;
+                                errorCode = obritia.Common.ErrorCode.EC_MEMBER_ISFORBIDDEN;
                                 break;
                             case 90:
-                                tmpenum = obritia.Common.ErrorCode.EC_MEMBER_GIVEMONEYTOOMUCH;
+                                errorCode = obritia.Common.ErrorCode.EC_MEMBER_GIVEMONEYTOOMUCH;
                                 break;
                             case 91:
-                                tmpenum = obritia.Common.ErrorCode.EC_MEMBER_GEMINOPEN;
+                                errorCode = obritia.Common.ErrorCode.EC_MEMBER_GEMINOPEN;
                                 break;
                             case 92:
-                                tmpenum = obritia.Common.ErrorCode.EC_MEMBER_MONEYNOTENOUGH;
+                                errorCode = obritia.Common.ErrorCode.EC_MEMBER_MONEYNOTENOUGH;
                                 break;
                             case 93:
-                                tmpenum = obritia.Common.ErrorCode.EC_MEMBER_FLOWERNOTENOUGH;
+                                errorCode = obritia.Common.ErrorCode.EC_MEMBER_FLOWERNOTENOUGH;
                                 break;
                             case 94:
-                                tmpenum = obritia.Common.ErrorCode.EC_MEMBER_IDENTICALID;
+                                errorCode = obritia.Common.ErrorCode.EC_MEMBER_IDENTICALID;
                                 break;
                             case 95:
-                                tmpenum = obritia.Common.ErrorCode.EC_MEMBER_TARGETININVISIBLE;
+                                errorCode = obritia.Common.ErrorCode.EC_MEMBER_TARGETININVISIBLE;
                                 break;
                             case 96:
-                                tmpenum = obritia.Common.ErrorCode.EC_MEMBER_TARGETILLEGAL;
+                                errorCode = obritia.Common.ErrorCode.EC_MEMBER_TARGETILLEGAL;
                                 break;
                             case 97:
-                                tmpenum = obritia.Common.ErrorCode.EC_MEMBER_TARGETRECERROR;
+                                errorCode = obritia.Common.ErrorCode.EC_MEMBER_TARGETRECERROR;
                                 break;
                             case 98:
-                                tmpenum = obritia.Common.ErrorCode.EC_MEMBER_FRIENDQTOOMAX;
+                                errorCode = obritia.Common.ErrorCode.EC_MEMBER_FRIENDQTOOMAX;
                                 break;
                             case 99:
-                                tmpenum = obritia.Common.ErrorCode.EC_COST_NO_GOLD;
+                                errorCode = obritia.Common.ErrorCode.EC_COST_NO_GOLD;
                                 break;
                             case 101:
-                                tmpenum = obritia.Common.ErrorCode.EC_MSG_SENSITIVE;
+                                errorCode = obritia.Common.ErrorCode.EC_MSG_SENSITIVE;
                                 break;
                             case 102:
-                                tmpenum = obritia.Common.ErrorCode.EC_WX_AWARD_TOO_SAMLL;
+                                errorCode = obritia.Common.ErrorCode.EC_WX_AWARD_TOO_SAMLL;
                                 break;
                             case 103:
-                                tmpenum = obritia.Common.ErrorCode.EC_WX_AWARD_TOO_BIG;
+                                errorCode = obritia.Common.ErrorCode.EC_WX_AWARD_TOO_BIG;
                                 break;
                             case 1000:
-                                tmpenum = obritia.Common.ErrorCode.ERR_001000;
+                                errorCode = obritia.Common.ErrorCode.ERR_001000;
                                 break;
                             case 1001:
-                                tmpenum = obritia.Common.ErrorCode.EC_BLESS_STATUS_ERR;
+                                errorCode = obritia.Common.ErrorCode.EC_BLESS_STATUS_ERR;
                                 break;
                             case 1002:
-                                tmpenum = obritia.Common.ErrorCode.EC_BLESS_IS_FORBIDDEN;
+                                errorCode = obritia.Common.ErrorCode.EC_BLESS_IS_FORBIDDEN;
                                 break;
                             case 1003:
-                                tmpenum = obritia.Common.ErrorCode.EC_NOT_ENOUGH_VIP_LEVEL;
+                                errorCode = obritia.Common.ErrorCode.EC_NOT_ENOUGH_VIP_LEVEL;
                                 break;
                             case 1004:
-                                tmpenum = obritia.Common.ErrorCode.EC_GOLD_NOT_ENOUGH;
+                                errorCode = obritia.Common.ErrorCode.EC_GOLD_NOT_ENOUGH;
                                 break;
                             case 1005:
-                                tmpenum = obritia.Common.ErrorCode.ERR_001005;
+                                errorCode = obritia.Common.ErrorCode.ERR_001005;
                                 break;
                             case 1006:
-                                tmpenum = obritia.Common.ErrorCode.EC_BOTTLE_NOT_FOUND;
+                                errorCode = obritia.Common.ErrorCode.EC_BOTTLE_NOT_FOUND;
                                 break;
                             case 1007:
-                                tmpenum = obritia.Common.ErrorCode.EC_NEED_SELECT_ITEM;
+                                errorCode = obritia.Common.ErrorCode.EC_NEED_SELECT_ITEM;
                                 break;
                             case 1008:
-                                tmpenum = obritia.Common.ErrorCode.EC_BOTTLE_ERR;
+                                errorCode = obritia.Common.ErrorCode.EC_BOTTLE_ERR;
                                 break;
                             case 1009:
-                                tmpenum = obritia.Common.ErrorCode.EC_BOTTLE_CANNOT_RECYCLE;
+                                errorCode = obritia.Common.ErrorCode.EC_BOTTLE_CANNOT_RECYCLE;
                                 break;
                             case 1010:
-                                tmpenum = obritia.Common.ErrorCode.EC_NO_REACH_TODAY_MAX_USE_TIMES;
+                                errorCode = obritia.Common.ErrorCode.EC_NO_REACH_TODAY_MAX_USE_TIMES;
                                 break;
                             case 1011:
-                                tmpenum = obritia.Common.ErrorCode.EC_BOTTLE_ALREADY_FULL;
+                                errorCode = obritia.Common.ErrorCode.EC_BOTTLE_ALREADY_FULL;
                                 break;
                             case 1012:
-                                tmpenum = obritia.Common.ErrorCode.EC_FUSION_NEED_AT_LEAST_TWO_ITEMS;
+                                errorCode = obritia.Common.ErrorCode.EC_FUSION_NEED_AT_LEAST_TWO_ITEMS;
                                 break;
                             case 1013:
-                                tmpenum = obritia.Common.ErrorCode.EC_FUSION_CONDITION_ERR;
+                                errorCode = obritia.Common.ErrorCode.EC_FUSION_CONDITION_ERR;
                                 break;
                             case 1014:
-                                tmpenum = obritia.Common.ErrorCode.EC_EXCHANGE_NOT_FOUND;
+                                errorCode = obritia.Common.ErrorCode.EC_EXCHANGE_NOT_FOUND;
                                 break;
                             case 1015:
-                                tmpenum = obritia.Common.ErrorCode.EC_EXCHANGE_NOT_ENOUGH;
+                                errorCode = obritia.Common.ErrorCode.EC_EXCHANGE_NOT_ENOUGH;
                                 break;
                             case 1016:
-                                tmpenum = obritia.Common.ErrorCode.EC_CARD_SET_NOT_FOUND;
+                                errorCode = obritia.Common.ErrorCode.EC_CARD_SET_NOT_FOUND;
                                 break;
                             case 1017:
-                                tmpenum = obritia.Common.ErrorCode.EC_STAR_HOLE_NUMBER_INVALID;
+                                errorCode = obritia.Common.ErrorCode.EC_STAR_HOLE_NUMBER_INVALID;
                                 break;
                             case 1018:
-                                tmpenum = obritia.Common.ErrorCode.EC_STAR_HOLE_NOT_FOUND;
+                                errorCode = obritia.Common.ErrorCode.EC_STAR_HOLE_NOT_FOUND;
                                 break;
                             case 1019:
-                                tmpenum = obritia.Common.ErrorCode.EC_STAR_ALREADY_HOLE_EQUIPMENT;
+                                errorCode = obritia.Common.ErrorCode.EC_STAR_ALREADY_HOLE_EQUIPMENT;
                                 break;
                             case 1020:
-                                tmpenum = obritia.Common.ErrorCode.EC_STAR_NOT_HAVE_STON;
+                                errorCode = obritia.Common.ErrorCode.EC_STAR_NOT_HAVE_STON;
                                 break;
                             case 1021:
-                                tmpenum = obritia.Common.ErrorCode.EC_STAR_STONE_TYPE_ERROR;
+                                errorCode = obritia.Common.ErrorCode.EC_STAR_STONE_TYPE_ERROR;
                                 break;
                             case 1022:
-                                tmpenum = obritia.Common.ErrorCode.EC_DISMOUNT_STONE_NO_STONE;
+                                errorCode = obritia.Common.ErrorCode.EC_DISMOUNT_STONE_NO_STONE;
                                 break;
                             case 1023:
-                                tmpenum = obritia.Common.ErrorCode.EC_DISMOUNT_STONE_ERROR;
+                                errorCode = obritia.Common.ErrorCode.EC_DISMOUNT_STONE_ERROR;
                                 break;
                             case 1024:
-                                tmpenum = obritia.Common.ErrorCode.EC_STRENGTHEN_NOT_FOUND;
+                                errorCode = obritia.Common.ErrorCode.EC_STRENGTHEN_NOT_FOUND;
                                 break;
                             case 1025:
-                                tmpenum = obritia.Common.ErrorCode.EC_STRENGTHEN_MATERIAL_NOT_FOUND;
+                                errorCode = obritia.Common.ErrorCode.EC_STRENGTHEN_MATERIAL_NOT_FOUND;
                                 break;
                             case 1026:
-                                tmpenum = obritia.Common.ErrorCode.EC_STRENGTHEN_ALREADY_MAX_LEVEL;
+                                errorCode = obritia.Common.ErrorCode.EC_STRENGTHEN_ALREADY_MAX_LEVEL;
                                 break;
                             case 1027:
-                                tmpenum = obritia.Common.ErrorCode.EC_RUNES_TYPE_ERROR;
+                                errorCode = obritia.Common.ErrorCode.EC_RUNES_TYPE_ERROR;
                                 break;
                             case 1028:
-                                tmpenum = obritia.Common.ErrorCode.EC_NOT_ENOUGH_CARD_NUM;
+                                errorCode = obritia.Common.ErrorCode.EC_NOT_ENOUGH_CARD_NUM;
                                 break;
                             case 1029:
-                                tmpenum = obritia.Common.ErrorCode.EC_ALREADY_SALE_ITEM;
+                                errorCode = obritia.Common.ErrorCode.EC_ALREADY_SALE_ITEM;
                                 break;
                             case 1030:
-                                tmpenum = obritia.Common.ErrorCode.EC_REFINE_NOT_FOUND;
+                                errorCode = obritia.Common.ErrorCode.EC_REFINE_NOT_FOUND;
                                 break;
                             case 1031:
-                                tmpenum = obritia.Common.ErrorCode.EC_REFINE_MATERIAL_NOT_FOUND;
+                                errorCode = obritia.Common.ErrorCode.EC_REFINE_MATERIAL_NOT_FOUND;
                                 break;
                             case 1032:
-                                tmpenum = obritia.Common.ErrorCode.EC_REFINE_ALREADY_MAX_LEVEL;
+                                errorCode = obritia.Common.ErrorCode.EC_REFINE_ALREADY_MAX_LEVEL;
                                 break;
                             case 1033:
-                                tmpenum = obritia.Common.ErrorCode.EC_TRANSFORM_NOT_FOUND;
+                                errorCode = obritia.Common.ErrorCode.EC_TRANSFORM_NOT_FOUND;
                                 break;
                             case 1034:
-                                tmpenum = obritia.Common.ErrorCode.EC_TRANSFORM_MATERIAL_NOT_FOUND;
+                                errorCode = obritia.Common.ErrorCode.EC_TRANSFORM_MATERIAL_NOT_FOUND;
                                 break;
                             case 1035:
-                                tmpenum = obritia.Common.ErrorCode.EC_EQUIP_CANNOT_REPAIR;
+                                errorCode = obritia.Common.ErrorCode.EC_EQUIP_CANNOT_REPAIR;
                                 break;
                             case 1036:
-                                tmpenum = obritia.Common.ErrorCode.EC_EQUIP_DURABILITY_IS_FULL;
+                                errorCode = obritia.Common.ErrorCode.EC_EQUIP_DURABILITY_IS_FULL;
                                 break;
                             case 1037:
-                                tmpenum = obritia.Common.ErrorCode.EC_ATTACKITEM_NOT_FOUND;
+                                errorCode = obritia.Common.ErrorCode.EC_ATTACKITEM_NOT_FOUND;
                                 break;
                             case 1038:
-                                tmpenum = obritia.Common.ErrorCode.EC_ATTACKITEM_CANNOT_DELETE;
+                                errorCode = obritia.Common.ErrorCode.EC_ATTACKITEM_CANNOT_DELETE;
                                 break;
                             case 1039:
-                                tmpenum = obritia.Common.ErrorCode.EC_EQUIP_CANNOT_CHANGE_ATTRIBUTE;
+                                errorCode = obritia.Common.ErrorCode.EC_EQUIP_CANNOT_CHANGE_ATTRIBUTE;
                                 break;
                             case 1040:
-                                tmpenum = obritia.Common.ErrorCode.EC_PET_NOT_FOUND;
+                                errorCode = obritia.Common.ErrorCode.EC_PET_NOT_FOUND;
                                 break;
                             case 1041:
-                                tmpenum = obritia.Common.ErrorCode.EC_PET_MATERIAL_NOT_FOUND;
+                                errorCode = obritia.Common.ErrorCode.EC_PET_MATERIAL_NOT_FOUND;
                                 break;
                             case 1042:
-                                tmpenum = obritia.Common.ErrorCode.EC_PET_ALREADY_MAX_LEVEL;
+                                errorCode = obritia.Common.ErrorCode.EC_PET_ALREADY_MAX_LEVEL;
                                 break;
                             case 1043:
-                                tmpenum = obritia.Common.ErrorCode.EC_SLIVER_DUST_NOT_ENOUGH;
+                                errorCode = obritia.Common.ErrorCode.EC_SLIVER_DUST_NOT_ENOUGH;
                                 break;
                             case 1044:
-                                tmpenum = obritia.Common.ErrorCode.EC_SLIVER_PIECE_NOT_ENOUGH;
+                                errorCode = obritia.Common.ErrorCode.EC_SLIVER_PIECE_NOT_ENOUGH;
                                 break;
                             case 1045:
-                                tmpenum = obritia.Common.ErrorCode.EC_SUPREME_STAR_NOT_ENOUGH;
+                                errorCode = obritia.Common.ErrorCode.EC_SUPREME_STAR_NOT_ENOUGH;
                                 break;
                             case 1046:
-                                tmpenum = obritia.Common.ErrorCode.EC_PET_ARROW_NOT_ENOUGH;
+                                errorCode = obritia.Common.ErrorCode.EC_PET_ARROW_NOT_ENOUGH;
                                 break;
                             case 1047:
-                                tmpenum = obritia.Common.ErrorCode.EC_SLIVER_DUST_OVERFLOW;
+                                errorCode = obritia.Common.ErrorCode.EC_SLIVER_DUST_OVERFLOW;
                                 break;
                             case 1048:
-                                tmpenum = obritia.Common.ErrorCode.EC_SLIVER_PIECE_OVERFLOW;
+                                errorCode = obritia.Common.ErrorCode.EC_SLIVER_PIECE_OVERFLOW;
                                 break;
                             case 1049:
-                                tmpenum = obritia.Common.ErrorCode.EC_SUPREME_STAR_OVERFLOW;
+                                errorCode = obritia.Common.ErrorCode.EC_SUPREME_STAR_OVERFLOW;
                                 break;
                             case 1060:
-                                tmpenum = obritia.Common.ErrorCode.EC_TASK_NOT_ACCEPT_DETERMINED;
+                                errorCode = obritia.Common.ErrorCode.EC_TASK_NOT_ACCEPT_DETERMINED;
                                 break;
                             case 1061:
-                                tmpenum = obritia.Common.ErrorCode.EC_TASK_NOT_ACCEPT_NOT_OPEN;
+                                errorCode = obritia.Common.ErrorCode.EC_TASK_NOT_ACCEPT_NOT_OPEN;
                                 break;
                             case 1062:
-                                tmpenum = obritia.Common.ErrorCode.EC_TASK_NOT_ACCEPT_ORDERN_NOT_MET;
+                                errorCode = obritia.Common.ErrorCode.EC_TASK_NOT_ACCEPT_ORDERN_NOT_MET;
                                 break;
                             case 1063:
-                                tmpenum = obritia.Common.ErrorCode.EC_TASK_NOT_ACCEPT_LEVEL_NOT_MET;
+                                errorCode = obritia.Common.ErrorCode.EC_TASK_NOT_ACCEPT_LEVEL_NOT_MET;
                                 break;
                             case 1064:
-                                tmpenum = obritia.Common.ErrorCode.EC_TASK_NOT_ACCEPT_PRE_NOT_MET;
+                                errorCode = obritia.Common.ErrorCode.EC_TASK_NOT_ACCEPT_PRE_NOT_MET;
                                 break;
                             case 1065:
-                                tmpenum = obritia.Common.ErrorCode.EC_TASK_NOT_SUBMITTABLE;
+                                errorCode = obritia.Common.ErrorCode.EC_TASK_NOT_SUBMITTABLE;
                                 break;
                             case 1066:
-                                tmpenum = obritia.Common.ErrorCode.EC_TASK_NOT_ABANDON;
+                                errorCode = obritia.Common.ErrorCode.EC_TASK_NOT_ABANDON;
                                 break;
                             case 1067:
-                                tmpenum = obritia.Common.ErrorCode.EC_TASK_NOT_ALL_NOTIFY;
+                                errorCode = obritia.Common.ErrorCode.EC_TASK_NOT_ALL_NOTIFY;
                                 break;
                             case 1068:
-                                tmpenum = obritia.Common.ErrorCode.EC_TASK_NOT_ALL_NOTIFY_RESET;
+                                errorCode = obritia.Common.ErrorCode.EC_TASK_NOT_ALL_NOTIFY_RESET;
                                 break;
                             case 1069:
-                                tmpenum = obritia.Common.ErrorCode.EC_TASK_NOT_ALL_NOTIFY_APPLY;
+                                errorCode = obritia.Common.ErrorCode.EC_TASK_NOT_ALL_NOTIFY_APPLY;
                                 break;
                             case 1070:
-                                tmpenum = obritia.Common.ErrorCode.EC_TASK_NOT_ALL_NOTIFY_REFUSE;
+                                errorCode = obritia.Common.ErrorCode.EC_TASK_NOT_ALL_NOTIFY_REFUSE;
                                 break;
                             case 1071:
-                                tmpenum = obritia.Common.ErrorCode.EC_TASK_NOT_ALL_NOTIFY_WAIT;
+                                errorCode = obritia.Common.ErrorCode.EC_TASK_NOT_ALL_NOTIFY_WAIT;
                                 break;
                             case 1072:
-                                tmpenum = obritia.Common.ErrorCode.EC_TASK_NOT_ALL_NOTIFY_LEVEL_LIMIT;
+                                errorCode = obritia.Common.ErrorCode.EC_TASK_NOT_ALL_NOTIFY_LEVEL_LIMIT;
                                 break;
                             case 1100:
-                                tmpenum = obritia.Common.ErrorCode.EC_HUNTTREASUREMAP_NOT_FOUND;
+                                errorCode = obritia.Common.ErrorCode.EC_HUNTTREASUREMAP_NOT_FOUND;
                                 break;
                             case 1110:
-                                tmpenum = obritia.Common.ErrorCode.EC_CLANINSTANCE_CAN_NOT_FIND_BUY_GRID;
+                                errorCode = obritia.Common.ErrorCode.EC_CLANINSTANCE_CAN_NOT_FIND_BUY_GRID;
                                 break;
                             case 1111:
-                                tmpenum = obritia.Common.ErrorCode.EC_CLANINSTANCE_CAN_NOT_EXTEND_GRID;
+                                errorCode = obritia.Common.ErrorCode.EC_CLANINSTANCE_CAN_NOT_EXTEND_GRID;
                                 break;
                         }
                         // A repeated field 1 overwrites the earlier code, so the last one on the
                         // wire wins.
-                        instance.errorCode = tmpenum;
+                        instance.errorCode = errorCode;
                     }
                     break;
                 case 2:

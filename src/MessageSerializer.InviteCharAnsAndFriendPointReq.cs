@@ -14,9 +14,9 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 	/// </summary>
 	private static global::obritia.Comm.InviteCharAns Read(global::obritia.Comm.InviteCharAns obj, global::ProtoBuf.ProtoReader source) {
 		// This default only satisfies definite assignment. Every path that reaches the store into
-		// errorCode either sets val0 in the switch or throws first. If field 1 never arrives,
+		// obj.errorCode either sets errorCode in the switch or throws first. If field 1 never arrives,
 		// obj.errorCode is left as it was.
-		global::obritia.Common.ErrorCode val0 = default(global::obritia.Common.ErrorCode);
+		global::obritia.Common.ErrorCode errorCode = default(global::obritia.Common.ErrorCode);
 		int num;
 		// A repeated field number is handled again each time it appears, so for field 1 the last
 		// occurrence wins.
@@ -35,343 +35,343 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 				int enumValue = source.ReadInt32();
 				switch (enumValue) {
 					case 0: 
-						val0 = global::obritia.Common.ErrorCode.ERR_SUCCESS; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_SUCCESS; break;
 					case 1: 
-						val0 = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_CHAR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_CHAR; break;
 					case 2: 
-						val0 = global::obritia.Common.ErrorCode.ERR_ALREADY_FRIEND_CHAR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_ALREADY_FRIEND_CHAR; break;
 					case 3: 
-						val0 = global::obritia.Common.ErrorCode.ERR_FRIEND_NOT_ONLINE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_FRIEND_NOT_ONLINE; break;
 					case 4: 
-						val0 = global::obritia.Common.ErrorCode.ERR_FRIEND_TARGET; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_FRIEND_TARGET; break;
 					case 5: 
-						val0 = global::obritia.Common.ErrorCode.ERR_FRIEND_TARGET_DUPLICATION; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_FRIEND_TARGET_DUPLICATION; break;
 					case 6: 
-						val0 = global::obritia.Common.ErrorCode.ERR_FRIEND_TARGET_ACCEPT; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_FRIEND_TARGET_ACCEPT; break;
 					case 7: 
-						val0 = global::obritia.Common.ErrorCode.ERR_FRIEND_TARGET_ACCEPT_LIMIT; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_FRIEND_TARGET_ACCEPT_LIMIT; break;
 					case 8: 
-						val0 = global::obritia.Common.ErrorCode.ERR_FRIEND_CHAR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_FRIEND_CHAR; break;
 					case 9: 
-						val0 = global::obritia.Common.ErrorCode.ERR_NOT_FRIEND_CHAR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_NOT_FRIEND_CHAR; break;
 					case 10: 
-						val0 = global::obritia.Common.ErrorCode.ERR_DIFF_SVR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_DIFF_SVR; break;
 					case 11: 
-						val0 = global::obritia.Common.ErrorCode.ERR_ALREADY_GROUP; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_ALREADY_GROUP; break;
 					case 12: 
-						val0 = global::obritia.Common.ErrorCode.ERR_SHY; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_SHY; break;
 					case 13: 
-						val0 = global::obritia.Common.ErrorCode.ERR_SHY_CHAR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_SHY_CHAR; break;
 					case 14: 
-						val0 = global::obritia.Common.ErrorCode.ERR_NO_SHY_CHAR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_NO_SHY_CHAR; break;
 					case 15: 
-						val0 = global::obritia.Common.ErrorCode.ERR_NOT_SUCH_CHAR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_NOT_SUCH_CHAR; break;
 					case 16: 
-						val0 = global::obritia.Common.ErrorCode.ERR_NOT_FOUND_CHAR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_NOT_FOUND_CHAR; break;
 					case 17: 
-						val0 = global::obritia.Common.ErrorCode.ERR_NOT_ONLINE_CHAR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_NOT_ONLINE_CHAR; break;
 					case 18: 
-						val0 = global::obritia.Common.ErrorCode.ERR_ALREADY_BACKLIST; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_ALREADY_BACKLIST; break;
 					case 19: 
-						val0 = global::obritia.Common.ErrorCode.ERR_CAN_NOT_ADD_BACKLIST; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_CAN_NOT_ADD_BACKLIST; break;
 					case 20: 
-						val0 = global::obritia.Common.ErrorCode.ERR_FRIEND_LIST; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_FRIEND_LIST; break;
 					case 21: 
-						val0 = global::obritia.Common.ErrorCode.ERR_BACKLIST_LIST; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_BACKLIST_LIST; break;
 					case 22: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_ADDMEMBER; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_ADDMEMBER; break;
 					case 23: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NO_MEMBER; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NO_MEMBER; break;
 					case 24: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_FULL; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_FULL; break;
 					case 25: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_ALREADY_MEMBER; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_ALREADY_MEMBER; break;
 					case 26: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_ALREADY_MASTER_CHAR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_ALREADY_MASTER_CHAR; break;
 					case 27: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_SHAME_CHAR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_SHAME_CHAR; break;
 					case 28: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NOT_MATCH_PW; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NOT_MATCH_PW; break;
 					case 29: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CHAR_NOW_LOGIN; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CHAR_NOW_LOGIN; break;
 					case 30: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_LEV; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_LEV; break;
 					case 31: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_GUILD_LEVEL; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_GUILD_LEVEL; break;
 					case 32: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CAN_NOT_BAN_SERVICING_COMPANY_GUILD; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CAN_NOT_BAN_SERVICING_COMPANY_GUILD; break;
 					case 33: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_IMPOSSIBLE_TO_LEAVE_BECAUSE_OF_SERVICING; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_IMPOSSIBLE_TO_LEAVE_BECAUSE_OF_SERVICING; break;
 					case 34: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_OUT_OF_RANGE_FOR_VICE_MASTER; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_OUT_OF_RANGE_FOR_VICE_MASTER; break;
 					case 35: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_SUCCESS; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_SUCCESS; break;
 					case 36: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NO_VM; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NO_VM; break;
 					case 37: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NO_STAFF; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NO_STAFF; break;
 					case 38: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NO_MASTER; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NO_MASTER; break;
 					case 39: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CAN_NOT_APPLY; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CAN_NOT_APPLY; break;
 					case 40: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_ALREADY_REG; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_ALREADY_REG; break;
 					case 41: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CAN_NOT_CHAR_INCHANT_ITEM; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CAN_NOT_CHAR_INCHANT_ITEM; break;
 					case 42: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CAN_NOT_CLAN_INCHANT_ITEM; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CAN_NOT_CLAN_INCHANT_ITEM; break;
 					case 43: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CAN_NOT_MODIFY_ITEM_PRICE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CAN_NOT_MODIFY_ITEM_PRICE; break;
 					case 44: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CAN_GET_INFO_CLAN_DATA; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CAN_GET_INFO_CLAN_DATA; break;
 					case 45: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_MM_OWNERNAME_IS_CHARNAME; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_MM_OWNERNAME_IS_CHARNAME; break;
 					case 46: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CAN_NOT_SELECT_ITEM_FROM_CHANT_ITEM_LIST; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CAN_NOT_SELECT_ITEM_FROM_CHANT_ITEM_LIST; break;
 					case 47: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CAN_NOT_REMOVE_CHANT_ITEM; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CAN_NOT_REMOVE_CHANT_ITEM; break;
 					case 48: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_DONT_HAVE_CHART_ITEM; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_DONT_HAVE_CHART_ITEM; break;
 					case 49: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_ALREADY_SBLACKLIST; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_ALREADY_SBLACKLIST; break;
 					case 50: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NOT_SBLACKLIST; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NOT_SBLACKLIST; break;
 					case 51: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_SBLACKLIST_MAX; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_SBLACKLIST_MAX; break;
 					case 52: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NOT_ALREADY_MM_NAME; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NOT_ALREADY_MM_NAME; break;
 					case 53: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NOT_CHARNAME; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NOT_CHARNAME; break;
 					case 54: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_LIST_NOT_CHARNAME; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_LIST_NOT_CHARNAME; break;
 					case 55: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_LIST_NOT_CLANNAME; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_LIST_NOT_CLANNAME; break;
 					case 56: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CANT_FIND_CHAR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CANT_FIND_CHAR; break;
 					case 57: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CANT_FIND_CLAN; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CANT_FIND_CLAN; break;
 					case 58: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_ALREADY_CANDIDATE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_ALREADY_CANDIDATE; break;
 					case 59: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CANDIDATE_FULL; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CANDIDATE_FULL; break;
 					case 60: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CANDIDATE_CAND_STATE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CANDIDATE_CAND_STATE; break;
 					case 61: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CANDIDATE_VOTE_STATE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CANDIDATE_VOTE_STATE; break;
 					case 62: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CANDIDATE_WIN_STATE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CANDIDATE_WIN_STATE; break;
 					case 63: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CAND_END; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CAND_END; break;
 					case 64: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_VOTE_END; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_VOTE_END; break;
 					case 65: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NOT_END_VOTING; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NOT_END_VOTING; break;
 					case 66: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NOT_OPEN_VOTING; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NOT_OPEN_VOTING; break;
 					case 67: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CANT_STOP_STATE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CANT_STOP_STATE; break;
 					case 68: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CANT_STOP; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CANT_STOP; break;
 					case 69: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CANT_FIND_WINNER_CAND; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CANT_FIND_WINNER_CAND; break;
 					case 70: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CANT_SET_MASTER; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CANT_SET_MASTER; break;
 					case 71: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_IS_MASTERNAME; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_IS_MASTERNAME; break;
 					case 72: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_IS_CLANNAME; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_IS_CLANNAME; break;
 					case 73: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NO_CHECKCAND_CHAR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NO_CHECKCAND_CHAR; break;
 					case 74: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NO_VOTECAND_CHAR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NO_VOTECAND_CHAR; break;
 					case 75: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NO_SELECTCAND_CHAR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NO_SELECTCAND_CHAR; break;
 					case 76: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NO_SELECTSATE_CAND; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NO_SELECTSATE_CAND; break;
 					case 77: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NO_VOTESTATE_CAND; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NO_VOTESTATE_CAND; break;
 					case 78: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NO_SELEEND_CAND; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NO_SELEEND_CAND; break;
 					case 79: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_WINNER_CAND; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_WINNER_CAND; break;
 					case 80: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NO_MASTER_STATE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NO_MASTER_STATE; break;
 					case 81: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_DONT_LOGIN_FROM_GS; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_DONT_LOGIN_FROM_GS; break;
 					case 82: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_SHAME; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_SHAME; break;
 					case 83: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_ABUSE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_ABUSE; break;
 					case 84: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NOT_CUR_WINNER; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NOT_CUR_WINNER; break;
 					case 85: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CANT_VICE_MASTER_OPTION; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CANT_VICE_MASTER_OPTION; break;
 					case 86: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NOT_SELF; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NOT_SELF; break;
 					case 87: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CANT_SELECT_SAME_VM_RIGHT_TO_TARGET; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CANT_SELECT_SAME_VM_RIGHT_TO_TARGET; break;
 					case 88: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_CANT_BLACKLIST; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_CANT_BLACKLIST; break;
 					case 89: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_DST_MASTER; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_DST_MASTER; break;
 					case 90: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_ALREADY_VM; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_ALREADY_VM; break;
 					case 91: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NO_LEAVE_CORRESPONDING_GUILD_COMMANDER; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NO_LEAVE_CORRESPONDING_GUILD_COMMANDER; break;
 					case 92: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_FINANLCIAL_CONTROLLER; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_FINANLCIAL_CONTROLLER; break;
 					case 93: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_PREVIOUSLY_REMOVED; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_PREVIOUSLY_REMOVED; break;
 					case 94: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_NGUILDSTRING_BANIP; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_NGUILDSTRING_BANIP; break;
 					case 95: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_GUILDSTRING_VULGAR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_GUILDSTRING_VULGAR; break;
 					case 96: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_SAME_NAME; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_SAME_NAME; break;
 					case 97: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_SAME_ABBR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_SAME_ABBR; break;
 					case 98: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_PROCESSED_KINGDOMCANDIDATE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_PROCESSED_KINGDOMCANDIDATE; break;
 					case 99: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_OOR_ADD_TAX; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_OOR_ADD_TAX; break;
 					case 101: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_PREPARE_TO_USE_RESTRICTED_BY_SELF_BY_OTHER_KINGDOM_CANDIDATE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_PREPARE_TO_USE_RESTRICTED_BY_SELF_BY_OTHER_KINGDOM_CANDIDATE; break;
 					case 102: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_PREPARE_TO_USE_RESTRICTED_OF_OPPOSITE_KINGDOM_CANDIDATE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_PREPARE_TO_USE_RESTRICTED_OF_OPPOSITE_KINGDOM_CANDIDATE; break;
 					case 103: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MM_PREPARE_TO_USE_RESTRICTED_BY_OTHER_KINGDOM_CANDIDATE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MM_PREPARE_TO_USE_RESTRICTED_BY_OTHER_KINGDOM_CANDIDATE; break;
 					case 1000: 
-						val0 = global::obritia.Common.ErrorCode.ERR_FRIEND_GET_POINT; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_FRIEND_GET_POINT; break;
 					case 1001: 
-						val0 = global::obritia.Common.ErrorCode.ERR_NOT_ENOUGH_FRIEND_POINT; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_NOT_ENOUGH_FRIEND_POINT; break;
 					case 1002: 
-						val0 = global::obritia.Common.ErrorCode.ERR_NOTHING_FRIEND_POINT; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_NOTHING_FRIEND_POINT; break;
 					case 1003: 
-						val0 = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_CHAR_BY_FRIEND_DENY; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_CHAR_BY_FRIEND_DENY; break;
 					case 1004: 
-						val0 = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_CHAR_BY_INV_TIMEOUT; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_CHAR_BY_INV_TIMEOUT; break;
 					case 1005: 
-						val0 = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_CHAR_PARTY; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_CHAR_PARTY; break;
 					case 1006: 
-						val0 = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_CHAR_REALMWAR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_CHAR_REALMWAR; break;
 					case 1007: 
-						val0 = global::obritia.Common.ErrorCode.ERR_CHATTING_SERVER_ONLINE_PARAM; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_CHATTING_SERVER_ONLINE_PARAM; break;
 					case 1008: 
-						val0 = global::obritia.Common.ErrorCode.ERR_ERROR_CHATTING_SERVER_ONLINE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_ERROR_CHATTING_SERVER_ONLINE; break;
 					case 1009: 
-						val0 = global::obritia.Common.ErrorCode.ERR_CHATTING_SERVER_NOT_ONLINE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_CHATTING_SERVER_NOT_ONLINE; break;
 					case 1010: 
-						val0 = global::obritia.Common.ErrorCode.ERR_NOT_INVITED; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_NOT_INVITED; break;
 					case 1011: 
-						val0 = global::obritia.Common.ErrorCode.ERR_ALREADY_INVITED; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_ALREADY_INVITED; break;
 					case 1012: 
-						val0 = global::obritia.Common.ErrorCode.ERR_NOTHING_FRIENDLIST; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_NOTHING_FRIENDLIST; break;
 					case 1013: 
-						val0 = global::obritia.Common.ErrorCode.ERR_MAIL_MAX_SEND_MAIL_BY_DAY; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_MAIL_MAX_SEND_MAIL_BY_DAY; break;
 					case 1014: 
-						val0 = global::obritia.Common.ErrorCode.ERR_INSTANCE_OUT_OVER_ENTERED_COUNT; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_INSTANCE_OUT_OVER_ENTERED_COUNT; break;
 					case 1015: 
-						val0 = global::obritia.Common.ErrorCode.ERR_INSTANCE_DEVIL_PARTYLEVEL_GAP; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_INSTANCE_DEVIL_PARTYLEVEL_GAP; break;
 					case 1016: 
-						val0 = global::obritia.Common.ErrorCode.ERR_OTHER_GUEST; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_OTHER_GUEST; break;
 					case 1017: 
-						val0 = global::obritia.Common.ErrorCode.ERR_NOT_USER; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_NOT_USER; break;
 					case 1018: 
-						val0 = global::obritia.Common.ErrorCode.ERR_NOT_EVENT_TIME; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_NOT_EVENT_TIME; break;
 					case 1019: 
-						val0 = global::obritia.Common.ErrorCode.ERR_DETAIN_SOLO_PLAY; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_DETAIN_SOLO_PLAY; break;
 					case 1020: 
-						val0 = global::obritia.Common.ErrorCode.ERR_ALREADY_DEETAIN_SOLO_PLAY; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_ALREADY_DEETAIN_SOLO_PLAY; break;
 					case 1021: 
-						val0 = global::obritia.Common.ErrorCode.ERR_DETAIN_CHAR_LEVEL_UPDATE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_DETAIN_CHAR_LEVEL_UPDATE; break;
 					case 1022: 
-						val0 = global::obritia.Common.ErrorCode.ERR_OTHER_GUEST_WAITING_INVITE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_OTHER_GUEST_WAITING_INVITE; break;
 					case 1023: 
-						val0 = global::obritia.Common.ErrorCode.ERR_CAN_NOT_GUEST_EVENT_MISSION; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_CAN_NOT_GUEST_EVENT_MISSION; break;
 					case 1024: 
-						val0 = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_CHAR_TEACHER; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_CHAR_TEACHER; break;
 					case 1025: 
-						val0 = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_CHAR_TEACHER_MIN_LEVEL; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_CHAR_TEACHER_MIN_LEVEL; break;
 					case 1026: 
-						val0 = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_CHAR_SVR; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_CHAR_SVR; break;
 					case 1027: 
-						val0 = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_CHAR_STUDENT; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_CHAR_STUDENT; break;
 					case 1028: 
-						val0 = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_STUDENT_OF_TEACHER; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_STUDENT_OF_TEACHER; break;
 					case 1029: 
-						val0 = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_TEACHER_OF_STUDENT; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_TEACHER_OF_STUDENT; break;
 					case 1030: 
-						val0 = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_YOURSELF; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_CAN_NOT_INV_YOURSELF; break;
 					case 1031: 
-						val0 = global::obritia.Common.ErrorCode.ERR_PET_SHAME; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_PET_SHAME; break;
 					case 1032: 
-						val0 = global::obritia.Common.ErrorCode.ERR_GUEST_RESTRIECTED; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_GUEST_RESTRIECTED; break;
 					case 1033: 
-						val0 = global::obritia.Common.ErrorCode.ERR_ALREADY_GM; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_ALREADY_GM; break;
 					case 1034: 
-						val0 = global::obritia.Common.ErrorCode.ERR_NOT_GM; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_NOT_GM; break;
 					case 1035: 
-						val0 = global::obritia.Common.ErrorCode.ERR_GM_PERMIT_FULL; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_GM_PERMIT_FULL; break;
 					case 1036: 
-						val0 = global::obritia.Common.ErrorCode.ERR_BLOCK_LIST_MAX; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_BLOCK_LIST_MAX; break;
 					case 1037: 
-						val0 = global::obritia.Common.ErrorCode.ERR_ALREADY_BLOCK_BLOCKLIST; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_ALREADY_BLOCK_BLOCKLIST; break;
 					case 1038: 
-						val0 = global::obritia.Common.ErrorCode.ERR_NOT_BLOCK_BLOCKLIST; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_NOT_BLOCK_BLOCKLIST; break;
 					case 1039: 
-						val0 = global::obritia.Common.ErrorCode.ERR_CANT_LOAD; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_CANT_LOAD; break;
 					case 1040: 
-						val0 = global::obritia.Common.ErrorCode.ERR_NOT_ENOUGH_LEVEL; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_NOT_ENOUGH_LEVEL; break;
 					case 1041: 
-						val0 = global::obritia.Common.ErrorCode.ERR_PK_FREE_LEVEL; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_PK_FREE_LEVEL; break;
 					case 1042: 
-						val0 = global::obritia.Common.ErrorCode.ERR_BLOCK_YOU; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_BLOCK_YOU; break;
 					case 1043: 
-						val0 = global::obritia.Common.ErrorCode.ERR_NOT_HUNTABLE_CHATTING_SERVER; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_NOT_HUNTABLE_CHATTING_SERVER; break;
 					case 1044: 
-						val0 = global::obritia.Common.ErrorCode.ERR_NOT_NGUILD; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_NOT_NGUILD; break;
 					case 1045: 
-						val0 = global::obritia.Common.ErrorCode.ERR_DEST_NOT_PACKET_FULL; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_DEST_NOT_PACKET_FULL; break;
 					case 1046: 
-						val0 = global::obritia.Common.ErrorCode.ERR_DEST_NOT_AVAILABLE_PCB_ITEM; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_DEST_NOT_AVAILABLE_PCB_ITEM; break;
 					case 1047: 
-						val0 = global::obritia.Common.ErrorCode.ERR_ITEM_NOT_AVAILABLE_PCB_ITEM; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_ITEM_NOT_AVAILABLE_PCB_ITEM; break;
 					case 1048: 
-						val0 = global::obritia.Common.ErrorCode.ERR_NOT_AVAILABLE_PCB_ITEM; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_NOT_AVAILABLE_PCB_ITEM; break;
 					case 1049: 
-						val0 = global::obritia.Common.ErrorCode.ERR_PCB_ITEM_NUM_OVERFLOW; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_PCB_ITEM_NUM_OVERFLOW; break;
 					case 1060: 
-						val0 = global::obritia.Common.ErrorCode.ERR_INTENSE_PK_EVT_STARTED; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_INTENSE_PK_EVT_STARTED; break;
 					case 1061: 
-						val0 = global::obritia.Common.ErrorCode.ERR_INTENSE_PK_EVT_REWARD_NONE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_INTENSE_PK_EVT_REWARD_NONE; break;
 					case 1062: 
-						val0 = global::obritia.Common.ErrorCode.ERR_INTENSE_PK_EVT_INVALID_TICKET; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_INTENSE_PK_EVT_INVALID_TICKET; break;
 					case 1063: 
-						val0 = global::obritia.Common.ErrorCode.ERR_TOO_CLOSE_TO_CASTLE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_TOO_CLOSE_TO_CASTLE; break;
 					case 1064: 
-						val0 = global::obritia.Common.ErrorCode.ERR_TOO_CLOSE_TO_OTHER_CASTLE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_TOO_CLOSE_TO_OTHER_CASTLE; break;
 					case 1065: 
-						val0 = global::obritia.Common.ErrorCode.ERR_CANT_OPEN_DEVELOPEMENT; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_CANT_OPEN_DEVELOPEMENT; break;
 					case 1066: 
-						val0 = global::obritia.Common.ErrorCode.ERR_FUONDAMENTAL_PLATEFORM_GOT_DAMAGED; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_FUONDAMENTAL_PLATEFORM_GOT_DAMAGED; break;
 					case 1067: 
-						val0 = global::obritia.Common.ErrorCode.ERR_UNABLE_TO_FOUND_MOB; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_UNABLE_TO_FOUND_MOB; break;
 					case 1068: 
-						val0 = global::obritia.Common.ErrorCode.ERR_UNABLE_TO_FOUND_PREREQ; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_UNABLE_TO_FOUND_PREREQ; break;
 					case 1069: 
-						val0 = global::obritia.Common.ErrorCode.ERR_DEVELOPMENT_AREY_ALREADY_OPENED; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_DEVELOPMENT_AREY_ALREADY_OPENED; break;
 					case 1070: 
-						val0 = global::obritia.Common.ErrorCode.ERR_NOT_ENOUGH_TAX_FOR_DEVELOPMENT; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_NOT_ENOUGH_TAX_FOR_DEVELOPMENT; break;
 					case 1071: 
-						val0 = global::obritia.Common.ErrorCode.ERR_DEVELOPMENT_AREY_PROGRESSION_LIST_FAILE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_DEVELOPMENT_AREY_PROGRESSION_LIST_FAILE; break;
 					case 1072: 
-						val0 = global::obritia.Common.ErrorCode.ERR_NOT_ENOUGH_MATERIAL_FOR_DEVELOPMENT; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_NOT_ENOUGH_MATERIAL_FOR_DEVELOPMENT; break;
 					case 1100: 
-						val0 = global::obritia.Common.ErrorCode.ERR_CHARNAME_NOT_CASHED; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_CHARNAME_NOT_CASHED; break;
 					case 1110: 
-						val0 = global::obritia.Common.ErrorCode.ERR_SERVER_CONNECTING; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_SERVER_CONNECTING; break;
 					case 1111: 
-						val0 = global::obritia.Common.ErrorCode.ERR_SERVER_NEED_OTPCODE; break;
+						errorCode = global::obritia.Common.ErrorCode.ERR_SERVER_NEED_OTPCODE; break;
 					// Any number not listed throws, so the message fails to parse instead of
 					// holding an undefined ErrorCode. This covers negatives, 100, 1050 to 1059,
 					// 1073 to 1099, 1101 to 1109 and anything above 1111. Adding a member to
@@ -382,7 +382,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel 
 				}
 				// The store comes after the mapping, so a rejected number leaves obj.errorCode
 				// unchanged.
-				obj.errorCode = val0;
+				obj.errorCode = errorCode;
 				break;
 			case 2:
 				if (obj == null) {

@@ -31,10 +31,10 @@ public sealed partial class MessageSerializer : TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 					instance = obj;
 				}
-				int num2;
+				int rawErrorCode;
 				// Negative numbers and any number without a case below, such as -1, fall to the
 				// default branch.
-				switch (num2=source.ReadInt32())
+				switch (rawErrorCode=source.ReadInt32())
 				{
 				case 0:
 					value=global::obritia.Common.ErrorCode.OK;
@@ -551,7 +551,7 @@ public sealed partial class MessageSerializer : TypeModel
 				// ThrowEnumException throws, so an unlisted code never reaches errorCode and the
 				// whole read fails. A newer sender code fails the read until a case is added here.
 				default:
-					source.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), num2);
+					source.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), rawErrorCode);
 					break;
 				}
 				instance.errorCode = value;

@@ -14,7 +14,7 @@ public sealed partial class MessageSerializer : TypeModel
 		int num;
 		while ((num = r.ReadFieldHeader()) > 0)
 		{
-			int num2;
+			int rawErrorCode;
 			switch (num)
 			{
 			case 1:
@@ -24,23 +24,23 @@ public sealed partial class MessageSerializer : TypeModel
 					ProtoReader.NoteObject(instance2, r);
 					instance = instance2;
 				}
-				num2 = r.ReadInt32();
+				rawErrorCode = r.ReadInt32();
 				// Only these result codes are accepted. Any other value throws rather than being
 				// stored, so a new server code needs a new range here.
-				bool known = (num2 >= 0 && num2 <= 99)
-					|| (num2 >= 101 && num2 <= 103)
-					|| (num2 >= 1000 && num2 <= 1049)
-					|| (num2 >= 1060 && num2 <= 1072)
-					|| num2 == 1100
-					|| num2 == 1110
-					|| num2 == 1111;
+				bool known = (rawErrorCode >= 0 && rawErrorCode <= 99)
+					|| (rawErrorCode >= 101 && rawErrorCode <= 103)
+					|| (rawErrorCode >= 1000 && rawErrorCode <= 1049)
+					|| (rawErrorCode >= 1060 && rawErrorCode <= 1072)
+					|| rawErrorCode == 1100
+					|| rawErrorCode == 1110
+					|| rawErrorCode == 1111;
 				if (known)
 				{
-					val = (global::obritia.Common.ErrorCode)num2;
+					val = (global::obritia.Common.ErrorCode)rawErrorCode;
 				}
 				else
 				{
-					r.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), num2);
+					r.ThrowEnumException(typeof(global::obritia.Common.ErrorCode), rawErrorCode);
 				}
 				instance.errorCode = val;
 				break;
@@ -53,7 +53,7 @@ public sealed partial class MessageSerializer : TypeModel
 					instance = instance3;
 				}
 				List<global::obritia.Common.MailInfo> list = instance.mails ?? (instance.mails = new List<global::obritia.Common.MailInfo>());
-				num2 = r.FieldNumber;
+				int fieldNumber = r.FieldNumber;
 				// Consecutive entries with the same field number are read in one pass. Each entry
 				// is one mail.
 				do
@@ -65,7 +65,7 @@ public sealed partial class MessageSerializer : TypeModel
 					ProtoReader.EndSubItem(token, r);
 					list.Add(item);
 				}
-				while (r.TryReadFieldHeader(num2));
+				while (r.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			default:

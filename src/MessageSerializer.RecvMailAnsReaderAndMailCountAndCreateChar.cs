@@ -24,8 +24,8 @@ public sealed partial class MessageSerializer : TypeModel
 					// with the reader before any of its fields are read.
 					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				switch (num2)
+				int rawErrorCode = source.ReadInt32();
+				switch (rawErrorCode)
 				{
 				case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9:
 				case 10: case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19:
@@ -49,10 +49,10 @@ public sealed partial class MessageSerializer : TypeModel
 				case 1060: case 1061: case 1062: case 1063: case 1064: case 1065: case 1066: case 1067: case 1068: case 1069:
 				case 1070: case 1071: case 1072:
 				case 1100: case 1110: case 1111:
-					errorCode = (obritia.Common.ErrorCode)num2;
+					errorCode = (obritia.Common.ErrorCode)rawErrorCode;
 					break;
 				default:
-					source.ThrowEnumException(typeof(obritia.Common.ErrorCode), num2);
+					source.ThrowEnumException(typeof(obritia.Common.ErrorCode), rawErrorCode);
 					break;
 				}
 				instance.errorCode = errorCode;

@@ -12,9 +12,9 @@ public sealed partial class MessageSerializer : TypeModel
 	/// </summary>
 	private static obritia.Game.RouletteAns Read(obritia.Game.RouletteAns value, global::ProtoBuf.ProtoReader reader)
 	{
-		// This initial value is never stored. Every case of the switch either assigns d or throws
-		// before line 540 is reached.
-		global::obritia.Common.ErrorCode d = default(global::obritia.Common.ErrorCode);
+		// This initial value is never stored. Every case of the switch either assigns errorCode
+		// or throws before it is stored.
+		global::obritia.Common.ErrorCode errorCode = default(global::obritia.Common.ErrorCode);
 		int num;
 		// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
 		// loop. Field numbers may come in any order, and a repeated field overwrites the earlier
@@ -43,517 +43,517 @@ public sealed partial class MessageSerializer : TypeModel
 				switch (num2)
 				{
 					case 0:
-						d = global::obritia.Common.ErrorCode.ERROR_NONE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NONE;
 						break;
 					case 1:
-						d = global::obritia.Common.ErrorCode.ERROR_LOGIN_TIMEOUT;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_LOGIN_TIMEOUT;
 						break;
 					case 2:
-						d = global::obritia.Common.ErrorCode.ERROR_ACCOUNT_NOT_AUTH;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ACCOUNT_NOT_AUTH;
 						break;
 					case 3:
-						d = global::obritia.Common.ErrorCode.ERROR_ACCOUNT_FORBID;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ACCOUNT_FORBID;
 						break;
 					case 4:
-						d = global::obritia.Common.ErrorCode.ERROR_WRONG_TOKEN;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_WRONG_TOKEN;
 						break;
 					case 5:
-						d = global::obritia.Common.ErrorCode.ERROR_RESTFUL_SERVER;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_RESTFUL_SERVER;
 						break;
 					case 6:
-						d = global::obritia.Common.ErrorCode.ERR_000006;
+						errorCode = global::obritia.Common.ErrorCode.ERR_000006;
 						break;
 					case 7:
-						d = global::obritia.Common.ErrorCode.ERROR_SERVER;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_SERVER;
 						break;
 					case 8:
-						d = global::obritia.Common.ErrorCode.ERROR_WRONG_PACKET;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_WRONG_PACKET;
 						break;
 					case 9:
-						d = global::obritia.Common.ErrorCode.ERROR_WRONG_STATE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_WRONG_STATE;
 						break;
 					case 10:
-						d = global::obritia.Common.ErrorCode.ERROR_WRONG_STATE2;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_WRONG_STATE2;
 						break;
 					case 11:
-						d = global::obritia.Common.ErrorCode.ERROR_WRONG_ANS;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_WRONG_ANS;
 						break;
 					case 12:
-						d = global::obritia.Common.ErrorCode.ERROR_WRONG_SN;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_WRONG_SN;
 						break;
 					case 13:
-						d = global::obritia.Common.ErrorCode.ERROR_CONNECTION_PACKET;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_CONNECTION_PACKET;
 						break;
 					case 14:
-						d = global::obritia.Common.ErrorCode.ERROR_PAYMENT;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_PAYMENT;
 						break;
 					case 15:
-						d = global::obritia.Common.ErrorCode.ERROR_FAIL_COMPLETE_TASK;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_FAIL_COMPLETE_TASK;
 						break;
 					case 16:
-						d = global::obritia.Common.ErrorCode.ERROR_RESTFUL_SIZE_OVER;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_RESTFUL_SIZE_OVER;
 						break;
 					case 17:
-						d = global::obritia.Common.ErrorCode.ERROR_EMPTY_ANS;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_EMPTY_ANS;
 						break;
 					case 18:
-						d = global::obritia.Common.ErrorCode.ERROR_INVALID_NICKNAME;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_INVALID_NICKNAME;
 						break;
 					case 19:
-						d = global::obritia.Common.ErrorCode.ERROR_INVALID_LICENSEKEY;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_INVALID_LICENSEKEY;
 						break;
 					case 20:
-						d = global::obritia.Common.ErrorCode.ERROR_DUPLICATED_NICKNAME;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_DUPLICATED_NICKNAME;
 						break;
 					case 21:
-						d = global::obritia.Common.ErrorCode.ERROR_DUPLICATED_ACCOUNT;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_DUPLICATED_ACCOUNT;
 						break;
 					case 22:
-						d = global::obritia.Common.ErrorCode.ERROR_FAIL_SEND_EMAIL;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_FAIL_SEND_EMAIL;
 						break;
 					case 23:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_EMAIL_ADDR;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_EMAIL_ADDR;
 						break;
 					case 24:
-						d = global::obritia.Common.ErrorCode.ERROR_INVALID_EMAIL_ADDR;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_INVALID_EMAIL_ADDR;
 						break;
 					case 25:
-						d = global::obritia.Common.ErrorCode.ERROR_ALREADY_USED_EMAIL;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ALREADY_USED_EMAIL;
 						break;
 					case 26:
-						d = global::obritia.Common.ErrorCode.ERROR_IDFA_RESET;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_IDFA_RESET;
 						break;
 					case 27:
-						d = global::obritia.Common.ErrorCode.ERROR_INVALID_ANDROID_ID;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_INVALID_ANDROID_ID;
 						break;
 					case 28:
-						d = global::obritia.Common.ErrorCode.ERROR_INVALID_DEVICE_ID;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_INVALID_DEVICE_ID;
 						break;
 					case 29:
-						d = global::obritia.Common.ErrorCode.ERROR_INVALID_UUID;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_INVALID_UUID;
 						break;
 					case 30:
-						d = global::obritia.Common.ErrorCode.ERROR_FORBIDEN_WORD;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_FORBIDEN_WORD;
 						break;
 					case 31:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_TRANSFER_CODE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_TRANSFER_CODE;
 						break;
 					case 32:
-						d = global::obritia.Common.ErrorCode.ERROR_MISMATCH_TRANSFER_CODE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_MISMATCH_TRANSFER_CODE;
 						break;
 					case 33:
-						d = global::obritia.Common.ErrorCode.ERROR_MISMATCH_TRANSFER_PW;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_MISMATCH_TRANSFER_PW;
 						break;
 					case 34:
-						d = global::obritia.Common.ErrorCode.ERROR_ACCOUNT_BLOCK;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ACCOUNT_BLOCK;
 						break;
 					case 35:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_EMPTY_ARMY;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_EMPTY_ARMY;
 						break;
 					case 36:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_TROOP;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_TROOP;
 						break;
 					case 37:
-						d = global::obritia.Common.ErrorCode.ERROR_GENERAL_NOT_EXIST;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_GENERAL_NOT_EXIST;
 						break;
 					case 38:
-						d = global::obritia.Common.ErrorCode.ERROR_WRONG_INITIAL_KIND;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_WRONG_INITIAL_KIND;
 						break;
 					case 39:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_ENOUGH_OIL;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_ENOUGH_OIL;
 						break;
 					case 40:
-						d = global::obritia.Common.ErrorCode.ERR_000040;
+						errorCode = global::obritia.Common.ErrorCode.ERR_000040;
 						break;
 					case 41:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_ENOUGH_BULLET;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_ENOUGH_BULLET;
 						break;
 					case 42:
-						d = global::obritia.Common.ErrorCode.ERROR_STATUE_MAX;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_STATUE_MAX;
 						break;
 					case 43:
-						d = global::obritia.Common.ErrorCode.ERROR_ON_DIFFERENT_GENERAL_TILE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ON_DIFFERENT_GENERAL_TILE;
 						break;
 					case 44:
-						d = global::obritia.Common.ErrorCode.ERROR_EMPTY_TROOP;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_EMPTY_TROOP;
 						break;
 					case 45:
-						d = global::obritia.Common.ErrorCode.ERROR_NULL_EVENT_DATA;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NULL_EVENT_DATA;
 						break;
 					case 46:
-						d = global::obritia.Common.ErrorCode.ERROR_NULL_COMPENSATION_EVENT_DATA;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NULL_COMPENSATION_EVENT_DATA;
 						break;
 					case 47:
-						d = global::obritia.Common.ErrorCode.ERROR_INVALID_COMPENSATION_CODE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_INVALID_COMPENSATION_CODE;
 						break;
 					case 48:
-						d = global::obritia.Common.ErrorCode.ERROR_ALREADY_COMPENSATION;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ALREADY_COMPENSATION;
 						break;
 					case 49:
-						d = global::obritia.Common.ErrorCode.ERROR_ALREADY_CATCHDUP_COMPENSATION;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ALREADY_CATCHDUP_COMPENSATION;
 						break;
 					case 50:
-						d = global::obritia.Common.ErrorCode.ERROR_GIFT_GRADE_EXIST;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_GIFT_GRADE_EXIST;
 						break;
 					case 51:
-						d = global::obritia.Common.ErrorCode.ERROR_GIFT_CODE_EXPIRED;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_GIFT_CODE_EXPIRED;
 						break;
 					case 52:
-						d = global::obritia.Common.ErrorCode.ERROR_ALREADY_USED_GIFT_CODE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ALREADY_USED_GIFT_CODE;
 						break;
 					case 53:
-						d = global::obritia.Common.ErrorCode.ERROR_INVALID_GIFT_CODE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_INVALID_GIFT_CODE;
 						break;
 					case 54:
-						d = global::obritia.Common.ErrorCode.ERROR_INVALID_ADDR;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_INVALID_ADDR;
 						break;
 					case 55:
-						d = global::obritia.Common.ErrorCode.ERROR_OVER_TRANSFER_COUNT;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_OVER_TRANSFER_COUNT;
 						break;
 					case 56:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_CHANGE_HANDLE_MODE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_CHANGE_HANDLE_MODE;
 						break;
 					case 57:
-						d = global::obritia.Common.ErrorCode.ERROR_ALREADY_ATTEND;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ALREADY_ATTEND;
 						break;
 					case 58:
-						d = global::obritia.Common.ErrorCode.ERROR_NEED_MILITARY_LEVEL_5;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NEED_MILITARY_LEVEL_5;
 						break;
 					case 59:
-						d = global::obritia.Common.ErrorCode.ERROR_GENERAL_DIE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_GENERAL_DIE;
 						break;
 					case 60:
-						d = global::obritia.Common.ErrorCode.ERROR_MAX_FAME;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_MAX_FAME;
 						break;
 					case 61:
-						d = global::obritia.Common.ErrorCode.ERROR_REPAIR_DONE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_REPAIR_DONE;
 						break;
 					case 62:
-						d = global::obritia.Common.ErrorCode.ERROR_SHIP_IN_SUPPLY;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_SHIP_IN_SUPPLY;
 						break;
 					case 63:
-						d = global::obritia.Common.ErrorCode.ERROR_NO_SHEP_IN_SUPPLY;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NO_SHEP_IN_SUPPLY;
 						break;
 					case 64:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_REPAIRING;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_REPAIRING;
 						break;
 					case 65:
-						d = global::obritia.Common.ErrorCode.ERROR_ALREADY_PERMIT_STATE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ALREADY_PERMIT_STATE;
 						break;
 					case 66:
-						d = global::obritia.Common.ErrorCode.ERROR_ALREADY_SHOOT;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ALREADY_SHOOT;
 						break;
 					case 67:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_MATCH_IAP_PRODUCT;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_MATCH_IAP_PRODUCT;
 						break;
 					case 68:
-						d = global::obritia.Common.ErrorCode.ERROR_SERVER_BUSY;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_SERVER_BUSY;
 						break;
 					case 69:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_ENOUGH_STAMINA;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_ENOUGH_STAMINA;
 						break;
 					case 70:
-						d = global::obritia.Common.ErrorCode.ERROR_FULL_STAMINA;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_FULL_STAMINA;
 						break;
 					case 71:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_ENOUGH_RESET_COUNT;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_ENOUGH_RESET_COUNT;
 						break;
 					case 72:
-						d = global::obritia.Common.ErrorCode.ERROR_CANT_REBOOT_MAP_RADAR;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_CANT_REBOOT_MAP_RADAR;
 						break;
 					case 73:
-						d = global::obritia.Common.ErrorCode.ERROR_ALREADY_LOCKED;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ALREADY_LOCKED;
 						break;
 					case 74:
-						d = global::obritia.Common.ErrorCode.ERROR_ALREADY_DONE_LOCK_AUCTION;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ALREADY_DONE_LOCK_AUCTION;
 						break;
 					case 75:
-						d = global::obritia.Common.ErrorCode.ERROR_ALREADY_DONE_AUCTION;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ALREADY_DONE_AUCTION;
 						break;
 					case 76:
-						d = global::obritia.Common.ErrorCode.ERROR_BE_A_LEADER;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_BE_A_LEADER;
 						break;
 					case 77:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_GENERAL_CATALOG;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_GENERAL_CATALOG;
 						break;
 					case 78:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_ASSET_CATALOG;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_ASSET_CATALOG;
 						break;
 					case 79:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_COMPLETE_LEVELUP_GENERAL;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_COMPLETE_LEVELUP_GENERAL;
 						break;
 					case 80:
-						d = global::obritia.Common.ErrorCode.ERROR_MISMATCH_EXP;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_MISMATCH_EXP;
 						break;
 					case 81:
-						d = global::obritia.Common.ErrorCode.ERROR_MISMATCH_LEVEL;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_MISMATCH_LEVEL;
 						break;
 					case 82:
-						d = global::obritia.Common.ErrorCode.ERROR_ALREADY_STOP_EXP;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ALREADY_STOP_EXP;
 						break;
 					case 83:
-						d = global::obritia.Common.ErrorCode.ERROR_ALREADY_COMPLETE_EXP;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ALREADY_COMPLETE_EXP;
 						break;
 					case 84:
-						d = global::obritia.Common.ErrorCode.ERROR_MISMATCH_PARAM;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_MISMATCH_PARAM;
 						break;
 					case 85:
-						d = global::obritia.Common.ErrorCode.ERROR_MAX_OIL;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_MAX_OIL;
 						break;
 					case 86:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_ENOUGH_GENERAL_CARD;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_ENOUGH_GENERAL_CARD;
 						break;
 					case 87:
-						d = global::obritia.Common.ErrorCode.ERROR_ALREADY_LEAVE_SCOUT;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ALREADY_LEAVE_SCOUT;
 						break;
 					case 88:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_SCOUT;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_SCOUT;
 						break;
 					case 89:
-						d = global::obritia.Common.ErrorCode.ERROR_MISCHECK_CPT;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_MISCHECK_CPT;
 						break;
 					case 90:
-						d = global::obritia.Common.ErrorCode.ERROR_MYTEAM_ALREADY_JOIN;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_MYTEAM_ALREADY_JOIN;
 						break;
 					case 91:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_MYTEAM;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_MYTEAM;
 						break;
 					case 92:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_BOOKED_GIFT_CARD;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_BOOKED_GIFT_CARD;
 						break;
 					case 93:
-						d = global::obritia.Common.ErrorCode.ERROR_EXPIRED_GIFT_CARD;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_EXPIRED_GIFT_CARD;
 						break;
 					case 94:
-						d = global::obritia.Common.ErrorCode.ERROR_EXPIRED_LOCKED;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_EXPIRED_LOCKED;
 						break;
 					case 95:
-						d = global::obritia.Common.ErrorCode.ERROR_CANT_FIELD_DEPLOY;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_CANT_FIELD_DEPLOY;
 						break;
 					case 96:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_ENOUGH_DEPLOY_SLOT;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_ENOUGH_DEPLOY_SLOT;
 						break;
 					case 97:
-						d = global::obritia.Common.ErrorCode.ERROR_FULL_SHIP;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_FULL_SHIP;
 						break;
 					case 98:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_COUPON;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_COUPON;
 						break;
 					case 99:
-						d = global::obritia.Common.ErrorCode.ERROR_EXPIRED_COUPON;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_EXPIRED_COUPON;
 						break;
 					// 100 has no case. The numbering jumps from 99 to 101, so a code of 100
 					// throws.
 					case 101:
-						d = global::obritia.Common.ErrorCode.ERROR_WRONG_VERSION;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_WRONG_VERSION;
 						break;
 					case 102:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_MATCH_ARMY_RELOC;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_MATCH_ARMY_RELOC;
 						break;
 					case 103:
-						d = global::obritia.Common.ErrorCode.ERROR_COOPERATION_REWARD;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_COOPERATION_REWARD;
 						break;
 					// The second range starts at 1000. Values from 104 to 999 throw.
 					case 1000:
-						d = global::obritia.Common.ErrorCode.ERROR_TUTORIAL_FAIL;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_TUTORIAL_FAIL;
 						break;
 					case 1001:
-						d = global::obritia.Common.ErrorCode.ERROR_CAMPAIGN_NODE_LOCKED;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_CAMPAIGN_NODE_LOCKED;
 						break;
 					case 1002:
-						d = global::obritia.Common.ErrorCode.ERROR_CAMPAIGN_COMPLETED_NODE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_CAMPAIGN_COMPLETED_NODE;
 						break;
 					case 1003:
-						d = global::obritia.Common.ErrorCode.ERROR_CAMPAIGN_CHECK_UP;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_CAMPAIGN_CHECK_UP;
 						break;
 					case 1004:
-						d = global::obritia.Common.ErrorCode.ERROR_CAMPAIGN_SUPPLY;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_CAMPAIGN_SUPPLY;
 						break;
 					case 1005:
-						d = global::obritia.Common.ErrorCode.ERROR_CAMPAIGN_2ND_BATTLE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_CAMPAIGN_2ND_BATTLE;
 						break;
 					case 1006:
-						d = global::obritia.Common.ErrorCode.ERROR_CAMPAIGN_PERIOD;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_CAMPAIGN_PERIOD;
 						break;
 					case 1007:
-						d = global::obritia.Common.ErrorCode.ERROR_RAID_NEED_ALLY_FOR_ENTERING;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_RAID_NEED_ALLY_FOR_ENTERING;
 						break;
 					case 1008:
-						d = global::obritia.Common.ErrorCode.ERROR_RAID_PERIOD;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_RAID_PERIOD;
 						break;
 					case 1009:
-						d = global::obritia.Common.ErrorCode.ERROR_RAID_ALREADY_FINISHED;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_RAID_ALREADY_FINISHED;
 						break;
 					case 1010:
-						d = global::obritia.Common.ErrorCode.ERROR_RAID_NEED_RE_MAKE_TEAM;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_RAID_NEED_RE_MAKE_TEAM;
 						break;
 					case 1011:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_ENOUGH_ARMADA_MEMBER;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_ENOUGH_ARMADA_MEMBER;
 						break;
 					case 1012:
-						d = global::obritia.Common.ErrorCode.ERROR_RAID_JOIN_ENEMY;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_RAID_JOIN_ENEMY;
 						break;
 					case 1013:
-						d = global::obritia.Common.ErrorCode.ERROR_EXTREME_FAILED;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_EXTREME_FAILED;
 						break;
 					case 1014:
-						d = global::obritia.Common.ErrorCode.ERROR_ALREADY_RECIEVED_EXP;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ALREADY_RECIEVED_EXP;
 						break;
 					case 1015:
-						d = global::obritia.Common.ErrorCode.ERROR_BUSY_ARMADA;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_BUSY_ARMADA;
 						break;
 					case 1016:
-						d = global::obritia.Common.ErrorCode.ERROR_LOW_ARMADA_LV;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_LOW_ARMADA_LV;
 						break;
 					case 1017:
-						d = global::obritia.Common.ErrorCode.ERROR_EXIST_DRIVERLESS_SHIP;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_EXIST_DRIVERLESS_SHIP;
 						break;
 					case 1018:
-						d = global::obritia.Common.ErrorCode.ERROR_START_WITH_DRIVERLESS_SHIP;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_START_WITH_DRIVERLESS_SHIP;
 						break;
 					case 1019:
-						d = global::obritia.Common.ErrorCode.ERROR_LOW_GENERAL_LEVEL;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_LOW_GENERAL_LEVEL;
 						break;
 					case 1020:
-						d = global::obritia.Common.ErrorCode.ERROR_MAX_AM_GENERAL_LEVEL;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_MAX_AM_GENERAL_LEVEL;
 						break;
 					case 1021:
-						d = global::obritia.Common.ErrorCode.ERROR_ALREADY_COMEBACK_ON;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ALREADY_COMEBACK_ON;
 						break;
 					case 1022:
-						d = global::obritia.Common.ErrorCode.ERROR_ALREADY_COMEBACK_OFF;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ALREADY_COMEBACK_OFF;
 						break;
 					case 1023:
-						d = global::obritia.Common.ErrorCode.ERROR_CANT_COMEBACK_CONDITION;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_CANT_COMEBACK_CONDITION;
 						break;
 					case 1024:
-						d = global::obritia.Common.ErrorCode.ERROR_LEFT_SPOT_OIL;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_LEFT_SPOT_OIL;
 						break;
 					case 1025:
-						d = global::obritia.Common.ErrorCode.ERROR_EVENT_NG_CLOSE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_EVENT_NG_CLOSE;
 						break;
 					case 1026:
-						d = global::obritia.Common.ErrorCode.ERROR_COMEBACK_FOLLOWING_OFF;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_COMEBACK_FOLLOWING_OFF;
 						break;
 					case 1027:
-						d = global::obritia.Common.ErrorCode.ERROR_COMEBACK_FOLLOWER_RETIRE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_COMEBACK_FOLLOWER_RETIRE;
 						break;
 					case 1028:
-						d = global::obritia.Common.ErrorCode.ERROR_COMEBACK_FIX_INVITER;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_COMEBACK_FIX_INVITER;
 						break;
 					case 1029:
-						d = global::obritia.Common.ErrorCode.ERROR_MISSION_TRIGGERD;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_MISSION_TRIGGERD;
 						break;
 					case 1030:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_GENERAL_AUCTION;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_GENERAL_AUCTION;
 						break;
 					case 1031:
-						d = global::obritia.Common.ErrorCode.ERROR_GENERAL_AUCTION_ALREADY_DONE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_GENERAL_AUCTION_ALREADY_DONE;
 						break;
 					case 1032:
-						d = global::obritia.Common.ErrorCode.ERROR_GENERAL_AUCTION_MISCHECK;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_GENERAL_AUCTION_MISCHECK;
 						break;
 					case 1033:
-						d = global::obritia.Common.ErrorCode.ERROR_BOOKMARK_NOT_EXIST;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_BOOKMARK_NOT_EXIST;
 						break;
 					case 1034:
-						d = global::obritia.Common.ErrorCode.ERROR_DEPLOY_GENERAL_SLOT_LOCK;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_DEPLOY_GENERAL_SLOT_LOCK;
 						break;
 					case 1035:
-						d = global::obritia.Common.ErrorCode.ERROR_PRODUCT_ID_INVALID;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_PRODUCT_ID_INVALID;
 						break;
 					case 1036:
-						d = global::obritia.Common.ErrorCode.ERROR_WRONG_ENHANCING;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_WRONG_ENHANCING;
 						break;
 					case 1037:
-						d = global::obritia.Common.ErrorCode.ERROR_DUPLICATED_RENAME;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_DUPLICATED_RENAME;
 						break;
 					case 1038:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_VALID_CATEGORY;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_VALID_CATEGORY;
 						break;
 					case 1039:
-						d = global::obritia.Common.ErrorCode.ERROR_JOIN_MISSION_FULL_CONDITION;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_JOIN_MISSION_FULL_CONDITION;
 						break;
 					case 1040:
-						d = global::obritia.Common.ErrorCode.ERROR_JOIN_MISSION_ALREADY_JOIN;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_JOIN_MISSION_ALREADY_JOIN;
 						break;
 					case 1041:
-						d = global::obritia.Common.ErrorCode.ERROR_JOIN_MISSION_ALREADY_DONE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_JOIN_MISSION_ALREADY_DONE;
 						break;
 					case 1042:
-						d = global::obritia.Common.ErrorCode.ERROR_GUILD_ALREADY_RCV_CALCULATE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_GUILD_ALREADY_RCV_CALCULATE;
 						break;
 					case 1043:
-						d = global::obritia.Common.ErrorCode.ERROR_INDEED_SAVING_BOXES;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_INDEED_SAVING_BOXES;
 						break;
 					case 1044:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_ENOUGH_ALLY_MATERIAL;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_ENOUGH_ALLY_MATERIAL;
 						break;
 					case 1045:
-						d = global::obritia.Common.ErrorCode.ERROR_ALREADY_DONE_OR_CANCEL_LOCK_AUCTION;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ALREADY_DONE_OR_CANCEL_LOCK_AUCTION;
 						break;
 					case 1046:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_REWARDED_ALLY;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_REWARDED_ALLY;
 						break;
 					case 1047:
-						d = global::obritia.Common.ErrorCode.ERROR_WRONG_ALLY;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_WRONG_ALLY;
 						break;
 					case 1048:
-						d = global::obritia.Common.ErrorCode.ERROR_LGO_ALLIANCERAIDPURCHARE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_LGO_ALLIANCERAIDPURCHARE;
 						break;
 					case 1049:
-						d = global::obritia.Common.ErrorCode.ERROR_LGO_ALLIANCERAIDPURCHARE1;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_LGO_ALLIANCERAIDPURCHARE1;
 						break;
 					// 1050 to 1059 have no case. The range resumes at 1060.
 					case 1060:
-						d = global::obritia.Common.ErrorCode.ERROR_BATTLE_EVENT_ARMY_DEPLOY;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_BATTLE_EVENT_ARMY_DEPLOY;
 						break;
 					case 1061:
-						d = global::obritia.Common.ErrorCode.ERROR_BATTLE_EVENT_ARMY_EMPTY;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_BATTLE_EVENT_ARMY_EMPTY;
 						break;
 					case 1062:
-						d = global::obritia.Common.ErrorCode.ERROR_BATTLE_EVENT_RULE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_BATTLE_EVENT_RULE;
 						break;
 					case 1063:
-						d = global::obritia.Common.ErrorCode.ERROR_BATTLE_EVENT_CLOSE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_BATTLE_EVENT_CLOSE;
 						break;
 					case 1064:
-						d = global::obritia.Common.ErrorCode.ERROR_ALREADY_PARTICIPATE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_ALREADY_PARTICIPATE;
 						break;
 					case 1065:
-						d = global::obritia.Common.ErrorCode.ERROR_BATTLE_EVENT_DONE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_BATTLE_EVENT_DONE;
 						break;
 					case 1066:
-						d = global::obritia.Common.ErrorCode.ERROR_BATTLE_SCORE_CATCHUP;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_BATTLE_SCORE_CATCHUP;
 						break;
 					case 1067:
-						d = global::obritia.Common.ErrorCode.ERROR_WRONG_REQ_TIME;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_WRONG_REQ_TIME;
 						break;
 					case 1068:
-						d = global::obritia.Common.ErrorCode.ERROR_WARING_NOT_ENOUGH_DREAD_SCORE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_WARING_NOT_ENOUGH_DREAD_SCORE;
 						break;
 					case 1069:
-						d = global::obritia.Common.ErrorCode.ERROR_WARING_NOT_STAGE;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_WARING_NOT_STAGE;
 						break;
 					case 1070:
-						d = global::obritia.Common.ErrorCode.ERROR_WARING_NOT_REPEAT;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_WARING_NOT_REPEAT;
 						break;
 					case 1071:
-						d = global::obritia.Common.ErrorCode.ERROR_WARING_NOT_LOGIN_SERVER;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_WARING_NOT_LOGIN_SERVER;
 						break;
 					case 1072:
-						d = global::obritia.Common.ErrorCode.ERROR_WARING_OLD_VERSION;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_WARING_OLD_VERSION;
 						break;
 					// After 1072 only 1100, 1110 and 1111 are accepted. Every other value above
 					// 1072 throws.
 					case 1100:
-						d = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_ACTIVITY_MAP;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_NOT_EXIST_ACTIVITY_MAP;
 						break;
 					case 1110:
-						d = global::obritia.Common.ErrorCode.ERROR_PONPON_COUNT;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_PONPON_COUNT;
 						break;
 					case 1111:
-						d = global::obritia.Common.ErrorCode.ERROR_PONPON_TICKET;
+						errorCode = global::obritia.Common.ErrorCode.ERROR_PONPON_TICKET;
 						break;
 					default:
 						// ThrowEnumException raises a protobuf-net exception that aborts the whole
@@ -563,7 +563,7 @@ public sealed partial class MessageSerializer : TypeModel
 				}
 				// Stored only after a successful mapping. A rejected code leaves errorCode as it
 				// was, but the exception still propagates.
-				result2.errorCode = d;
+				result2.errorCode = errorCode;
 			}
 			else if (num == 2)
 			{

@@ -15,7 +15,7 @@ public sealed partial class MessageSerializer : TypeModel {
     // loop. Real field numbers are always positive.
     while ((num = source.ReadFieldHeader()) > 0)
     {
-      int num2;
+      int rawErrorCode;
       switch (num)
       {
         case 1:
@@ -30,7 +30,7 @@ public sealed partial class MessageSerializer : TypeModel {
             // Only the listed numbers are accepted: 0 to 99, 101 to 103, 1000 to 1049, 1060 to
             // 1072, 1100, 1110 and 1111. Any other value, such as 100 or 1050, throws through
             // ThrowEnumException instead of being stored as an unnamed enum value.
-            switch (num2 = source.ReadInt32())
+            switch (rawErrorCode = source.ReadInt32())
             {
               case 0:
                 {
@@ -879,7 +879,7 @@ public sealed partial class MessageSerializer : TypeModel {
                 }
               default:
                 {
-                  source.ThrowEnumException(typeof (obritia.Common.ErrorCode), num2);
+                  source.ThrowEnumException(typeof (obritia.Common.ErrorCode), rawErrorCode);
                   break;
                 }
             }
@@ -899,7 +899,7 @@ public sealed partial class MessageSerializer : TypeModel {
             var servers = instance.servers ?? (instance.servers = new System.Collections.Generic.List<obritia.Common.ServerItem>());
             // Holds the current field number, 2, so the inner loop can compare each following
             // header against it.
-            num2 = source.FieldNumber;
+            int fieldNumber = source.FieldNumber;
             // Server entries are not packed: each one arrives under its own field-2 header. The
             // loop keeps reading while the next header is also field 2. TryReadFieldHeader
             // consumes a header only when it matches, so a different field returns to the outer
@@ -914,7 +914,7 @@ public sealed partial class MessageSerializer : TypeModel {
               ProtoReader.EndSubItem(token4, source);
               servers.Add(value5);
             }
-            while (source.TryReadFieldHeader(num2));
+            while (source.TryReadFieldHeader(fieldNumber));
             break;
           }
         default:

@@ -51,12 +51,12 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                         // The error code is sent as a varint and read as a signed 32-bit value.
                         // For example, 1000 arrives as the bytes E8 07. A negative value matches
                         // no case and is rejected by the default branch.
-                        int num2 = source.ReadInt32();
+                        int rawErrorCode = source.ReadInt32();
                         // Acts as an allow-list rather than a plain cast. Only the values listed
                         // here are accepted, and anything else is rejected instead of being stored
                         // as an undefined enum value. To accept a new error code, add a case here;
                         // a value added only to the enum will still be rejected.
-                        switch (num2)
+                        switch (rawErrorCode)
                         {
                             case 0:
                                 {
@@ -921,7 +921,7 @@ public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
                                     // reached. A caller-supplied instance keeps whatever errorCode
                                     // it had, although other fields may already have been written
                                     // to it earlier in the same read.
-                                    source.ThrowEnumException(typeof(obritia.Common.ErrorCode), num2);
+                                    source.ThrowEnumException(typeof(obritia.Common.ErrorCode), rawErrorCode);
                                     break;
                                 }
                         }
